@@ -1,0 +1,221 @@
+using Zenmeza.QuestionnaireStudioPro.Data;
+using Zenmeza.QuestionnaireStudioPro.Filters;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure;
+using Zenmeza.QuestionnaireStudioPro.ModelHelpers;
+using Zenmeza.QuestionnaireStudioPro.Models;
+using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.EntityFrameworkCore;
+using QuestionnaireStudioPro.Helpers;
+using QuestionnaireStudioPro.Models;
+using QuestionnaireStudioPro.Models.AnaliyticsViewModels;
+using QuestionnaireStudioPro.Services;
+using QuestionnaireStudioPro.Services.AppSettings;
+using Serilog;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+
+namespace QuestionnaireStudioPro.Controllers;
+
+public partial class AnalyticsController : Controller
+{
+    private void ChangeVirtualPathInFolders(Folder folder, List<Folder> folders, List<Report> reports)
+    {
+        if (folder == null) return;
+        IEnumerable<Folder> childFolders = folders.Where(f => f.ParentId == folder.Id);
+        IEnumerable<Report> childReports = reports.Where(r => r.FolderId == folder.Id);
+
+        foreach (Report report in childReports)
+        {
+            report.VirtualPath = folder.VirtualPath + "\\" + report.Name;
+        }
+        foreach (Folder childFolder in childFolders)
+        {
+            childFolder.VirtualPath = folder.VirtualPath + "\\" + childFolder.Name;
+            ChangeVirtualPathInFolders(childFolder, folders, reports);
+        }
+    }
+    private bool FolderWithNameIsExists(Guid folderId, Guid parentFolderId, Guid questionnaireId, Guid userId, string folderName) =>
+        _context.Folders
+            .AsNoTracking()
+            .Where(f => f.ParentId == parentFolderId && f.QuestionnaireId == questionnaireId && f.Id != folderId && (!(questionnaireId == Guid.Empty && parentFolderId == Guid.Empty) || f.UserId == userId))
+            .Any(f => f.Name == folderName);
+
+    [Authorize]
+    [HttpPost("/api/new-bi/delete-folder")]
+    public IActionResult DeleteFolder(Guid id)
+    {
+        Folder folder = _context.Folders.SingleOrDefault(f => f.Id == id);
+        if (folder == null) return NotFound("Folder does not exist.");
+
+        RemoveChildren(folder);
+        _context.Folders.Remove(folder);
+        _context.SaveChanges();
+        return Ok();
+    }
+
+    private void RemoveChildren(Folder folder)
+    {
+        if (folder == null) return;
+
+        var innerFolders = _context.Folders.Where(f => f.ParentId == folder.Id);
+        var innerReports = _context.Reports.Where(r => r.FolderId == folder.Id);
+
+        foreach (Report report in innerReports)
+        {
+            RemoveReport(report);
+        }
+        foreach (Folder folder1 in innerFolders)
+        {
+            _context.Folders.Remove(folder1);
+            RemoveChildren(folder1);
+        }
+    }
+
+    private void RemoveReport(Report report)
+    {
+        AccessRightsController.DeleteAccessRights(_context.AccessRights, report.Id);
+
+        reportFileManager.DeleteReportFile(report.Id, report.UserId);
+        _context.Reports.Remove(report);
+    }
+
+    [Authorize]
+    [HttpPost("/api/new-bi/create-report")]
+    public async Task<IActionResult> CreateReport(FileManagerItem entity)
+    {
+        try
+        {
+            appSettingsService.SetApplicationSettings(this);
+
+            var user = await this.GetUserAndCheckClaims();
+            if (user == null)
+                return new UnsupportedMediaTypeResult();
+
+            Guid folderId = !string.IsNullOrEmpty(entity.FolderId) ? Guid.Parse(entity.FolderId) : Guid.Empty;
+            Guid questionnaireId = Guid.Parse(entity.QuestionnaireId);
+            Guid parentId = !string.IsNullOrEmpty(entity.ParentId) ? Guid.Parse(entity.ParentId) : Guid.Empty;
+
+            Report report = ReportController.GetReport(_context.Reports, UserId, folderId, entity.Name, entity.HasDataSource);
+            if (report != null)
+            {
+                if (ModelState.IsValid)
+                {
+                    report.Name = entity.Name;
+                    report.DataSource = entity.Source;
+
+                    if (entity.HasDataSource)
+                    {
+                        ReportController.AddOrUpdateQueryParameter(_context.QueryParameters, report.Id, entity.StartDate, entity.EndDate, entity.SelectedLanguage);
+                    }
+                }
+                _context.Reports.Update(report);
+            }
+            else
+            {
+                report = new Report();
+                if (ModelState.IsValid)
+                {
+                    report.Id = Guid.NewGuid();
+                    report.FolderId = folderId;
+                    report.QuestionnaireId = questionnaireId;
+                    report.Name = entity.Name;
+                    report.UserId = UserId;
+                    report.DataSource = entity.Source;
+                    report.ApplicationId = user.Settings != null && user.Settings.ApplicationId.HasValue ? user.Settings.ApplicationId.Value : user.ApplicationId;
+                    _context.Reports.Add(report);
+                }
+            }
+
+            try
+            {
+                _context.SaveChanges();
+            }
+            catch (Exception ex)
+            {
+                Log.Error(ex, ex.Message);
+                Response.StatusCode = 500;
+                return Json(new{Success = false, Message = stringLocalizer["Error made while creating report!"]?.ToString()});
+            }
+
+            return Json(new{Success = true, HasErrors = false, FileId = report.Id});
+        }
+        catch (Exception ex)
+        {
+            Log.Error(ex, ex.Message);
+            return new EmptyResult();
+        }
+    }
+
+    [Authorize]
+    [HttpPost("/api/new-bi/edit-report")]
+    public IActionResult EditReport(FileManagerItem entity)
+    {
+        try
+        {
+            appSettingsService.SetApplicationSettings(this);
+
+            Report report = ReportController.GetReport(_context.Reports, Guid.Parse(entity.Id));
+
+            if (report == null)
+                return NotFound("No such report");
+
+            if (string.IsNullOrEmpty(entity.Name))
+                return BadRequest("Report must have a name!");
+            if (ReportWithNameIsExists(report.FolderId, report.Id, entity.Name, Guid.Parse(entity.UserId)))
+                return BadRequest("Report with this name already exists!");
+            if (!string.IsNullOrEmpty(entity.NameUrl) && ReportWithReportLinkIsExists(entity.NameUrl, report.Id))
+                return BadRequest("Report with this link already exists!");
+
+            if (entity.Name != null)
+                report.Name = entity.Name;
+
+            if (entity.Description != null)
+                report.Description = entity.Description;
+
+            if (entity.NameUrl != null)
+                report.NameUrl = entity.NameUrl;
+
+            if (entity.SeoTitle != null)
+                report.SeoTitle = entity.SeoTitle;
+
+            if (entity.SeoDescription != null)
+                report.SeoDescription = entity.SeoDescription;
+
+            if (entity.SeoKeywords != null)
+                report.SeoKeywords = entity.SeoKeywords;
+
+            _context.Reports.Update(report);
+            try
+            {
+                _context.SaveChanges();
+            }
+            catch (Exception ex)
+            {
+                Log.Error(ex, ex.Message);
+                Response.StatusCode = 500;
+                return Json(new { Success = false, Message = stringLocalizer["Error made while editing report!"]?.ToString() });
+            }
+
+            return Json(entity);
+        }
+        catch (Exception ex)
+        {
+            Log.Error(ex, ex.Message);
+            return new EmptyResult();
+        }
+    }
+
+    private bool ReportWithNameIsExists(Guid folderId, Guid reportId, string folderName, Guid userId) =>
+        _context.Reports
+            .AsNoTracking()
+            .Where(r => r.FolderId == folderId && r.UserId == userId && r.Id != reportId)
+            .Any(r => r.Name == folderName);
+
+    private bool ReportWithReportLinkIsExists(string nameUrl, Guid reportId) =>
+        _context.Reports
+            .AsNoTracking()
+            .Any(r => r.NameUrl == nameUrl && r.Id != reportId);
+}

@@ -1,0 +1,6 @@
+namespace QuestionnaireStudioPro.Infrastructure.AppVersion;
+
+public interface IVersionManager
+{
+	Task<string> GetActualVersion();
+}

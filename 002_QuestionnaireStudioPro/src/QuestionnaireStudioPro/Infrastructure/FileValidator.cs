@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+
+namespace QuestionnaireStudioPro.Infrastructure
+{
+    public class FileValidator
+    {
+        private readonly HashSet<string> NotAllowedExtensionSet;
+
+        private string filePath;
+        private string rootPath;
+
+        public FileValidator(string filePath, string rootPath)
+        {
+            this.filePath = filePath;
+            this.rootPath = rootPath;
+            NotAllowedExtensionSet = new HashSet<string>() {"exe", "bat", "sh", "msi", "py", "cmd", "5" ,"com", "cgi", "dll",
+                "aspx", "asp", "hta", "phtml", "php", "cfm", "jsp"};
+        }
+
+        public bool IsFileExtensionAllowed()
+        {
+            string extension = Path.GetExtension(filePath)?.TrimStart('.').ToLower();
+            return !NotAllowedExtensionSet.Contains(extension);
+        }
+
+        public bool IsBasePathRoot()
+        {
+            return filePath.StartsWith(rootPath);
+        }
+    }
+}

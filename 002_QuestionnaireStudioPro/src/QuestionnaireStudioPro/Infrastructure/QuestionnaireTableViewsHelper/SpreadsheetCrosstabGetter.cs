@@ -1,0 +1,51 @@
+using Zenmeza.QuestionnaireStudioPro.Data;
+using Zenmeza.QuestionnaireStudioPro.Models;
+using Microsoft.EntityFrameworkCore;
+using System;
+using System.Linq;
+using System.Text;
+namespace QuestionnaireStudioPro.Infrastructure.QuestionnaireTableViewsHelper;
+
+public class SpreadsheetCrosstabGetter
+{
+	public static string GetSpreadsheetBody(string questionnaireId)
+	{
+		return "SELECT [" + questionnaireId + "].* FROM [" + questionnaireId + "] JOIN (SELECT [ResultId]\r\n                                                                                                        " + GetSpreadsheetCrosstabCols(questionnaireId).Trim(',') + "\r\n                                                                                                        FROM(\r\n                                                                                                        SELECT[ResultId], [Key]\r\n                                                                                                        FiXED\r\n                                                                                                        FROM [_analitics]\r\n                                                                                                        ) AS t\r\n                                                                                                        PIVOT(max(ValueCodes) FOR[Key] IN()) as NewTable) AS analitics ON [ResultId] = analitics.[ResultId];";
+	}
+
+	public static string GetSpreadsheetHeader(string questionnaireId)
+	{
+		StringBuilder stringBuilder = new StringBuilder();
+		ApplicationDbContext applicationDbContext = new ApplicationDbContextFactory().CreateDbContext(null);
+		foreach (Question item in (from q in applicationDbContext.Questions
+			where q.QuestionnaireId == new Guid(questionnaireId) && q.Type == "Scenario"
+			orderby q.OrderId
+			select q).ToList())
+		{
+			foreach (string item2 in item.SpreadsheetAnaliticsCells.Split('|').OrderBy((string x) => x))
+			{
+				stringBuilder.Append($"[{item.OrderId}_{item2.Replace("]", "")}] as [{item.OrderId}_{item2.Replace("]", "")}_],");
+			}
+		}
+		string result = stringBuilder.ToString();
+		return result;
+	}
+
+	private static string GetSpreadsheetCrosstabCols(string questionnaireId)
+	{
+		StringBuilder stringBuilder = new StringBuilder();
+		ApplicationDbContext applicationDbContext = new ApplicationDbContextFactory().CreateDbContext(null);
+		foreach (Question item in (from q in applicationDbContext.Questions.AsNoTracking()
+			where q.QuestionnaireId == new Guid(questionnaireId) && q.Type == "Scenario"
+			orderby q.OrderId
+			select q).ToList())
+		{
+			foreach (string item2 in item.SpreadsheetAnaliticsCells.Split('|').OrderBy((string x) => x))
+			{
+				stringBuilder.Append($"[{item.OrderId}.{item2.Replace("]", "")}],");
+			}
+		}
+		string result = stringBuilder.ToString();
+		return result;
+	}
+}

@@ -1,0 +1,16 @@
+using Zenmeza.QuestionnaireStudioPro.Data;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
+
+#nullable disable
+
+namespace QuestionnaireStudioPro.Migrations
+{
+    [DbContext(typeof(ApplicationDbContext))]
+    [Migration("20241127143406_AddDaDataInput")]
+    public partial class AddDaDataInput : Migration
+    {
+    }
+}

@@ -1,0 +1,3035 @@
+using System;
+using System.IO;
+using Zenmeza.QuestionnaireStudioPro.Data;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
+
+#nullable disable
+
+namespace QuestionnaireStudioPro.Migrations
+{
+    [DbContext(typeof(ApplicationDbContext))]
+    [Migration("20220208171915_DropAllViews")]
+    public class DropAllViews : Migration
+    {
+        /// <summary>
+        /// Up only runs the bundled script. It changes no tables, columns, keys or indexes, so the
+        /// snapshot below matches the previous migration's model apart from anything the views
+        /// depended on.
+        /// </summary>
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // The script path is built from the application's base directory, not from the
+            // process's working directory. The script file therefore has to be copied next to the
+            // built assemblies, or this line will not find it when migrations run from another
+            // folder.
+            var sqlPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, StringTable.bcoh(1941036), StringTable.bcoh(1939584));
+            // The file is read each time Up builds its operations. That happens when the database
+            // is updated and also when a SQL script is generated. If the file is missing,
+            // File.ReadAllText throws, and the migration fails before any of its SQL reaches the
+            // database.
+            migrationBuilder.Sql(File.ReadAllText(sqlPath));
+        }
+
+        /// <summary>
+        /// Down is empty, so reverting past this migration removes its history row but restores
+        /// none of the dropped views. Any view that is needed after a rollback has to be recreated
+        /// by other means.
+        /// </summary>
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+        }
+
+        /// <summary>
+        /// This snapshot is the model as it stands once this migration is applied. Entity Framework
+        /// Core compares against it when it works out the next migration, so editing it by hand
+        /// changes what later migrations generate. It never touches the database.
+        /// </summary>
+        protected override void BuildTargetModel(ModelBuilder modelBuilder)
+        {
+            // These model-wide settings apply to every entity below. Any key column that is
+            // configured with SerialColumn gets its value from a database sequence on insert.
+            modelBuilder
+                .HasPostgresExtension(StringTable.bcoh(1940475))
+                .HasAnnotation(StringTable.bcoh(1940429), 63)
+                .HasAnnotation(StringTable.bcoh(1934622), StringTable.bcoh(1934829))
+                .HasAnnotation(StringTable.bcoh(1934820), NpgsqlValueGenerationStrategy.SerialColumn);
+
+            modelBuilder.Entity(StringTable.bcoh(1935149), b =>
+                {
+                    // This integer key is filled by the database on insert, so a value set in code
+                    // before saving is ignored. The model reads the generated value back after the
+                    // insert.
+                    b.Property<int>(StringTable.bcoh(1966078))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(1965975))
+                        .HasAnnotation(StringTable.bcoh(1965646), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<bool>(StringTable.bcoh(1965696))
+                        .HasColumnType(StringTable.bcoh(1964135));
+
+                    b.Property<bool>(StringTable.bcoh(1964111))
+                        .HasColumnType(StringTable.bcoh(1964135));
+
+                    b.Property<bool>(StringTable.bcoh(1964103))
+                        .HasColumnType(StringTable.bcoh(1964135));
+
+                    b.Property<Guid>(StringTable.bcoh(1964058))
+                        .HasColumnType(StringTable.bcoh(1965044));
+
+                    b.Property<string>(StringTable.bcoh(1959542))
+                        .HasColumnType(StringTable.bcoh(1959514));
+
+                    b.Property<Guid>(StringTable.bcoh(1959470))
+                        .HasColumnType(StringTable.bcoh(1965044));
+
+                    b.Property<Guid>(StringTable.bcoh(1959642))
+                        .HasColumnType(StringTable.bcoh(1965044));
+
+                    // The primary key names the generated integer property declared at the top of
+                    // this entity.
+                    b.HasKey(StringTable.bcoh(1966078));
+
+                    b.ToTable(StringTable.bcoh(1958794));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1934953), b =>
+                {
+                    // A Guid key with ValueGeneratedOnAdd and no database default is generated by
+                    // Entity Framework Core on the client when the entity is added. The database
+                    // does not create it.
+                    b.Property<Guid>(StringTable.bcoh(1958526))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(1961971));
+
+                    b.Property<bool>(StringTable.bcoh(1961490))
+                        .HasColumnType(StringTable.bcoh(1960348));
+
+                    b.Property<string>(StringTable.bcoh(1960728))
+                        .HasColumnType(StringTable.bcoh(1960720));
+
+                    b.Property<int>(StringTable.bcoh(1906047))
+                        .HasColumnType(StringTable.bcoh(1905728));
+
+                    b.Property<string>(StringTable.bcoh(1905556))
+                        .HasColumnType(StringTable.bcoh(1960720));
+
+                    b.Property<Guid>(StringTable.bcoh(1905262))
+                        .HasColumnType(StringTable.bcoh(1961971));
+
+                    b.Property<string>(StringTable.bcoh(1905266))
+                        .HasColumnType(StringTable.bcoh(1960720));
+
+                    b.Property<string>(StringTable.bcoh(1905201))
+                        .HasColumnType(StringTable.bcoh(1960720));
+
+                    b.Property<string>(StringTable.bcoh(1908723))
+                        .HasColumnType(StringTable.bcoh(1960720));
+
+                    b.Property<string>(StringTable.bcoh(1906912))
+                        .HasColumnType(StringTable.bcoh(1960720));
+
+                    b.Property<int>(StringTable.bcoh(1906928))
+                        .HasColumnType(StringTable.bcoh(1905728));
+
+                    b.HasKey(StringTable.bcoh(1958526));
+
+                    // An index on the Guid column declared above. The matching relationship is
+                    // configured further down, once every entity exists.
+                    b.HasIndex(StringTable.bcoh(1905262));
+
+                    b.ToTable(StringTable.bcoh(1906935));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1934884), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(1901681))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(1902488))
+                        .HasAnnotation(StringTable.bcoh(1901231), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<Guid>(StringTable.bcoh(1901203))
+                        .HasColumnType(StringTable.bcoh(1903648));
+
+                    b.Property<string>(StringTable.bcoh(1903653))
+                        .HasColumnType(StringTable.bcoh(1904233));
+
+                    b.Property<string>(StringTable.bcoh(1904225))
+                        .HasColumnType(StringTable.bcoh(1904233));
+
+                    b.HasKey(StringTable.bcoh(1901681));
+
+                    // This index covers the Guid property. Further down, that property becomes the
+                    // foreign key of a required, cascading relationship.
+                    b.HasIndex(StringTable.bcoh(1901203));
+
+                    b.ToTable(StringTable.bcoh(1903065));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1935047), b =>
+                {
+                    b.Property<string>(StringTable.bcoh(1903019))
+                        .HasColumnType(StringTable.bcoh(1903034));
+
+                    b.Property<string>(StringTable.bcoh(1903612))
+                        .HasColumnType(StringTable.bcoh(1903034));
+
+                    // This entity's key is a string property, not a generated one, so callers must
+                    // supply a unique value before saving.
+                    b.HasKey(StringTable.bcoh(1903019));
+
+                    b.ToTable(StringTable.bcoh(1903561));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1934994), b =>
+                {
+                    b.Property<string>(StringTable.bcoh(1913869))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    b.Property<int>(StringTable.bcoh(1914025))
+                        .HasColumnType(StringTable.bcoh(1914039));
+
+                    b.Property<string>(StringTable.bcoh(1913358))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    // The nullable int here and at 169 and 253 back optional relationships
+                    // declared below. A null value means no related row, and those relationships
+                    // carry no cascade.
+                    b.Property<int?>(StringTable.bcoh(1913368))
+                        .HasColumnType(StringTable.bcoh(1914039));
+
+                    // This property is a concurrency token. Every update and delete adds its
+                    // original value to the WHERE clause. When the stored value has changed in the
+                    // meantime, no row matches, and SaveChanges throws
+                    // DbUpdateConcurrencyException instead of overwriting the change.
+                    b.Property<string>(StringTable.bcoh(1913583))
+                        .IsConcurrencyToken()
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    b.Property<int?>(StringTable.bcoh(1916813))
+                        .HasColumnType(StringTable.bcoh(1914039));
+
+                    b.Property<DateTime>(StringTable.bcoh(1915061))
+                        .HasColumnType(StringTable.bcoh(1915522));
+
+                    b.Property<DateTime>(StringTable.bcoh(1909840))
+                        .HasColumnType(StringTable.bcoh(1915522));
+
+                    b.Property<string>(StringTable.bcoh(1909811))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    // Strings with HasMaxLength(256) are stored with a length limit. Longer values
+                    // are rejected by the database on save, not cut short.
+                    b.Property<string>(StringTable.bcoh(1909910))
+                        .HasMaxLength(256)
+                        .HasColumnType(StringTable.bcoh(1910410));
+
+                    b.Property<bool>(StringTable.bcoh(1909691))
+                        .HasColumnType(StringTable.bcoh(1909448));
+
+                    b.Property<string>(StringTable.bcoh(1912091))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    b.Property<string>(StringTable.bcoh(1912084))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    b.Property<string>(StringTable.bcoh(1912302))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    b.Property<string>(StringTable.bcoh(1912269))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    b.Property<string>(StringTable.bcoh(1912229))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    b.Property<string>(StringTable.bcoh(1912669))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    b.Property<bool>(StringTable.bcoh(1912591))
+                        .HasColumnType(StringTable.bcoh(1909448));
+
+                    b.Property<bool>(StringTable.bcoh(1912371))
+                        .HasColumnType(StringTable.bcoh(1909448));
+
+                    b.Property<string>(StringTable.bcoh(1912484))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    b.Property<string>(StringTable.bcoh(1911147))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    b.Property<string>(StringTable.bcoh(1911202))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    b.Property<bool>(StringTable.bcoh(1911399))
+                        .HasColumnType(StringTable.bcoh(1909448));
+
+                    // A nullable DateTimeOffset column, so null is a valid stored value here and
+                    // means nothing was recorded.
+                    b.Property<DateTimeOffset?>(StringTable.bcoh(1911414))
+                        .HasColumnType(StringTable.bcoh(1911361));
+
+                    b.Property<string>(StringTable.bcoh(1911338))
+                        .HasMaxLength(256)
+                        .HasColumnType(StringTable.bcoh(1910410));
+
+                    b.Property<string>(StringTable.bcoh(1921505))
+                        .HasMaxLength(256)
+                        .HasColumnType(StringTable.bcoh(1910410));
+
+                    b.Property<string>(StringTable.bcoh(1921501))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    b.Property<string>(StringTable.bcoh(1921444))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    b.Property<bool>(StringTable.bcoh(1924321))
+                        .HasColumnType(StringTable.bcoh(1909448));
+
+                    b.Property<string>(StringTable.bcoh(1923353))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    b.Property<string>(StringTable.bcoh(1923546))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    b.Property<string>(StringTable.bcoh(1923508))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    b.Property<int?>(StringTable.bcoh(1923296))
+                        .HasColumnType(StringTable.bcoh(1914039));
+
+                    b.Property<string>(StringTable.bcoh(1923249))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    b.Property<string>(StringTable.bcoh(1918745))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    b.Property<string>(StringTable.bcoh(1917537))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    b.Property<string>(StringTable.bcoh(1920454))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    b.Property<string>(StringTable.bcoh(1920399))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    b.Property<string>(StringTable.bcoh(1920389))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    b.Property<string>(StringTable.bcoh(1920412))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    b.Property<bool>(StringTable.bcoh(1920624))
+                        .HasColumnType(StringTable.bcoh(1909448));
+
+                    b.Property<string>(StringTable.bcoh(1920548))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    b.Property<string>(StringTable.bcoh(1920750))
+                        .HasMaxLength(256)
+                        .HasColumnType(StringTable.bcoh(1910410));
+
+                    b.Property<string>(StringTable.bcoh(1930980))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    b.Property<string>(StringTable.bcoh(1930994))
+                        .HasColumnType(StringTable.bcoh(1914077));
+
+                    // The key is the string property declared first in this entity, so its value
+                    // is supplied by the application, not generated.
+                    b.HasKey(StringTable.bcoh(1913869));
+
+                    b.HasIndex(StringTable.bcoh(1913368));
+
+                    b.HasIndex(StringTable.bcoh(1916813));
+
+                    // This index gets an explicit database name, so renaming the property would
+                    // not rename the index.
+                    b.HasIndex(StringTable.bcoh(1911338))
+                        .HasDatabaseName(StringTable.bcoh(1930954));
+
+                    // A unique index with an explicit name. Saving two rows with the same value in
+                    // this column fails with a database error.
+                    b.HasIndex(StringTable.bcoh(1921505))
+                        .IsUnique()
+                        .HasDatabaseName(StringTable.bcoh(1930965));
+
+                    // This index covers the third optional foreign key column. It pairs with the
+                    // relationship at 2196.
+                    b.HasIndex(StringTable.bcoh(1923296));
+
+                    b.ToTable(StringTable.bcoh(1929245));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1933652), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(1929778))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(1929743))
+                        .HasAnnotation(StringTable.bcoh(1933297), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<string>(StringTable.bcoh(1931466))
+                        .HasColumnType(StringTable.bcoh(1926667));
+
+                    b.Property<string>(StringTable.bcoh(1926888))
+                        .HasColumnType(StringTable.bcoh(1926667));
+
+                    b.Property<bool>(StringTable.bcoh(1926894))
+                        .HasColumnType(StringTable.bcoh(1926887));
+
+                    b.Property<string>(StringTable.bcoh(1925482))
+                        .HasColumnType(StringTable.bcoh(1926667));
+
+                    b.Property<bool>(StringTable.bcoh(1926119))
+                        .HasColumnType(StringTable.bcoh(1926887));
+
+                    b.HasKey(StringTable.bcoh(1929778));
+
+                    b.ToTable(StringTable.bcoh(1926080));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1933571), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(1926048))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(1925742))
+                        .HasAnnotation(StringTable.bcoh(1928979), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<bool>(StringTable.bcoh(2004807))
+                        .HasColumnType(StringTable.bcoh(2004655));
+
+                    b.Property<string>(StringTable.bcoh(2003116))
+                        .HasColumnType(StringTable.bcoh(2003131));
+
+                    b.Property<int>(StringTable.bcoh(2006306))
+                        .HasColumnType(StringTable.bcoh(1925742));
+
+                    b.HasKey(StringTable.bcoh(1926048));
+
+                    // An index on the integer column that serves as the foreign key in the
+                    // cascading relationship at 2209.
+                    b.HasIndex(StringTable.bcoh(2006306));
+
+                    b.ToTable(StringTable.bcoh(2006331));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1934166), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(2005571))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2005538))
+                        .HasAnnotation(StringTable.bcoh(1999955), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<bool>(StringTable.bcoh(1999922))
+                        .HasColumnType(StringTable.bcoh(1999685));
+
+                    b.Property<string>(StringTable.bcoh(1999661))
+                        .HasColumnType(StringTable.bcoh(1999650));
+
+                    b.HasKey(StringTable.bcoh(2005571));
+
+                    b.ToTable(StringTable.bcoh(1999655));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1934068), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(1999820))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2002039))
+                        .HasAnnotation(StringTable.bcoh(2001999), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<int>(StringTable.bcoh(2001966))
+                        .HasColumnType(StringTable.bcoh(2002039));
+
+                    b.Property<string>(StringTable.bcoh(2002531))
+                        .HasColumnType(StringTable.bcoh(2001341));
+
+                    b.Property<string>(StringTable.bcoh(2001330))
+                        .HasColumnType(StringTable.bcoh(2001341));
+
+                    b.Property<DateTime>(StringTable.bcoh(2001280))
+                        .HasColumnType(StringTable.bcoh(2001309));
+
+                    b.Property<string>(StringTable.bcoh(2001504))
+                        .HasColumnType(StringTable.bcoh(2001341));
+
+                    b.Property<bool>(StringTable.bcoh(2012236))
+                        .HasColumnType(StringTable.bcoh(2012250));
+
+                    b.Property<bool>(StringTable.bcoh(2012402))
+                        .HasColumnType(StringTable.bcoh(2012250));
+
+                    b.Property<bool>(StringTable.bcoh(2012366))
+                        .HasColumnType(StringTable.bcoh(2012250));
+
+                    b.Property<string>(StringTable.bcoh(2012378))
+                        .HasColumnType(StringTable.bcoh(2001341));
+
+                    b.Property<int>(StringTable.bcoh(2011607))
+                        .HasColumnType(StringTable.bcoh(2002039));
+
+                    b.Property<string>(StringTable.bcoh(2011297))
+                        .HasColumnType(StringTable.bcoh(2001341));
+
+                    b.Property<DateTime>(StringTable.bcoh(2012018))
+                        .HasColumnType(StringTable.bcoh(2001309));
+
+                    b.Property<string>(StringTable.bcoh(2014224))
+                        .HasColumnType(StringTable.bcoh(2001341));
+
+                    b.Property<string>(StringTable.bcoh(2015082))
+                        .HasColumnType(StringTable.bcoh(2001341));
+
+                    b.Property<int>(StringTable.bcoh(2014744))
+                        .HasColumnType(StringTable.bcoh(2002039));
+
+                    b.Property<string>(StringTable.bcoh(2013374))
+                        .HasColumnType(StringTable.bcoh(2001341));
+
+                    b.Property<string>(StringTable.bcoh(2013791))
+                        .HasColumnType(StringTable.bcoh(2001341));
+
+                    b.Property<string>(StringTable.bcoh(2013916))
+                        .HasColumnType(StringTable.bcoh(2001341));
+
+                    b.HasKey(StringTable.bcoh(1999820));
+
+                    b.ToTable(StringTable.bcoh(2008162));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1933989), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(2008635))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2007429))
+                        .HasAnnotation(StringTable.bcoh(2007453), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<int>(StringTable.bcoh(2007164))
+                        .HasColumnType(StringTable.bcoh(2007429));
+
+                    b.Property<int>(StringTable.bcoh(2007571))
+                        .HasColumnType(StringTable.bcoh(2007429));
+
+                    b.Property<string>(StringTable.bcoh(2007704))
+                        .HasColumnType(StringTable.bcoh(2009574));
+
+                    b.Property<bool>(StringTable.bcoh(2009118))
+                        .HasColumnType(StringTable.bcoh(2009334));
+
+                    b.Property<int>(StringTable.bcoh(2009684))
+                        .HasColumnType(StringTable.bcoh(2007429));
+
+                    b.Property<string>(StringTable.bcoh(2020613))
+                        .HasColumnType(StringTable.bcoh(2009574));
+
+                    b.HasKey(StringTable.bcoh(2008635));
+
+                    b.HasIndex(StringTable.bcoh(2009684));
+
+                    b.ToTable(StringTable.bcoh(2020861));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1935736), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(2020802))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2020829))
+                        .HasAnnotation(StringTable.bcoh(2020774), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<string>(StringTable.bcoh(2019678))
+                        .HasColumnType(StringTable.bcoh(2019604));
+
+                    b.Property<string>(StringTable.bcoh(2020219))
+                        .HasColumnType(StringTable.bcoh(2019604));
+
+                    b.Property<int>(StringTable.bcoh(2020032))
+                        .HasColumnType(StringTable.bcoh(2020829));
+
+                    b.Property<int>(StringTable.bcoh(2022449))
+                        .HasColumnType(StringTable.bcoh(2020829));
+
+                    b.HasKey(StringTable.bcoh(2020802));
+
+                    b.ToTable(StringTable.bcoh(2022654));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1935660), b =>
+                {
+                    b.Property<Guid>(StringTable.bcoh(2021824))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2021960));
+
+                    b.Property<Guid>(StringTable.bcoh(2021968))
+                        .HasColumnType(StringTable.bcoh(2021960));
+
+                    b.Property<int>(StringTable.bcoh(2021923))
+                        .HasColumnType(StringTable.bcoh(2017224));
+
+                    b.Property<string>(StringTable.bcoh(2015461))
+                        .HasColumnType(StringTable.bcoh(2015418));
+
+                    b.HasKey(StringTable.bcoh(2021824));
+
+                    b.HasIndex(StringTable.bcoh(2021968));
+
+                    b.ToTable(StringTable.bcoh(2015373));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1936249), b =>
+                {
+                    b.Property<Guid>(StringTable.bcoh(2016086))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2015865));
+
+                    b.Property<string>(StringTable.bcoh(2015870))
+                        .HasColumnType(StringTable.bcoh(2018628));
+
+                    b.Property<string>(StringTable.bcoh(2018355))
+                        .HasColumnType(StringTable.bcoh(2018628));
+
+                    b.Property<string>(StringTable.bcoh(2018332))
+                        .HasColumnType(StringTable.bcoh(2018628));
+
+                    b.Property<string>(StringTable.bcoh(2018448))
+                        .HasColumnType(StringTable.bcoh(2018628));
+
+                    b.Property<int>(StringTable.bcoh(2019216))
+                        .HasColumnType(StringTable.bcoh(2018920));
+
+                    b.Property<Guid>(StringTable.bcoh(2018993))
+                        .HasColumnType(StringTable.bcoh(2015865));
+
+                    b.Property<string>(StringTable.bcoh(2018946))
+                        .HasColumnType(StringTable.bcoh(2018628));
+
+                    b.Property<string>(StringTable.bcoh(2017644))
+                        .HasColumnType(StringTable.bcoh(2018628));
+
+                    b.HasKey(StringTable.bcoh(2016086));
+
+                    b.HasIndex(StringTable.bcoh(2018993));
+
+                    b.ToTable(StringTable.bcoh(2017650));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1935931), b =>
+                {
+                    b.Property<Guid>(StringTable.bcoh(2017607))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2017573));
+
+                    b.Property<DateTime>(StringTable.bcoh(2017594))
+                        .HasColumnType(StringTable.bcoh(2017287));
+
+                    b.Property<string>(StringTable.bcoh(2028902))
+                        .HasColumnType(StringTable.bcoh(2028895));
+
+                    b.Property<Guid>(StringTable.bcoh(2028823))
+                        .HasColumnType(StringTable.bcoh(2017573));
+
+                    b.Property<string>(StringTable.bcoh(2029008))
+                        .HasColumnType(StringTable.bcoh(2028895));
+
+                    b.Property<string>(StringTable.bcoh(2028966))
+                        .HasColumnType(StringTable.bcoh(2028895));
+
+                    b.Property<Guid>(StringTable.bcoh(2028399))
+                        .HasColumnType(StringTable.bcoh(2017573));
+
+                    b.Property<Guid>(StringTable.bcoh(2028205))
+                        .HasColumnType(StringTable.bcoh(2017573));
+
+                    b.Property<DateTime>(StringTable.bcoh(2030797))
+                        .HasColumnType(StringTable.bcoh(2017287));
+
+                    b.Property<Guid>(StringTable.bcoh(2030752))
+                        .HasColumnType(StringTable.bcoh(2017573));
+
+                    b.HasKey(StringTable.bcoh(2017607));
+
+                    b.ToTable(StringTable.bcoh(2031221));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1936107), b =>
+                {
+                    b.Property<Guid>(StringTable.bcoh(2031175))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2031185));
+
+                    // A byte array column. A null array is stored as null, since nothing in this
+                    // model marks it as required.
+                    b.Property<byte[]>(StringTable.bcoh(2031190))
+                        .HasColumnType(StringTable.bcoh(2031109));
+
+                    b.Property<bool>(StringTable.bcoh(2031131))
+                        .HasColumnType(StringTable.bcoh(2031122));
+
+                    b.Property<DateTime>(StringTable.bcoh(2030388))
+                        .HasColumnType(StringTable.bcoh(2030168));
+
+                    b.Property<string>(StringTable.bcoh(2024542))
+                        .HasColumnType(StringTable.bcoh(2024458));
+
+                    b.Property<string>(StringTable.bcoh(2024463))
+                        .HasColumnType(StringTable.bcoh(2024458));
+
+                    b.Property<DateTime>(StringTable.bcoh(2024692))
+                        .HasColumnType(StringTable.bcoh(2030168));
+
+                    b.Property<DateTime>(StringTable.bcoh(2024641))
+                        .HasColumnType(StringTable.bcoh(2030168));
+
+                    b.Property<string>(StringTable.bcoh(2024667))
+                        .HasColumnType(StringTable.bcoh(2024458));
+
+                    b.HasKey(StringTable.bcoh(2031175));
+
+                    b.ToTable(StringTable.bcoh(2024656));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1947459), b =>
+                {
+                    // This key is a long, not an int, so its serial sequence has a wider range. A
+                    // 64-bit key column would be needed to match it in a referencing table.
+                    b.Property<long>(StringTable.bcoh(2024617))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2024623))
+                        .HasAnnotation(StringTable.bcoh(2025427), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<int>(StringTable.bcoh(2025394))
+                        .HasColumnType(StringTable.bcoh(2025065));
+
+                    b.Property<string>(StringTable.bcoh(2025057))
+                        .HasColumnType(StringTable.bcoh(2024428));
+
+                    b.Property<bool>(StringTable.bcoh(2024177))
+                        .HasColumnType(StringTable.bcoh(2024141));
+
+                    b.Property<DateTime>(StringTable.bcoh(2027515))
+                        .HasColumnType(StringTable.bcoh(2027255));
+
+                    b.Property<string>(StringTable.bcoh(2025875))
+                        .HasColumnType(StringTable.bcoh(2024428));
+
+                    b.Property<string>(StringTable.bcoh(2025577))
+                        .HasColumnType(StringTable.bcoh(2024428));
+
+                    b.Property<string>(StringTable.bcoh(2025545))
+                        .HasColumnType(StringTable.bcoh(2024428));
+
+                    b.Property<string>(StringTable.bcoh(2026319))
+                        .HasColumnType(StringTable.bcoh(2024428));
+
+                    b.HasKey(StringTable.bcoh(2024617));
+
+                    b.ToTable(StringTable.bcoh(2026282));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1947184), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(2026294))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2026384))
+                        .HasAnnotation(StringTable.bcoh(2026061), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<string>(StringTable.bcoh(1971608))
+                        .HasColumnType(StringTable.bcoh(1971613));
+
+                    b.Property<DateTime>(StringTable.bcoh(1971300))
+                        .HasColumnType(StringTable.bcoh(1971714));
+
+                    b.Property<string>(StringTable.bcoh(1970460))
+                        .HasColumnType(StringTable.bcoh(1971613));
+
+                    b.Property<string>(StringTable.bcoh(1971187))
+                        .HasColumnType(StringTable.bcoh(1971613));
+
+                    b.HasKey(StringTable.bcoh(2026294));
+
+                    b.ToTable(StringTable.bcoh(1971124));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1947332), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(1970806))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(1973333))
+                        .HasAnnotation(StringTable.bcoh(1973840), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<string>(StringTable.bcoh(1973823))
+                        .HasColumnType(StringTable.bcoh(1973772));
+
+                    b.Property<string>(StringTable.bcoh(1972589))
+                        .HasColumnType(StringTable.bcoh(1973772));
+
+                    b.Property<DateTime>(StringTable.bcoh(1972266))
+                        .HasColumnType(StringTable.bcoh(1973109));
+
+                    b.Property<string>(StringTable.bcoh(1973073))
+                        .HasColumnType(StringTable.bcoh(1973772));
+
+                    b.Property<bool>(StringTable.bcoh(1973039))
+                        .HasColumnType(StringTable.bcoh(1973021));
+
+                    b.Property<bool>(StringTable.bcoh(1973013))
+                        .HasColumnType(StringTable.bcoh(1973021));
+
+                    b.Property<string>(StringTable.bcoh(1972867))
+                        .HasColumnType(StringTable.bcoh(1973772));
+
+                    b.Property<string>(StringTable.bcoh(1967418))
+                        .HasColumnType(StringTable.bcoh(1973772));
+
+                    b.Property<DateTime>(StringTable.bcoh(1967391))
+                        .HasColumnType(StringTable.bcoh(1973109));
+
+                    b.Property<DateTime>(StringTable.bcoh(1967584))
+                        .HasColumnType(StringTable.bcoh(1973109));
+
+                    b.Property<string>(StringTable.bcoh(1967205))
+                        .HasColumnType(StringTable.bcoh(1973772));
+
+                    b.Property<int>(StringTable.bcoh(1967970))
+                        .HasColumnType(StringTable.bcoh(1973333));
+
+                    b.HasKey(StringTable.bcoh(1970806));
+
+                    b.ToTable(StringTable.bcoh(1966525));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1946053), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(1966958))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(1966948))
+                        .HasAnnotation(StringTable.bcoh(1969419), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<string>(StringTable.bcoh(1969642))
+                        .HasColumnType(StringTable.bcoh(1969657));
+
+                    b.HasKey(StringTable.bcoh(1966958));
+
+                    b.ToTable(StringTable.bcoh(1969612));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1946376), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(1969574))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(1969599))
+                        .HasAnnotation(StringTable.bcoh(1969591), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<string>(StringTable.bcoh(1970002))
+                        .HasColumnType(StringTable.bcoh(1969955));
+
+                    b.Property<string>(StringTable.bcoh(1968439))
+                        .HasColumnType(StringTable.bcoh(1969955));
+
+                    b.Property<int>(StringTable.bcoh(1968137))
+                        .HasColumnType(StringTable.bcoh(1969599));
+
+                    b.Property<int>(StringTable.bcoh(1968128))
+                        .HasColumnType(StringTable.bcoh(1969599));
+
+                    b.HasKey(StringTable.bcoh(1969574));
+
+                    b.HasIndex(StringTable.bcoh(1968137));
+
+                    b.ToTable(StringTable.bcoh(1968152));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1946619), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(1968913))
+                        .HasColumnType(StringTable.bcoh(1969126));
+
+                    b.Property<int>(StringTable.bcoh(1969150))
+                        .HasColumnType(StringTable.bcoh(1969126));
+
+                    // The composite key lists two int properties, and their order fixes the column
+                    // order of the primary key. Each pair may appear only once, so adding a
+                    // duplicate pair fails.
+                    b.HasKey(StringTable.bcoh(1968913), StringTable.bcoh(1969150));
+
+                    // The composite key's leading column already serves lookups on the first
+                    // column. Only the second column needs its own index to speed up lookups and
+                    // cascade deletes.
+                    b.HasIndex(StringTable.bcoh(1969150));
+
+                    b.ToTable(StringTable.bcoh(1969034));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1946260), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(1979742))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(1979460))
+                        .HasAnnotation(StringTable.bcoh(1980248), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<string>(StringTable.bcoh(1980396))
+                        .HasColumnType(StringTable.bcoh(1980410));
+
+                    b.Property<int>(StringTable.bcoh(1980415))
+                        .HasColumnType(StringTable.bcoh(1979460));
+
+                    b.Property<int>(StringTable.bcoh(1980406))
+                        .HasColumnType(StringTable.bcoh(1979460));
+
+                    b.HasKey(StringTable.bcoh(1979742));
+
+                    b.HasIndex(StringTable.bcoh(1980415));
+
+                    b.ToTable(StringTable.bcoh(1978706));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1949493), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(1978615))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(1979015))
+                        .HasAnnotation(StringTable.bcoh(1979039), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<int>(StringTable.bcoh(1981822))
+                        .HasColumnType(StringTable.bcoh(1979015));
+
+                    b.Property<string>(StringTable.bcoh(1981813))
+                        .HasColumnType(StringTable.bcoh(1981773));
+
+                    b.HasKey(StringTable.bcoh(1978615));
+
+                    b.HasIndex(StringTable.bcoh(1981822));
+
+                    b.ToTable(StringTable.bcoh(1981762));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1949671), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(1981787))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(1982350))
+                        .HasAnnotation(StringTable.bcoh(1980522), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<string>(StringTable.bcoh(1981102))
+                        .HasColumnType(StringTable.bcoh(1976309));
+
+                    b.Property<string>(StringTable.bcoh(1975953))
+                        .HasColumnType(StringTable.bcoh(1976309));
+
+                    b.Property<DateTime>(StringTable.bcoh(1974798))
+                        .HasColumnType(StringTable.bcoh(1977637));
+
+                    b.Property<DateTime>(StringTable.bcoh(1977491))
+                        .HasColumnType(StringTable.bcoh(1977637));
+
+                    b.Property<string>(StringTable.bcoh(1978212))
+                        .HasColumnType(StringTable.bcoh(1976309));
+
+                    b.Property<string>(StringTable.bcoh(1977962))
+                        .HasColumnType(StringTable.bcoh(1976309));
+
+                    b.HasKey(StringTable.bcoh(1981787));
+
+                    b.ToTable(StringTable.bcoh(1976673));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1948066), b =>
+                {
+                    b.Property<Guid>(StringTable.bcoh(1976398))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(1976404));
+
+                    b.Property<bool>(StringTable.bcoh(1977205))
+                        .HasColumnType(StringTable.bcoh(1987936));
+
+                    b.Property<bool>(StringTable.bcoh(1987918))
+                        .HasColumnType(StringTable.bcoh(1987936));
+
+                    b.Property<string>(StringTable.bcoh(1987876))
+                        .HasColumnType(StringTable.bcoh(1988073));
+
+                    b.Property<string>(StringTable.bcoh(1988071))
+                        .HasColumnType(StringTable.bcoh(1988073));
+
+                    b.Property<string>(StringTable.bcoh(1986743))
+                        .HasColumnType(StringTable.bcoh(1988073));
+
+                    b.Property<bool>(StringTable.bcoh(1986689))
+                        .HasColumnType(StringTable.bcoh(1987936));
+
+                    b.Property<bool>(StringTable.bcoh(1987438))
+                        .HasColumnType(StringTable.bcoh(1987936));
+
+                    // ValueGeneratedOnAdd with HasDefaultValue(false) means that when the property
+                    // still holds its CLR default, false, Entity Framework Core leaves it out of
+                    // the INSERT and the database default applies. Setting it to false explicitly
+                    // therefore behaves exactly like not setting it.
+                    b.Property<bool>(StringTable.bcoh(1987455))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(1987936))
+                        .HasDefaultValue(false);
+
+                    b.Property<int>(StringTable.bcoh(1987407))
+                        .HasColumnType(StringTable.bcoh(1990116));
+
+                    b.Property<string>(StringTable.bcoh(1990018))
+                        .HasColumnType(StringTable.bcoh(1988073));
+
+                    b.Property<string>(StringTable.bcoh(1990042))
+                        .HasColumnType(StringTable.bcoh(1988073));
+
+                    b.Property<int>(StringTable.bcoh(1989678))
+                        .HasColumnType(StringTable.bcoh(1990116));
+
+                    b.Property<string>(StringTable.bcoh(1989640))
+                        .HasColumnType(StringTable.bcoh(1988073));
+
+                    b.Property<string>(StringTable.bcoh(1989777))
+                        .HasColumnType(StringTable.bcoh(1988073));
+
+                    b.Property<int>(StringTable.bcoh(1990245))
+                        .HasColumnType(StringTable.bcoh(1990116));
+
+                    b.Property<int>(StringTable.bcoh(1989061))
+                        .HasColumnType(StringTable.bcoh(1990116));
+
+                    b.Property<Guid>(StringTable.bcoh(1989031))
+                        .HasColumnType(StringTable.bcoh(1976404));
+
+                    // A float maps to single precision, so values are rounded to about seven
+                    // significant digits when stored.
+                    b.Property<float>(StringTable.bcoh(1989482))
+                        .HasColumnType(StringTable.bcoh(1989491));
+
+                    b.Property<string>(StringTable.bcoh(1989448))
+                        .HasColumnType(StringTable.bcoh(1988073));
+
+                    b.Property<float>(StringTable.bcoh(1989419))
+                        .HasColumnType(StringTable.bcoh(1989491));
+
+                    b.Property<string>(StringTable.bcoh(1989398))
+                        .HasColumnType(StringTable.bcoh(1988073));
+
+                    b.Property<float>(StringTable.bcoh(1983921))
+                        .HasColumnType(StringTable.bcoh(1989491));
+
+                    b.Property<string>(StringTable.bcoh(1983878))
+                        .HasColumnType(StringTable.bcoh(1988073));
+
+                    b.Property<string>(StringTable.bcoh(1983667))
+                        .HasColumnType(StringTable.bcoh(1988073));
+
+                    b.Property<string>(StringTable.bcoh(1982948))
+                        .HasColumnType(StringTable.bcoh(1988073));
+
+                    b.Property<int>(StringTable.bcoh(1983197))
+                        .HasColumnType(StringTable.bcoh(1990116));
+
+                    b.HasKey(StringTable.bcoh(1976398));
+
+                    b.HasIndex(StringTable.bcoh(1989031));
+
+                    b.ToTable(StringTable.bcoh(1985996));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1948049), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(1985790))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(1986443))
+                        .HasAnnotation(StringTable.bcoh(1986458), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<string>(StringTable.bcoh(1986132))
+                        .HasColumnType(StringTable.bcoh(1984767));
+
+                    b.Property<string>(StringTable.bcoh(1984698))
+                        .HasColumnType(StringTable.bcoh(1984767));
+
+                    b.Property<Guid>(StringTable.bcoh(1984690))
+                        .HasColumnType(StringTable.bcoh(1985419));
+
+                    b.HasKey(StringTable.bcoh(1985790));
+
+                    b.HasIndex(StringTable.bcoh(1984690));
+
+                    b.ToTable(StringTable.bcoh(1985433));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1947716), b =>
+                {
+                    b.Property<Guid>(StringTable.bcoh(1985431))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(1985135));
+
+                    b.Property<DateTime>(StringTable.bcoh(1985147))
+                        .HasColumnType(StringTable.bcoh(1985096));
+
+                    b.Property<string>(StringTable.bcoh(1985108))
+                        .HasColumnType(StringTable.bcoh(1985056));
+
+                    b.Property<bool>(StringTable.bcoh(1996093))
+                        .HasColumnType(StringTable.bcoh(1996284));
+
+                    b.Property<bool>(StringTable.bcoh(1996235))
+                        .HasColumnType(StringTable.bcoh(1996284));
+
+                    b.Property<DateTime>(StringTable.bcoh(1995900))
+                        .HasColumnType(StringTable.bcoh(1985096));
+
+                    b.Property<string>(StringTable.bcoh(1996557))
+                        .HasColumnType(StringTable.bcoh(1985056));
+
+                    b.Property<string>(StringTable.bcoh(1996764))
+                        .HasColumnType(StringTable.bcoh(1985056));
+
+                    b.Property<string>(StringTable.bcoh(1996731))
+                        .HasColumnType(StringTable.bcoh(1985056));
+
+                    b.Property<int>(StringTable.bcoh(1994874))
+                        .HasColumnType(StringTable.bcoh(1994819));
+
+                    b.Property<int>(StringTable.bcoh(1995523))
+                        .HasColumnType(StringTable.bcoh(1994819));
+
+                    b.Property<bool>(StringTable.bcoh(1995549))
+                        .HasColumnType(StringTable.bcoh(1996284));
+
+                    b.Property<DateTime>(StringTable.bcoh(1995756))
+                        .HasColumnType(StringTable.bcoh(1985096));
+
+                    // The default is 0 and the CLR default of int is also 0, so an explicit 0 is
+                    // left out of the INSERT. The database default then fills it, and the stored
+                    // result is the same.
+                    b.Property<int>(StringTable.bcoh(1995770))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(1994819))
+                        .HasDefaultValue(0);
+
+                    b.Property<int>(StringTable.bcoh(1995743))
+                        .HasColumnType(StringTable.bcoh(1994819));
+
+                    b.Property<string>(StringTable.bcoh(1995734))
+                        .HasColumnType(StringTable.bcoh(1985056));
+
+                    b.Property<string>(StringTable.bcoh(1995336))
+                        .HasColumnType(StringTable.bcoh(1985056));
+
+                    b.HasKey(StringTable.bcoh(1985431));
+
+                    b.ToTable(StringTable.bcoh(1997854));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1942324), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(1997168))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(1997128))
+                        .HasAnnotation(StringTable.bcoh(1996821), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<string>(StringTable.bcoh(1997044))
+                        .HasColumnType(StringTable.bcoh(1996995));
+
+                    b.Property<Guid>(StringTable.bcoh(1997016))
+                        .HasColumnType(StringTable.bcoh(1996964));
+
+                    b.HasKey(StringTable.bcoh(1997168));
+
+                    b.HasIndex(StringTable.bcoh(1997044));
+
+                    b.HasIndex(StringTable.bcoh(1997016));
+
+                    b.ToTable(StringTable.bcoh(1996985));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1942515), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(1997580))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(1997727))
+                        .HasAnnotation(StringTable.bcoh(1997719), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<int>(StringTable.bcoh(1997397))
+                        .HasColumnType(StringTable.bcoh(1997727));
+
+                    b.Property<bool>(StringTable.bcoh(1991989))
+                        .HasColumnType(StringTable.bcoh(1991938));
+
+                    b.Property<Guid>(StringTable.bcoh(1992365))
+                        .HasColumnType(StringTable.bcoh(1992381));
+
+                    // IsRequired makes this column non-null. Saving a null here fails, even though
+                    // reference types are otherwise optional under the disabled nullable context.
+                    b.Property<string>(StringTable.bcoh(1992370))
+                        .IsRequired()
+                        .HasColumnType(StringTable.bcoh(1991623));
+
+                    b.HasKey(StringTable.bcoh(1997580));
+
+                    // The alternate key is a unique constraint over three columns, and it can also
+                    // be the target of foreign keys. Entity Framework Core does not allow
+                    // alternate key values to change after insert, so changing any of these three
+                    // on a saved entity throws on save.
+                    b.HasAlternateKey(StringTable.bcoh(1992365), StringTable.bcoh(1992370), StringTable.bcoh(1997397));
+
+                    // This index on the required string lets queries and foreign keys use that
+                    // column alone. The alternate key's unique index starts with a different
+                    // column, so it does not cover this one.
+                    b.HasIndex(StringTable.bcoh(1992370));
+
+                    b.ToTable(StringTable.bcoh(1991347));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1942425), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(1994020))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(1993987))
+                        .HasAnnotation(StringTable.bcoh(1994011), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<int>(StringTable.bcoh(1994234))
+                        .HasColumnType(StringTable.bcoh(1993987));
+
+                    b.Property<Guid>(StringTable.bcoh(1994229))
+                        .HasColumnType(StringTable.bcoh(1994181));
+
+                    b.HasKey(StringTable.bcoh(1994020));
+
+                    b.HasIndex(StringTable.bcoh(1994234));
+
+                    b.HasIndex(StringTable.bcoh(1994229));
+
+                    b.ToTable(StringTable.bcoh(1994202));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1942040), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(1993799))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(1993768))
+                        .HasAnnotation(StringTable.bcoh(1993760), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<string>(StringTable.bcoh(1993751))
+                        .HasColumnType(StringTable.bcoh(1993954));
+
+                    b.Property<string>(StringTable.bcoh(1993959))
+                        .IsRequired()
+                        .HasColumnType(StringTable.bcoh(1993954));
+
+                    // The default Guid is built from a string when the model is built. If that
+                    // string is not a valid Guid, new Guid throws FormatException, and the model
+                    // fails to load.
+                    b.Property<Guid>(StringTable.bcoh(1993970))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(1994453))
+                        .HasDefaultValue(new Guid(StringTable.bcoh(1994393)));
+
+                    b.Property<string>(StringTable.bcoh(1993086))
+                        .IsRequired()
+                        .HasColumnType(StringTable.bcoh(1993954));
+
+                    b.Property<string>(StringTable.bcoh(1993037))
+                        .IsRequired()
+                        .HasColumnType(StringTable.bcoh(1993954));
+
+                    b.Property<int>(StringTable.bcoh(1993031))
+                        .HasColumnType(StringTable.bcoh(1993768));
+
+                    // An int with a default of 0. As at 1028, an explicit 0 and an omitted value
+                    // both end up as the database default.
+                    b.Property<int>(StringTable.bcoh(1992954))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(1993768))
+                        .HasDefaultValue(0);
+
+                    b.Property<Guid>(StringTable.bcoh(1992904))
+                        .HasColumnType(StringTable.bcoh(1994453));
+
+                    b.Property<Guid>(StringTable.bcoh(1993572))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(1994453))
+                        .HasDefaultValue(new Guid(StringTable.bcoh(1994393)));
+
+                    b.Property<Guid>(StringTable.bcoh(2069616))
+                        .HasColumnType(StringTable.bcoh(1994453));
+
+                    b.HasKey(StringTable.bcoh(1993799));
+
+                    // This alternate key spans five columns, two of which carry database defaults.
+                    // A row that relies on those defaults still has to be unique across all five,
+                    // and none of the five may be changed after insert.
+                    b.HasAlternateKey(StringTable.bcoh(1993959), StringTable.bcoh(1992904), StringTable.bcoh(1993970), StringTable.bcoh(1993086), StringTable.bcoh(1993037));
+
+                    b.HasIndex(StringTable.bcoh(1992904));
+
+                    b.ToTable(StringTable.bcoh(2069596));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1944948), b =>
+                {
+                    // The key here has no ValueGeneratedOnAdd. It is the same value as the
+                    // principal's key in the one-to-one relationship at 2389, so it has to be set
+                    // from that principal, not generated.
+                    b.Property<Guid>(StringTable.bcoh(2069564))
+                        .HasColumnType(StringTable.bcoh(2070334));
+
+                    b.Property<string>(StringTable.bcoh(2068737))
+                        .HasColumnType(StringTable.bcoh(2069287));
+
+                    b.Property<string>(StringTable.bcoh(2069248))
+                        .HasColumnType(StringTable.bcoh(2069287));
+
+                    b.Property<string>(StringTable.bcoh(2069277))
+                        .HasColumnType(StringTable.bcoh(2069287));
+
+                    b.Property<bool>(StringTable.bcoh(2069268))
+                        .HasColumnType(StringTable.bcoh(2069501));
+
+                    b.Property<bool>(StringTable.bcoh(2071845))
+                        .HasColumnType(StringTable.bcoh(2069501));
+
+                    b.Property<bool>(StringTable.bcoh(2071822))
+                        .HasColumnType(StringTable.bcoh(2069501));
+
+                    b.Property<string>(StringTable.bcoh(2072032))
+                        .HasColumnType(StringTable.bcoh(2069287));
+
+                    b.HasKey(StringTable.bcoh(2069564));
+
+                    b.ToTable(StringTable.bcoh(2070888));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1944781), b =>
+                {
+                    // As with the previous entity, this key is not generated. It also serves as
+                    // the foreign key of the one-to-one relationship at 2400.
+                    b.Property<Guid>(StringTable.bcoh(2070679))
+                        .HasColumnType(StringTable.bcoh(2065833));
+
+                    b.Property<int>(StringTable.bcoh(2065838))
+                        .HasColumnType(StringTable.bcoh(2065853));
+
+                    b.Property<bool>(StringTable.bcoh(2065845))
+                        .HasColumnType(StringTable.bcoh(2065797));
+
+                    b.Property<bool>(StringTable.bcoh(2065821))
+                        .HasColumnType(StringTable.bcoh(2065797));
+
+                    b.Property<bool>(StringTable.bcoh(2065515))
+                        .HasColumnType(StringTable.bcoh(2065797));
+
+                    b.Property<bool>(StringTable.bcoh(2065528))
+                        .HasColumnType(StringTable.bcoh(2065797));
+
+                    b.Property<bool>(StringTable.bcoh(2065485))
+                        .HasColumnType(StringTable.bcoh(2065797));
+
+                    b.Property<string>(StringTable.bcoh(2065453))
+                        .HasColumnType(StringTable.bcoh(2065459));
+
+                    b.Property<string>(StringTable.bcoh(2065600))
+                        .HasColumnType(StringTable.bcoh(2065459));
+
+                    b.Property<bool>(StringTable.bcoh(2064803))
+                        .HasColumnType(StringTable.bcoh(2065797));
+
+                    b.Property<string>(StringTable.bcoh(2064613))
+                        .HasColumnType(StringTable.bcoh(2065459));
+
+                    b.Property<int?>(StringTable.bcoh(2065342))
+                        .HasColumnType(StringTable.bcoh(2065853));
+
+                    b.Property<string>(StringTable.bcoh(2067771))
+                        .HasColumnType(StringTable.bcoh(2065459));
+
+                    b.Property<string>(StringTable.bcoh(2067765))
+                        .HasColumnType(StringTable.bcoh(2065459));
+
+                    b.Property<bool>(StringTable.bcoh(2067713))
+                        .HasColumnType(StringTable.bcoh(2065797));
+
+                    b.Property<bool>(StringTable.bcoh(2067476))
+                        .HasColumnType(StringTable.bcoh(2065797));
+
+                    b.Property<string>(StringTable.bcoh(2067707))
+                        .HasColumnType(StringTable.bcoh(2065459));
+
+                    // A nullable TimeSpan maps to an interval-style column. Null means no duration
+                    // was stored.
+                    b.Property<TimeSpan?>(StringTable.bcoh(2067642))
+                        .HasColumnType(StringTable.bcoh(2066806));
+
+                    b.Property<int>(StringTable.bcoh(2066779))
+                        .HasColumnType(StringTable.bcoh(2065853));
+
+                    b.Property<string>(StringTable.bcoh(2066468))
+                        .HasColumnType(StringTable.bcoh(2065459));
+
+                    b.Property<string>(StringTable.bcoh(2067190))
+                        .HasColumnType(StringTable.bcoh(2065459));
+
+                    b.Property<string>(StringTable.bcoh(2078543))
+                        .HasColumnType(StringTable.bcoh(2065459));
+
+                    b.Property<bool>(StringTable.bcoh(2078496))
+                        .HasColumnType(StringTable.bcoh(2065797));
+
+                    b.Property<bool>(StringTable.bcoh(2078459))
+                        .HasColumnType(StringTable.bcoh(2065797));
+
+                    b.Property<bool>(StringTable.bcoh(2077127))
+                        .HasColumnType(StringTable.bcoh(2065797));
+
+                    b.Property<bool>(StringTable.bcoh(2077079))
+                        .HasColumnType(StringTable.bcoh(2065797));
+
+                    b.Property<bool>(StringTable.bcoh(2077252))
+                        .HasColumnType(StringTable.bcoh(2065797));
+
+                    b.Property<bool>(StringTable.bcoh(2077213))
+                        .HasColumnType(StringTable.bcoh(2065797));
+
+                    b.Property<bool>(StringTable.bcoh(2080160))
+                        .HasColumnType(StringTable.bcoh(2065797));
+
+                    b.Property<string>(StringTable.bcoh(2080129))
+                        .HasColumnType(StringTable.bcoh(2065459));
+
+                    b.Property<bool>(StringTable.bcoh(2080309))
+                        .HasColumnType(StringTable.bcoh(2065797));
+
+                    b.Property<string>(StringTable.bcoh(2080263))
+                        .HasColumnType(StringTable.bcoh(2065459));
+
+                    b.Property<string>(StringTable.bcoh(2080433))
+                        .HasColumnType(StringTable.bcoh(2065459));
+
+                    b.Property<string>(StringTable.bcoh(2080414))
+                        .HasColumnType(StringTable.bcoh(2065459));
+
+                    b.Property<string>(StringTable.bcoh(2079549))
+                        .HasColumnType(StringTable.bcoh(2065459));
+
+                    b.HasKey(StringTable.bcoh(2070679));
+
+                    b.ToTable(StringTable.bcoh(2079326));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1945273), b =>
+                {
+                    // This Guid key is likewise not generated, and it doubles as the foreign key
+                    // of the one-to-one relationship at 2409.
+                    b.Property<Guid>(StringTable.bcoh(2073899))
+                        .HasColumnType(StringTable.bcoh(2073893));
+
+                    b.Property<bool>(StringTable.bcoh(2073914))
+                        .HasColumnType(StringTable.bcoh(2073864));
+
+                    b.Property<string>(StringTable.bcoh(2073856))
+                        .HasColumnType(StringTable.bcoh(2073875));
+
+                    b.Property<int>(StringTable.bcoh(2074088))
+                        .HasColumnType(StringTable.bcoh(2074082));
+
+                    b.Property<bool>(StringTable.bcoh(2074111))
+                        .HasColumnType(StringTable.bcoh(2073864));
+
+                    // A long column, so values beyond the int range fit here.
+                    b.Property<long>(StringTable.bcoh(2073808))
+                        .HasColumnType(StringTable.bcoh(2074534));
+
+                    b.Property<string>(StringTable.bcoh(2074557))
+                        .HasColumnType(StringTable.bcoh(2073875));
+
+                    b.Property<string>(StringTable.bcoh(2074550))
+                        .HasColumnType(StringTable.bcoh(2073875));
+
+                    b.Property<int>(StringTable.bcoh(2074512))
+                        .HasColumnType(StringTable.bcoh(2074082));
+
+                    b.HasKey(StringTable.bcoh(2073899));
+
+                    b.ToTable(StringTable.bcoh(2074155));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1944309), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(2073075))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2073035))
+                        .HasAnnotation(StringTable.bcoh(2073007), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<string>(StringTable.bcoh(2073427))
+                        .HasColumnType(StringTable.bcoh(2073205));
+
+                    b.Property<Guid>(StringTable.bcoh(2076097))
+                        .HasColumnType(StringTable.bcoh(2076068));
+
+                    b.HasKey(StringTable.bcoh(2073075));
+
+                    // The unique index means each Guid value can appear at most once in this
+                    // table. That lets the one-to-one relationship at 2422 hold one row per
+                    // principal.
+                    b.HasIndex(StringTable.bcoh(2076097))
+                        .IsUnique();
+
+                    b.ToTable(StringTable.bcoh(2075742));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1954947), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(2075882))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2076608))
+                        .HasAnnotation(StringTable.bcoh(2076243), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<int>(StringTable.bcoh(2076210))
+                        .HasColumnType(StringTable.bcoh(2076608));
+
+                    b.Property<Guid>(StringTable.bcoh(2074815))
+                        .HasColumnType(StringTable.bcoh(2075206));
+
+                    b.Property<string>(StringTable.bcoh(2086350))
+                        .HasColumnType(StringTable.bcoh(2086342));
+
+                    b.HasKey(StringTable.bcoh(2075882));
+
+                    b.HasIndex(StringTable.bcoh(2074815));
+
+                    b.ToTable(StringTable.bcoh(2086363));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1953842), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(2086317))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2086324))
+                        .HasAnnotation(StringTable.bcoh(2086284), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    // Both timestamps are nullable, so null is a valid state here and means no
+                    // time was recorded.
+                    b.Property<DateTime?>(StringTable.bcoh(2085980))
+                        .HasColumnType(StringTable.bcoh(2085972));
+
+                    b.Property<Guid>(StringTable.bcoh(2086663))
+                        .HasColumnType(StringTable.bcoh(2086557));
+
+                    b.Property<DateTime?>(StringTable.bcoh(2085200))
+                        .HasColumnType(StringTable.bcoh(2085972));
+
+                    b.HasKey(StringTable.bcoh(2086317));
+
+                    b.HasIndex(StringTable.bcoh(2086663));
+
+                    b.ToTable(StringTable.bcoh(2085149));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1954368), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(2085035))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2085810))
+                        .HasAnnotation(StringTable.bcoh(2088188), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<int>(StringTable.bcoh(2088099))
+                        .HasColumnType(StringTable.bcoh(2085810));
+
+                    b.Property<bool>(StringTable.bcoh(2088125))
+                        .HasColumnType(StringTable.bcoh(2088839));
+
+                    b.Property<string>(StringTable.bcoh(2088863))
+                        .HasColumnType(StringTable.bcoh(2088559));
+
+                    b.HasKey(StringTable.bcoh(2085035));
+
+                    b.HasIndex(StringTable.bcoh(2088099));
+
+                    b.ToTable(StringTable.bcoh(2087268));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1957340), b =>
+                {
+                    b.Property<Guid>(StringTable.bcoh(2086985))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2086978));
+
+                    b.Property<DateTime>(StringTable.bcoh(2086993))
+                        .HasColumnType(StringTable.bcoh(2087149));
+
+                    b.Property<string>(StringTable.bcoh(2087113))
+                        .HasColumnType(StringTable.bcoh(2082077));
+
+                    b.Property<Guid>(StringTable.bcoh(2082801))
+                        .HasColumnType(StringTable.bcoh(2086978));
+
+                    b.Property<Guid>(StringTable.bcoh(2082762))
+                        .HasColumnType(StringTable.bcoh(2086978));
+
+                    b.Property<string>(StringTable.bcoh(2082783))
+                        .HasColumnType(StringTable.bcoh(2082077));
+
+                    b.Property<string>(StringTable.bcoh(2082772))
+                        .HasColumnType(StringTable.bcoh(2082077));
+
+                    b.Property<string>(StringTable.bcoh(2081190))
+                        .HasColumnType(StringTable.bcoh(2082077));
+
+                    b.Property<string>(StringTable.bcoh(2081732))
+                        .HasColumnType(StringTable.bcoh(2082077));
+
+                    b.Property<string>(StringTable.bcoh(2081749))
+                        .HasColumnType(StringTable.bcoh(2082077));
+
+                    b.Property<DateTime>(StringTable.bcoh(2081710))
+                        .HasColumnType(StringTable.bcoh(2087149));
+
+                    b.Property<bool>(StringTable.bcoh(2081721))
+                        .HasColumnType(StringTable.bcoh(2081673));
+
+                    b.Property<Guid>(StringTable.bcoh(2081670))
+                        .HasColumnType(StringTable.bcoh(2086978));
+
+                    b.Property<int>(StringTable.bcoh(2084628))
+                        .HasColumnType(StringTable.bcoh(2084773));
+
+                    b.HasKey(StringTable.bcoh(2086985));
+
+                    b.HasIndex(StringTable.bcoh(2082801));
+
+                    b.ToTable(StringTable.bcoh(2083654));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1957270), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(2083642))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2083591))
+                        .HasAnnotation(StringTable.bcoh(2083615), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<string>(StringTable.bcoh(2083360))
+                        .HasColumnType(StringTable.bcoh(2083365));
+
+                    b.Property<int>(StringTable.bcoh(2083386))
+                        .HasColumnType(StringTable.bcoh(2083591));
+
+                    b.Property<string>(StringTable.bcoh(2083383))
+                        .HasColumnType(StringTable.bcoh(2083365));
+
+                    b.Property<string>(StringTable.bcoh(2083343))
+                        .HasColumnType(StringTable.bcoh(2083365));
+
+                    b.Property<DateTime>(StringTable.bcoh(2083350))
+                        .HasColumnType(StringTable.bcoh(2094450));
+
+                    b.Property<string>(StringTable.bcoh(2094297))
+                        .HasColumnType(StringTable.bcoh(2083365));
+
+                    b.Property<string>(StringTable.bcoh(2094958))
+                        .HasColumnType(StringTable.bcoh(2083365));
+
+                    b.Property<string>(StringTable.bcoh(2094951))
+                        .HasColumnType(StringTable.bcoh(2083365));
+
+                    b.Property<string>(StringTable.bcoh(2094961))
+                        .HasColumnType(StringTable.bcoh(2083365));
+
+                    b.Property<bool>(StringTable.bcoh(2094967))
+                        .HasColumnType(StringTable.bcoh(2094695));
+
+                    b.Property<string>(StringTable.bcoh(2094663))
+                        .HasColumnType(StringTable.bcoh(2083365));
+
+                    b.Property<string>(StringTable.bcoh(2094672))
+                        .HasColumnType(StringTable.bcoh(2083365));
+
+                    b.Property<Guid>(StringTable.bcoh(2094648))
+                        .HasColumnType(StringTable.bcoh(2096266));
+
+                    b.Property<string>(StringTable.bcoh(2096719))
+                        .HasColumnType(StringTable.bcoh(2083365));
+
+                    b.Property<string>(StringTable.bcoh(2096850))
+                        .HasColumnType(StringTable.bcoh(2083365));
+
+                    b.Property<DateTime>(StringTable.bcoh(2095483))
+                        .HasColumnType(StringTable.bcoh(2094450));
+
+                    b.Property<DateTime>(StringTable.bcoh(2095476))
+                        .HasColumnType(StringTable.bcoh(2094450));
+
+                    b.Property<DateTime>(StringTable.bcoh(2095438))
+                        .HasColumnType(StringTable.bcoh(2094450));
+
+                    // A double column stores values with double precision. Equality comparisons in
+                    // queries on it can miss values that differ only by rounding.
+                    b.Property<double>(StringTable.bcoh(2095924))
+                        .HasColumnType(StringTable.bcoh(2095877));
+
+                    b.Property<string>(StringTable.bcoh(2095894))
+                        .HasColumnType(StringTable.bcoh(2083365));
+
+                    b.HasKey(StringTable.bcoh(2083642));
+
+                    b.HasIndex(StringTable.bcoh(2083642));
+
+                    b.HasIndex(StringTable.bcoh(2094648));
+
+                    b.ToTable(StringTable.bcoh(2090353));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1955991), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(2090272))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2090270))
+                        .HasAnnotation(StringTable.bcoh(2090262), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<string>(StringTable.bcoh(2090218))
+                        .HasColumnType(StringTable.bcoh(2090154));
+
+                    b.Property<string>(StringTable.bcoh(2090924))
+                        .HasColumnType(StringTable.bcoh(2090154));
+
+                    b.Property<DateTime>(StringTable.bcoh(2090906))
+                        .HasColumnType(StringTable.bcoh(2090911));
+
+                    b.Property<double>(StringTable.bcoh(2090619))
+                        .HasColumnType(StringTable.bcoh(2090610));
+
+                    b.Property<Guid>(StringTable.bcoh(2090700))
+                        .HasColumnType(StringTable.bcoh(2090695));
+
+                    b.Property<int>(StringTable.bcoh(2089081))
+                        .HasColumnType(StringTable.bcoh(2090270));
+
+                    b.Property<string>(StringTable.bcoh(2089802))
+                        .HasColumnType(StringTable.bcoh(2090154));
+
+                    b.HasKey(StringTable.bcoh(2090272));
+
+                    // The alternate key over a Guid and an int makes each pair unique. Neither
+                    // value may change after the row is saved.
+                    b.HasAlternateKey(StringTable.bcoh(2090700), StringTable.bcoh(2089081));
+
+                    // The alternate key's unique index leads with the Guid column, and the two
+                    // separate indexes here are declared as well. Dropping them would change the
+                    // schema the next migration generates.
+                    b.HasIndex(StringTable.bcoh(2090700));
+
+                    b.HasIndex(StringTable.bcoh(2089081));
+
+                    b.ToTable(StringTable.bcoh(2089662));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1956648), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(2092392))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2092115))
+                        .HasAnnotation(StringTable.bcoh(2092075), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<string>(StringTable.bcoh(2092651))
+                        .HasColumnType(StringTable.bcoh(2092664));
+
+                    b.Property<string>(StringTable.bcoh(2091339))
+                        .HasColumnType(StringTable.bcoh(2092664));
+
+                    b.Property<DateTime>(StringTable.bcoh(2091487))
+                        .HasColumnType(StringTable.bcoh(2091413));
+
+                    b.Property<Guid>(StringTable.bcoh(2036898))
+                        .HasColumnType(StringTable.bcoh(2036876));
+
+                    b.Property<int>(StringTable.bcoh(2037538))
+                        .HasColumnType(StringTable.bcoh(2092115));
+
+                    b.HasKey(StringTable.bcoh(2092392));
+
+                    // This alternate key lists the int column first, then the Guid. The index at
+                    // 1635 covers lookups by the Guid on its own, which the key's leading int
+                    // column does not.
+                    b.HasAlternateKey(StringTable.bcoh(2037538), StringTable.bcoh(2036898));
+
+                    b.HasIndex(StringTable.bcoh(2036898));
+
+                    b.ToTable(StringTable.bcoh(2037563));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1951025), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(2037509))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2037406))
+                        .HasAnnotation(StringTable.bcoh(2036058), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<DateTime>(StringTable.bcoh(2036025))
+                        .HasColumnType(StringTable.bcoh(2036200));
+
+                    b.Property<string>(StringTable.bcoh(2036172))
+                        .HasColumnType(StringTable.bcoh(2036161));
+
+                    b.Property<Guid>(StringTable.bcoh(2036166))
+                        .HasColumnType(StringTable.bcoh(2036177));
+
+                    b.Property<int>(StringTable.bcoh(2035852))
+                        .HasColumnType(StringTable.bcoh(2037406));
+
+                    b.HasKey(StringTable.bcoh(2037509));
+
+                    b.HasIndex(StringTable.bcoh(2036166));
+
+                    b.HasIndex(StringTable.bcoh(2035852));
+
+                    b.ToTable(StringTable.bcoh(2036596));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1951221), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(2036502))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2036684))
+                        .HasAnnotation(StringTable.bcoh(2036697), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<Guid>(StringTable.bcoh(2036664))
+                        .HasColumnType(StringTable.bcoh(2036663));
+
+                    b.Property<DateTime>(StringTable.bcoh(2036620))
+                        .HasColumnType(StringTable.bcoh(2036609));
+
+                    b.Property<Guid>(StringTable.bcoh(2036333))
+                        .HasColumnType(StringTable.bcoh(2036663));
+
+                    b.Property<Guid>(StringTable.bcoh(2036336))
+                        .HasColumnType(StringTable.bcoh(2036663));
+
+                    b.Property<int>(StringTable.bcoh(2036311))
+                        .HasColumnType(StringTable.bcoh(2036684));
+
+                    b.HasKey(StringTable.bcoh(2036502));
+
+                    b.HasIndex(StringTable.bcoh(2036333));
+
+                    b.HasIndex(StringTable.bcoh(2036336));
+
+                    b.HasIndex(StringTable.bcoh(2036311));
+
+                    b.ToTable(StringTable.bcoh(2036260));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1950762), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(2038253))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2038260))
+                        .HasAnnotation(StringTable.bcoh(2038220), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<string>(StringTable.bcoh(2038187))
+                        .HasColumnType(StringTable.bcoh(2038176));
+
+                    b.Property<string>(StringTable.bcoh(2033451))
+                        .HasColumnType(StringTable.bcoh(2038176));
+
+                    b.Property<DateTime>(StringTable.bcoh(2033422))
+                        .HasColumnType(StringTable.bcoh(2033435));
+
+                    b.Property<DateTime>(StringTable.bcoh(2033375))
+                        .HasColumnType(StringTable.bcoh(2033435));
+
+                    b.Property<string>(StringTable.bcoh(2031654))
+                        .HasColumnType(StringTable.bcoh(2038176));
+
+                    b.Property<bool>(StringTable.bcoh(2031627))
+                        .HasColumnType(StringTable.bcoh(2032393));
+
+                    b.Property<bool>(StringTable.bcoh(2032613))
+                        .HasColumnType(StringTable.bcoh(2032393));
+
+                    b.Property<bool>(StringTable.bcoh(2032629))
+                        .HasColumnType(StringTable.bcoh(2032393));
+
+                    b.Property<string>(StringTable.bcoh(2034914))
+                        .HasColumnType(StringTable.bcoh(2038176));
+
+                    b.Property<string>(StringTable.bcoh(2035537))
+                        .HasColumnType(StringTable.bcoh(2038176));
+
+                    b.Property<int>(StringTable.bcoh(2034027))
+                        .HasColumnType(StringTable.bcoh(2038260));
+
+                    b.HasKey(StringTable.bcoh(2038253));
+
+                    b.ToTable(StringTable.bcoh(2034016));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1951253), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(2034037))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2034008))
+                        .HasAnnotation(StringTable.bcoh(2034000), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    // Nullable doubles, so null means no value, which is distinct from 0.
+                    b.Property<double?>(StringTable.bcoh(2033676))
+                        .HasColumnType(StringTable.bcoh(2033665));
+
+                    b.Property<Guid>(StringTable.bcoh(2033918))
+                        .HasColumnType(StringTable.bcoh(2033870));
+
+                    b.Property<string>(StringTable.bcoh(2033862))
+                        .HasColumnType(StringTable.bcoh(2033883));
+
+                    b.Property<double?>(StringTable.bcoh(2033852))
+                        .HasColumnType(StringTable.bcoh(2033665));
+
+                    b.HasKey(StringTable.bcoh(2034037));
+
+                    b.HasIndex(StringTable.bcoh(2033918));
+
+                    b.ToTable(StringTable.bcoh(2034476));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1950113), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(2034448))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2045319))
+                        .HasAnnotation(StringTable.bcoh(2044995), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<DateTime>(StringTable.bcoh(2045907))
+                        .HasColumnType(StringTable.bcoh(2044263));
+
+                    b.Property<DateTime>(StringTable.bcoh(2044227))
+                        .HasColumnType(StringTable.bcoh(2044263));
+
+                    b.Property<bool>(StringTable.bcoh(2044252))
+                        .HasColumnType(StringTable.bcoh(2044243));
+
+                    b.Property<string>(StringTable.bcoh(2044002))
+                        .HasColumnType(StringTable.bcoh(2044007));
+
+                    b.Property<string>(StringTable.bcoh(2044028))
+                        .HasColumnType(StringTable.bcoh(2044007));
+
+                    b.HasKey(StringTable.bcoh(2034448));
+
+                    b.HasIndex(StringTable.bcoh(2044028));
+
+                    b.ToTable(StringTable.bcoh(2044019));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1949882), b =>
+                {
+                    b.Property<string>(StringTable.bcoh(2044045))
+                        .HasColumnType(StringTable.bcoh(2044675));
+
+                    // The second concurrency token in the model. Updates to this entity fail with
+                    // DbUpdateConcurrencyException when the stored token differs from the value
+                    // that was loaded.
+                    b.Property<string>(StringTable.bcoh(2044552))
+                        .IsConcurrencyToken()
+                        .HasColumnType(StringTable.bcoh(2044675));
+
+                    // This required string column is the discriminator named at 1830. Every row
+                    // must carry a value that names its entity type.
+                    b.Property<string>(StringTable.bcoh(2044569))
+                        .IsRequired()
+                        .HasColumnType(StringTable.bcoh(2044675));
+
+                    b.Property<string>(StringTable.bcoh(2044567))
+                        .HasMaxLength(256)
+                        .HasColumnType(StringTable.bcoh(2047343));
+
+                    b.Property<string>(StringTable.bcoh(2047261))
+                        .HasMaxLength(256)
+                        .HasColumnType(StringTable.bcoh(2047343));
+
+                    b.HasKey(StringTable.bcoh(2044045));
+
+                    // A unique index with an explicit database name. Two rows with the same value
+                    // in this 256-character column cannot both be saved.
+                    b.HasIndex(StringTable.bcoh(2047261))
+                        .IsUnique()
+                        .HasDatabaseName(StringTable.bcoh(2047468));
+
+                    b.ToTable(StringTable.bcoh(2047482));
+
+                    // The discriminator marks which type each row of this shared table belongs to.
+                    // The value set here is written for rows of this base entity. The derived
+                    // entity at 2150 stores its own value in the same column.
+                    b.HasDiscriminator<string>(StringTable.bcoh(2044569))
+                        .HasValue(StringTable.bcoh(2047478));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1950506), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(2047427))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2047446))
+                        .HasAnnotation(StringTable.bcoh(2047406), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<string>(StringTable.bcoh(2047373))
+                        .HasColumnType(StringTable.bcoh(2047367));
+
+                    b.Property<string>(StringTable.bcoh(2047388))
+                        .HasColumnType(StringTable.bcoh(2047367));
+
+                    b.Property<string>(StringTable.bcoh(2047383))
+                        .IsRequired()
+                        .HasColumnType(StringTable.bcoh(2047367));
+
+                    b.HasKey(StringTable.bcoh(2047427));
+
+                    // The required string column indexed here is the foreign key of the cascading
+                    // relationship at 2590. Deleting the referenced row also deletes these rows.
+                    b.HasIndex(StringTable.bcoh(2047383));
+
+                    b.ToTable(StringTable.bcoh(2047086));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1950219), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(2047103))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2047732))
+                        .HasAnnotation(StringTable.bcoh(2046020), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<string>(StringTable.bcoh(2045987))
+                        .HasColumnType(StringTable.bcoh(2046128));
+
+                    b.Property<string>(StringTable.bcoh(2041042))
+                        .HasColumnType(StringTable.bcoh(2046128));
+
+                    b.Property<string>(StringTable.bcoh(2041403))
+                        .IsRequired()
+                        .HasColumnType(StringTable.bcoh(2046128));
+
+                    b.HasKey(StringTable.bcoh(2047103));
+
+                    b.HasIndex(StringTable.bcoh(2041403));
+
+                    b.ToTable(StringTable.bcoh(2041581));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1953015), b =>
+                {
+                    b.Property<string>(StringTable.bcoh(2040054))
+                        .HasColumnType(StringTable.bcoh(2039968));
+
+                    b.Property<string>(StringTable.bcoh(2039973))
+                        .HasColumnType(StringTable.bcoh(2039968));
+
+                    b.Property<string>(StringTable.bcoh(2039985))
+                        .HasColumnType(StringTable.bcoh(2039968));
+
+                    b.Property<string>(StringTable.bcoh(2039941))
+                        .IsRequired()
+                        .HasColumnType(StringTable.bcoh(2039968));
+
+                    // The composite key orders its two string columns as listed. The pair must be
+                    // unique, and both values are supplied by the application.
+                    b.HasKey(StringTable.bcoh(2040054), StringTable.bcoh(2039973));
+
+                    b.HasIndex(StringTable.bcoh(2039941));
+
+                    b.ToTable(StringTable.bcoh(2039964));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1953711), b =>
+                {
+                    b.Property<string>(StringTable.bcoh(2040587))
+                        .HasColumnType(StringTable.bcoh(2040822));
+
+                    b.Property<string>(StringTable.bcoh(2040770))
+                        .HasColumnType(StringTable.bcoh(2040822));
+
+                    // A two-string composite key. The second column has its own index at 1914
+                    // because it is not the leading key column. Both columns are foreign keys, at
+                    // 2617.
+                    b.HasKey(StringTable.bcoh(2040587), StringTable.bcoh(2040770));
+
+                    b.HasIndex(StringTable.bcoh(2040770));
+
+                    b.ToTable(StringTable.bcoh(2040719));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1953379), b =>
+                {
+                    b.Property<string>(StringTable.bcoh(2040377))
+                        .HasColumnType(StringTable.bcoh(2043730));
+
+                    b.Property<string>(StringTable.bcoh(2042053))
+                        .HasColumnType(StringTable.bcoh(2043730));
+
+                    b.Property<string>(StringTable.bcoh(2042067))
+                        .HasColumnType(StringTable.bcoh(2043730));
+
+                    b.Property<string>(StringTable.bcoh(2042448))
+                        .HasColumnType(StringTable.bcoh(2043730));
+
+                    // This key covers three of the four string columns, and the one left out is
+                    // not part of uniqueness. Rows may repeat it as long as the three key columns
+                    // differ.
+                    b.HasKey(StringTable.bcoh(2040377), StringTable.bcoh(2042053), StringTable.bcoh(2042067));
+
+                    b.ToTable(StringTable.bcoh(2053320));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1953333), b =>
+                {
+                    b.Property<Guid>(StringTable.bcoh(2053980))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2053887));
+
+                    b.Property<Guid>(StringTable.bcoh(2052654))
+                        .HasColumnType(StringTable.bcoh(2053887));
+
+                    b.Property<int>(StringTable.bcoh(2056127))
+                        .HasColumnType(StringTable.bcoh(2054431));
+
+                    b.Property<Guid>(StringTable.bcoh(2054423))
+                        .HasColumnType(StringTable.bcoh(2053887));
+
+                    b.HasKey(StringTable.bcoh(2053980));
+
+                    b.HasIndex(StringTable.bcoh(2052654));
+
+                    b.ToTable(StringTable.bcoh(2054629));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1951846), b =>
+                {
+                    b.Property<Guid>(StringTable.bcoh(2055151))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2055163));
+
+                    b.Property<string>(StringTable.bcoh(2055152))
+                        .HasColumnType(StringTable.bcoh(2054747));
+
+                    b.Property<string>(StringTable.bcoh(2049282))
+                        .HasColumnType(StringTable.bcoh(2054747));
+
+                    b.HasKey(StringTable.bcoh(2055151));
+
+                    b.ToTable(StringTable.bcoh(2049174));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1952741), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(2048014))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2051315))
+                        .HasAnnotation(StringTable.bcoh(2050082), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<string>(StringTable.bcoh(2050049))
+                        .HasColumnType(StringTable.bcoh(2050072));
+
+                    b.Property<string>(StringTable.bcoh(2050077))
+                        .HasColumnType(StringTable.bcoh(2050072));
+
+                    b.HasKey(StringTable.bcoh(2048014));
+
+                    b.ToTable(StringTable.bcoh(2050065));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1952676), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(2050631))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2061697))
+                        .HasAnnotation(StringTable.bcoh(2061721), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<string>(StringTable.bcoh(2062026))
+                        .HasColumnType(StringTable.bcoh(2061961));
+
+                    b.Property<int>(StringTable.bcoh(2060485))
+                        .HasColumnType(StringTable.bcoh(2061697));
+
+                    b.HasKey(StringTable.bcoh(2050631));
+
+                    b.HasIndex(StringTable.bcoh(2062026));
+
+                    b.HasIndex(StringTable.bcoh(2060485));
+
+                    b.ToTable(StringTable.bcoh(2063737));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1952362), b =>
+                {
+                    b.Property<Guid>(StringTable.bcoh(2063588))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2063546));
+
+                    b.Property<bool>(StringTable.bcoh(2064219))
+                        .HasColumnType(StringTable.bcoh(2064213));
+
+                    b.Property<DateTime>(StringTable.bcoh(2064151))
+                        .HasColumnType(StringTable.bcoh(2064356));
+
+                    b.Property<DateTime>(StringTable.bcoh(2062838))
+                        .HasColumnType(StringTable.bcoh(2064356));
+
+                    b.Property<Guid>(StringTable.bcoh(2063149))
+                        .HasColumnType(StringTable.bcoh(2063546));
+
+                    b.Property<string>(StringTable.bcoh(2057668))
+                        .HasColumnType(StringTable.bcoh(2057638));
+
+                    b.HasKey(StringTable.bcoh(2063588));
+
+                    b.HasIndex(StringTable.bcoh(2063149));
+
+                    b.ToTable(StringTable.bcoh(2057659));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1952349), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(2057315))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2057789))
+                        .HasAnnotation(StringTable.bcoh(2056247), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<int>(StringTable.bcoh(2056214))
+                        .HasColumnType(StringTable.bcoh(2057789));
+
+                    b.Property<string>(StringTable.bcoh(2056429))
+                        .HasColumnType(StringTable.bcoh(2056365));
+
+                    b.Property<Guid>(StringTable.bcoh(2056343))
+                        .HasColumnType(StringTable.bcoh(2057063));
+
+                    b.HasKey(StringTable.bcoh(2057315));
+
+                    b.HasIndex(StringTable.bcoh(2056429));
+
+                    b.HasIndex(StringTable.bcoh(2056343));
+
+                    b.ToTable(StringTable.bcoh(2057084));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1963463), b =>
+                {
+                    b.Property<Guid>(StringTable.bcoh(2056894))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2056859));
+
+                    b.Property<int>(StringTable.bcoh(2059554))
+                        .HasColumnType(StringTable.bcoh(2059568));
+
+                    b.Property<int>(StringTable.bcoh(2059520))
+                        .HasColumnType(StringTable.bcoh(2059568));
+
+                    b.Property<int>(StringTable.bcoh(2135271))
+                        .HasColumnType(StringTable.bcoh(2059568));
+
+                    b.Property<Guid>(StringTable.bcoh(2135262))
+                        .HasColumnType(StringTable.bcoh(2056859));
+
+                    b.Property<bool>(StringTable.bcoh(2135230))
+                        .HasColumnType(StringTable.bcoh(2135177));
+
+                    b.HasKey(StringTable.bcoh(2056894));
+
+                    b.HasIndex(StringTable.bcoh(2135262));
+
+                    b.ToTable(StringTable.bcoh(2135195));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1963418), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(2135898))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2135871))
+                        .HasAnnotation(StringTable.bcoh(2135863), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<string>(StringTable.bcoh(2135830))
+                        .HasColumnType(StringTable.bcoh(2136037));
+
+                    b.Property<int>(StringTable.bcoh(2136058))
+                        .HasColumnType(StringTable.bcoh(2135871));
+
+                    b.HasKey(StringTable.bcoh(2135898));
+
+                    b.HasIndex(StringTable.bcoh(2136058));
+
+                    b.ToTable(StringTable.bcoh(2136055));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1963065), b =>
+                {
+                    b.Property<int>(StringTable.bcoh(2136021))
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType(StringTable.bcoh(2134872))
+                        .HasAnnotation(StringTable.bcoh(2137803), NpgsqlValueGenerationStrategy.SerialColumn);
+
+                    b.Property<string>(StringTable.bcoh(2137761))
+                        .HasColumnType(StringTable.bcoh(2136402));
+
+                    b.Property<DateTime>(StringTable.bcoh(2136238))
+                        .HasColumnType(StringTable.bcoh(2136212));
+
+                    b.Property<string>(StringTable.bcoh(2136920))
+                        .HasColumnType(StringTable.bcoh(2136402));
+
+                    b.Property<double>(StringTable.bcoh(2136856))
+                        .HasColumnType(StringTable.bcoh(2137057));
+
+                    b.Property<int>(StringTable.bcoh(2131301))
+                        .HasColumnType(StringTable.bcoh(2134872));
+
+                    b.Property<int>(StringTable.bcoh(2131147))
+                        .HasColumnType(StringTable.bcoh(2134872));
+
+                    b.HasKey(StringTable.bcoh(2136021));
+
+                    b.HasIndex(StringTable.bcoh(2131301));
+
+                    b.ToTable(StringTable.bcoh(2131877));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1963625), b =>
+                {
+                    // This entity has no table or key of its own. It inherits both from the base
+                    // type and shares that base type's table, and its rows are told apart by the
+                    // discriminator value at 2160.
+                    b.HasBaseType(StringTable.bcoh(2130353));
+
+                    // Properties declared on a derived type become extra columns on the shared
+                    // table. Rows of the base type leave them null, even for the bool at 2157.
+                    b.Property<string>(StringTable.bcoh(2132041))
+                        .HasColumnType(StringTable.bcoh(2132037));
+
+                    b.Property<bool>(StringTable.bcoh(2132061))
+                        .HasColumnType(StringTable.bcoh(2132014));
+
+                    b.HasDiscriminator()
+                        .HasValue(StringTable.bcoh(2132006));
+                });
+
+            // Relationships are configured in a second pass that reopens entities already declared
+            // above. Entity(name) returns the same builder, so these calls add to those
+            // definitions and do not replace them.
+            modelBuilder.Entity(StringTable.bcoh(1934953), b =>
+                {
+                    // A required relationship with cascade delete. Deleting the principal row
+                    // deletes these dependent rows in the same operation, and a dependent cannot
+                    // be saved without a principal.
+                    b.HasOne(StringTable.bcoh(2132156), StringTable.bcoh(2132540))
+                        .WithMany(StringTable.bcoh(2132533))
+                        .HasForeignKey(StringTable.bcoh(2143304))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2132540));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1934884), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2143439), StringTable.bcoh(2143361))
+                        .WithMany(StringTable.bcoh(2144100))
+                        .HasForeignKey(StringTable.bcoh(2144073))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2143361));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1934994), b =>
+                {
+                    // This relationship and the two below it are optional. They have no IsRequired
+                    // and no OnDelete, so Entity Framework Core falls back to its default delete
+                    // behavior for optional relationships and leaves the database unable to
+                    // cascade.
+                    b.HasOne(StringTable.bcoh(2142364), StringTable.bcoh(2143014))
+                        .WithMany(StringTable.bcoh(2143035))
+                        .HasForeignKey(StringTable.bcoh(2142737));
+
+                    b.HasOne(StringTable.bcoh(2142952), StringTable.bcoh(2146074))
+                        .WithMany(StringTable.bcoh(2143035))
+                        .HasForeignKey(StringTable.bcoh(2146066));
+
+                    b.HasOne(StringTable.bcoh(2146284), StringTable.bcoh(2145235))
+                        .WithMany(StringTable.bcoh(2143035))
+                        .HasForeignKey(StringTable.bcoh(2142201));
+
+                    b.Navigation(StringTable.bcoh(2143014));
+
+                    b.Navigation(StringTable.bcoh(2146074));
+
+                    b.Navigation(StringTable.bcoh(2145235));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1933571), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2142142), StringTable.bcoh(2140177))
+                        .WithMany(StringTable.bcoh(2151764))
+                        .HasForeignKey(StringTable.bcoh(2151401))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2140177));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1933989), b =>
+                {
+                    // WithMany() without a name means the principal has no collection for this
+                    // relationship. It can be reached only from the dependent side.
+                    b.HasOne(StringTable.bcoh(2153750), StringTable.bcoh(2154492))
+                        .WithMany()
+                        .HasForeignKey(StringTable.bcoh(2152744))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2154492));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1935660), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2153034), StringTable.bcoh(2153009))
+                        .WithMany(StringTable.bcoh(2152962))
+                        .HasForeignKey(StringTable.bcoh(2147494))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2153009));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1936249), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2147465), StringTable.bcoh(2146724))
+                        .WithMany(StringTable.bcoh(2146739))
+                        .HasForeignKey(StringTable.bcoh(2146378))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2146724));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1946376), b =>
+                {
+                    // Passing null as the navigation name means this dependent has no reference
+                    // back to its principal. The relationship exists only through the foreign key
+                    // column and the principal's collection.
+                    b.HasOne(StringTable.bcoh(2146395), null)
+                        .WithMany(StringTable.bcoh(2149602))
+                        .HasForeignKey(StringTable.bcoh(2149616))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1946619), b =>
+                {
+                    // This entity has two required, cascading relationships, one for each column
+                    // of its composite key. Deleting either principal removes the link rows that
+                    // refer to it.
+                    b.HasOne(StringTable.bcoh(2149623), StringTable.bcoh(2149525))
+                        .WithMany(StringTable.bcoh(2150242))
+                        .HasForeignKey(StringTable.bcoh(2150262))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.HasOne(StringTable.bcoh(2150213), StringTable.bcoh(2150379))
+                        .WithMany(StringTable.bcoh(2150368))
+                        .HasForeignKey(StringTable.bcoh(2150388))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2150379));
+
+                    b.Navigation(StringTable.bcoh(2149525));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1946260), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2148436), null)
+                        .WithMany(StringTable.bcoh(2148606))
+                        .HasForeignKey(StringTable.bcoh(2149290))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1949493), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2160489), StringTable.bcoh(2160466))
+                        .WithMany(StringTable.bcoh(2158928))
+                        .HasForeignKey(StringTable.bcoh(2158889))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2160466));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1948066), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2158880), StringTable.bcoh(2159101))
+                        .WithMany(StringTable.bcoh(2159068))
+                        .HasForeignKey(StringTable.bcoh(2159062))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2159101));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1948049), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2161690), StringTable.bcoh(2162393))
+                        .WithMany(StringTable.bcoh(2162386))
+                        .HasForeignKey(StringTable.bcoh(2162336))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2162393));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1942324), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2162363), StringTable.bcoh(2160991))
+                        .WithMany()
+                        .HasForeignKey(StringTable.bcoh(2160935));
+
+                    b.HasOne(StringTable.bcoh(2160950), StringTable.bcoh(2161096))
+                        .WithMany()
+                        .HasForeignKey(StringTable.bcoh(2161094))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2160991));
+
+                    b.Navigation(StringTable.bcoh(2161096));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1942515), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2161110), StringTable.bcoh(2161050))
+                        .WithMany(StringTable.bcoh(2160744))
+                        .HasForeignKey(StringTable.bcoh(2160765))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.HasOne(StringTable.bcoh(2160717), StringTable.bcoh(2160650))
+                        .WithMany(StringTable.bcoh(2160744))
+                        .HasForeignKey(StringTable.bcoh(2160656))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2161050));
+
+                    b.Navigation(StringTable.bcoh(2160650));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1942425), b =>
+                {
+                    // This relationship is set to Restrict. A principal cannot be deleted while
+                    // rows here still refer to it, and the delete fails with a database error.
+                    b.HasOne(StringTable.bcoh(2160663), StringTable.bcoh(2161560))
+                        .WithMany(StringTable.bcoh(2155875))
+                        .HasForeignKey(StringTable.bcoh(2155851))
+                        .OnDelete(DeleteBehavior.Restrict)
+                        .IsRequired();
+
+                    // The second relationship of this entity still cascades. Deleting that
+                    // principal removes these rows, but deleting the principal at 2359 does not.
+                    b.HasOne(StringTable.bcoh(2155846), StringTable.bcoh(2154671))
+                        .WithMany(StringTable.bcoh(2155875))
+                        .HasForeignKey(StringTable.bcoh(2155056))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2161560));
+
+                    b.Navigation(StringTable.bcoh(2154671));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1942040), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2155263), StringTable.bcoh(2155192))
+                        .WithMany(StringTable.bcoh(2156888))
+                        .HasForeignKey(StringTable.bcoh(2156860))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2155192));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1944948), b =>
+                {
+                    // A one-to-one relationship. The first HasForeignKey argument names the
+                    // dependent entity that holds the key, so the foreign key lives on that entity
+                    // and not necessarily on the one being configured.
+                    b.HasOne(StringTable.bcoh(2156855), StringTable.bcoh(2156968))
+                        .WithOne(StringTable.bcoh(2157474))
+                        .HasForeignKey(StringTable.bcoh(2157471), StringTable.bcoh(2157143))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2156968));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1944781), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2157098), StringTable.bcoh(2102313))
+                        .WithOne(StringTable.bcoh(2102311))
+                        .HasForeignKey(StringTable.bcoh(2102297), StringTable.bcoh(2102925))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2102313));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1945273), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2101581), StringTable.bcoh(2101394))
+                        .WithOne(StringTable.bcoh(2102112))
+                        .HasForeignKey(StringTable.bcoh(2102082), StringTable.bcoh(2102188))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2101394));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1944309), b =>
+                {
+                    // This one-to-one relies on the unique index at 1367 to keep the dependent
+                    // single per principal.
+                    b.HasOne(StringTable.bcoh(2102204), StringTable.bcoh(2101887))
+                        .WithOne(StringTable.bcoh(2105146))
+                        .HasForeignKey(StringTable.bcoh(2105334), StringTable.bcoh(2104220))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2101887));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1954947), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2103916), StringTable.bcoh(2103819))
+                        .WithMany(StringTable.bcoh(2104043))
+                        .HasForeignKey(StringTable.bcoh(2104061))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2103819));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1953842), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2104013), StringTable.bcoh(2098528))
+                        .WithMany(StringTable.bcoh(2098558))
+                        .HasForeignKey(StringTable.bcoh(2098501))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2098528));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1954368), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2098468), StringTable.bcoh(2098326))
+                        .WithMany(StringTable.bcoh(2099054))
+                        .HasForeignKey(StringTable.bcoh(2098769))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2098326));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1957340), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2097350), StringTable.bcoh(2097301))
+                        .WithMany()
+                        .HasForeignKey(StringTable.bcoh(2098031))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2097301));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1957270), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2097866), StringTable.bcoh(2099503))
+                        .WithMany(StringTable.bcoh(2099517))
+                        .HasForeignKey(StringTable.bcoh(2099468))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2099503));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1955991), b =>
+                {
+                    // Two cascading relationships on one entity. Rows here are deleted if either
+                    // principal is deleted, so a delete can reach them by two paths.
+                    b.HasOne(StringTable.bcoh(2099683), StringTable.bcoh(2099671))
+                        .WithMany(StringTable.bcoh(2099616))
+                        .HasForeignKey(StringTable.bcoh(2099598))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.HasOne(StringTable.bcoh(2099609), StringTable.bcoh(2100004))
+                        .WithMany(StringTable.bcoh(2099616))
+                        .HasForeignKey(StringTable.bcoh(2100199))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2099671));
+
+                    b.Navigation(StringTable.bcoh(2100004));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1956648), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2111057), StringTable.bcoh(2111156))
+                        .WithMany(StringTable.bcoh(2111133))
+                        .HasForeignKey(StringTable.bcoh(2109760))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.HasOne(StringTable.bcoh(2109779), StringTable.bcoh(2109921))
+                        .WithMany(StringTable.bcoh(2109944))
+                        .HasForeignKey(StringTable.bcoh(2110292))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2111156));
+
+                    b.Navigation(StringTable.bcoh(2109921));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1951025), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2110247), StringTable.bcoh(2110165))
+                        .WithMany()
+                        .HasForeignKey(StringTable.bcoh(2112875))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.HasOne(StringTable.bcoh(2112745), StringTable.bcoh(2113138))
+                        .WithMany(StringTable.bcoh(2113101))
+                        .HasForeignKey(StringTable.bcoh(2113111))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2110165));
+
+                    b.Navigation(StringTable.bcoh(2113138));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1951221), b =>
+                {
+                    // Three required, cascading relationships share one collection name on
+                    // different principals. Deleting any one of the three principals removes the
+                    // matching rows here.
+                    b.HasOne(StringTable.bcoh(2111689), StringTable.bcoh(2111621))
+                        .WithMany(StringTable.bcoh(2112060))
+                        .HasForeignKey(StringTable.bcoh(2112026))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.HasOne(StringTable.bcoh(2112237), StringTable.bcoh(2112174))
+                        .WithMany(StringTable.bcoh(2112060))
+                        .HasForeignKey(StringTable.bcoh(2112167))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.HasOne(StringTable.bcoh(2112143), StringTable.bcoh(2106736))
+                        .WithMany(StringTable.bcoh(2112060))
+                        .HasForeignKey(StringTable.bcoh(2106565))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2111621));
+
+                    b.Navigation(StringTable.bcoh(2112174));
+
+                    b.Navigation(StringTable.bcoh(2106736));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1951253), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2105346), StringTable.bcoh(2105543))
+                        .WithMany(StringTable.bcoh(2105535))
+                        .HasForeignKey(StringTable.bcoh(2105487))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2105543));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1950113), b =>
+                {
+                    // An optional relationship with no collection on the principal and no
+                    // OnDelete. The foreign key may be null, and the database does not cascade
+                    // from it.
+                    b.HasOne(StringTable.bcoh(2105503), StringTable.bcoh(2106175))
+                        .WithMany()
+                        .HasForeignKey(StringTable.bcoh(2106164));
+
+                    b.Navigation(StringTable.bcoh(2106175));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1950506), b =>
+                {
+                    // These relationships have no navigations on either side, so they exist only
+                    // as foreign key constraints. Rows are deleted when the referenced row is
+                    // deleted.
+                    b.HasOne(StringTable.bcoh(2108860), null)
+                        .WithMany()
+                        .HasForeignKey(StringTable.bcoh(2108525))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1950219), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2108516), null)
+                        .WithMany()
+                        .HasForeignKey(StringTable.bcoh(2109270))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1953015), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2109229), null)
+                        .WithMany()
+                        .HasForeignKey(StringTable.bcoh(2109421))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1953711), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2107452), null)
+                        .WithMany()
+                        .HasForeignKey(StringTable.bcoh(2107628))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.HasOne(StringTable.bcoh(2107644), null)
+                        .WithMany()
+                        .HasForeignKey(StringTable.bcoh(2107554))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1953379), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2107577), null)
+                        .WithMany()
+                        .HasForeignKey(StringTable.bcoh(2108282))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1953333), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2108273), StringTable.bcoh(2108147))
+                        .WithMany()
+                        .HasForeignKey(StringTable.bcoh(2118733))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2108147));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1952676), b =>
+                {
+                    // The first relationship of this entity is optional and the second is
+                    // required. Only deleting the second principal cascades here.
+                    b.HasOne(StringTable.bcoh(2118810), StringTable.bcoh(2119517))
+                        .WithMany()
+                        .HasForeignKey(StringTable.bcoh(2119183));
+
+                    b.HasOne(StringTable.bcoh(2119393), StringTable.bcoh(2119382))
+                        .WithMany()
+                        .HasForeignKey(StringTable.bcoh(2119357))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2119517));
+
+                    b.Navigation(StringTable.bcoh(2119382));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1952362), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2119302), StringTable.bcoh(2118090))
+                        .WithMany(StringTable.bcoh(2117770))
+                        .HasForeignKey(StringTable.bcoh(2117782))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2118090));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1952349), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2118170), StringTable.bcoh(2118343))
+                        .WithMany()
+                        .HasForeignKey(StringTable.bcoh(2121567));
+
+                    b.HasOne(StringTable.bcoh(2121645), StringTable.bcoh(2121617))
+                        .WithMany()
+                        .HasForeignKey(StringTable.bcoh(2121284))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2118343));
+
+                    b.Navigation(StringTable.bcoh(2121617));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1963463), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2121300), StringTable.bcoh(2121468))
+                        .WithMany()
+                        .HasForeignKey(StringTable.bcoh(2121367))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2121468));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1963418), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2115453), StringTable.bcoh(2115364))
+                        .WithMany()
+                        .HasForeignKey(StringTable.bcoh(2115391))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2115364));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1963065), b =>
+                {
+                    b.HasOne(StringTable.bcoh(2115582), StringTable.bcoh(2115517))
+                        .WithMany()
+                        .HasForeignKey(StringTable.bcoh(2115470))
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation(StringTable.bcoh(2115517));
+                });
+
+            // This last pass declares navigations on principal entities, mostly collections. They
+            // point to relationships already configured from the dependent side above, so the
+            // navigation names must match those relationships or the model fails to build.
+            modelBuilder.Entity(StringTable.bcoh(1934953), b =>
+                {
+                    b.Navigation(StringTable.bcoh(2115259));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1934994), b =>
+                {
+                    b.Navigation(StringTable.bcoh(2113974));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1933652), b =>
+                {
+                    b.Navigation(StringTable.bcoh(2117089));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1933571), b =>
+                {
+                    b.Navigation(StringTable.bcoh(2117082));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1934166), b =>
+                {
+                    b.Navigation(StringTable.bcoh(2117050));
+
+                    b.Navigation(StringTable.bcoh(2117205));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1936249), b =>
+                {
+                    b.Navigation(StringTable.bcoh(2117182));
+
+                    b.Navigation(StringTable.bcoh(2117355));
+
+                    b.Navigation(StringTable.bcoh(2116061));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1947332), b =>
+                {
+                    b.Navigation(StringTable.bcoh(2115707));
+
+                    b.Navigation(StringTable.bcoh(2115648));
+
+                    b.Navigation(StringTable.bcoh(2115668));
+
+                    b.Navigation(StringTable.bcoh(2115634));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1946053), b =>
+                {
+                    b.Navigation(StringTable.bcoh(2115595));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1948066), b =>
+                {
+                    b.Navigation(StringTable.bcoh(2127119));
+
+                    b.Navigation(StringTable.bcoh(2127122));
+
+                    b.Navigation(StringTable.bcoh(2127322));
+
+                    b.Navigation(StringTable.bcoh(2127287));
+
+                    b.Navigation(StringTable.bcoh(2127259));
+
+                    b.Navigation(StringTable.bcoh(2126957));
+                });
+
+            // This entity exposes twelve navigations. Each must match one relationship configured
+            // earlier in this method.
+            modelBuilder.Entity(StringTable.bcoh(1947716), b =>
+                {
+                    b.Navigation(StringTable.bcoh(2126918));
+
+                    b.Navigation(StringTable.bcoh(2126898));
+
+                    b.Navigation(StringTable.bcoh(2126871));
+
+                    b.Navigation(StringTable.bcoh(2127853));
+
+                    b.Navigation(StringTable.bcoh(2127530));
+
+                    b.Navigation(StringTable.bcoh(2127514));
+
+                    b.Navigation(StringTable.bcoh(2126204));
+
+                    b.Navigation(StringTable.bcoh(2126147));
+
+                    b.Navigation(StringTable.bcoh(2126165));
+
+                    b.Navigation(StringTable.bcoh(2125842));
+
+                    b.Navigation(StringTable.bcoh(2126008));
+
+                    b.Navigation(StringTable.bcoh(2125961));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1954368), b =>
+                {
+                    b.Navigation(StringTable.bcoh(2126412));
+
+                    b.Navigation(StringTable.bcoh(2129870));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1957270), b =>
+                {
+                    b.Navigation(StringTable.bcoh(2129860));
+
+                    b.Navigation(StringTable.bcoh(2129833));
+
+                    b.Navigation(StringTable.bcoh(2129609));
+                });
+
+            modelBuilder.Entity(StringTable.bcoh(1951025), b =>
+                {
+                    b.Navigation(StringTable.bcoh(2129617));
+                });
+#pragma warning restore 612, 618
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore;
+
+namespace QuestionnaireStudioPro.Migrations
+{
+    /// <inheritdoc />
+    public partial class addCascadeDeletingForUserTaskRolesAndUserTasks : Migration
+    {
+    }
+}

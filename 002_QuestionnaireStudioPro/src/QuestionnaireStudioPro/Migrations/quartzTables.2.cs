@@ -1,0 +1,12 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace QuestionnaireStudioPro.Migrations
+{
+    /// <inheritdoc />
+    public partial class quartzTables : Migration
+    {
+        
+    }
+}

@@ -1,0 +1,52 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Zenmeza.QuestionnaireStudioPro.Data;
+
+#nullable disable
+
+namespace QuestionnaireStudioPro.Migrations
+{
+    [DbContext(typeof(ApplicationDbContext))]
+    [Migration("20240729123419_removeCascadeDeleteOnTimespanDelete")]
+    public class removeCascadeDeleteOnTimespanDelete : Migration
+    {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // The old constraint must be dropped first because the new one reuses the same name,
+            // and adding it while the old one exists would fail.
+            migrationBuilder.DropForeignKey(
+                name: "FK_DEV_QUESTIONS_DEV_DEMOGRAPHIC_QUESTIONS_DemographicQuestionId",
+                table: "DEV_QUESTIONS");
+
+            // No onDelete is given, so the default NoAction applies: deleting a demographic
+            // question that questions still reference now fails instead of deleting those
+            // questions.
+            migrationBuilder.AddForeignKey(
+                name: "FK_DEV_QUESTIONS_DEV_DEMOGRAPHIC_QUESTIONS_DemographicQuestionId",
+                table: "DEV_QUESTIONS",
+                column: "DemographicQuestionId",
+                principalTable: "DEV_DEMOGRAPHIC_QUESTIONS",
+                principalColumn: "Id");
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            // Dropped before re-adding because the replacement keeps the same constraint name.
+            migrationBuilder.DropForeignKey(
+                name: "FK_DEV_RULE_CONDITIONS_QPRO_QUESTIONS_QuestionId",
+                table: "DEV_RULE_CONDITIONS");
+
+            // With Cascade, deleting a QPRO_QUESTIONS row also deletes the rule conditions that
+            // reference it.
+            migrationBuilder.AddForeignKey(
+                name: "FK_DEV_RULE_CONDITIONS_QPRO_QUESTIONS_QuestionId",
+                table: "DEV_RULE_CONDITIONS",
+                column: "QuestionId",
+                principalTable: "QPRO_QUESTIONS",
+                principalColumn: "Id",
+                onDelete: ReferentialAction.Cascade);
+        }
+    }
+}

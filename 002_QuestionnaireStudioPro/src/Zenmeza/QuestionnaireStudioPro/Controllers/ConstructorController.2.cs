@@ -1,0 +1,834 @@
+using Zenmeza.QuestionnaireStudioPro.Data;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
+using Zenmeza.QuestionnaireStudioPro.Models;
+using Zenmeza.QuestionnaireStudioPro.Models.ConstructorViewModels;
+using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Identity;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.AspNetCore.Mvc.Rendering;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.ChangeTracking;
+using Microsoft.AspNetCore.Antiforgery;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure.Extensions;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure.Services;
+
+
+namespace Zenmeza.QuestionnaireStudioPro.Controllers
+{
+    /// <summary>
+    /// Контроллер конструктора анкеты. 
+    /// </summary>
+    public partial class ConstructorController : Controller
+    {
+        /// <summary>
+        /// Проверяет корректность логики переходов для совпадающих условий. 
+        /// Метод проверяет, нет ли уже логики по текущему вопросу с такими же условиями (Question,Condition,Value).        
+        /// Если найдено совпадение переходов, возвращается ошибку.
+        /// </summary>
+        /// <param name="logic">Логика перехода для проверки.</param>
+        /// <returns>True, если переход корректен; иначе False.</returns>
+        private bool CheckLogicСorrectness(QuestionnaireLogic logic)
+        {
+            var current = _context.Logic
+                .AsNoTracking()
+                .Where(l => l.QuestionId == logic.QuestionId && l.QuestionnaireId == logic.QuestionnaireId)
+                .ToList();
+
+            var line = current.Any(line =>
+                        line.QuestionId == logic.QuestionId &&
+                        line.Condition == logic.Condition &&
+                        line.Value == logic.Value);
+
+            return !line;
+        }
+
+
+        /// <summary>
+        /// Преобразует список файлов в анонимные объекты.
+        /// Файлы являются общими для всех типов вопросов.
+        /// </summary>
+        /// <param name="files">Список файлов вопроса.</param>
+        /// <returns>Список анонимных объектов с данными файлов.</returns>
+        private List<object> GetQuestionFiles(List<QuestionFile> files)
+        {
+            return files.Select(f => new
+            {
+                f.Id,
+                f.Name,
+                f.Path,
+                BaseUrl = "/Files/Uploads/"
+            }).ToList<object>();
+        }
+
+
+        /// <summary>
+        /// Преобразует список файлов ответов в анонимные объекты.
+        /// Файлы ответов являются общими для всех типов вопросов.
+        /// </summary>
+        /// <param name="files">Список файлов вопроса.</param>
+        /// <returns>Список анонимных объектов с данными файлов ответов.</returns>
+        private List<object> GetAnswerOptionFiles(List<AnswerOptionFile> files)
+        {
+            return files.Select(f => new
+            {
+                f.Id,
+                f.Name,
+                f.Path,
+                BaseUrl = "/Files/Uploads/"
+            }).ToList<object>();
+        }
+
+
+        /// <summary>
+        /// Обрабатывает GET-запрос для перехода между страницами анкеты и формирует модель представления.
+        /// </summary>
+        /// <param name="questionnaireId">Идентификатор анкеты.</param>
+        /// <param name="pageId">Номер целевой страницы (по умолчанию 1).</param>
+        /// <returns>IActionResult с ConstructorViewModel или RedirectToAction при ошибках.</returns>
+        [HttpGet]
+        [Route("/constructor/{type}/{questionnaireId}/{pageId?}")]
+        public async Task<IActionResult> Constructor(string questionnaireId, string type, int pageId = 1)
+        {
+            var questionnaire = await _context.Questionnaire.FirstOrDefaultAsync(q => q.Id.ToString() == questionnaireId);
+
+            //Проверка пользователя
+            var user = await this.GetCurrentUserAsync();
+            if (!HasAccessToQuestionnaire(user, questionnaire))
+            {
+                // Запретить доступ к другим анкетам
+                return View(CreateRestrictedAccessViewModel(questionnaire));
+            }
+
+            int pageCount = questionnaire.PageCount;
+
+            //Если номер запрашиваемой страницы больше количества страниц
+            if (pageId > pageCount)
+            {
+                //Если это новая анкета
+                if (questionnaire.LastUserName == "undefined" && pageCount == pageId - 1)
+                {
+                    // Генерируем новый целевой ID Страницы
+                    pageId = pageCount;
+                }
+                else
+                {
+                    //Перенаправляем на последнюю страницу анкеты 
+                    return RedirectToAction("Constructor", "Constructor", new { QId = questionnaireId, type = type, pageId = pageCount });
+                }
+
+            }
+
+            if (pageId < 1)
+            {
+                pageId = 1;
+            }
+
+
+            var maxOrderId = await GetMaxOrderId(questionnaireId, pageId);
+
+            return await CreateConstructorView(questionnaire, user, pageId, maxOrderId);
+        }
+
+
+        /// <summary>
+        /// Проверяет права доступа пользователя до анкеты.
+        /// </summary>
+        private bool HasAccessToQuestionnaire(ApplicationUser user, Questionnaire questionnaire)
+        {
+            var questionnaireAccesses = _context.QuestionnaireAuthors
+                .Where(x => x.QuestionnaireId == questionnaire.Id && x.UserId == user.Id)
+                .ToList();
+
+            return questionnaireAccesses.Any(x => x.AccessLevel == QuestionnaireAccessLevel.Full || x.IsCreator) || User.IsInRole("Admin");
+        }
+
+
+        /// <summary>
+        /// Корректирует номер страницы, чтобы он не выходил за разумные пределы.
+        /// </summary>
+        private int NormalizePageId(int pageId, int pageCount)
+        {
+            return Math.Clamp(pageId, 1, pageCount);
+        }
+
+
+        /// <summary>
+        /// Создаёт ViewModel для случая, когда доступ к анкете ограничен.
+        /// </summary>
+        private ConstructorViewModel CreateRestrictedAccessViewModel(Questionnaire questionnaire)
+        {
+            return new ConstructorViewModel
+            {
+                QuestionnaireTitle = questionnaire.Title,
+                QuestionnaireId = questionnaire.Id.ToString(),
+                IsUserAccessRestricted = true,
+                LastUserName = questionnaire.LastUserName,
+                Fileformats = _context.CustomFileFormats.ToList()
+            };
+        }
+
+
+        /// <summary>
+        /// Получает максимальное значение Id ответа для указанной анкеты и страницы.
+        /// </summary>
+        private async Task<int> GetMaxOrderId(string questionnaireId, int pageId)
+        {
+            return await _context.Questions
+                        .Where(q => q.QuestionnaireId.ToString() == questionnaireId && q.Page == pageId)
+                        .MaxAsync(q => (int?)q.OrderId) ?? 0;
+        }
+
+
+        /// <summary>
+        /// Создаёт представление Constructor с моделью конструктора для указанной страницы анкеты.
+        /// </summary>
+        private async Task<IActionResult> CreateConstructorView(Questionnaire questionnaire, ApplicationUser user, int pageId, int maxOrderId)
+        {
+            pageId = NormalizePageId(pageId, questionnaire.PageCount);
+
+            var viewModel = new ConstructorViewModel
+            {
+                HideSelectedType = true,
+                TabId = Guid.NewGuid(),
+                User = user,
+                CurrentPage = pageId,
+                QuestionnaireTitle = questionnaire.Title,
+                QuestionnaireId = questionnaire.Id.ToString(),
+                PageCount = questionnaire.PageCount,
+                Fileformats = _context.CustomFileFormats.ToList(),
+                OrderId = maxOrderId + 1,
+                Platforms = await _context.LinksToQuestionnaire
+                                .Where(x => x.QuestionnaireId == questionnaire.Id)
+                                .ToListAsync()
+            };
+
+            ViewBag.Pageindex = viewModel.CurrentPage;
+
+            ViewBag.SurveyList = new SelectList(_context.Questionnaire, "Id", "Title");
+
+            return View("Constructor", viewModel);
+        }
+        
+
+        /// <summary>
+        /// Обрабатывает POST-запрос для добавления новой страницы анкеты.
+        /// </summary>
+        /// <param name="questionnaireId">Идентификатор анкеты.</param>
+        /// <returns>RedirectToActionResult для возврата в конструктор анкеты на новую страницу.</returns>
+        [HttpPost]
+        [ValidateAntiForgeryToken]
+        public async Task<IActionResult> AddPage(string questionnaireId)
+        {
+
+            //Проверка пользователя
+            var user = await this.GetCurrentUserAsync();
+
+            //Получаем анкету из контекста и увеличиваем значения количества страниц на 1
+            var questionnaire = _context.Questionnaire.FirstOrDefault(q => q.Id.ToString() == questionnaireId);
+
+            questionnaire.LastUserName = user.LastName!;
+            questionnaire.PageCount++;
+            await _context.SaveChangesAsync();
+
+            //Перезагружаем страницу 
+            return RedirectToAction("Constructor", "Constructor", new { QId = questionnaireId, type = "Page", pageId = questionnaire.PageCount });
+
+        }
+
+
+        /// <summary>
+        /// Обрабатывает POST-запрос для удаления текущей страницы анкеты.
+        /// </summary>
+        /// <param name="questionnaireId">Идентификатор анкеты.</param>
+        /// <param name="pageId">Номер удаляемой страницы анкеты.</param>
+        /// <returns>RedirectToActionResult для возврата в конструктор анкеты.</returns>
+        [HttpPost]
+        [ValidateAntiForgeryToken]
+        public async Task<IActionResult> RemoveCurrentPage(string questionnaireId, int pageId)
+        {
+            //Проверяем на наличие ограничений логики переходов        
+            bool hasLogicRestrictions = await HasLogicRestrictions(questionnaireId, pageId);
+
+            if (hasLogicRestrictions)
+            {
+                return RedirectToAction("Constructor", "Constructor", new { QId = questionnaireId, type = "Page", pageId = pageId });
+            }
+
+            // Удаляем вопросы на текущей странице
+            await RemoveQuestionsOnPage(questionnaireId, pageId);
+
+            // Перезаписываем вопросы на 1 страницу вперед
+            await UpdateQuestionsAfterPageRemoval(questionnaireId, pageId);
+
+            // Уменьшаем количество страниц на 1
+            var questionnaire = _context.Questionnaire.FirstOrDefault(q => q.Id.ToString() == questionnaireId);
+            await UpdateQuestionnairePageCount(questionnaire);
+
+            // Перезапись логику переходов на страницы после удаления страницы
+            await UpdateLogicAfterPageRemoval(questionnaireId, pageId);
+
+            if (pageId > 1)
+            {
+                // Перезагружаем страницу с уменьшенным номером
+                return RedirectToAction("Constructor", "Constructor", new { QId = questionnaireId, type = "View", pageId = pageId - 1 });
+            }
+
+            // Перезагружаем страницу
+            return RedirectToAction("Constructor", "Constructor", new { QId = questionnaireId, type = "View", pageId = pageId });
+        }
+
+
+        /// <summary>
+        /// Проверяет, есть ли у вопросов текущей страницы связанные ограничения логики переходов.
+        /// </summary>
+        /// <param name="questionnaireId">ID анкеты.</param>
+        /// <param name="pageId">ID текущей страницы.</param>
+        /// <returns>True, если есть ограничения логики; иначе False.</returns>
+        private async Task<bool> HasLogicRestrictions(string questionnaireId, int pageId)
+        {
+
+            var questions = await _context.Questions
+                .Where(q => q.QuestionnaireId.ToString() == questionnaireId && q.Page == pageId)
+                .ToListAsync();
+
+
+            var hasLinkedLogic = await _context.Logic
+                .AnyAsync(l =>
+                    (l.QNext != null && questions.Select(q => q.OrderId).Contains(l.QNext.Value)) ||
+                    (questions.Select(q => q.Id).Contains(l.QuestionId)));
+
+            return hasLinkedLogic;
+        }
+
+
+        /// <summary>
+        /// Удаляет все вопросы текущей страницы.
+        /// </summary>
+        /// <param name="questionnaireId">ID анкеты.</param>
+        /// <param name="pageId">ID текущей страницы.</param>
+        /// <returns>Выполняет сохранение изменений в контексте.</returns>
+        private async Task RemoveQuestionsOnPage(string questionnaireId, int pageId)
+        {
+            var questionsToDelete = await _context.Questions
+                .Where(q => q.QuestionnaireId.ToString() == questionnaireId && q.Page == pageId)
+                .ToListAsync();
+
+            _context.Questions.RemoveRange(questionsToDelete);
+            await _context.SaveChangesAsync();
+        }
+
+
+        /// <summary>
+        /// Перемещает вопросы на страницу вперёд после удаления текущей страницы.
+        /// </summary>
+        /// <param name="questionnaireId">ID анкеты.</param>
+        /// <param name="pageId">ID текущей страницы.</param>
+        /// <returns>Выполняет сохранение изменений в контексте.</returns>
+        private async Task UpdateQuestionsAfterPageRemoval(string questionnaireId, int pageId)
+        {
+            var questionsAfterRemove = await _context.Questions
+                .Where(q => q.QuestionnaireId.ToString() == questionnaireId && q.Page > pageId)
+                .ToListAsync();
+
+            foreach (var question in questionsAfterRemove)
+            {
+                question.Page--;
+            }
+
+            await _context.SaveChangesAsync();
+        }
+
+
+        /// <summary>
+        /// Уменьшает количество страниц анкеты.
+        /// </summary>
+        /// <param name="questionnaire">Anкета.</param>
+        private async Task UpdateQuestionnairePageCount(Questionnaire questionnaire)
+        {    
+            questionnaire.PageCount--;
+        }
+
+
+        /// <summary>
+        /// Обновляет ссылки на вопросы в логике переходов после удаления страницы.
+        /// </summary>
+        /// <param name="questionnaireId">ID анкеты.</param>
+        /// <param name="pageId">ID текущей страницы.</param>
+        /// <returns>Выполняет сохранение изменений в контексте.</returns>
+        private async Task UpdateLogicAfterPageRemoval(string questionnaireId, int pageId)
+        {
+            var logics = await _context.Logic
+                .Where(l => l.QuestionnaireId.ToString() == questionnaireId)
+                .Where(l =>
+                    (l.QNext != null && _context.Questions
+                        .Where(q => q.QuestionnaireId.ToString() == questionnaireId && q.Page > pageId + 1)
+                        .Select(q => q.OrderId)
+                        .Contains(l.QNext.Value)))
+                .ToListAsync();
+
+            foreach (var logic in logics)
+            {
+                if (logic.QNext != null)
+                {
+                    logic.QNext--;
+                }
+            }
+
+            _context.Logic.UpdateRange(logics);
+            await _context.SaveChangesAsync();
+        }
+
+
+        /// <summary>
+        /// Обрабатывает POST-запрос для копирования текущей страницы анкеты на последнюю страницу.
+        /// Возвращает на текущую страницу.
+        /// </summary>
+        /// <param name="questionnaireId">ID анкеты.</param>
+        /// <param name="pageId">ID страницы для копирования.</param>
+        /// <returns>IActionResult с результатами операции или RedirectToAction при ошибках.</returns>
+        [HttpPost]
+        [ValidateAntiForgeryToken]
+        public async Task<IActionResult> CopyCurrentPage(string questionnaireId, int pageId)
+        {
+            var questionnaire = await _context.Questionnaire.FirstOrDefaultAsync(q => q.Id.ToString() == questionnaireId);
+            if (questionnaire == null)
+            {
+                return RedirectToAction("Constructor", "Constructor", new { QId = questionnaireId, type = "Page", pageId });
+            }
+
+            var questions = await GetQuestionsForPage(questionnaireId, pageId);
+            var maxIndex = await GetMaxQuestionIndex(questionnaireId);
+            var newPage = questionnaire.PageCount + 1;
+
+            var (questionFiles, answerFiles) = await CopyQuestionsToNewPage(questions, newPage, maxIndex);
+            await AddNewFilesToContext(questionFiles, answerFiles);
+            await IncrementPageCount(questionnaire);
+            await _context.SaveChangesAsync();
+
+            return RedirectToAction("Constructor", "Constructor", new { QId = questionnaireId, type = "Page", pageId = pageId});
+        }
+
+
+        /// <summary>
+        /// Увеличивает количество страниц анкеты.
+        /// </summary>
+        /// <param name="questionnaire">Anкета.</param>
+        private async Task IncrementPageCount(Questionnaire questionnaire)
+        {
+            questionnaire.PageCount++;
+        }
+
+
+        /// <summary>
+        /// Возвращает список вопросов для указанной анкеты и страницы.
+        /// </summary>
+        /// <param name="questionnaireId">ID анкеты.</param>
+        /// <param name="pageId">ID страницы.</param>
+        /// <returns>Список вопросов из контекста.</returns>
+        private async Task<List<Question>> GetQuestionsForPage(string questionnaireId, int pageId)
+        {
+            return await _context.Questions
+                .Where(q => q.QuestionnaireId.ToString() == questionnaireId && q.Page == pageId)
+                .Include(q => q.AnswerOptions)
+                .Include(q => q.AddedFiles)
+                .ToListAsync();
+        }
+
+
+        /// <summary>
+        /// Определяет максимальный порядковый номер для всех вопросов анкеты.
+        /// </summary>
+        /// <param name="questionnaireId">ID анкеты.</param>
+        /// <returns>Максимальный текущий индекс.</returns>
+        private async Task<int> GetMaxQuestionIndex(string questionnaireId)
+        {
+            return await _context.Questions
+                        .Where(q => q.QuestionnaireId.ToString() == questionnaireId)
+                        .MaxAsync(q => (int?)q.OrderId) ?? 0;
+        }
+
+
+        /// <summary>
+        /// Копирует каждый вопрос на новую страницу с назначением новых ID и индекса.
+        /// </summary>
+        /// <param name="questions">Список вопросов для копирования.</param>
+        /// <param name="newPage">Номер новой страницы.</param>
+        /// <param name="maxIndex">Максимальный текущий индекс.</param>
+        /// <returns>Кортеж со списками новых файлов вопросов и ответов.</returns>
+        private async Task<(List<QuestionFile> QuestionFiles, List<AnswerOptionFile> AnswerFiles)> CopyQuestionsToNewPage(List<Question> questions, int newPage, int maxIndex)
+        {
+            var newQuestionFiles = new List<QuestionFile>();
+            var newAnswerOptionFiles = new List<AnswerOptionFile>();
+
+            foreach (var question in questions)
+            {
+                var (entry, questionFiles, answerOptionFiles) = await CopyQuestion(question, newPage, ++maxIndex);
+                newQuestionFiles.AddRange(questionFiles);
+                newAnswerOptionFiles.AddRange(answerOptionFiles);
+            }
+
+            return (newQuestionFiles, newAnswerOptionFiles);
+        }
+
+
+        /// <summary>
+        /// Копирует вопрос: создаёт новый вопрос с новым ID, сохраняет его и копирует все связанные вложения.
+        /// </summary>
+        /// <param name="question">Вопрос для копирования.</param>
+        /// <param name="newPage">Номер новой страницы.</param>
+        /// <param name="maxIndex">Максимальный текущий индекс.</param>
+        /// <returns>Кортеж с состоянием сущности вопроса и его связанными файлами.</returns>
+        private async Task<(EntityEntry<Question> Entry, List<QuestionFile> QuestionFiles, List<AnswerOptionFile> AnswerFiles)> CopyQuestion(Question question, int newPage, int maxIndex)
+        {
+            var initQuestion = new Question
+            {
+                Title = question.Title,
+                Description = question.Description,
+                Required = question.Required,
+                Tags = question.Tags,
+                Page = newPage,
+                OrderId = maxIndex,
+                QuestionType = question.QuestionType,
+                QuestionnaireId = question.QuestionnaireId,
+                Height = question.Height,
+                NumberRangeMin = question.NumberRangeMin,
+                NumberRangeMax = question.NumberRangeMax,
+                QuestionAutorsList = question.QuestionAutorsList,
+            };
+
+            var itemEntry = _context.Questions.Add(initQuestion);
+            await _context.SaveChangesAsync();
+
+            await CopyAllowedFileTypes(question.Id, itemEntry.Entity.Id, question.QuestionType);
+
+            var questionFiles = question.AddedFiles.Select(f => new QuestionFile
+            {
+                Name = f.Name,
+                Path = f.Path,
+                QuestionId = itemEntry.Entity.Id
+            }).ToList();
+
+            var answerFiles = await CopyAnswerOptions(question.AnswerOptions, itemEntry.Entity.Id, question.QuestionType);
+
+            await CopyExtendedQuestions(question.Id, itemEntry.Entity.Id);
+
+            return (itemEntry, questionFiles, answerFiles);
+        }
+
+
+        /// <summary>
+        /// Копирует записи допустимых типов файлов (AllowedFileType) для нового вопроса.
+        /// </summary>
+        /// <param name="oldQuestionId">ID исходного вопроса.</param>
+        /// <param name="newQuestionId">ID нового вопроса.</param>
+        /// <param name="questionType">Тип вопроса (например, "fileUpload" или "ranking").</param>
+        /// <returns>Выполняет сохранение изменений в контексте.</returns>
+        private async Task CopyAllowedFileTypes(Guid oldQuestionId, Guid newQuestionId, string questionType)
+        {
+            if ((questionType != "fileUpload" && questionType != "ranking")
+                || oldQuestionId == Guid.Empty || newQuestionId == Guid.Empty)
+                return;
+
+            var allowedFileTypes = await _context.AllowedFileTypes.Where(t => t.QuestionId == oldQuestionId).ToListAsync();
+            if(allowedFileTypes.Count == 0)
+                return;
+
+            var copiedAllowedFileTypes = allowedFileTypes.Select(t => new AllowedFileType
+            {
+                QuestionId = newQuestionId,
+                FileFormatName = t.FileFormatName,
+                MaxFileUpload = t.MaxFileUpload,
+            }).ToList();
+
+            await _context.AllowedFileTypes.AddRangeAsync(copiedAllowedFileTypes);
+            await _context.SaveChangesAsync();
+        }
+
+
+        /// <summary>
+        /// Копирует варианты ответов и их связанные файлы для нового вопроса.
+        /// </summary>
+        /// <param name="answerOptions">Коллекция исходных вариантов ответов.</param>
+        /// <param name="newQuestionId">ID нового вопроса.</param>
+        private async Task<List<AnswerOptionFile>> CopyAnswerOptions(IEnumerable<AnswerOption> answerOptions, Guid newQuestionId, string questionType)
+        {
+            var newAnswerOptionFiles = new List<AnswerOptionFile>();
+
+            if(questionType != "Cbx" && questionType != "Rdb")
+                return newAnswerOptionFiles;
+
+            foreach (var answer in answerOptions)
+            {
+                var copiedAnswer = new AnswerOption
+                {
+                    Title = answer.Title,
+                    QuestionId = newQuestionId
+                };
+
+                var entry = _context.Answeroption.Add(copiedAnswer);
+                await _context.SaveChangesAsync();
+
+                var copiedFiles = await _context.AnswerOptionFiles.Where(f => f.AnswerOption.Id == answer.Id).ToListAsync();
+                foreach (var file in copiedFiles)
+                {
+                    var newFile = new AnswerOptionFile
+                    {
+                        Name = file.Name,
+                        Path = file.Path,
+                        AnswerOptionId = entry.Entity.Id
+                    };
+                    newAnswerOptionFiles.Add(newFile);
+                }
+                await _context.SaveChangesAsync();
+            }
+            return newAnswerOptionFiles;
+        }
+
+
+        /// <summary>
+        /// Копирует записи дополнительных вопросов (Exquestion) для нового вопроса.
+        /// </summary>
+        /// <param name="oldQuestionId">ID исходного вопроса.</param>
+        /// <param name="newQuestionId">ID нового вопроса.</param>
+        private async Task CopyExtendedQuestions(Guid oldQuestionId, Guid newQuestionId)
+        {
+            if (oldQuestionId == Guid.Empty || newQuestionId == Guid.Empty)
+                return;
+            
+            var extendedQuestions = await _context.Exquestion.Where(q => q.QuestionId == oldQuestionId).ToListAsync();
+            if(extendedQuestions.Count == 0)
+                return;
+
+            foreach (var exQuestion in extendedQuestions)
+            {
+                var newExQuestion = new Exquestion
+                {
+                    QuestionId = newQuestionId,
+                    Title = exQuestion.Title,
+                    Required = exQuestion.Required,
+                    Condition = exQuestion.Condition,
+                };
+
+                _context.Exquestion.Add(newExQuestion);
+            }
+
+            await _context.SaveChangesAsync();
+        }
+
+
+        /// <summary>
+        /// Добавляет все файлы вопроса и ответов в контекст для последующего сохранения.
+        /// </summary>
+        /// <param name="questionFiles">Список файлов вопроса.</param>
+        /// <param name="answerFiles">Список файлов ответов.</param>
+        /// <returns>Выполняет сохранение изменений в контексте.</returns>
+        private async Task AddNewFilesToContext(List<QuestionFile> questionFiles, List<AnswerOptionFile> answerFiles)
+        {   
+            _context.QuestionFiles.AddRange(questionFiles);
+            _context.AnswerOptionFiles.AddRange(answerFiles);
+
+            await _context.SaveChangesAsync();
+        }
+
+
+        /// <summary>
+        /// Обрабатывает  перемещения страницы анкеты, корректируя порядковые номера вопросов.
+        /// </summary>
+        /// <param name="questionnaireId">Идентификатор анкеты.</param>
+        /// <param name="oldIndex">Индекс страницы до перемещения.</param>
+        /// <param name="newIndex">Индекс страницы после перемещения.</param>
+        /// <returns>OkObjectResult при успешном перемещении или ValidationProblemDetails при нарушениях.</returns>
+        [HttpPost]
+        [Route("/api/constructor/movepage")]
+        public async Task<IActionResult> MovePage(string questionnaireId, int oldIndex, int newIndex)
+        {
+            var questionnaire = await _context.Questionnaire.FirstOrDefaultAsync(q => q.Id.ToString() == questionnaireId);
+
+            //Проверка пользователя
+            var user = await this.GetCurrentUserAsync();
+
+            if (oldIndex - 1 > newIndex)
+            {
+                var result = await MovePageUp(questionnaireId, oldIndex, newIndex, questionnaire, user);
+
+                if(result is BadRequestObjectResult)
+                {
+                    return result;
+                }
+
+                return Ok();
+            }
+
+            if (oldIndex + 1 < newIndex)
+            {
+                var result = await MovePageDown(questionnaireId, oldIndex, newIndex, questionnaire, user);
+
+                if (result is BadRequestObjectResult)
+                {
+                    return result;
+                }
+
+                return Ok();
+            }
+
+            // Проверяем, можно ли перемещать страницы в анкете относительно логики переходов
+            var hasRestrictions = await CheckLogicRestrictions(questionnaireId, oldIndex, newIndex);
+            if (hasRestrictions)
+                return BadRequest( new {message = "Перемещение страниц недоступно из-за наличия переходов.\r\nВыполните проверку логики и переключателей перехода на странице или удалите переключатели смены страниц.", type ="warning"} );
+
+            // Иначе рассчитываем сдвиг для обновления индексов вопросов
+            var offset = CalculateSequenceOffset(oldIndex, newIndex);
+
+            // Выполняем перемещение и обновление порядковых номеров вопросов
+            await MoveQuestionsAndUpdateIndexes(questionnaireId, oldIndex, newIndex, offset);
+
+            // Запоминаем пользователя, последним изменившего анкету
+            questionnaire.LastUserName = user.LastName;
+            await _context.SaveChangesAsync();
+
+            return Ok();
+        }
+
+
+        /// <summary>
+        /// Перемещает страницу вверх и обновляет порядковые номера и вопросы на странице, количество вопросов и индексы логики переходов.
+        /// </summary>
+        /// <param name="questionnaireId">Идентификатор анкеты.</param>
+        /// <param name="oldIndex">Старый порядковый номер страницы.</param>
+        /// <param name="newIndex">Новый порядковый номер страницы.</param>
+        /// <param name="questionnaire">Объект анкеты.</param>
+        /// <param name="user">Объект текущего пользователя.</param>
+        /// <returns>Перемещённая страница.</returns>
+        private async Task<IActionResult> MovePageUp(string questionnaireId, int oldIndex, int newIndex, Questionnaire questionnaire, ApplicationUser user)
+        {
+            // Проверяем, можно ли перемещать страницы в анкете относительно логики переходов
+            var hasRestrictions = await CheckLogicRestrictions(questionnaireId, oldIndex - 1, newIndex);
+            if (hasRestrictions)
+                return BadRequest(new { message = "Перемещение страниц недоступно из-за наличия переходов.\r\nВыполните проверку логики и переключателей перехода на странице или удалите переключатели смены страниц.", type = "warning" });
+
+            // Рассчитываем сдвиг для обновления индексов вопросов
+            var offset = CalculateSequenceOffset(oldIndex, newIndex);
+
+            // Выполняем перемещение и обновление порядковых номеров вопросов
+            await MoveQuestionsAndUpdateIndexes(questionnaireId, oldIndex - 1, newIndex, offset);
+
+            // Запоминаем пользователя, последним изменившего анкету
+            questionnaire.LastUserName = user.LastName;
+            await _context.SaveChangesAsync();
+
+            return Ok();
+        }
+
+
+        /// <summary>
+        /// Перемещает страницу вниз и обновляет порядковые номера и вопросы на странице, количество вопросов и индексы логики переходов.
+        /// </summary>
+        /// <param name="questionnaireId">Идентификатор анкеты.</param>
+        /// <param name="oldIndex">Старый порядковый номер страницы.</param>
+        /// <param name="newIndex">Новый порядковый номер страницы.</param>
+        /// <param name="questionnaire">Объект анкеты.</param>
+        /// <param name="user">Объект текущего пользователя.</param>
+        /// <returns>Перемещённая страница.</returns>
+        private async Task<IActionResult> MovePageDown(string questionnaireId, int oldIndex, int newIndex, Questionnaire questionnaire, ApplicationUser user)
+        {
+            // Проверяем, можно ли перемещать страницы в анкете относительно логики переходов
+            var hasRestrictions = await CheckLogicRestrictions(questionnaireId, oldIndex + 1, newIndex);
+            if (hasRestrictions)
+                return BadRequest(new { message = "Перемещение страниц недоступно из-за наличия переходов.\r\nВыполните проверку логики и переключателей перехода на странице или удалите переключатели смены страниц.", type = "warning" });
+
+            // Рассчитываем сдвиг для обновления индексов вопросов
+            var offset = CalculateSequenceOffset(oldIndex, newIndex);
+
+            // Выполняем перемещение и обновление порядковых номеров вопросов
+            await MoveQuestionsAndUpdateIndexes(questionnaireId, oldIndex + 1, newIndex, offset);
+
+            // Запоминаем пользователя, последним изменившего анкету
+            questionnaire.LastUserName = user.LastName;
+            await _context.SaveChangesAsync();
+
+            return Ok();
+        }
+
+
+        /// <summary>
+        /// Проверяет, доступно ли перемещения страницы с учётом существующих логических переходов.
+        /// </summary>
+        /// <param name="questionnaireId">Идентификатор анкеты.</param>
+        /// <param name="oldIndex">Старый индекс страницы.</param>
+        /// <param name="newIndex">Новый индекс страницы.</param>
+        /// <returns>True, если перемещение невозможно; иначе False.</returns>
+        private async Task<bool> CheckLogicRestrictions(string questionnaireId, int oldIndex, int newIndex)
+        {
+            var minIndex = Math.Min(oldIndex, newIndex);
+            var maxIndex = Math.Max(oldIndex, newIndex);
+
+            var questions = await _context.Questions
+                .Where(q => q.QuestionnaireId.ToString() == questionnaireId && q.Page >= minIndex && q.Page <= maxIndex)
+                .ToListAsync();
+
+
+            var hasLinkedLogic = await _context.Logic
+                .AnyAsync(l =>
+                    (l.QNext != null && questions.Select(q => q.OrderId).Contains(l.QNext.Value)) ||
+                    (questions.Select(q => q.Id).Contains(l.QuestionId)));
+
+            return hasLinkedLogic;
+        }
+
+
+        /// <summary>
+        /// Вычисляет начальный порядковый номер для страницы.
+        /// </summary>
+        /// <param name="questionsAll">Список всех вопросов, попадающих в диапазон перемещения.</param>
+        /// <param name="newIndex">Новый индекс страницы.</param>
+        /// <returns>Начальный порядковый номер страницы.</returns>
+        private async Task<int> CalculateStartIndex(List<Question> questionsAll, int newIndex)
+        {
+            return questionsAll.Count(q => q.Page == newIndex);
+        }
+
+
+        /// <summary>
+        /// Вычисляет начальный порядковый номер для страницы при перемещении вниз.
+        /// </summary>
+        /// <param name="questionsAll">Список всех вопросов, попадающих в диапазон перемещения.</param>
+        /// <param name="oldIndex">Старый индекс страницы.</param>
+        /// <param name="newIndex">Новый индекс страницы.</param>
+        /// <returns>Начальный порядковый номер страницы.</returns>
+        private async Task<int> CalculateStartIndexDown(List<Question> questionsAll, int oldIndex, int newIndex)
+        {
+            var countBefore = questionsAll.Count(q => q.Page == oldIndex);
+            var countAfter = questionsAll.Count(q => q.Page == newIndex);
+
+            return countAfter + countBefore - Math.Min(countBefore, countAfter);
+        }
+
+
+        /// <summary>
+        /// Обновляет порядковые номера для перемещённых вопросов.
+        /// </summary>
+        /// <param name="questionsAll">Список всех вопросов, попадающих в диапазон перемещения.</param>
+        /// <param name="oldIndex">Старый индекс страницы.</param>
+        /// <param name="newIndex">Новый индекс страницы.</param>
+        /// <param name="offset">Смещение порядковых номеров страниц.</param>
+        /// <param name="startIndex">Начальный порядковый номер страницы.</param>
+        private async Task UpdateQuestionIndexes(List<Question> questionsAll, int oldIndex, int newIndex, int offset, int startIndex)
+        {
+            foreach (var question in questionsAll)
+            {
+                if (question.Page == newIndex)
+                {
+                    question.Page = offset < 0 ? question.Page + 1 : question.Page - 1;
+                }
+                else if (question.Page != oldIndex)
+                {
+                    question.OrderId = question.OrderId + startIndex;
+                    question.Page = newIndex;
+                    startIndex--;
+                }
+            }
+
+            await _context.SaveChangesAsync();
+        }
+    }
+}

@@ -1,0 +1,105 @@
+using Zenmeza.Libraries.Core.Models;
+using Zenmeza.Libraries.Core.Services;
+using Zenmeza.Libraries.MVC.Core.Enums;
+using Zenmeza.Libraries.MVC.Core.Filters;
+using Zenmeza.Libraries.MVC.Core.Models;
+using Zenmeza.Libraries.MVC.Core.Results;
+using Zenmeza.QuestionnaireStudioPro.Constants;
+using Zenmeza.QuestionnaireStudioPro.Extensions;
+using Zenmeza.QuestionnaireStudioPro.Helpers;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure.Attributes.HttpPost;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure.Constants;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure.Extensions;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure.Helpers;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure.Models;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure.Repositories;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure.Services;
+using Zenmeza.QuestionnaireStudioPro.Models;
+using Zenmeza.QuestionnaireStudioPro.Models.Enums;
+using Zenmeza.QuestionnaireStudioPro.Services;
+using Zenmeza.QuestionnaireStudioPro.ViewModels;
+using Zenmeza.QuestionnaireStudioPro.ViewModels.Constructor;
+using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.Extensions.Caching.Memory;
+using Newtonsoft.Json;
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Workplace = Zenmeza.QuestionnaireStudioPro.Workplace;
+
+namespace Zenmeza.QuestionnaireStudioPro.Controllers
+{
+    public partial class ConstructorController : Controller
+    {
+        #region Find Questions
+
+        /// <summary>
+        /// Finds questions from the database.
+        /// </summary>
+        /// <param name="questionIds">The question IDs.</param>
+        /// <returns>The mapped questions.</returns>
+        private async Task<System.Collections.Generic.IEnumerable<object>> FindQuestionsFromDatabase(String questionIds, Int32 questionnaireVersion)
+        {
+            // Fetching and mapping stay separate steps so the database call finishes before any
+            // result shaping.
+            var questions = await this.FetchQuestionsFromDatabase(questionIds, questionnaireVersion);
+            
+            return this.MapQuestionsToResult(questions);
+        }
+
+        #endregion
+
+        #region Manage Constructor Questions
+
+        /// <summary>
+        /// Gets questions by questionnaire id and order id.
+        /// </summary>
+        /// <param name="questionnaireId">The questionnaire id.</param>
+        /// <param name="orderId">The order id.</param>
+        /// <returns>The other questions of the questionnaire, ordered by order id.</returns>
+        private async Task<System.Collections.Generic.List<ConstructorController.QuestionViewModel>> GetQuestionsByQuestionnaireIdAndOrderId(Guid questionnaireId, Int32 orderId)
+        {
+            // Skips only the question at the given order position, so the result holds the
+            // questionnaire's other questions. When no question has that order id, every question
+            // is returned. Sorting happens after the projection on the view model's OrderId, which
+            // still translates to SQL because it maps straight to the column.
+            var model = await this._context.Questions
+                .Where(q => q.QuestionnaireId == questionnaireId
+                            && q.OrderId != orderId)
+                .Select(q => new QuestionViewModel
+                {
+                    OrderId = q.OrderId,
+                    Id = q.Id,
+                    Text = q.Text
+                }).OrderBy(q => q.OrderId)
+                .ToListAsync();
+
+            return model;
+        }
+
+        public async Task<Question> Get(Guid questionId)
+        {
+            // Loads the question detached from the change tracker, so edits to the returned graph
+            // are not saved by SaveChanges unless it is attached again. AsSplitQuery sends a
+            // separate SQL query per included collection, which avoids multiplying answer-option
+            // rows by sub-question rows in one join. The filtered Include sorts each collection by
+            // OrderId so the display order comes from the database. Returns null when no question
+            // has this id.
+            var question = await _context.Questions
+                .AsNoTracking()
+                .AsSplitQuery()
+                .Include(q => q.AnswerOptions.OrderBy(o => o.OrderId))
+                .Include(q => q.ExtendedQuestions.OrderBy(o => o.OrderId))
+                    .ThenInclude(o => o.ExtendedAnswerOptions.OrderBy(o => o.OrderId))
+                .FirstOrDefaultAsync(q => q.Id == questionId);
+            return question;
+        }
+
+        #endregion
+
+    }
+
+}

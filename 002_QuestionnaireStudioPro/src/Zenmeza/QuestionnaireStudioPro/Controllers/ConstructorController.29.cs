@@ -1,0 +1,116 @@
+using Zenmeza.QuestionnaireStudioPro.Constructor.Deserializer;
+using Zenmeza.QuestionnaireStudioPro.Constructor.Models;
+using Zenmeza.QuestionnaireStudioPro.Constructor.Serialization;
+using Zenmeza.QuestionnaireStudioPro.Constructor.Services;
+using Zenmeza.QuestionnaireStudioPro.Constructor.Services.PreviewAnswers;
+using Zenmeza.QuestionnaireStudioPro.Constructor.Validation;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure.Synchronizers;
+using Zenmeza.QuestionnaireStudioPro.Models;
+using Zenmeza.QuestionnaireStudioPro.Models.Serialization;
+using Zenmeza.QuestionnaireStudioPro.Services;
+using HtmlAgilityPack;
+using Microsoft.AspNetCore.Cors;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.Extensions.Options;
+using N2.Framework.Encoding;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.Collections.Generic;
+using System.Linq.Expressions;
+
+namespace Zenmeza.QuestionnaireStudioPro.Controllers
+{
+    public partial class ConstructorController : Controller
+    {
+        private async Task<IActionResult> DeleteQuestionInternal(ExtendedQuestion question, Questionnaire questionnaire, ApplicationUser user)
+        {
+            _context.ExtendedQuestions.Remove(question);
+            var questions = await UpdateOrderIds(_context.ExtendedQuestions, x => x.ParentQuestionId == question.ParentQuestionId, x => x.OrderId > question.OrderId);
+
+            await unSharedHelper.UpdateDatabase(_context, questionnaire, user);
+            return new JsonResult(questions);
+        }
+
+        private async Task<IActionResult> DeleteAnswerOptionInternal(AnswerOption answerOption, Questionnaire questionnaire, ApplicationUser user)
+        {
+            _context.AnswerOptions.Remove(answerOption);
+            var options = await UpdateOrderIds(_context.AnswerOptions, x => x.QuestionId == answerOption.QuestionId, x => x.OrderId > answerOption.OrderId);
+
+            await unSharedHelper.UpdateDatabase(_context, questionnaire, user);
+            return new JsonResult(options);
+        }
+
+        private async Task<bool> DeleteAnswerOptionFileInternal(int id)
+        {
+            var answerOptionFile = await _context.AnswerOptionFiles.FindAsync(id);
+            if (answerOptionFile is not null)
+            {
+                _context.AnswerOptionFiles.Remove(answerOptionFile);
+                await _context.SaveChangesAsync();
+                return true;
+            }
+
+            return false;
+        }
+
+        private async Task<IActionResult> RemovePageInternal(string urlAlias, int pageNumber)
+        {
+            var questionnaire = GetQuestionnaire(urlAlias);
+            var user = await GetCurrentUserAsync();
+
+            if (!unSharedHelper.IsAccessable(user, questionnaire))
+            {
+                return StatusCode(500, ConstructorMessages.CantModifyQuestionnaireDueToAccessError);
+            }
+
+            if (questionnaire.Status == (int)ConstructorStatus.Completed)
+            {
+                return StatusCode(500, ConstructorMessages.CantModifyCompleteQuestionnaire);
+            }
+
+            if (questionnaire.Status != (int)ConstructorStatus.Draft)
+            {
+                return StatusCode(500, ConstructorMessages.IncorrectQuestionnaireStatus);
+            }
+
+            if (await HasLogicRestrictions(urlAlias, pageNumber))
+            {
+                return StatusCode(500, ConstructorMessages.CantRemovePageWithLogicDependency);
+            }
+
+            await RemoveQuestionsOnPage(urlAlias, pageNumber);
+            await UpdateQuestionsAfterPageRemoval(urlAlias, pageNumber);
+            await UpdateQuestionnairePageCount(questionnaire);
+            await UpdateLogicAfterPageRemoval(urlAlias, pageNumber);
+
+            await unSharedHelper.UpdateDatabase(_context, questionnaire, user);
+            return Json(new
+            {
+                redirectUrl = Url.Action("Page", new
+                {
+                    id = questionnaire.Id,
+                    pageNumber = Math.Max(pageNumber - 1, 1),
+                    mode = questionnaire.Type
+                })
+            });
+        }
+
+        private async Task<IActionResult> DeleteExtendedAnswerOptionInternal(Guid id, string urlAlias)
+        {
+            var extendedAnswerOption = await _context.ExtendedAnswerOptions.FindAsync(id);
+            if (extendedAnswerOption is null)
+            {
+                return NotFound();
+            }
+
+            _context.ExtendedAnswerOptions.Remove(extendedAnswerOption);
+
+            var questionnaire = GetQuestionnaire(urlAlias);
+            var user = await GetCurrentUserAsync();
+            await unSharedHelper.UpdateDatabase(_context, questionnaire, user);
+
+            return NoContent();
+        }
+    }
+}

@@ -1,0 +1,80 @@
+using Microsoft.AspNetCore.Mvc;
+using Zenmeza.QuestionnaireStudioPro.Models;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.Extensions.Caching.Memory;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
+using Microsoft.AspNetCore.Authorization;
+using Newtonsoft.Json;
+
+namespace Zenmeza.QuestionnaireStudioPro.Controllers;
+
+public partial class ConstructorController : Controller
+{
+    #region Questions
+    public async Task<IActionResult> DeleteExtendedQuestion(Guid idq, string qst)
+    {
+        var question = await _context.ExtendedQuestions.FindAsync(idq);
+        if (question == null) return NotFound();
+
+        _context.ExtendedQuestions.Remove(question);
+
+        Questionnaire QuestionnaireObj = GetQuestionnaire(qst);
+        var user = await GetCurrentUserAsync();
+
+        await unSharedHelper.UpdateDatabase(_context, QuestionnaireObj, user);
+
+        return NoContent();
+    }
+
+    public async Task<bool> RemoveFileFromDatabase(int id, string Class)
+    {
+        if (Class == "Question")
+        {
+            return await RemoveQuestionFile(id);
+        }
+        else if (Class == "AnswerOption")
+        {
+            return await RemoveAnswerOptionFile(id);
+        }
+        return false;
+    }
+
+    [HttpDelete]
+    public async Task<IActionResult> RemoveQuestionnaireLogic(int id, string qst)
+    {
+        Questionnaire QuestionnaireObj = GetQuestionnaire(qst);
+        var user = await GetCurrentUserAsync();
+
+        var questionnaireLogic = await _context.Logic.FindAsync(id);
+        if (questionnaireLogic == null) return NotFound("Questionnaire Logic Not Found");
+
+        _context.Logic.Remove(questionnaireLogic);
+
+        await unSharedHelper.UpdateDatabase(_context, QuestionnaireObj, user);
+
+        Question? question = await _context.Questions
+            .Include(q => q.QuestionnaireLogics)
+            .FirstOrDefaultAsync(q => q.Id == questionnaireLogic.QuestionId && q.QuestionnaireId.ToString() == qst);
+        if (question == null) return NotFound("Cannot find Question");
+
+        return Ok(question.QuestionnaireLogics.Any());
+    }
+    #endregion
+    #region LoadClBar
+    public async Task<IActionResult> DeleteAudio(string id, int fileId, string className)
+    {
+        var questionnaire = GetQuestionnaire(id);
+        var user = await GetCurrentUserAsync();
+
+        if (!await RemoveFileFromDatabase(fileId, className))
+        {
+            return StatusCode(500);
+        }
+
+        await unSharedHelper.UpdateDatabase(_context, questionnaire, user);
+
+        return Ok();
+    }
+    #endregion
+}

@@ -1,0 +1,116 @@
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.Extensions.Localization;
+using Zenmeza.QuestionnaireStudioPro.Data;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure.Enums;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure.Files;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure.Helpers;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure.Models;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure.Services;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure.Services.ConstructorService;
+using Zenmeza.QuestionnaireStudioPro.Models;
+using Zenmeza.QuestionnaireStudioPro.Models.AnswerViewModels;
+using Zenmeza.QuestionnaireStudioPro.Models.ConstructorViewModels;
+
+namespace Zenmeza.QuestionnaireStudioPro.Controllers
+{
+    public partial class ConstructorController
+    {
+        #region Object Deleters
+
+        public async Task<bool> DeleteQuestionFile(int id)
+        {
+            var file = await _context.QuestionFiles.FindAsync(id);
+            if (file != null)
+            {
+                _context.QuestionFiles.Remove(file);
+                await _context.SaveChangesAsync();
+                return true;
+            }
+            return false;
+        }
+
+        private async Task DeleteQuestionsOnPage(int pageId, string questionnaireId)
+        {
+            var questions = await _context.Questions.Where(q => q.PageId == pageId && q.QuestionnaireId.ToString() == questionnaireId).ToArrayAsync();
+            _context.Questions.RemoveRange(questions);
+        }
+
+        [HttpGet]
+        public async Task<IActionResult> RemoveExtendedAnswerOption(string extendedAnswerOptionId, string questionnaireId)
+        {
+            if (await HasLogicRestriction(extendedAnswerOptionId))
+                return StatusCode(500, "A logic item exists for this ExtendedAnswerOption.");
+
+            var item = await _context.AnswerOptions.FirstOrDefaultAsync(i => i.Id.ToString() == extendedAnswerOptionId);
+            if (item != null)
+            {
+                return await RemoveAnswerOption(item, GetQuestionnaire(questionnaireId), await GetCurrentUserAsync());
+            }
+
+            var extended = await _context.ExtendedQuestions.FirstOrDefaultAsync(i => i.Id.ToString() == extendedAnswerOptionId);
+            if (extended != null)
+            {
+                return await RemoveExtendedQuestion(extended, GetQuestionnaire(questionnaireId), await GetCurrentUserAsync());
+            }
+
+            return new EmptyResult();
+        }
+
+        [HttpPost]
+        public async Task<IActionResult> UpdateExtendedAnswerOptions(string exAnswerOptions, string questionnaireId)
+        {
+            if (string.IsNullOrEmpty(exAnswerOptions))
+                return new EmptyResult();
+
+            var questionnaire = GetQuestionnaire(questionnaireId);
+            var user = await GetCurrentUserAsync();
+            var exList = ParseAndUpdateExtendedAnswerOptions(exAnswerOptions);
+            await UpdateExtendedAnswerOptionsInDatabase(exList, questionnaire, user);
+
+            return new EmptyResult();
+        }
+
+        [HttpPost]
+        public async Task<IActionResult> UpdateExtendedQuestions(string exQuestions, string questionnaireId)
+        {
+            if (string.IsNullOrEmpty(exQuestions))
+                return new EmptyResult();
+
+            var questionnaire = GetQuestionnaire(questionnaireId);
+            var user = await GetCurrentUserAsync();
+            var exList = ParseAndUpdateExtendedQuestions(exQuestions);
+            await UpdateExtendedQuestionsInDatabase(exList, questionnaire, user);
+
+            return new EmptyResult();
+        }
+
+        #endregion
+
+        #region Object Saves
+
+        [HttpPost]
+        public async Task<IActionResult> SaveItemData(ItemDataViewModel model)
+        {
+            var (errorResult, questionnaire) = await model.LoadAndValidateAsync(_context);
+            if (errorResult != null)
+                return errorResult;
+
+            var user = await GetCurrentUserAsync();
+            model.IsSavedExternally = false;
+
+            return model.ActiveItemType switch
+            {
+                ActiveItemType.ExtendedTable => (await model.SaveExtendedTableAsync(_context, questionnaire, user)).Result,
+                ActiveItemType.AnswerOption => (await model.SaveAnswerOptionAsync(_context, questionnaire, user)).Result,
+                ActiveItemType.Question => (await model.SaveQuestionAsync(_context, questionnaire)).Result,
+                ActiveItemType.Logic => (await model.SaveLogicAsync(_context, questionnaire, user)).Result,
+                _ => StatusCode(500, "An error occurred (SaveItemData)."),
+            };
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,160 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Zenmeza.QuestionnaireStudioPro.Configuration;
+using Zenmeza.QuestionnaireStudioPro.Data;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure.ResultAttributes;
+using Zenmeza.QuestionnaireStudioPro.Models;
+using Zenmeza.QuestionnaireStudioPro.Models.ConstructorViewModels;
+
+using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.AspNetCore.Mvc.Rendering;
+using Microsoft.EntityFrameworkCore;
+using Zenmeza.QuestionnaireStudioPro.Settings.Constructor;
+using Zenmeza.QuestionnaireStudioPro.Helpers.Client;
+using Zenmeza.QuestionnaireStudioPro.Extensions;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure;
+using Newtonsoft.Json;
+using Zenmeza.QuestionnaireStudioPro.Components.Constructor;
+
+namespace Zenmeza.QuestionnaireStudioPro.Controllers
+{
+    public partial class ConstructorController : Controller
+    {
+        [HttpPost("UpdateAnswerOption")]
+        [TransactionAction]
+        public async Task<IActionResult> UpdateAnswerOption(ItemDataViewModel? vm)
+        {
+            if (vm == null)
+                return StatusCode(500, "Invalid request.");
+
+            // Get entity and questionnaire in a single operation
+            var (entity, questionnaire) = await GetEntityAndQuestionnaire(vm);
+            if (entity == null || questionnaire == null)
+                return StatusCode(500, "Invalid request.");
+
+            // Check status
+            if (questionnaire.Status != QuestionnaireStatus.Draft && questionnaire.Status != QuestionnaireStatus.Changed)
+                return StatusCode(403, "Questionnaire is not Draft or Changed.");
+
+            // Set value
+            if (!SetValue(entity, vm.PropertyName, vm.Value))
+                return StatusCode(500, "Invalid request.");
+            
+            // Update database
+            await unSharedHelper.UpdateDatabase(_context, questionnaire, await GetCurrentUserAsync());
+
+            return Ok();
+        }
+
+        /// <summary>
+        /// Action to set the wrong-answer hint message of a question.
+        /// </summary>
+        [HttpPost("SetOpenWrongHintAnswerOption")]
+        [TransactionAction]
+        public async Task<IActionResult> SetOpenWrongHintAnswerOption(string value, string questionId, string questionnaireId)
+        {
+            var q = GetQuestionnaire(questionnaireId);
+
+            var currentUser = await GetCurrentUserAsync();
+
+            var question = await _context!.Questions.FirstOrDefaultAsync(x => x.Id.ToString() == questionId);
+
+            if (question == null)
+                return NotFound("Couldn't find answer option");
+
+            question.OpenWrongMessage = value;
+
+            await unSharedHelper!.UpdateDatabase(_context!, q, currentUser);
+
+            return Ok();
+        }
+        /// <summary>
+        /// Action to set the answer option's table wrong message or its message.
+        /// </summary>
+        [HttpPost("SetOpenWrongHintTableAnswerOption")]
+        [TransactionAction]
+        public async Task<IActionResult> SetOpenWrongHintTableAnswerOption(string value, string answerOptionId, bool tableOpenWrong, string questionnaireId)
+        {
+            var q = GetQuestionnaire(questionnaireId);
+
+            var currentUser = await GetCurrentUserAsync();
+
+            var answerOption = await _context!.AnswerOptions.FirstOrDefaultAsync(o => o.Id.ToString() == answerOptionId);
+
+            if (answerOption == null)
+                return NotFound("Couldn't find answer option");
+
+            if (tableOpenWrong)
+            {
+                answerOption.TableWrongMessage = value;
+            }
+            else
+            {
+                answerOption.Message = value;
+            }
+
+
+            await unSharedHelper!.UpdateDatabase(_context!, q, currentUser);
+
+            return Ok();
+        }
+
+
+        #region Answer Option Order
+        [HttpPost("UpdateAnswerOptionOrder")]
+        [TransactionAction]
+        public async Task<IActionResult> UpdateAnswerOptionOrder(string? sortString, string questionnaireId)
+        {
+            var q = GetQuestionnaire(questionnaireId);
+
+            var currentUser = await GetCurrentUserAsync();
+
+            if (string.IsNullOrEmpty(sortString))
+                return new EmptyResult();
+
+            var aList = await UpdateAnswerOptionOrder(sortString);
+
+            if (aList.Any())
+            {
+                _context!.AnswerOptions.UpdateRange(aList);
+
+                await unSharedHelper!.UpdateDatabase(_context!, q, currentUser);
+
+            }
+            return new EmptyResult();
+        }
+        #endregion
+
+
+        #region Question Order
+        [HttpPost("UpdateQuestionOrder")]
+        [TransactionAction]
+        public async Task<IActionResult> UpdateQuestionOrder(string? sortString, string questionnaireId)
+        {
+            if (string.IsNullOrEmpty(sortString))
+                return new EmptyResult();
+
+            var q = GetQuestionnaire(questionnaireId);
+
+            var currentUser = await GetCurrentUserAsync();
+
+            List<IdOrderPair> idList = ParseSortString(sortString);
+
+            if (HasLogicRestrictions(idList))
+            {
+                Response.StatusCode = 500;
+                return new ObjectResult("Upstream Questions cannot be moved below their Downstream Questions.");
+            }
+
+            await UpdateQuestionOrder(idList);
+
+            await unSharedHelper!.UpdateDatabase(_context!, q, currentUser);
+
+            return new EmptyResult();
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,602 @@
+using Zenmeza.QuestionnaireStudioPro.Models;
+using Zenmeza.QuestionnaireStudioPro.Models.ConstructorViewModels;
+using Zenmeza.QuestionnaireStudioPro.Data;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure.SignalR;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.EntityFrameworkCore;
+using Newtonsoft.Json.Linq;
+using System.Text;
+using Serilog;
+
+namespace Zenmeza.QuestionnaireStudioPro.Controllers;
+
+public partial class ConstructorController : Controller {
+
+    [HttpPost]
+    public async Task<IActionResult> AddLogic(AddLogicViewModel data) {
+        try {
+            var question = await _context.Question.FirstOrDefaultAsync(f => f.Id.ToString() == data.questionId);
+            if (question == null) {
+                return this.NotFound(Resources.Constructor.Constructor.Logic_CannotAddLogic);
+            }
+
+            var logic = CreateLogic(data, question);
+            var addedLogic = await AddLogicToDatabase(logic);
+
+            var jo = new JsonEmptyResult();
+            return new JsonResult(jo);
+        } catch (Exception exc) {
+            return HandleLogicAdditionError(exc);
+        }
+    }
+    
+    private QuestionnaireLogic CreateLogic(AddLogicViewModel data, Question question)
+    {
+        var logic = new QuestionnaireLogic()
+        {
+            QuestionId = Guid.Parse(data.questionId),
+            PageId = question.PageId,
+            QuestionnaireId = question.QuestionnaireId,
+            ActionWhen = data.when,
+            ActionThen = data.then,
+            EvaluatedValue = ConstructorResources.Default_Option,
+            Operation = ConstructorResources.Default_Option,
+            EvaluatedAnswer = Guid.Empty
+        };
+    
+        SetLogicWhenCondition(logic, data);
+        SetLogicThenAction(logic, data);
+
+        return logic;
+    }
+    
+    private void SetLogicWhenCondition(QuestionnaireLogic logic, AddLogicViewModel data)
+    {
+        if (data.when.Contains(':'))
+        {
+            SetLogicWhenConditionWithColon(logic, data);
+        }
+        else
+        {
+            SetLogicWhenConditionWithoutColon(logic, data);
+        }
+    }
+    
+    private void SetLogicWhenConditionWithColon(QuestionnaireLogic logic, AddLogicViewModel data)
+    {
+        var separatedData = data.when.Split(':');
+        switch (separatedData[0])
+        {
+            case "answerChecked":
+            case "answerSelected":
+                logic.EvaluatedAnswer = Guid.Parse(data.select);
+                break;
+            case "answerTyped":
+                logic.EvaluatedAnswer = Guid.Empty;
+                break;
+        }
+    }
+    
+    private void SetLogicWhenConditionWithoutColon(QuestionnaireLogic logic, AddLogicViewModel data)
+    {
+        switch (data.when)
+        {
+            case "youChoose":
+            case "youPick":
+                logic.EvaluatedAnswer = Guid.Parse(data.select);
+                break;
+            case "integerIsWrittenAs":
+            case "decimalNumberIsWrittenAs":
+            case "textIs":
+                logic.Operation = data.Operation ?? logic.Operation;
+                logic.EvaluatedValue = data.EvaluatedValue ?? logic.EvaluatedValue;
+                break;
+        }
+    }
+    
+    private void SetLogicThenAction(QuestionnaireLogic logic, AddLogicViewModel data)
+    {
+        switch (data.then)
+        {
+            case "Q":
+                logic.PageToJump = int.Parse(data.to);
+                break;
+            case "E":
+                logic.QuestionToJump = Guid.Parse(data.to);
+                break;
+        }
+    }
+    
+    private async Task<QuestionnaireLogic> AddLogicToDatabase(QuestionnaireLogic logic)
+    {
+        _context.QuestionnaireLogic.Add(logic);
+        await _context.SaveChangesAsync();
+        return logic;
+    }
+    
+    private IActionResult HandleLogicAdditionError(Exception exc)
+    {
+        Serilog.Log.Error(exc, exc.Message);
+        if (exc.InnerException?.Data["ExceptionType"]?.ToString() == "CannotGoToNextLevelBecauseOfEnum")
+        {
+            return this.BadRequest(Resources.Constructor.Constructor.Logic_NotGoodIfChoiceMustBeAtTheLastLevel);
+        }
+        if (exc.InnerException?.Data["ExceptionType"]?.ToString() == "CannotGoToNextLevelBecauseDifferentValues")
+        {
+            return this.BadRequest(Resources.Constructor.Constructor.Logic_NotGoodIfBranchingDifferentValues);
+        }
+
+        return this.StatusCode(StatusCodes.Status500InternalServerError, Resources.Constructor.Constructor.Logic_CannotAddToDatabase);
+    }
+
+    [HttpPost]
+    [Route("/api/constructor/removelogic")]
+    public async Task<IActionResult> RemoveLogic(int logicId, string questionnaireId)
+    {
+        try
+        {
+            var qid = new Guid(questionnaireId);
+
+            var logic = await _context.QuestionnaireLogic.FirstOrDefaultAsync(f => f.Id == logicId);
+            
+            if (logic != null)
+            {
+                _context.QuestionnaireLogic.Remove(logic);
+                await _context.SaveChangesAsync();
+            }
+
+            return new JsonResult(new JsonEmptyResult());
+        }
+        catch (Exception exc)
+        {
+            Log.Error(exc, exc.Message);
+            string message = Resources.Constructor.Constructor.Logic_CannotRemove;
+            if (exc.InnerException?.Data["ExceptionType"]?.ToString() == "CannotGoToNextLevelBecauseOfEnum")
+            {
+                message = Resources.Constructor.Constructor.Logic_NotGoodIfChoiceMustBeAtTheLastLevel;
+            }
+            if (exc.InnerException?.Data["ExceptionType"]?.ToString() == "CannotGoToNextLevelBecauseDifferentValues")
+            {
+                message = Resources.Constructor.Constructor.Logic_NotGoodIfBranchingDifferentValues;
+            }
+            return this.BadRequest(message);
+        }
+    }
+
+    [HttpPost]
+    [Route("/api/constructor/saveopenwrongmessage")]
+    public async Task<IActionResult> SaveOpenWrongMessage(string questionId, string message, string questionnaireId)
+    {
+
+        var qid = new Guid(questionnaireId);
+
+        var question = await _context.Question.FirstOrDefaultAsync(f => f.Id == Guid.Parse(questionId));
+
+        question.WrongMessage = message == "undefined" ? null : message;
+
+        _context.Question.Update(question);
+        _context.SaveChanges();
+
+        var jo = new JsonEmptyResult();
+        return new JsonResult(jo);
+    }
+
+    [HttpPost]
+    [Route("/api/constructor/saveoptionmessage")]
+    public async Task<IActionResult> SaveOptionMessage(bool isWrong, string optionId, string message, string questionnaireId) {
+
+        var qid = new Guid(questionnaireId);
+
+        var option = await _context.AnswerOption.FirstOrDefaultAsync(f => f.Id == new Guid(optionId));
+
+        if (isWrong) {
+            option.WrongMessage = message == "undefined" ? null : message;
+        } else {
+            option.RightMessage = message == "undefined" ? null : message; ;
+        }
+
+        _context.AnswerOption.Update(option);
+        _context.SaveChanges();
+
+        var jo = new JsonEmptyResult();
+        return new JsonResult(jo);
+    }
+
+
+
+    #region Files
+    [HttpPost]
+    [ValidateAntiForgeryToken]
+    [Route("/api/constructor/addfile")]
+    public async Task<IActionResult> AddFile(string id, string type, string name, string path, string questionnaireId) {
+
+        var qid = new Guid(questionnaireId);
+
+        int modelId = 0;
+        switch (type) {
+            case "Q":
+                modelId = await AddQuestionFile(id, name, path);
+                break;
+            case "A":
+                modelId = await AddAnswerOptionFile(id, name, path);
+                break;
+            default:
+                modelId = await AddFileToDatabase(id, type, name, path);
+                break;
+        }
+
+        var jo = new JsonEmptyResult(); jo["modelId"] = modelId;
+        return new JsonResult(jo);
+    }
+
+    private async Task<int> AddFileToDatabase(string id, string type, string name, string path) {
+        var file = new QuestionnaireFile() {
+            ItemId = new Guid(id),
+            ItemType = type,
+            Name = name,
+            Path = path
+        };
+
+        _context.QuestionnaireFile.Add(file);
+        await _context.SaveChangesAsync();
+        return file.Id;
+    }
+
+    private async Task<int> AddQuestionFile(string id, string name, string path) {
+        var questionFile = new QuestionFile() {
+            QuestionId = new Guid(id),
+            OrderId = -1,
+            Name = name,
+            Path = path
+        };
+
+        _context.QuestionFile.Add(questionFile);
+        await _context.SaveChangesAsync();
+        return questionFile.Id;
+    }
+
+    private async Task<int> AddAnswerOptionFile(string id, string name, string path) {
+        var answerFile = new AnswerOptionFile() {
+            AnswerOptionId = new Guid(id),
+            OrderId = -1,
+            Name = name,
+            Path = path
+        };
+
+        _context.AnswerOptionFile.Add(answerFile);
+        await _context.SaveChangesAsync();
+        return answerFile.Id;
+    }
+
+    [HttpGet]
+    [Route("/api/constructor/getfiles")]
+    public async Task<IActionResult> GetFiles(string type, string id) {
+        switch (type) {
+            case "Q":
+                return await GetQuestionFiles(id);
+            case "A":
+                return await GetAnswerOptionFiles(id);
+            default:
+                break;
+        }
+
+        var jo = new JsonEmptyResult(); jo["status"] = "Error"; jo["message"] = Resources.Constructor.Constructor.Files_CannotGetFiles;
+        return new JsonResult(jo);
+    }
+
+    private async Task<IActionResult> GetQuestionFiles(string id) {
+        var files = await _context.QuestionFile.Where(f => f.QuestionId == new Guid(id)).OrderBy(o => o.OrderId).ToArrayAsync();
+
+        var jo = new JsonEmptyResult(); jo["status"] = "Ok"; jo["files"] = new JArray(from q in files select new JObject{
+            ["id"] = q.Id,
+            ["order"] = q.OrderId,
+            ["name"] = q.Name,
+            ["path"] = q.Path
+        });
+
+        return new JsonResult(jo);
+    }
+
+    private async Task<IActionResult> GetAnswerOptionFiles(string id) {
+        var files = await _context.AnswerOptionFile.Where(f => f.AnswerOptionId == new Guid(id)).OrderBy(o => o.OrderId).ToArrayAsync();
+
+        var jo = new JsonEmptyResult(); jo["status"] = "Ok"; jo["files"] = new JArray(from q in files select new JObject{
+            ["id"] = q.Id,
+            ["order"] = q.OrderId,
+            ["name"] = q.Name,
+            ["path"] = q.Path
+        });
+
+        return new JsonResult(jo);
+    }
+
+    [HttpPost]
+    [ValidateAntiForgeryToken]
+    [Route("/api/constructor/removefile")]
+    public async Task<IActionResult> RemoveFile(int id, string type, string questionnaireId) {
+
+        var qid = new Guid(questionnaireId);
+
+        var result = false;
+
+        switch (type) {
+            case "Q":
+                result = await RemoveQuestionFile(id);
+                break;
+            case "A":
+                result = await RemoveAnswerOptionFile(id);
+                break;
+            default:
+                result = await RemoveFileFromDatabase(id, type);
+                break;
+        }
+
+        var jo = new JsonEmptyResult();
+
+        jo["status"] = result ? "Ok" : "Error";
+
+        return new JsonResult(jo);
+    }
+
+    private async Task<bool> RemoveFileFromDatabase(int id, string type) {
+        var file = await _context.QuestionnaireFile.FirstOrDefaultAsync(f => f.Id == id);
+
+        if (file == null) {
+            return false;
+        }
+
+        _context.QuestionnaireFile.Remove(file);
+        await _context.SaveChangesAsync();
+
+        var attachmentsCount = await _context.QuestionnaireFile.Where(w => w.ItemId == file.ItemId).CountAsync();
+
+        if (type != "V" && attachmentsCount < 1) {
+            /*
+             * React only to files associated with Questionnaires, Questions, AnswerOptions.
+             * The last file removed from an item should close the attachments.
+             */
+            _connectionManager.SendToAll(SignalREvents.RemoveAttachmentMenu, file.ItemType + ":" + file.ItemId.ToString());
+        }
+
+        return true;
+    }
+
+    private async Task<bool> RemoveQuestionFile(int id) {
+        var file = await _context.QuestionFile.FirstOrDefaultAsync(f => f.Id == id && f.OrderId == -1);
+
+        if (file != null) {
+            _context.QuestionFile.Remove(file);
+            await _context.SaveChangesAsync();
+            return true;
+        }
+
+        return false;
+    }
+
+    private async Task<bool> RemoveAnswerOptionFile(int id) {
+        var file = await _context.AnswerOptionFile.FirstOrDefaultAsync(f => f.Id == id && f.OrderId == -1);
+
+        if (file != null) {
+            _context.AnswerOptionFile.Remove(file);
+            await _context.SaveChangesAsync();
+            return true;
+        }
+
+        return false;
+    }
+    #endregion
+    #region ChangeSpreadSheetTable
+    private JArray TryParseJArray(string json)
+    {
+        try
+        {
+            var array = JArray.Parse(json);
+            return array;
+        }
+        catch
+        {
+            return null;
+        }
+    }
+    private JObject TryParseJObject(string json)
+    {
+        try
+        {
+            var obj = JObject.Parse(json);
+            return obj;
+        }
+        catch
+        {
+            return null;
+        }
+    }
+
+    private string GetColumnLetter(int index)
+    {
+        string letter = "";
+        while (index >= 0)
+        {
+            letter = (char)(65 + (index % 26)) + letter;
+            index = (index / 26) - 1;
+        }
+        return letter;
+    }
+    private void ChangeCellsColorSpreadsheet(
+        JToken selectionRef,
+        JArray rows,
+        JArray columns,
+        string backgroundColor,
+        ref int coloredCellsCount)
+    {
+        int startColumnIndex = int.Parse(selectionRef["start"]["columnIndex"].ToString());
+        int startRowIndex = int.Parse(selectionRef["start"]["rowIndex"].ToString());
+
+        int endColumnIndex = int.Parse(selectionRef["end"]["columnIndex"].ToString());
+        int endRowIndex = int.Parse(selectionRef["end"]["rowIndex"].ToString());
+
+
+        for (int y = startColumnIndex; y <= endColumnIndex; y++)
+        {
+            //in the "rows" array, get the row with the current index
+            //if rows doesn't contain the current row index, add a new row with index y and empty cells
+            var rowData = rows.FirstOrDefault(x => (int)x["index"] == y) as JObject;
+            if (rowData == null)
+            {
+                rowData = new JObject
+                {
+                    ["index"] = y,
+                    ["cells"] = new JArray()
+                };
+                rows.Add(rowData);
+            }
+            if (rowData["cells"] == null)
+            {
+                //get the cells as jarray
+                var cellsArray = rowData["cells"] as JArray ?? new JArray();
+
+                for (int x = startRowIndex; x <= endRowIndex; x++)
+                {
+                    var column = columns.FirstOrDefault(col => (int)col["index"] == x) as JObject;
+
+                    if (column == null || column["cells"] == null)
+                    {
+                        // Find existing cell with NullValue = "None"
+                        var cell = cellsArray.FirstOrDefault(c =>
+                            c["index"] != null && (int)c["index"] == x &&
+                            c["NullValue"]?.ToString() == "None") as JObject;
+
+                        if (cell == null)
+                        {
+                            // Create new empty cell
+                            cell = new JObject
+                            {
+                                ["BackColor"] = "None",
+                                ["index"] = x
+                            };
+                            cellsArray.Add(cell);
+                        }
+
+                        cell["BackColor"] = backgroundColor;
+                        coloredCellsCount++;
+                        if (coloredCellsCount > 500 && backgroundColor == "#0b0b0bff")
+                        {
+                            return; //answer colours limited
+                        }
+                        else if (coloredCellsCount > 5000)
+                        {
+                            return;
+                        }
+                    }
+                }
+            }
+        }
+    }
+    private string TryGetSpreadsheetAnaliticsCells(string currentConfiguration)
+    {
+        var obj = TryParseJObject(currentConfiguration);
+        var rows = obj["rows"] as JArray ?? new JArray();
+        var stringBuilder = new StringBuilder();
+        int y = 0;
+        int j = 0;
+        foreach (var row in rows)
+        {
+            var cells = row["cells"] as JArray ?? new JArray();
+            foreach (var cell in cells)
+            {
+                int x = int.Parse(cell["index"].ToString());
+                var cellConfigs = cell["cellConfigs"] as JArray ?? new JArray();
+                foreach (var cellConfig in cellConfigs)
+                {
+                    if (cellConfig["type"] != null)
+                    {
+                        if (cellConfig["type"].ToString() == "NUMERIC" ||
+                            cellConfig["type"].ToString() == "DOUBLE")
+                        {
+                            var letter = ColumnToLetter(int.Parse(cellConfig["index"].ToString()));
+                            stringBuilder.Append($"#{y}=q_{letter}{x + 1};");
+                            if (j++ > 500) //answer limit
+                            {
+                                return null;
+                            }
+                        }
+                    }
+                }
+            }
+
+            y++;
+        }
+
+        var created = stringBuilder.ToString();
+        return created.Remove(created.Length - 1);
+    }
+    #endregion ChangeSpreadSheetTable
+    #region Helpers
+    public static string ColumnToLetter(int column)
+    {
+        string temp = "";
+        while (column >= 0)
+        {
+            temp = (char)((column % 26) + 65) + temp;
+            column = (column / 26) - 1;
+        }
+        return temp;
+    }
+
+    private class IdOrderPair
+    {
+        public string Id { get; set; }
+        public int OrderId { get; set; }
+    }
+
+    private ExtendedQuestion FindExtendedQuestion(string pair) {
+        string[] p = pair.Split('=');
+        Guid id = Guid.Parse(p[0]);
+        int orderId = Int32.Parse(p[1]);
+
+        var extendedQuestion = _context.ExtendedQuestions.FirstOrDefault(extQuestion => extQuestion.Id == id);
+        if (extendedQuestion != null) {
+            extendedQuestion.OrderId = orderId;
+        }
+        return extendedQuestion;
+    }
+
+    private ExtendedAnswerOption FindExtendedAnswerOption(string pair) {
+        string[] p = pair.Split('=');
+        Guid id = Guid.Parse(p[0]);
+        int orderId = Int32.Parse(p[1]);
+
+        var extendedAnswerOption = _context.ExtendedAnswerOptions.FirstOrDefault(extAnswerOption => extAnswerOption.Id == id);
+        if (extendedAnswerOption != null) {
+            extendedAnswerOption.OrderId = orderId;
+        }
+        return extendedAnswerOption;
+    }
+    #endregion HelperMethods
+
+    public class LogicOptionsViewModel
+    {
+        public int currentPage { get; set; }
+        public int maxPage { get; set; }
+
+        public int currentOrderId { get; set; }
+
+        public List<QuestionViewModel> questions { get; set; }
+
+        public int maxQuestion { get; set; }
+
+        public List<AnswerOptionViewModel> answerOptions { get; set; }
+    }
+
+    public class QuestionViewModel
+    {
+        public int OrderId { get; set; }
+        public Guid Id { get; set; }
+
+        public string Text { get; set; }
+    }
+
+    public partial class AnswerOptionViewModel
+    {
+        public int OrderId { get; set; }
+    }
+}

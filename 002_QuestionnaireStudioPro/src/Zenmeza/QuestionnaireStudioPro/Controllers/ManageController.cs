@@ -1,0 +1,633 @@
+using System;
+using System.Security.Claims;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Mvc;
+using Zenmeza.QuestionnaireStudioPro.Models.ManageViewModels;
+using Zenmeza.QuestionnaireStudioPro.Services;
+using Zenmeza.QuestionnaireStudioPro.Data;
+using System.Collections.Generic;
+using System.Linq;
+using Microsoft.Extensions.Logging;
+using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Identity;
+using Microsoft.Extensions.Caching.Memory;
+using Zenmeza.QuestionnaireStudioPro.Models;
+using Microsoft.EntityFrameworkCore;
+using Zenmeza.QuestionnaireStudioPro.Services.Interfaces;
+using Serilog;
+using Microsoft.Extensions.Localization;
+using System.Reflection;
+using Microsoft.AspNetCore.Hosting;
+using System.IO;
+using Microsoft.Extensions.Configuration;
+using QuestionnaireStudioPro.Services.AppSettings;
+using Zenmeza.QuestionnaireStudioPro.Services.Logging;
+using Zenmeza.QuestionnaireStudioPro.Filters;
+
+namespace Zenmeza.QuestionnaireStudioPro.Controllers
+{
+    [GlobalErrorFilter]
+    [Authorize]
+    public partial class ManageController : Controller
+    {
+        private readonly UserManager<ApplicationUser> userManager;
+        private readonly SignInManager<ApplicationUser> signInManager;
+        private IHostingEnvironment hostingEnvironment;
+        private readonly IConfiguration configuration;
+        private readonly string viewMode;
+        private ApplicationDbContext _context;
+        private IStringLocalizer stringLocalizer;
+        private IMemoryCache memoryCache;
+        private AppSettingsService appSettingsService;
+        private UserProvider userProvider;
+
+        public ManageController(IApplicationLifetime appLifetime,
+                                UserManager<ApplicationUser> userManager,
+                                SignInManager<ApplicationUser> signInManager,
+                                IMemoryCache mem,
+                                IStringLocalizerFactory factory,
+                                IHostingEnvironment appEnvironment,
+                                IConfiguration configuration)
+        {
+            try
+            {
+                this.userManager = userManager;
+                this.signInManager = signInManager;
+                this.configuration = configuration;
+                _context = new ApplicationDbContextFactory().CreateDbContext(null);
+                var type = typeof(ManageController);
+                var assemblyName = new AssemblyName(type.GetTypeInfo().Assembly.FullName);
+                stringLocalizer = factory.Create("СontrollerAndViewStrings", assemblyName.Name);
+                hostingEnvironment = appEnvironment;
+                memoryCache = mem;
+                appSettingsService = new AppSettingsService(mem);
+                userProvider = new UserProvider(this.userManager, memoryCache);
+                this.configuration = configuration;
+
+                if (!memoryCache.TryGetValue("profilephotoconf", out viewMode))
+                {
+                    viewMode = this.configuration["profilephotoconf"]?.ToLowerInvariant() ?? "central";
+                    memoryCache.Set("profilephotoconf", viewMode, TimeSpan.FromMinutes(5)); //Чтение конфигурации из JSON
+                }
+            }
+            catch (OutOfMemoryException ex)
+            {
+                Log.Error(ex, ex.Message);
+                appLifetime.StopApplication();
+            }
+        }
+
+        private async Task<string> GetUserFolder()
+        {
+            string path = hostingEnvironment.WebRootPath;
+            string imageFolder;
+            ApplicationUser loginedUser = await userManager.GetUserAsync(HttpContext.User);
+
+            switch (viewMode)
+            {
+                case "central": imageFolder = "/Files/" + loginedUser?.UserName; break; //По пути /Files/{Логин}/file.jpg
+                case "organisation": imageFolder = "/Files/" + loginedUser?.Organisation?.Name + "/" + loginedUser?.UserName; break; //По пути /Files/{Организация}/{Логин}/file.jpg
+                default: imageFolder = "/Files/" + loginedUser?.UserName; break;
+            }
+
+            if (!Directory.Exists(path + imageFolder))
+            {
+                Directory.CreateDirectory(path + imageFolder);
+            }
+            return imageFolder;
+        }
+
+        [HttpGet]
+        [Route("/profile/{id}")]
+        public async Task<IActionResult> Index(string id, ManageMessageId? message = null)
+        {
+            ViewBag.StatusMessage =
+                message == ManageMessageId.ChangePasswordSuccess ? stringLocalizer.GetString("Ваш пароль был изменен.") :
+                message == ManageMessageId.SetPasswordSuccess ? stringLocalizer.GetString("Ваш пароль был установлен.") :
+                message == ManageMessageId.SetTwoFactorSuccess ? stringLocalizer.GetString("Ваш поставщик двухфакторной аутентификации был установлен.") :
+                message == ManageMessageId.Error ? stringLocalizer.GetString("Произошла ошибка.") :
+                message == ManageMessageId.AddPhoneSuccess ? stringLocalizer.GetString("Ваш номер был добавлен.") :
+                message == ManageMessageId.RemovePhoneSuccess ? stringLocalizer.GetString("Ваш номер был удален.") :
+                "";
+            ViewData["name"] = id;
+            ViewData["folder"] = await GetUserFolder();
+
+
+            var user = userProvider.GetLoginedUser();
+
+            ViewBag.DateBirth = user.Date_Birth;
+            ViewData["PhotoPath"] = user.PhotoPath;
+            ViewBag.Id = user.Id;
+
+            return View(user);
+        }
+
+        [HttpPost]
+        public async Task<IActionResult> LockUser(string Id)
+        {
+            var appUser = await userManager.FindByIdAsync(Id);
+            await userManager.SetLockoutEnabledAsync(appUser, true);
+            var result = await userManager.SetLockoutEndDateAsync(appUser, new DateTimeOffset(DateTime.Now.AddYears(10)));
+            if (result.Succeeded)
+            {
+                return Ok();
+            }
+            else
+            {
+                return BadRequest();
+            }
+        }
+
+        [HttpPost]
+        public async Task<IActionResult> UnlockUser(string Id)
+        {
+            var appUser = await userManager.FindByIdAsync(Id);
+            var result = await userManager.SetLockoutEndDateAsync(appUser, new DateTimeOffset(DateTime.Now));
+            if (result.Succeeded)
+            {
+                return Ok();
+            }
+            else
+            {
+                return BadRequest();
+            }
+        }
+
+        [HttpPost]
+        [ValidateAntiForgeryToken]
+        public async Task<IActionResult> SaveUserData(string Id, [Bind("FirstName", "SecondName", "LastName", "Email", "RegionId" ,"CountryId" ,"CityId","Date_Birth", "Sex", "Biography", "SerialNumber", "Locality", "Street", "House", "Housing", "Flat", "Place_of_work", "Position","Website", "Vk", "Twitter", "Skype", "Linkedin","Facebook", "PhotoPath", "Login") ]IndexViewModel formData,[FromServices]UserProvider userProvider)
+        {
+            var userName = HttpContext.User.Identity.Name;
+            var appUser = await userManager.FindByNameAsync(userName);
+            if (_context.Users.Any(s => s.UserName == formData.Login && formData.Login != appUser.UserName))
+            {
+                return BadRequest(stringLocalizer.GetString("Пользователь с таким логином уже зарегистрирован"));
+            }
+            //Проверка занят ли email другими пользователями, если занят, то в ajax тянем ошибку и показываем в форме. Иначе, сохраняем указанной e-mail как основной
+            if (appUser != null)
+            {
+                if (appUser.Email != formData.Email)
+                {
+                    if (CheckEmail(formData.Email) == true)
+                    {
+                        appUser.Email = formData.Email;
+                        appUser.EmailConfirmed = false;
+                    }
+                    else
+                    {
+                        return BadRequest("email_used");
+                    }
+                }
+
+                appUser.FirstName = formData.FirstName;
+                appUser.SecondName = formData.SecondName;
+                appUser.LastName = formData.LastName;
+                appUser.RegionId = formData.RegionId;
+                appUser.Date_Birth = formData.Date_Birth;
+                appUser.CountryId = formData.CountryId;
+                appUser.CityId = formData.CityId;
+
+                appUser.Sex = formData.Sex;
+                appUser.Biography = formData.Biography;
+                appUser.SerialNumber = formData.SerialNumber;
+                appUser.Street = formData.Street;
+                appUser.House = formData.House;
+                appUser.Housing = formData.Housing;
+                appUser.Flat = formData.Flat;
+                appUser.Place_of_work = formData.Place_of_work;
+                appUser.Position = formData.Position;
+                appUser.Website = formData.Website;
+                appUser.Vk = formData.Vk;
+                appUser.Twitter = formData.Twitter;
+                appUser.Skype = formData.Skype;
+                appUser.LinkedIn = formData.Linkedin;
+                appUser.Facebook = formData.Facebook;
+                appUser.PhotoPath = formData.PhotoPath;
+            }
+            else return new ChallengeResult();
+
+            var result = await userManager.UpdateAsync(appUser);
+            if (result.Succeeded)
+            {
+                ViewData["name"] = Id;
+                ViewData["PhotoPath"] = appUser.PhotoPath;
+                return Ok();
+            }
+
+            return BadRequest();
+        }
+
+        [HttpPost]
+        public async Task<IActionResult> ExtendedParametres(ApplicationUser newUser, IFormFile uploadedFile)
+        {
+            
+            var appUser = await userManager.FindByNameAsync(newUser.UserName);
+            appUser.SecondName = newUser.SecondName == null ? null : newUser.SecondName;
+            appUser.RegionId = newUser.RegionId == 0 ? int.Parse(null) : newUser.RegionId;
+            appUser.CityId = newUser.CityId == 0 ? int.Parse(null) : newUser.CityId;
+            appUser.CountryId = newUser.CountryId == 0 ? int.Parse(null) : newUser.CountryId;
+            appUser.Date_Birth = newUser.Date_Birth == null ? null : newUser.Date_Birth;
+            appUser.PhotoPath = newUser.PhotoPath == null ? null : newUser.PhotoPath;
+            var result = await userManager.UpdateAsync(appUser);
+            if (result.Succeeded)
+            {
+                 string imageFolder = await GetUserFolder();
+                if (uploadedFile != null)
+                {
+                    string fileName = Path.GetFileName(uploadedFile.FileName);
+                    // путь к файлу
+                    string path = hostingEnvironment.WebRootPath + Path.Combine(imageFolder, fileName);
+                    // сохраняем файл в папку Files в каталоге wwwroot
+                    using (var fileStream = new FileStream(path, FileMode.Create))
+                    {
+                        await uploadedFile.CopyToAsync(fileStream);
+                    }
+                    appUser.PhotoPath = imageFolder + "/" + fileName;
+                    await userManager.UpdateAsync(appUser);
+                }
+                TempData["success"] = "true";
+                return Ok();
+            }
+            return BadRequest();
+        }
+
+        [HttpGet]
+        [Route("/my-account/delete-photo")]
+        public async Task<IActionResult> DeletePhoto(string Id)
+        {
+            var userName = HttpContext.User.Identity.Name;
+            ApplicationUser user = await userManager.FindByNameAsync(userName);
+            // путь к файлу
+            string folder = hostingEnvironment.WebRootPath + "/Files/avatars/";
+            if(!Directory.Exists(folder))
+            {
+                Directory.CreateDirectory(folder);
+            }
+            string path = hostingEnvironment.WebRootPath + user.PhotoPath;
+            if(user.PhotoPath != null && System.IO.File.Exists(path))
+            {
+                System.IO.File.Delete(path);
+            }
+            user.PhotoPath = null;
+            var result = await userManager.UpdateAsync(user);
+            if (result.Succeeded)
+            {
+                ViewData["name"] = userName;
+                return Ok();
+            }
+
+            return BadRequest();
+        }
+
+        private bool CheckEmail(string email)
+        {
+            if (_context.Users.Count(s =>  s.Email == email && s.EmailConfirmed == true ) == 0)
+            {
+                return true;
+            }
+            else return false;
+        }
+
+
+        [HttpPost]
+        [ValidateAntiForgeryToken]
+        public async Task<IActionResult> ConfirmRemove(string id)
+        {
+            var userName = HttpContext.User.Identity.Name;
+            ApplicationUser user = await userManager.FindByNameAsync(userName);
+
+            foreach(var i in _context.Questionnares.Where(x => x.Author == userName))
+            {
+                await Zenmeza.QuestionnaireStudioPro.Filters.AdminRequiredAttribute.AnyQuestionRemove(i.Id, userName, stringLocalizer);
+                await Zenmeza.QuestionnaireStudioPro.Filters.AdminRequiredAttribute.AnyPagesRemove(i.Id);
+                await Zenmeza.QuestionnaireStudioPro.Filters.AdminRequiredAttribute.AnyCriteriaRemove(i.Id);
+                await Zenmeza.QuestionnaireStudioPro.Filters.AdminRequiredAttribute.AnyLevel_RecommendationRemove(i.Id);
+                
+                var publicationUsers = _context.PublicationUsers.Where(x => x.QuestionnareId == i.Id);
+                foreach (var u in publicationUsers)
+                {
+                    _context.Remove(u);
+                }
+                var publicationGroups = _context.PublicationGroups.Where(x => x.QuestionnareId == i.Id);
+                foreach (var g in publicationGroups)
+                {
+                    foreach (var j in _context.LogicalGroupsUsers.Where(x => x.LogicalGroupId == g.LogicalGroupId))
+                    {
+                        _context.Remove(j);
+                    }
+                    _context.Remove(g);
+                }
+                var questionnare = _context.Questionnares.First(x => x.Id == i.Id);
+                _context.Remove(questionnare);
+            }
+            var logs = _context.LogEvents.Where(x => x.UserId == userName);
+            foreach (var i in logs)
+            {
+                _context.Remove(i);
+            }
+            var logicalGroups = _context.LogicalGroups.Where(x => x.Author == userName);
+            foreach (var i in logicalGroups)
+            {
+                foreach (var j in _context.LogicalGroupsUsers.Where(x => x.LogicalGroupId == i.Id))
+                {
+                    _context.Remove(j);
+                }
+                var publicationGroups = _context.PublicationGroups.Where(x => x.LogicalGroupId == i.Id);
+                foreach (var j in publicationGroups)
+                {
+                    _context.Remove(j);
+                }
+                _context.Remove(i);
+            }
+
+            // путь к файлу
+            string path = hostingEnvironment.WebRootPath + user.PhotoPath;
+            if (System.IO.File.Exists(path))
+            {
+                System.IO.File.Delete(path);
+            }
+
+            await _context.SaveChangesAsync();
+            await userManager.DeleteAsync(user);
+
+            HttpContext.Session.Clear();
+
+            await signInManager.SignOutAsync();
+
+            return RedirectToAction(nameof(HomeController.Login), "Account");
+        }
+
+        [HttpGet]
+        [Route("/my-account/add-phone")]
+        public async Task<IActionResult> AddPhoneNumber(string Id)
+        {
+            var userName = HttpContext.User.Identity.Name;
+            ApplicationUser user = await userManager.FindByNameAsync(userName);
+            if(user.PhoneNumber != null)
+            {
+                return BadRequest("Phone number not null");
+            }
+            ViewData["folder"] = await GetUserFolder();
+            ViewData["PhotoPath"] = user.PhotoPath;
+            ViewData["name"] = Id;
+            return View();
+        }
+
+        [HttpPost]
+        [Route("/my-account/add-phone")]
+        [ValidateAntiForgeryToken]
+        public async Task<IActionResult> AddPhoneNumber(AddPhoneNumberViewModel model, [FromServices]ISmsSender _smsSender)
+        {
+            AddElementView(model);
+            if (!ModelState.IsValid)
+            {
+                return View(model);
+            }
+            ApplicationUser user = await userManager.FindByNameAsync(this.User.Identity.Name);
+            string imageFolder = await GetUserFolder();
+
+            string phoneNumber = model.RegionCode + model.ActualOperatorCode + model.Number;
+            ApplicationUser userphone = await userManager.Users.SingleOrDefaultAsync(x => x.PhoneNumber == phoneNumber);
+            if (userphone != null)
+            {
+                ViewData["folder"] = imageFolder;
+                ViewData["name"] = user.UserName;
+                ViewData["PhotoPath"] = user.PhotoPath;
+                return RedirectToAction(nameof(ManageController.Index), new { Message = ManageController.ManageMessageId.NumberUsed });
+            }
+            // Generate the token and send it
+            var code = await userManager.GenerateChangePhoneNumberTokenAsync(user, phoneNumber);
+            
+            var message = stringLocalizer.GetString("Ваш код подтверждения:") + code;
+            var sms = await _smsSender.SendSmsAsync(phoneNumber, message);
+            if (sms == true)
+            {
+                ViewData["folder"] = imageFolder;
+                ViewData["name"] = user.UserName;
+                ViewData["PhotoPath"] = user.PhotoPath;
+                HttpContext.Session.SetString("Phonenumber", phoneNumber);
+                return RedirectToAction(nameof(VerifyPhoneNumber));
+            }
+            else
+            {
+                ViewData["folder"] = imageFolder;
+                ViewData["name"] = user.UserName;
+                ViewData["PhotoPath"] = user.PhotoPath;
+                return RedirectToAction(nameof(ManageController.Index), new { Message = ManageController.ManageMessageId.Error });
+            }
+        }
+
+        // POST: /Manage/EnableTwoFactorAuthentication
+        [HttpPost]
+        [Route("/Manage/EnableTwoFactorAuthentication/{Id}")]
+        [ValidateAntiForgeryToken]
+        public async Task<IActionResult> EnableTwoFactorAuthentication(string Id)
+        {
+            ApplicationUser user = await userManager.FindByNameAsync(this.User.Identity.Name);
+
+            user.TwoFactorEnabled = true;
+
+            await userManager.UpdateAsync(user);
+            
+            ViewData["PhotoPath"] = user.PhotoPath;
+            ViewData["name"] = user.UserName;
+            ViewData["folder"] = await GetUserFolder();
+            return RedirectToAction(nameof(ManageController.Index), "Manage");
+        }
+
+        // POST: /Manage/DisableTwoFactorAuthentication
+        [HttpPost]
+        [Route("/Manage/DisableTwoFactorAuthentication/{Id}")]
+        [ValidateAntiForgeryToken]
+        public async Task<IActionResult> DisableTwoFactorAuthentication(string Id)
+        {
+            ApplicationUser user = await userManager.FindByNameAsync(this.User.Identity.Name);
+
+            user.TwoFactorEnabled = false;
+
+            await userManager.UpdateAsync(user);
+
+            ViewData["PhotoPath"] = user.PhotoPath;
+            ViewData["name"] = user.UserName;
+            ViewData["folder"] = await GetUserFolder();
+            return RedirectToAction(nameof(ManageController.Index), "Manage");
+        }
+
+
+        // POST: /Manage/EnableEmailConfirmed
+        [HttpPost]
+        public async Task<IActionResult> EnableEmailConfirmed(string Id)
+        {
+            var appUser = await userManager.FindByIdAsync(Id);
+            ViewData["PhotoPath"] = appUser.PhotoPath;
+            await userManager.SetAccessFailedCountAsync(appUser, 0);
+            var result = await userManager.UnlockThisUserAsync(appUser);
+            if (result.Succeeded)
+            {
+                appUser.EmailConfirmed = true;
+                await userManager.UpdateAsync(appUser);
+
+                return Ok();
+            }
+
+            return BadRequest();
+        }
+
+        // POST: /Manage/DisableEmailConfirmed
+        [HttpPost]
+        public async Task<IActionResult> DisableEmailConfirmed(string Id)
+        {
+            var appUser = await userManager.FindByIdAsync(Id);
+            ViewData["PhotoPath"] = appUser.PhotoPath;
+            await userManager.SetAccessFailedCountAsync(appUser, 0);
+            var result = await userManager.UnlockThisUserAsync(appUser);
+            if (result.Succeeded)
+            {
+                appUser.EmailConfirmed = false;
+                await userManager.UpdateAsync(appUser);
+
+                return Ok();
+            }
+
+            return BadRequest();
+        }
+
+        [HttpPost]
+        public async Task<IActionResult> EnableUser(string Id)
+        {
+            var appUser = await userManager.FindByIdAsync(Id);
+            ViewData["PhotoPath"] = appUser.PhotoPath;
+            await userManager.SetAccessFailedCountAsync(appUser, 0);
+            var result = await userManager.UnlockThisUserAsync(appUser);
+            if (result.Succeeded)
+            {
+                return Ok();
+            }
+            else
+            {
+                return BadRequest();
+            }
+        }
+
+        public async Task<IActionResult> DisableUser(string Id)
+        {
+            var appUser = await userManager.FindByIdAsync(Id);
+            ViewData["PhotoPath"] = appUser.PhotoPath;
+            await userManager.SetLockoutEnabledAsync(appUser, true);
+            var result = await userManager.SetLockoutEndDateAsync(appUser, new DateTimeOffset(DateTime.Now.AddYears(10)));
+            if (result.Succeeded)
+            {
+                return Ok();
+            }
+            else
+            {
+                return BadRequest();
+            }
+        }
+
+        [HttpGet]
+        [Route("/my-account/verify-phone")]
+        public async Task<IActionResult> VerifyPhoneNumber(string phoneNumber, string Id)
+        {
+            var userName = HttpContext.User.Identity.Name;
+            ApplicationUser user = await userManager.FindByNameAsync(userName);
+            ViewData["PhotoPath"] = user.PhotoPath;
+            ViewData["name"] = userName;
+            ViewData["folder"] = await GetUserFolder();
+
+            return await Task.FromResult(phoneNumber == null ? View("Error") : View());
+        }
+
+        [HttpPost]
+        [Route("/my-account/verify-phone")]
+        [ValidateAntiForgeryToken]
+        public async Task<IActionResult> VerifyPhoneNumber(VerifyPhoneNumberViewModel model)
+        {
+            VerifyPhoneNumberView(model);
+
+            if (!ModelState.IsValid)
+            {
+                return View(model);
+            }
+            var user = await userManager.FindByNameAsync(this.User.Identity.Name);
+            var change = await userManager.ChangePhoneNumberAsync(user, model.PhoneNumber, model.Code);
+            if (change.Succeeded)
+            {
+                string imageFolder = await GetUserFolder();
+                ApplicationUser loginedUser = await userManager.FindByNameAsync(this.User.Identity.Name);
+                ViewData["folder"] = imageFolder;
+                ViewData["PhotoPath"] = loginedUser.PhotoPath;
+                ViewData["name"] = model.Id;
+                return RedirectToAction(nameof(ManageController.Index), new { Message = ManageController.ManageMessageId.DataEdited });
+            }
+            else
+            {
+                ViewData["PhotoPath"] = user.PhotoPath;
+                ViewData["name"] = user.UserName;
+                return View(model);
+            }
+        }
+
+        public IActionResult GetCountriesIds()
+        {
+            try
+            {
+                return Json(_context.Countries.Select(s => new { Id = s.Id, Name = s.Name }).OrderBy(o => o.Name).ToList());
+            }
+            catch (Exception ex)
+            {
+                Log.Error(ex, ex.Message);
+                Response.StatusCode = 500;
+                return new EmptyResult();
+            }
+        }
+
+        public IActionResult GetRegionsIds(int countryId)
+        {
+            try
+            {
+                return Json(_context.Regions.Where(s => s.CountryId == countryId).Select(s => new { Id = s.Id, Name = s.Name }).OrderBy(o => o.Name).ToList());
+            }
+            catch (Exception ex)
+            {
+                Log.Error(ex, ex.Message);
+                Response.StatusCode = 500;
+                return new EmptyResult();
+            }
+        }
+
+        public IActionResult GetCitiesIds(int regionId)
+        {
+            try
+            {
+                return Json(_context.Cities.Where(s => s.RegionId == regionId).Select(s => new { Id = s.Id, Name = s.Name }).OrderBy(o => o.Name).ToList());
+            }
+            catch (Exception ex)
+            {
+                Log.Error(ex, ex.Message);
+                Response.StatusCode = 500;
+                return new EmptyResult();
+            }
+        }
+
+        [HttpGet]
+        [Route("/my-account/remove-phone")]
+        public async Task<IActionResult> RemovePhoneNumber()
+        {
+            ApplicationUser user = await userManager.FindByNameAsync(HttpContext.User.Identity.Name);
+            ViewData["PhotoPath"] = user.PhotoPath;
+            var result = await userManager.SetPhoneNumberAsync(user, null);
+            if (result.Succeeded)
+            {
+                ViewData["folder"] = await GetUserFolder();
+                ApplicationUser loginedUser = await userManager.FindByNameAsync(this.User.Identity.Name);
+                ViewData["folder"] = await GetUserFolder();
+                ViewData["PhotoPath"] = loginedUser.PhotoPath;
+                ViewData["name"] = user.UserName;
+                return RedirectToAction(nameof(ManageController.Index), new { Message = ManageController.ManageMessageId.RemovePhoneSuccess });
+            }
+            return View("Error");
+        }
+    }
+}

@@ -1,0 +1,216 @@
+#region Using Directives
+
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+
+using Microsoft.AspNetCore.Antiforgery;
+using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.Extensions.Caching.Memory;
+using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.Primitives;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+using Zenmeza.QuestionnaireStudioPro.Data;
+using Zenmeza.QuestionnaireStudioPro.Models;
+using Zenmeza.QuestionnaireStudioPro.Models.IdentityModels;
+using Zenmeza.QuestionnaireStudioPro.Models.MarkChoiceQuestionViewModels;
+using Zenmeza.QuestionnaireStudioPro.Models.MatrixQuestionViewModels;
+using Zenmeza.QuestionnaireStudioPro.Models.PassingViewModels;
+using Zenmeza.QuestionnaireStudioPro.Models.PollQuestionViewModels;
+using QuestionnaireStudioPro.Infrastructure;
+using Microsoft.Extensions.Hosting;
+
+#endregion
+
+namespace Zenmeza.QuestionnaireStudioPro.Controllers
+{
+    public partial class PassingController : Controller
+    {
+        [AllowAnonymous]
+        [HttpPost("Passing/AddPassingCookie/{id}")]
+        public async Task<IActionResult> AddPassingCookie(string id)
+        {
+            try
+            {
+                if (Request.Cookies[$"{Constants.Cookies.PassingInc}{id}"] != StringValues.Empty)
+                {
+                    Response.Cookies.Append($"{Constants.Cookies.PassingInc}{id}", "", new CookieOptions
+                    {
+                        Expires = DateTime.Now.AddDays(-1)
+                    });
+                    Response.Cookies.Append($"{Constants.Cookies.PassingBlock}{id}", "true", new CookieOptions
+                    {
+                        Expires = DateTime.Now.AddYears(100),
+                        Secure = true,
+                        HttpOnly = true
+                    });
+
+                    this.SetPassingsCountToCookie(id);
+
+                    var questionnaire = this._context.QuestionnairePresentationSettings.FirstOrDefault(q => q.Id.ToString() == id);
+
+                    if (!string.IsNullOrEmpty(questionnaire.RedirectToReportOnFinish))
+                    {
+                        return Redirect($"{Request.Scheme}://{Request.Host}{questionnaire.RedirectToReportOnFinish}");
+                    }
+                    return Redirect(questionnaire.RedirectToLinkOnFinish);
+                }
+                return RedirectToAction(nameof(Passing), new { id });
+            }
+            catch (Exception ex)
+            {
+                Serilog.Log.Error(ex, ex.Message);
+                Response.StatusCode = 500;
+                return new EmptyResult();
+            }
+        }
+
+        [AllowAnonymous]
+        [HttpGet]
+        public async Task<IActionResult> Finish(string id)
+        {
+            try
+            {
+                if (Request.Cookies[$"{Constants.Cookies.PassingInc}{id}"] != StringValues.Empty)
+                {                    
+                    QuestionnairePresentationSettings questionnaire = this._context.QuestionnairePresentationSettings.FirstOrDefault(q => q.Id.ToString() == id);
+
+                    var finishViewModel = new FinishViewModel { QuestionnaireId = id, ResultType = Constants.TestResultTypes.Instant };
+                    var passingId = int.Parse(Request.Cookies[$"{Constants.Cookies.PassingInc}{id}"]);
+                    var passing = this._context.Respondents.FirstOrDefault(p => p.Id == passingId);
+                    var points = passing.TotalPoints;
+
+                    if (questionnaire.ShowTotalResultOnFinish)
+                    {
+                        finishViewModel.ResultMessage = questionnaire.TestResultText;
+                    }
+                    if (questionnaire.IsConditionalTestResultTextsEnabled)
+                    {
+                        var textConditions = this._context.TestResultTexts.Where(p => p.QuestionnaireId.ToString() == id).ToList();
+                        foreach (TestResultText condition in textConditions)
+                        {
+                            if (((!condition.From.HasValue && condition.To.HasValue && points <= condition.To.GetValueOrDefault())
+                                || (condition.From.HasValue && condition.To.HasValue && points >= condition.From.GetValueOrDefault() && points <= condition.To.GetValueOrDefault()))
+                                || (condition.From.HasValue && !condition.To.HasValue && points >= condition.From.GetValueOrDefault()))
+                            {
+                                finishViewModel.ResultMessage = $"{finishViewModel.ResultMessage}<br>{condition.Text}";
+                                break;
+                            }
+                        }
+                    }
+                    finishViewModel.ResultMessage = finishViewModel.ResultMessage.Replace("[[total]]", this.GetPointsString((int)points));
+                    if (questionnaire.ShowAnswersOnFinish)
+                    {
+                        finishViewModel.GivenAnswers = this.GetAnswers(id, passingId);
+                    }
+                    if (questionnaire.ShowRelatedQuestionnaires)
+                    {
+                        finishViewModel.MoreQuestionnaires = this.GetMoreAuthorsQuestionnaires(questionnaire.Id);
+                    }
+                    finishViewModel.IsResultsRestricted = questionnaire.AccessToResult == 2;
+
+                    Response.Cookies.Append($"{Constants.Cookies.PassingInc}{id}", "", new CookieOptions
+                    {
+                        Expires = DateTime.Now.AddDays(-1)
+                    });
+                    Response.Cookies.Append($"{Constants.Cookies.PassingFinished}{id}", "true", new CookieOptions
+                    {
+                        Expires = DateTime.Now.AddYears(100),
+                        Secure = true,
+                        HttpOnly = true
+                    });
+
+                    this.SetPassingsCountToCookie(id);
+                    this.appSettingsService.SetApplicationSettings(this);
+                    return View("Finish", finishViewModel);
+                }
+                return RedirectToAction(nameof(Passing), new { id });
+            }
+            catch (Exception ex)
+            {
+                Serilog.Log.Error(ex, ex.Message);
+                Response.StatusCode = 500;
+                return new EmptyResult();
+            }
+        }
+
+        [AllowAnonymous]
+        [HttpGet]
+        public async Task<IActionResult> Passing(Guid id)
+        {
+            try
+            {
+                this.appSettingsService.SetApplicationSettings(this);
+
+                var questionnaire = this._context.Questionnaires
+                    .FirstOrDefault(q => q.Id == id);
+
+                if (questionnaire == null)
+                {
+                    return RedirectToAction(Constants.Actions.Error, Constants.Pages.QuestNotFoundError);
+                }
+                else
+                {
+                    return RedirectToAction(Constants.Actions.Error, Constants.Pages.Error404PageError);
+                }
+            }
+            catch (Exception ex)
+            {
+                Serilog.Log.Error(ex, ex.Message);
+                Response.StatusCode = 500;
+                return new EmptyResult();
+            }
+        }
+
+        [AllowAnonymous]
+        [HttpGet]
+        public async Task<IActionResult> RemoveAnswerFiles(int id)
+        {
+            try
+            {
+                var respondentRecord = this._context.RespondentExtendedRecords
+                    .Include(r => r.RespondentExtendedAnswers)
+                    .FirstOrDefault(r => r.Id == id);
+
+                if (respondentRecord == null)
+                {
+                    Response.StatusCode = 500;
+                    return new EmptyResult();
+                }
+
+                var answers = respondentRecord.RespondentExtendedAnswers;
+
+                await this._context.Database.ExecuteSqlInterpolatedAsync($"DELETE FROM \"RespondentExtendedAnswerFiles\" WHERE \"RespondentExtendedAnswerId\" = {respondentRecord.Id}");
+
+                foreach (var answer in answers)
+                {
+                    if (answer.AnswerValue == null)
+                        continue;
+
+                    var fullFilePath = Path.Combine(hostingEnvironment.WebRootPath, Constants.Folders.Content, Constants.Folders.Uploads, answer.AnswerValue);
+                    if (System.IO.File.Exists(fullFilePath))
+                    {
+                        var validator = new FileValidator(fullFilePath, hostingEnvironment.WebRootPath);
+                        if (validator.IsBasePathRoot())
+                            System.IO.File.Delete(fullFilePath);
+                    }
+                }
+
+                return new EmptyResult();
+            }
+            catch (Exception ex)
+            {
+                Serilog.Log.Error(ex, ex.Message);
+                Response.StatusCode = 500;
+                return new EmptyResult();
+            }
+        }
+
+    }
+}

@@ -1,0 +1,296 @@
+using Zenmeza.QuestionnaireStudioPro.Filters;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure;
+using Zenmeza.QuestionnaireStudioPro.Models;
+using Zenmeza.QuestionnaireStudioPro.Services;
+using Zenmeza.QuestionnaireStudioPro.ViewModel;
+using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.AspNetCore.Mvc.Filters;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.Extensions.Primitives;
+using Newtonsoft.Json;
+using QuestionnaireStudioPro.Infrastructure;
+using Serilog;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net.Http.Headers;
+using System.Threading.Tasks;
+
+namespace Zenmeza.QuestionnaireStudioPro.Controllers
+{
+    public partial class PassingController : Controller
+    {
+        [HttpPost]
+        public async Task<IActionResult> AnsweringBySequenceQuestions()
+        {
+            var id = Request.Form[PQKeys.RespondentId];
+            if (string.IsNullOrEmpty(id))
+            {
+                return new ObjectResult(Locals.Data_error);
+            }
+            var model = _context.Respondents.FirstOrDefault(x => x.Id == int.Parse(id));
+            if (model == null)
+            {
+                return new ObjectResult(Locals.Data_error);
+            }
+          
+
+            if (model.TimeoutAt != DateTime.MinValue && DateTime.Now > model.TimeoutAt)
+            {
+                return new ObjectResult(Locals.Review_is_not_available_expired);
+            }
+
+
+            List<object> message = new List<object>();
+
+
+            var isVerification = bool.Parse(Request.Form[PQKeys.IsVerification]);
+            var notQuestionsKeys = this.GetNotQuestionsKeys();
+
+            foreach (var item in Request.Form)
+            {
+                try
+                {
+                    if (notQuestionsKeys.Contains(item.Key))
+                    {
+                        continue;
+                    }
+                    var arr = item.Key.Split(PQKeys.KeyValueSeparatorArrayJoin);
+                    string Answer_Id = null;
+                    double TotalPoint = 0;
+                    string answerValue = null;
+
+                    var value = item.Value;
+                    var strAnswerValue = value.ToString();
+
+                    if (arr.Length == 4 && arr[3]==PQKeys.QuestionResetAnswer) 
+                    {
+                        var answers = _context.RespondentAnswers.FirstOrDefault(x => x.Id.ToString() == arr[2]);
+                        _context.RespondentAnswers.Remove(answers);
+                        continue;
+                    }
+
+               
+
+                    var question = _context.Questions.AsNoTracking().FirstOrDefault(x => x.Id.ToString() == arr[0]);
+                    var allAnswerOptions = _context.AnswerOptions.AsNoTracking().Where(x => x.QuestionId.ToString() == arr[0]).ToList();
+
+
+                   
+
+                    switch (arr[1])
+                    {
+                        case PQKeys.OpenAnswer:
+                            answerValue = strAnswerValue;
+                            var flg = false;
+                            foreach (var op in allAnswerOptions)
+                            {
+                                if (op.Text != null && answerValue.Trim().ToLower() == op.Text.Trim().ToLower())
+                                {
+                                    flg = true;
+                                    TotalPoint = TotalPoint + op.Weight;
+                                    if (isVerification)
+                                    {
+                                        message.Add(new { qid = arr[0], answer = Answer_Id, msg = op.Message, right = true, type = PQKeys.OpenAnswer });
+                                    }
+                                }
+                            }
+                            if (isVerification &&flg==false) 
+                            {
+                                message.Add(new { qid = arr[0], answer = "", msg = question.OpenWrongMessage, right = false, type = PQKeys.OpenAnswer });
+                            }
+                            break;
+                        case PQKeys.SingleAnswer:
+                        case PQKeys.SingleAnswerList:
+                            Answer_Id = strAnswerValue;
+                            foreach (var t in allAnswerOptions)
+                            {
+                                if (t.Id.ToString() == Answer_Id)
+                                {
+                                    TotalPoint = TotalPoint + t.Weight;
+                                    if (isVerification)
+                                    {
+                                        message.Add(new { qid = arr[0], answer = Answer_Id, msg = t.Message, right = t.IsTrueAnswer, type = arr[1] });
+                                    }
+                                }
+                            }
+                            break;
+                        case PQKeys.MultipleAnswer:
+                        case PQKeys.MultipleAnswerList:
+                            Answer_Id = strAnswerValue;
+                            foreach (var t in allAnswerOptions)
+                            {
+                                if (Answer_Id.Contains(t.Id.ToString()))
+                                {
+                                    TotalPoint = TotalPoint + t.Weight;
+                                    if (isVerification)
+                                    {
+                                        message.Add(new { qid = arr[0], answer = t.Id, msg = t.Message, right = t.IsTrueAnswer, type = arr[1] });
+                                    }
+                                }
+                            }
+                            break;
+
+                        case PQKeys.CalculatedAnswer:
+                            answerValue = strAnswerValue;
+                            int CalculatedAnswer_Right = 0;
+
+                            double num = 0;
+                            double.TryParse(strAnswerValue, out num);
+                            if (num == question.RightAnswer)
+                            {
+                                CalculatedAnswer_Right = question.Weight;
+                            }
+                            TotalPoint = TotalPoint + CalculatedAnswer_Right;
+                            break;
+                        case PQKeys.TableAnswer:
+                            Answer_Id = strAnswerValue;
+
+                            if (string.IsNullOrEmpty(Answer_Id))
+                            {
+                                continue;
+                            }
+                           
+                                                 
+                            var strs = Answer_Id.TrimEnd(PQKeys.TableOptionSeparatorChar).Split(PQKeys.TableOptionSeparatorChar);
+                            Dictionary<string, string> dic = new Dictionary<string, string>();
+                            foreach (var str in strs)
+                            {
+                                var strstrs = str.Split(PQKeys.KeyValueSeparatorChar);
+                                dic.Add(strstrs[0], strstrs[1]);
+                            }
+
+                            foreach (var ma in allAnswerOptions)
+                            {
+                                if (Answer_Id.Contains(ma.Id + PQKeys.ObjectIdSeparator + ma.PublicBId))
+                                {
+                                    TotalPoint = TotalPoint + ma.Weight;
+                                    if (isVerification)
+                                    {
+                                        message.Add(new { qid = arr[0], id = ma.Id, text = dic[ma.Id.ToString()], msg = ma.Message, right = true, type = PQKeys.TableAnswer });
+                                    }
+                                }
+                                else
+                                {
+                                    if (isVerification)
+                                    {
+                                        message.Add(new { qid = arr[0], id = ma.Id, text = dic[ma.Id.ToString()], msg = ma.TableWrongMessage, right = false, type = PQKeys.TableAnswer });
+                                    }
+                                }
+                            }
+                            break;
+                    }
+
+                    int RespondentID = 0;
+                    Guid QuestionId;
+                    string RespondentId;
+                    QuestionId = Guid.Parse(arr[0]);
+                    RespondentId = arr[2];
+                    RespondentID = int.Parse(Request.Form[PQKeys.RespondentId]);
+
+
+                    var answer = await _context.RespondentAnswers.FirstOrDefaultAsync(x => x.Id.ToString() == RespondentId);
+                    if (answer == null)
+                    {
+                        answer = await _context.RespondentAnswers.FirstOrDefaultAsync(x => x.QuestionId == QuestionId && x.RespondentId == RespondentID);
+                    }
+
+                    if (answer != null)
+                    {
+                        answer.AnswerValue = answerValue;
+                        answer.AnswerId = Answer_Id;
+                        answer.Date = DateTime.Now;
+                        answer.Points = TotalPoint;
+                        await respondentAnswersDataManager.Update(answer);
+                    }
+                    else
+                    {
+                        var model5 = new RespondentAnswers
+                        {
+                            Date = DateTime.Now,
+                            AnswerId = Answer_Id,
+                            AnswerValue = answerValue,
+                            QuestionId = QuestionId,
+                            Points = TotalPoint,
+                            RespondentId = RespondentID,
+                        };
+
+                        await respondentAnswersDataManager.Create(model5);
+                    }
+                    model.TotalPoints = TotalPoint;
+                    await respondentsDataManager.UpdateAsync(model);
+                }
+                catch (Exception e)
+                {
+                    Log.Error(e, e.Message);
+                }
+            }
+
+
+
+            foreach (var file in Request.Form.Files)
+            {
+                try
+                {
+                    var name = ContentDispositionHeaderValue.Parse(file.ContentDisposition).Name.Trim('"').ToString();
+                    var keys = name.Split(PQKeys.KeyValueSeparatorArrayJoin);
+                    var filename = Path.GetFileName(ContentDispositionHeaderValue.Parse(file.ContentDisposition).FileName.Trim('"').ToString());
+                    var answerValue = $"{Request.Form[PQKeys.RespondentId]}-{keys[0]}-{filename}";
+                    var path = Path.Combine(hostingEnvironment.WebRootPath, PQKeys.StaticFiles, PQKeys.AnswersFolder);
+                    var fileLocalPath = Path.Combine(path, answerValue);
+                    SaveFileHelper.TryCreateDirectory(path);
+
+                    var questionId = Guid.Parse(keys[0]);
+                    var answerId = keys[2];
+                    var respondentId = int.Parse(Request.Form[PQKeys.RespondentId]);
+
+                    var p = await _context.RespondentAnswers.FirstOrDefaultAsync(x => x.Id.ToString() == answerId);
+                    if (p == null)
+                    {
+                        p = await _context.RespondentAnswers.FirstOrDefaultAsync(x => x.QuestionId == questionId && x.RespondentId == respondentId);
+                    }
+
+                    if (p != null)
+                    {
+                        try
+                        {
+                            DeleteAnswerFile(p.AnswerValue);
+                        }
+                        finally
+                        {
+                            p.Date = DateTime.Now;
+                            p.AnswerValue = answerValue;
+                            await SaveFileHelper.SaveAsAsync(file, fileLocalPath, hostingEnvironment.WebRootPath);
+                            await respondentAnswersDataManager.Update(p);
+                        }
+                    }
+                    else
+                    {
+                        var model5 = new RespondentAnswers()
+                        {
+                            Date = DateTime.Now,
+                            AnswerValue = answerValue,
+                            QuestionId = questionId,
+                            RespondentId = respondentId,
+                        };
+                        await SaveFileHelper.SaveAsAsync(file, fileLocalPath, hostingEnvironment.WebRootPath);
+                        await respondentAnswersDataManager.Create(model5);
+                    }
+                }
+                catch (Exception e)
+                {
+                    Log.Error(e, e.Message);
+                }
+            }
+            await new ApplicationDbContextExtensions().HandleSaveChangesAsync(_context);
+            GC.Collect();
+            if (isVerification)
+            {
+                return new ObjectResult(new { success = true, data = message });
+            }
+            return new ObjectResult(Locals.Answering_success);
+        }
+    }
+}

@@ -1,0 +1,362 @@
+namespace Zenmeza.QuestionnaireStudioPro.Controllers
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using Zenmeza.QuestionnaireStudioPro.Data;
+    using Zenmeza.QuestionnaireStudioPro.Filters;
+    using Zenmeza.QuestionnaireStudioPro.Models;
+    using Zenmeza.QuestionnaireStudioPro.Models.ReportsManagerViewModels;
+    using Zenmeza.QuestionnaireStudioPro.ModelHelpers;
+    using Zenmeza.QuestionnaireStudioPro.Infrastructure;
+    using Microsoft.AspNetCore.Mvc;
+    using System.Text.RegularExpressions;
+    using Newtonsoft.Json;
+    using Serilog;
+
+    public partial class ReportsManagerController : Controller
+    {
+        [HttpGet]
+        [Route("api/reports/GetFiltredAttendanceClick")]
+        public JsonResult GetFiltredAttendance(Guid qId, string starts, string ends, List<string> questions, List<string> answers, int take, int skip)
+        {
+            try
+            {
+                if (questions[0] != null)
+                {
+                    questions = questions[0].Split(',').ToList();
+                }
+                else { questions[0] = ""; }
+                if (answers[0] != null)
+                {
+                    answers = answers[0].Split(',').ToList();
+                }
+                else { answers[0] = ""; }
+                string Select = "";
+                if (questions.Count > 0)
+                {
+                    if (questions[0] != "null" && questions[0] != null && questions[0] != "undefined" && questions[0] != string.Empty)
+                    {
+                        Select = "AND (";
+                        for (int i = 0; i < questions.Count; i++)
+                        {
+                            Select = Select + "(RespondentAnswer.selected = 1 AND RespondentAnswer.QuestionId = '" + EscapeSqlLiteral(questions[i]) + "' AND RespondentAnswer.AnswerId = '" + EscapeSqlLiteral(answers[i]) + "')";
+                            if (i < questions.Count - 1)
+                            {
+                                Select += " AND ";
+                            }
+                        }
+                    }
+                }
+
+                List<Respondent> collection;
+                collection = EFHelper.CollectionFromSql<Respondent>(_context, @"Select DISTINCT Respondent.* from RespondentAnswer
+                                                                                left join Respondent on RespondentAnswer.RespondentId = Respondent.Id
+                                                                                left join Question on RespondentAnswer.QuestionId = Question.Id
+                                                                                WHERE Question.QuestionnaireId = '" + qId + "' " + Select + ")").ToList();
+
+                List<Respondent> filterCollection = Filtering.GetFilteredItems(collection, this.Request.Query).ToList();
+
+                if (starts != null && ends != null && starts != "undefined" && ends != "undefined")
+                {
+                    string[] s = starts.Split('.');
+                    string[] e = ends.Split('.');
+                    DateTime start = new DateTime(Convert.ToInt32(s[2]), Convert.ToInt32(s[1]), Convert.ToInt32(s[0]));
+                    DateTime end = new DateTime(Convert.ToInt32(e[2]), Convert.ToInt32(e[1]), Convert.ToInt32(e[0]));
+
+                    var filtered_collection = filterCollection.Where(a => Convert.ToDateTime(a.CreationDate) >= start).Where(a => Convert.ToDateTime(a.CreationDate) <= end).ToList();
+
+                    if (this.Request.Query != null)
+                    {
+                        var query = this.Request.Query;
+                        var order = query["order[dir]"];
+                        var orderBy = query["orderBy"];
+                        if (!String.IsNullOrEmpty(orderBy))
+                        {
+                            var prop = new Respondent().GetType().GetProperty(orderBy);
+                            if (prop != null)
+                            {
+                                filtered_collection = order == "asc" ? filtered_collection.OrderBy(x => x.GetType().GetProperty(orderBy).GetValue(x, null)).ToList() : filtered_collection.OrderByDescending(x => x.GetType().GetProperty(orderBy).GetValue(x, null)).ToList();
+                            }
+                        }
+                    }
+                    var returnData_filtered = new { rows = filtered_collection.Count, data = filtered_collection.Skip(skip).Take(take) };
+
+                    var options_filtered = new JsonSerializerSettings { MaxDepth = 2 };
+                    return new JsonResult(returnData_filtered, options_filtered);
+                }
+                else
+                {
+                    List<Respondent> returnC = filterCollection.ToList();
+
+                    if (this.Request.Query != null)
+                    {
+                        var query = this.Request.Query;
+                        var order = query["order[dir]"];
+                        var orderBy = query["orderBy"];
+                        if (!String.IsNullOrEmpty(orderBy))
+                        {
+                            var prop = new RespondentGridViewModel().GetType().GetProperty(orderBy);
+                            if (prop != null)
+                            {
+                                returnC = order == "asc" ? returnC.OrderBy(x => x.GetType().GetProperty(orderBy).GetValue(x, null)).ToList() : returnC.OrderByDescending(x => x.GetType().GetProperty(orderBy).GetValue(x, null)).ToList();
+                            }
+                        }
+                    }
+
+                    var returnData = new { rows = returnC.Count, data = returnC.Skip(skip).Take(take) };
+
+                    var options = new JsonSerializerSettings { MaxDepth = 2 };
+                    return new JsonResult(returnData, options);
+                }
+            }
+
+            catch (Exception ex)
+            {
+                Log.Error(ex, ex.Message);
+                Response.StatusCode = 500;
+                return new JsonResult(new { result = false });
+            }
+        }
+
+        [HttpGet]
+        [Route("api/reports/GetChartStatictics")]
+        public List<RespondentAnswers> GetChartStatictics(Guid questionId, string starts, string ends, List<string> questions, List<string> answers, int take, int skip)
+        {
+            try
+            {
+                var question = _context.Questions.FirstOrDefault(a => a.Id == questionId);
+                if (question.Type == "QuestionsMatrix")
+                {
+                    return GetChartStatictics_Matrix(questionId, starts, ends, questions, answers, take, skip);
+                }
+                else
+                {
+                    if (string.IsNullOrEmpty(starts) || string.IsNullOrEmpty(ends)) return null;
+
+                    var s = starts.Split('.');
+                    var e = ends.Split('.');
+                    var start = new DateTime(Convert.ToInt32(s[2]), Convert.ToInt32(s[1]), Convert.ToInt32(s[0]));
+                    var end = new DateTime(Convert.ToInt32(e[2]), Convert.ToInt32(e[1]), Convert.ToInt32(e[0]));
+                    var isSelect = question.Type == "CheckBoxes" ? true : false;
+                    List<RespondentAnswers> returnData = sqlScriptsHelper.GetChartStatictic(question.Id, questions, answers, start, end, isSelect).ToList();
+
+                    return returnData;
+                }
+            }
+            catch (Exception ex)
+            {
+                Log.Error(ex, ex.Message);
+                return null;
+            }
+        }
+
+        [HttpGet]
+        [Route("api/reports/GetChartStatictics_Extended")]
+        public List<RespondentAnswers> GetChartStatictics_Extended(Guid questionId, string starts, string ends, List<string> questions, List<string> answers, int take, int skip)
+        {
+            try
+            {
+                if (string.IsNullOrEmpty(starts) || string.IsNullOrEmpty(ends)) return null;
+
+                var s = starts.Split('.');
+                var e = ends.Split('.');
+                var start = new DateTime(Convert.ToInt32(s[2]), Convert.ToInt32(s[1]), Convert.ToInt32(s[0]));
+                var end = new DateTime(Convert.ToInt32(e[2]), Convert.ToInt32(e[1]), Convert.ToInt32(e[0]));
+                List<RespondentAnswers> returnData = sqlScriptsHelper.GetExtendedQuestionsStatistic(questionId, questions, answers, start, end).ToList();
+
+                return returnData;
+            }
+            catch (Exception ex)
+            {
+                Log.Error(ex, ex.Message);
+                return null;
+            }
+        }
+
+        [HttpGet]
+        [Route("api/reports/GetChartStatictics_Table")]
+        public List<RespondentAnswers> GetChartStatictics_Table(Guid questionId, string starts, string ends, List<string> questions, List<string> answers, int take, int skip)
+        {
+            try
+            {
+                if (string.IsNullOrEmpty(starts) || string.IsNullOrEmpty(ends)) return null;
+
+                var s = starts.Split('.');
+                var e = ends.Split('.');
+                var start = new DateTime(Convert.ToInt32(s[2]), Convert.ToInt32(s[1]), Convert.ToInt32(s[0]));
+                var end = new DateTime(Convert.ToInt32(e[2]), Convert.ToInt32(e[1]), Convert.ToInt32(e[0]));
+                List<RespondentAnswers> returnData = sqlScriptsHelper.GetTableChartStatistic(questionId, questions, answers, start, end).ToList();
+                return returnData;
+            }
+            catch (Exception ex)
+            {
+                Log.Error(ex, ex.Message);
+                return null;
+            }
+        }
+
+        [HttpGet]
+        [Route("api/reports/GetChartStatictics_Matrix")]
+        public List<RespondentAnswers> GetChartStatictics_Matrix(Guid questionId, string starts, string ends, List<string> questions, List<string> answers, int take, int skip)
+        {
+            try
+            {
+                if (string.IsNullOrEmpty(starts) || string.IsNullOrEmpty(ends)) return null;
+
+                var s = starts.Split('.');
+                var e = ends.Split('.');
+                var start = new DateTime(Convert.ToInt32(s[2]), Convert.ToInt32(s[1]), Convert.ToInt32(s[0]));
+                var end = new DateTime(Convert.ToInt32(e[2]), Convert.ToInt32(e[1]), Convert.ToInt32(e[0]));
+                List<RespondentAnswers> returnData = sqlScriptsHelper.GetMatrixChartStatistic(questionId, questions, answers, start, end).ToList();
+                for (int i = 0; i < returnData.Count; i++)
+                {
+                    if (returnData[i].AnswerId != null && returnData[i].AnswerId != "")
+                    {
+                        returnData[i].AnswerId = Regex.Replace(returnData[i].AnswerId, "<[^.]*?>", String.Empty);
+                    }
+                }
+                return returnData;
+            }
+            catch (Exception ex)
+            {
+                Log.Error(ex, ex.Message);
+                return null;
+            }
+        }
+
+        [HttpGet]
+        [Route("api/reports/GetFiltredAnswers")]
+        public ResultData<RespondentAnswers> GetFiltredAnswers(Guid qId, string start, string end, List<string> questions, List<string> answers, int take, int skip)
+        {
+            try
+            {
+                DateTime s = new DateTime();
+                DateTime e = new DateTime();
+                if (questions[0] != null)
+
+                {
+                    questions = questions[0].Split(',').ToList();
+                }
+                else { questions[0] = ""; }
+                if (answers[0] != null)
+                {
+                    answers = answers[0].Split(',').ToList();
+                }
+                else { answers[0] = ""; }
+                string Select = "";
+                if (questions.Count > 0)
+                {
+                    if (questions[0] != "null" && questions[0] != null && questions[0] != "undefined")
+                    {
+                        Select = "AND (";
+                        for (int i = 0; i < questions.Count; i++)
+                        {
+                            
+                            Select = Select + "(RespondentAnswer.selected = 1 AND RespondentAnswer.QuestionId = '" + questions[i] + "' AND RespondentAnswer.AnswerId = '" + answers[i] + "')";
+                            if (i < questions.Count - 1)
+                            {
+                                Select += " AND ";
+                            }
+                        }
+                        
+                    }
+                }
+
+                List<RespondentAnswers> collection;
+                collection = EFHelper.CollectionFromSql<RespondentAnswers>(_context, @"Select RespondentAnswer.* from RespondentAnswer
+                                                                                left join Respondent on RespondentAnswer.RespondentId = Respondent.Id
+                                                                                left join Question on RespondentAnswer.QuestionId = Question.Id
+                                                                                WHERE Question.QuestionnaireId = '" + qId + "' ").ToList();
+
+                string[] st = start.Split('.');
+                string[] en = end.Split('.');
+                s = new DateTime(Convert.ToInt32(st[2]), Convert.ToInt32(st[1]), Convert.ToInt32(st[0]));
+                e = new DateTime(Convert.ToInt32(en[2]), Convert.ToInt32(en[1]), Convert.ToInt32(en[0]));
+
+                List<RespondentAnswers> filtered_collection = new List<RespondentAnswers>();
+                if (s == DateTime.MinValue && e == DateTime.MinValue)
+                {
+                    filtered_collection = Filtering.GetFilteredItems(collection, this.Request.Query).ToList();
+                }
+                else
+                {
+                   filtered_collection = Filtering.GetFilteredItems(collection.Where(a => Convert.ToDateTime(a.Created) >= s).Where(a => Convert.ToDateTime(a.Created) <= e), this.Request.Query).ToList();
+                }
+                 
+                if (this.Request.Query != null)
+                {
+                    var query = this.Request.Query;
+                    var order = query["order[dir]"];
+                    var orderBy = query["orderBy"];
+                    if (!String.IsNullOrEmpty(orderBy))
+                    {
+                        var prop = new RespondentGridViewModel().GetType().GetProperty(orderBy);
+                        if (prop != null)
+                        {
+                            filtered_collection = order == "asc" ? filtered_collection.OrderBy(x => x.GetType().GetProperty(orderBy).GetValue(x, null)).ToList() : filtered_collection.OrderByDescending(x => x.GetType().GetProperty(orderBy).GetValue(x, null)).ToList();
+                        }
+                    }
+                }
+                var returnData = new ResultData<RespondentAnswers> { data = filtered_collection.Skip(skip).Take(take), total = filtered_collection.Count() };
+                return returnData;
+                
+            }
+
+            catch (Exception ex)
+            {
+                Log.Error(ex, ex.Message);
+                Response.StatusCode = 500;
+                return null;
+            }
+        }
+
+        [HttpGet]
+        [Route("api/reports/GetQuestionsByQuestionnarieId")]
+        public List<Question> GetQuestionsByQuestionnarieId(Guid qId, string start, string end, List<string> questions, List<string> answers, int take, int skip)
+        {
+            try
+            {
+                if (questions[0] != null)
+                {
+                    questions = questions[0].Split(',').ToList();
+                }
+                else { questions[0] = ""; }
+                if (answers[0] != null)
+                {
+                    answers = answers[0].Split(',').ToList();
+                }
+                else { answers[0] = ""; }
+                var Query = @"SELECT * FROM Question WHERE Question.Id in (SELECT RespondentAnswer.QuestionId FROM RespondentAnswer
+                                                                                left join Respondent on RespondentAnswer.RespondentId = Respondent.Id
+                                                                                left join Question on RespondentAnswer.QuestionId = Question.Id
+                                                                                WHERE Question.QuestionnaireId = '" + qId.ToString() + "' GROUP BY RespondentAnswer.QuestionId) AND Question.QuestionnaireId = '" + qId.ToString() + "'" ;
+                List<Question> collection = EFHelper.CollectionFromSql<Zenmeza.QuestionnaireStudioPro.Models.Question>(_context, Query).ToList();
+
+                string[] st = start.Split('.');
+                string[] en = end.Split('.');
+                DateTime s = new DateTime(Convert.ToInt32(st[2]), Convert.ToInt32(st[1]), Convert.ToInt32(st[0]));
+                DateTime e = new DateTime(Convert.ToInt32(en[2]), Convert.ToInt32(en[1]), Convert.ToInt32(en[0]));
+
+                List<Question> filtered_collection = collection.OrderBy(x => x.OrderId).ToList();
+
+                return filtered_collection;
+
+            }
+
+            catch (Exception ex)
+            {
+                Log.Error(ex, ex.Message);
+                Response.StatusCode = 500;
+                return null;
+            }
+        }
+
+        private static string EscapeSqlLiteral(string value)
+        {
+            return value?.Replace("'", "''");
+        }
+
+    }
+
+}

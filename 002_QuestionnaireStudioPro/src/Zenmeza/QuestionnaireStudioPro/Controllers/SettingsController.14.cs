@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Mvc;
+using Zenmeza.QuestionnaireStudioPro.Data;
+using Zenmeza.QuestionnaireStudioPro.Models;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure;
+using Zenmeza.QuestionnaireStudioPro.Filters;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
+using Zenmeza.QuestionnaireStudioPro.Models.ViewModels;
+using Serilog;
+using QuestionnaireStudioPro.Models.UserTaskViewModels;
+using Newtonsoft.Json;
+
+namespace Zenmeza.QuestionnaireStudioPro.Controllers
+{
+	public partial class SettingsController : Controller
+	{
+		/// <param name="QuestionnaireNotificationSettings">This is model param containing the settings of notifications for current questionnaire</param>        
+		public async Task<IActionResult> SaveQuestionnaireNotificationSettings(QuestionnaireNotificationSettings QuestionnaireNotificationSettings)
+		{
+			try
+			{
+				_context.QuestionnaireNotificationSettings.Update(QuestionnaireNotificationSettings);
+				UnSharedHelper unSharedHelper = this.unSharedHelper;
+				var _db = _context;
+				Questionnaire questionnaire = GetQuestionnaire(QuestionnaireNotificationSettings.Id.ToString());
+				ApplicationUser anyUser = await GetCurrentUserAsync();
+				await unSharedHelper.UpdateDatabase(_db, questionnaire, anyUser);
+
+				return new EmptyResult();
+			}
+			catch (Exception ex)
+			{
+				Response.StatusCode = StatusCodes.Status500InternalServerError;
+				Log.Error(ex, ex.Message);
+				return new ObjectResult(ex);
+			}
+		}
+
+		public async Task<IActionResult> SaveQuestionnaireRestrictionsSettings(QuestionnaireRestrictionsSettings QuestionnaireRestrictionsSettings,
+			string timespans)
+		{
+			try
+			{
+				var questionnaire = _context.Questionnaires.FirstOrDefault(q => q.Id == QuestionnaireRestrictionsSettings.Id);
+				questionnaire.PhoneSignature = QuestionnaireRestrictionsSettings.PhoneSignatureEnabled;
+				questionnaire.EmailSignature = QuestionnaireRestrictionsSettings.EmailSignatureEnabled;
+
+				var timespansList = _context.QuestionnaireTimespans.Where(t => t.QuestionnaireId == QuestionnaireRestrictionsSettings.Id).ToList();
+
+				if (timespans != null)
+				{
+					List<QuestionnaireTimespanViewModel> QuestionnaireTimespansNew = JsonConvert.DeserializeObject<List<QuestionnaireTimespanViewModel>>(timespans);
+					HandleNewTimespans(QuestionnaireTimespansNew, QuestionnaireRestrictionsSettings.Id);
+					await HandleUpdatedTimespans(QuestionnaireTimespansNew);
+					HandleDeletedTimespans(QuestionnaireTimespansNew, timespansList);
+				}
+				else
+				{
+					RemoveAllTimespans(timespansList);
+				}
+
+				if (QuestionnaireRestrictionsSettings.MaxRespondents > licenseValidator.MaxRegisteredUsersCount)
+				{
+					Response.StatusCode = StatusCodes.Status500InternalServerError;
+					return new ObjectResult($"Максимальная сумма респондентов достигнута");
+				}
+				_context.QuestionnaireRestrictionsSettings.Update(QuestionnaireRestrictionsSettings);
+				_context.Questionnaires.Update(questionnaire);
+
+				UnSharedHelper unSharedHelper = this.unSharedHelper;
+				var _db = _context;
+				Questionnaire curQuestionnaire = GetQuestionnaire(QuestionnaireRestrictionsSettings.Id.ToString());
+				ApplicationUser anyUser = await GetCurrentUserAsync();
+				await unSharedHelper.UpdateDatabase(_db, curQuestionnaire, anyUser);
+
+				return new EmptyResult();
+			}
+			catch (Exception ex)
+			{
+				Response.StatusCode = StatusCodes.Status500InternalServerError;
+				Log.Error(ex, ex.Message);
+				return new ObjectResult(ex);
+			}
+		}
+
+		public async Task<IActionResult> ChangeRoleAssigmentMoment(Guid questionnaireId, int roleAssigmentMoment)
+		{
+			Questionnaire questionnaire = _context.Questionnaires.FirstOrDefault(q => q.Id == questionnaireId);
+
+			questionnaire.RoleAssigmentMoment = roleAssigmentMoment;
+
+			_context.Questionnaires.Update(questionnaire);
+
+			await _context.SaveChangesAsync();
+
+			Response.StatusCode = StatusCodes.Status200OK;
+			return new EmptyResult();
+		}
+	}
+}

@@ -1,0 +1,338 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Web;
+using Zenmeza.QuestionnaireStudioPro.Enums;
+using Zenmeza.QuestionnaireStudioPro.Filters;
+using Zenmeza.QuestionnaireStudioPro.Models;
+using Zenmeza.QuestionnaireStudioPro.Services;
+using Zenmeza.QuestionnaireStudioPro.Services.License;
+using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Identity;
+using Microsoft.AspNetCore.Mvc;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
+using Zenmeza.QuestionnaireStudioPro.Internal;
+using Zenmeza.QuestionnaireStudioPro.ViewModels;
+using Microsoft.Extensions.Localization;
+using Serilog;
+using System.IO;
+using Microsoft.EntityFrameworkCore;
+using Zenmeza.QuestionnaireStudioPro.Data;
+using Microsoft.Extensions.Caching.Memory;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.AspNetCore.Http;
+using System.Text.Encodings.Web;
+using Microsoft.Extensions.Configuration;
+using System.Linq.Expressions;
+using System.Net.Http.Headers;
+using System.Threading.Tasks;
+using Microsoft.Extensions.Options;
+using Quartz;
+using QuestionnaireStudioPro.Adapter;
+using QuestionnaireStudioPro.Extensions;
+using QuestionnaireStudioPro.Logging;
+using QuestionnaireStudioPro.Modules.Members;
+using QuestionnaireStudioPro.Services;
+using QuestionnaireStudioPro.Services.AppSettings;
+using QuestionnaireStudioPro.Services.Approval;
+using QuestionnaireStudioPro.Services.Config;
+using QuestionnaireStudioPro.Services.DateTimeService;
+using QuestionnaireStudioPro.Services.Groups;
+using QuestionnaireStudioPro.Services.OAuth;
+using QuestionnaireStudioPro.Services.PermissionAccess;
+using QuestionnaireStudioPro.Services.QuestionnaireObject;
+using QuestionnaireStudioPro.Services.QuestionnaireValidation;
+using QuestionnaireStudioPro.Services.QuestionnaireValidation.Models;
+using QuestionnaireStudioPro.Services.Roles;
+using QuestionnaireStudioPro.Services.Scheduling;
+using QuestionnaireStudioPro.Services.Users;
+using QuestionnaireStudioPro.Services.UserTasks;
+
+namespace Zenmeza.QuestionnaireStudioPro.Controllers
+{
+    [GlobalErrorFilter]
+    [Authorize("Questionnairesmanagers")]
+    [ServiceFilter(typeof(UnSharedAccessAttribute))]
+    [ServiceFilter(typeof(AccessControlAttribute))]
+    public partial class SettingsController : Controller
+    {
+        private readonly IHostingEnvironment hostingEnvironment;
+        private readonly ApplicationDbContext _context;
+        private readonly UserManager<ApplicationUser> userManager;
+        private readonly RoleManager<ApplicationRole> roleManager;
+        private readonly UnSharedHelper unSharedHelper;
+        private readonly LicenseValidator licenseValidator;
+        private readonly IStringLocalizer localizer;
+        private readonly SitemapGenerator sitemapGenerator;
+        private readonly IMemoryCache memoryCache;
+        private readonly AppSettingsService appSettingsService;
+        private readonly IEmailSender emailSender;
+        private readonly JobsManager jobsManager;
+        private readonly QuestionnaireIsolationService questionnaireIsolationService;
+        private readonly UserTaskService userTaskService;
+
+        public SettingsController(IApplicationLifetime appLifetime, IHostingEnvironment env, 
+            UserManager<ApplicationUser> userManager, RoleManager<ApplicationRole> roleManager, 
+            UnSharedHelper unSharedHelper, LicenseValidator licenseValidator, IMemoryCache mem, 
+            IStringLocalizerFactory factory, SitemapGenerator sg, IEmailSender emailSender,
+            QuestionnaireIsolationService questionnaireIsolationService, JobsManager jobsManager,
+            UserTaskService userTasks)
+        {
+            try
+            {
+                this.emailSender = emailSender;
+                // The context is created here per controller instance instead of being injected,
+                // so it is not the one the DI container would dispose.
+                _context = new ApplicationDbContextFactory().CreateDbContext(null);
+                
+                memoryCache = mem;
+                hostingEnvironment = env;
+                this.userManager = userManager;
+                this.unSharedHelper = unSharedHelper;
+                this.roleManager = roleManager;
+                this.licenseValidator = licenseValidator;
+                localizer = factory.Create("SharedResource", typeof(SettingsController).GetTypeInfo().Assembly.GetName().Name);
+                sitemapGenerator = sg;
+                // The settings service is built directly over the shared memory cache rather than
+                // resolved from DI.
+                appSettingsService = new AppSettingsService(mem);
+                this.questionnaireIsolationService = questionnaireIsolationService;
+                this.jobsManager = jobsManager;
+                userTaskService = userTasks;
+            }
+            catch (OutOfMemoryException ex)
+            {
+                Log.Error(ex, ex.Message);
+                appLifetime.StopApplication();
+            }
+        }
+
+        private Task<ApplicationUser> GetCurrentUserAsync()
+        {
+            return UserHttpContextAccessor.CurrentUserAsync;
+        }
+
+        private Questionnaire GetQuestionnaire(string questionnaireId)
+        {
+            // Comparing Id.ToString() against the string avoids parsing, so an id that is not a
+            // GUID simply finds nothing and is logged.
+            Questionnaire questionnaire = _context.Questionnaires.FirstOrDefault(q => q.Id.ToString() == questionnaireId);
+            if (questionnaire == null)
+            {
+                Log.Information($"Questionnaire is null. Id: {questionnaireId}");
+            }
+            return questionnaire;
+        }
+
+        private bool HaveAnyAnswers(Questionnaire questionnaire, string questionType)
+        {
+            // Type is compared case-insensitively against the requested question type, but the
+            // switch below matches questionType exactly, so a caller passing a differently cased
+            // constant gets true without any answer checks.
+            var questions = _context.Questions.Where(q => q.QuestionnaireId == questionnaire.Id && q.Type.ToLower() == questionType.ToLower()).ToList();
+
+            // Returns false as soon as one choice, table or set-of-radios item lacks answers; no
+            // matching questions at all yields true.
+            if (questions.Count != 0)
+            {
+                foreach (var question in questions)
+                {
+                    switch (questionType)
+                    {
+                        case Constant.QUESTION_TYPE_RADIO:
+                        case Constant.QUESTION_TYPE_CHECKBOX:
+                        case Constant.QUESTION_TYPE_SELECT:
+                            {
+                                var answerOption = _context.AnswerOptions.Where(a => a.QuestionId == question.Id).ToList();
+                                if (answerOption.Count < 1)
+                                {
+                                    return false;
+                                }
+                                break;
+                            }
+                        case Constant.QUESTION_TYPE_SETOFRADIOS:
+                            {
+                                // A set-of-radios question with no extended questions is accepted;
+                                // only its radio and checkbox sub-questions must each have at
+                                // least one extended answer option.
+                                var extendedQuestions = _context.ExtendedQuestions.Where(a => a.ParentQuestionId == question.Id).ToList();
+                                if (extendedQuestions.Count == 0)
+                                {
+                                    break;
+                                }
+
+                                foreach (var extendedQuestion in extendedQuestions)
+                                {
+                                    if (extendedQuestion.Type.ToLower() == Constant.SETOFRADIOS_QUESTION_RADIO || extendedQuestion.Type.ToLower() == Constant.SETOFRADIOS_QUESTION_CHECKBOX)
+                                    {
+                                        var extendedAnswerOption = _context.ExtendedAnswerOptions.Any(a => a.ExtendedQuestionId == extendedQuestion.Id);
+                                        if (!extendedAnswerOption)
+                                        {
+                                            return false;
+                                        }
+                                    }
+                                }
+                                break;
+                            }
+                        case Constant.QUESTION_TYPE_TABLE:
+                            {
+                                var answerOption = _context.AnswerOptions.Any(a => a.QuestionId == question.Id);
+                                if (!answerOption)
+                                {
+                                    return false;
+                                }
+                                break;
+                            }
+
+                    }
+
+                }
+
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// True only when every question and every extended question under it has non-empty text; a
+        /// questionnaire with no questions passes.
+        /// </summary>
+        private bool HaveQuestionText(Questionnaire questionnaire)
+        {
+            var questions = _context.Questions.Where(q => q.QuestionnaireId == questionnaire.Id).ToList();
+
+            foreach (var question in questions)
+            {
+                var extendedQuestions = _context.ExtendedQuestions.Where(q => q.ParentQuestionId == question.Id).ToList();
+                if (string.IsNullOrEmpty(question.Text))
+                    return false;
+
+                if (extendedQuestions.Count != 0)
+                {
+                    foreach (var extendedQuest in extendedQuestions)
+                    {
+                        if (string.IsNullOrEmpty(extendedQuest.Text))
+                        {
+                            return false;
+                        }
+                    }
+                }
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// Each access level is wrapped as ^level^ so callers can search for an exact level with
+        /// Contains, e.g. levels 1 and 3 give "^1^^3^". No rows give an empty string.
+        /// </summary>
+        private string GetQuestionnaireAccessLevels(Guid questionnaireId, string userId)
+        {
+            var accessLevels = _context.QuestionnaireAuthors.
+                Where(u => u.QuestionnaireId == questionnaireId && u.UserId == userId).
+                Select(t => t.AccessLevel).ToArray();
+            string model = "";
+            foreach (var level in accessLevels)
+            {
+                model += $"^{level}^";
+            }
+            return model;
+        }
+
+
+        [Route("/settings/{settingType}/{type}/{questionnaireId}")]
+        [HttpGet]
+        public async Task<IActionResult> Settings(string settingType, string type,
+            string questionnaireId, [FromServices] QuestionnaireValidator questionnaireValidator,
+            bool tooMuchTableColumns)
+        {
+            // Setting types other than add and edit are sent to the go0_s2 action.
+            if (settingType == Constant.SETTING_TYPE_ADD)
+            {
+                var user = await GetCurrentUserAsync();
+                var count = _context.Questionnaires.Where(q => q.UserId == user.Id).Count();
+                // The stored count is compared with licenseSettings.QuestionnairesLimit, but the
+                // figure shown to administrators below is chosen separately, so the displayed
+                // limit can differ from the one that triggered the block.
+                if (count >= licenseSettings.QuestionnairesLimit)
+                {
+                    if (User.IsInRole(Constant.ROLE_ADMINISTRATORS))
+                    {
+                        TempData["LimitExceeded"] = true;
+                        // Without a paid license the displayed limit falls back to
+                        // Constant.UNLICENSED_QUESTIONNAIRES_LIMIT. For example, with a limit of
+                        // 10 and 12 questionnaires owned, the message reads 10/12 ("active").
+                        int qLimit = 0;
+                        if (jobsManager.hasPaidLgc)
+                            qLimit = licenseSettings.QuestionnairesLimit;
+                        else
+                            qLimit = Constant.UNLICENSED_QUESTIONNAIRES_LIMIT;
+                        TempData["QuestionnairesLimit"] = $"{qLimit}/{$"{count} (\"active\")"}";
+                        return View();
+                    }
+                    else
+                    {
+                        TempData["ErrorMessage"] = localizer.GetLocalizedHtmlString("exceed_questionnaire_limit");
+                        return View();
+                    }
+                }
+                ViewData["Title"] = localizer.GetLocalizedHtmlString(Constant.SETTINGS_HEADER_ADD)
+                .RemoveTags().Value;
+                return View();
+            }
+            else if (settingType == Constant.SETTING_TYPE_EDIT)
+            {
+                // Edit is refused whenever the validator reports any fixes; an empty
+                // FixesToBeDisplayed is the only value that lets the request continue to the
+                // access check and title setup.
+                string validationMessage = questionnaireValidator.Validate(new QuestionnaireValidationRequest(questionnaireId, useBasicValidation: false)).FixesToBeDisplayed;
+                if (validationMessage != "")
+                {
+                    // Managers who are not administrators get only a generic localized notice,
+                    // while administrators (and anyone else reaching this branch) see the
+                    // validator's fix list itself.
+                    if (User.IsInRole(Constant.ROLE_QUESTIONNAIRE_MANAGERS) && !User.IsInRole(Constant.ROLE_ADMINISTRATORS))
+                    {
+                        TempData["NotCompleted"] = localizer.GetLocalizedHtmlString("nonadmin_questionnaire_not_available");
+                        return View();
+                    }
+                    else
+                    {
+                        TempData["NotCompleted"] = validationMessage;
+                        return View();
+                    }
+                }
+
+                var user = await GetCurrentUserAsync();
+                // Guid.Parse throws for a questionnaireId that is not a GUID, so this call assumes
+                // the id passed validation above in that format.
+                if (!questionnaireIsolationService.CheckIfHasAccess(user.Id, Guid.Parse(questionnaireId)))
+                {
+                    // With no Referer header there is nowhere to send the user back to, so they go
+                    // to the start view with a forbidden alert; otherwise the referrer is carried
+                    // to the 403 page as an encoded GUID.
+                    var redirectUrl = Request.Headers["Referer"].ToString();
+                    if (string.IsNullOrEmpty(redirectUrl))
+                    {
+                        return RedirectToActionWithAlert(Constant.VIEW_GO_0, Constant.ALERT_HTTP_FORBIDDEN, routeValues: new { source = "sndv-1.6" });
+                    }
+                    return RedirectToErrorPage(Constant.REDIRECT_TO_ERROR_403_GUID, redirectUrlGuid: HttpUtility.UrlEncode(Generic.GenerateNonSequentialGuid(redirectUrl)));
+                }
+                // The questionnaire is dereferenced below without a null check, so this relies on
+                // the validation and access check having rejected ids with no matching row.
+                var questionnaire = _context.Questionnaires.FirstOrDefault(q => q.Id.ToString() == questionnaireId); // Retrieve the entire questionnaire
+                // The flag comes from the query string and only adds a warning naming the
+                // questionnaire code; it does not block the page.
+                if (tooMuchTableColumns)
+                {
+                    ViewData["Warning"] = localizer.GetLocalizedHtmlString("too_much_table_columns", questionnaire.Code);
+                }
+                ViewData["Title"] = $"{localizer.GetLocalizedHtmlString("settings_header_edit") + " " + questionnaire.Title}".RemoveTags().Value;
+                return View();
+            }
+            else
+                return RedirectToAction("go0_s2");
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace Zenmeza.QuestionnaireStudioPro.Models
+{
+    public class QuestionnaireTimespans
+    {
+        public int Id { get; set; }
+        public Guid QuestionnaireId { get; set; }
+        public virtual Questionnaire Questionnaire { get; set; }
+        /// <summary>
+        /// Either bound can be null, which leaves that end of the period open.
+        /// </summary>
+        public DateTime? StartDate { get; set; }
+        public DateTime? EndDate { get; set; }
+        public int? UserTaskId { get; set; }
+
+        public virtual UserTask UserTask { get; set; }
+
+    }
+}

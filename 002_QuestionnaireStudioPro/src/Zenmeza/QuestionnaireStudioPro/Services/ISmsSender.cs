@@ -1,0 +1,26 @@
+using AspNet.Security.OAuth.Vkontakte;
+using Zenmeza.QuestionnaireStudioPro.Models;
+using Zenmeza.QuestionnaireStudioPro.Resources.Labels;
+using Zenmeza.QuestionnaireStudioPro.SqlRepository;
+using Microsoft.AspNetCore.Identity;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Localization;
+using Microsoft.Extensions.Logging;
+using QuestionnaireStudioPro.Services.Communications.SignalR;
+using QuestionnaireStudioPro.Services.Notificator;
+using System.Net.Mail;
+using System.Threading.Tasks;
+
+namespace Zenmeza.QuestionnaireStudioPro.Services
+{
+    public interface ISmsSender
+    {
+        /// <summary>
+        /// Returns an array of strings per send rather than a single status, so callers must handle
+        /// several values.
+        /// </summary>
+        Task<string[]> SendSmsAsync(string number, string message);
+    }
+
+}
