@@ -5,16 +5,13 @@ namespace QuestionnaireStudioPro.Controllers
 {
     using Zenmeza.QuestionnaireStudioPro.ModelHelpers;
     using Zenmeza.QuestionnaireStudioPro.Models;
-    using Zenmeza.QuestionnaireStudioPro.Models.Helpers;
     using Microsoft.AspNetCore.Authorization;
     using Microsoft.AspNetCore.Hosting;
     using Microsoft.AspNetCore.Identity;
     using Microsoft.AspNetCore.Mvc;
     using Microsoft.EntityFrameworkCore;
     using Microsoft.Extensions.Caching.Memory;
-    using QuestionnaireStudioPro.Helpers.Extensions;
     using QuestionnaireStudioPro.Services.AppSettings;
-    using QuestionnaireStudioPro.Services.Client;
     using Serilog;
     using System;
     using System.Collections.Generic;

@@ -2,7 +2,6 @@ using Zenmeza.QuestionnaireStudioPro.Filters;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Data;
-using Zenmeza.QuestionnaireStudioPro.Data.DTO;
 using Zenmeza.QuestionnaireStudioPro.ModelHelpers;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Http;
@@ -12,9 +11,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System;
-using Zenmeza.QuestionnaireStudioPro.ViewModels.QsPanel;
 using System.ComponentModel.DataAnnotations;
-using Zenmeza.QuestionnaireStudioPro.ViewModels;
 namespace QuestionnaireStudioPro.Controllers
 {
     public partial class AnalyticsBasicController : Controller

@@ -1,10 +1,8 @@
 #nullable disable
 using Zenmeza.QuestionnaireStudioPro.Filters;
 using Zenmeza.QuestionnaireStudioPro.ModelHelpers;
-using Zenmeza.QuestionnaireStudioPro.Extentions;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.Utils;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;

@@ -17,8 +17,6 @@ using Newtonsoft.Json;
 using Zenmeza.QuestionnaireStudioPro.Filters;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
-using Zenmeza.QuestionnaireStudioPro.Infrastructure.Exceptions;
-using Zenmeza.QuestionnaireStudioPro.Models.QuestionnaireViewModels;
 using QuestionnaireStudioPro.Models.AnaliyticsViewModels;
 namespace QuestionnaireStudioPro.Controllers
 {

@@ -6,7 +6,6 @@ using Zenmeza.QuestionnaireStudioPro.Models;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
-using QuestionnaireStudioPro.Helpers;
 using QuestionnaireStudioPro.Models;
 using QuestionnaireStudioPro.Models.AnaliyticsViewModels;
 using QuestionnaireStudioPro.Services;

@@ -14,7 +14,6 @@ using Microsoft.Extensions.Configuration;
 using Zenmeza.QuestionnaireStudioPro.ModelHelpers;
 using Microsoft.AspNetCore.Identity;
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.Helpers;
 using Microsoft.Extensions.Localization;
 
 namespace QuestionnaireStudioPro.Controllers

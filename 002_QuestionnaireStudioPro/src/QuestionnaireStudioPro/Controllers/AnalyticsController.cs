@@ -10,7 +10,6 @@ using Zenmeza.QuestionnaireStudioPro.Data;
 using Zenmeza.QuestionnaireStudioPro.Filters;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.Services.Editor;
 using Zenmeza.QuestionnaireStudioPro.Services.License;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Hosting;
@@ -27,16 +26,11 @@ using Npgsql;
 using QuestionnaireStudioPro.Models.AnaliyticsViewModels;
 using QuestionnaireStudioPro.Services;
 using QuestionnaireStudioPro.Services.AppSettings;
-using QuestionnaireStudioPro.Services.Managers;
 using QuestionnaireStudioPro.Services.Scheduling;
 using Quartz;
-using Zenmeza.QuestionnaireStudioPro.Extensions;
 using Microsoft.Extensions.Options;
-using QuestionnaireStudioPro.Services.Storage;
 using System.IO;
 using Microsoft.Extensions.Primitives;
-using QuestionnaireStudioPro.Utils;
-using Zenmeza.QuestionnaireStudioPro.Services.Managers;
 
 namespace QuestionnaireStudioPro.Controllers
 {

@@ -2,13 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using Zenmeza.QuestionnaireStudioPro.Authorization;
 using Zenmeza.QuestionnaireStudioPro.Data;
 using Zenmeza.QuestionnaireStudioPro.Filters;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using Zenmeza.QuestionnaireStudioPro.ModelHelpers;
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.Models.BI;
 using Zenmeza.QuestionnaireStudioPro.Services;
 using HtmlAgilityPack;
 using Microsoft.AspNetCore.Authorization;
@@ -24,7 +22,6 @@ using Newtonsoft.Json;
 using QuestionnaireStudioPro.Data;
 using QuestionnaireStudioPro.Infrastructure;
 using QuestionnaireStudioPro.Models.AnaliyticsViewModels;
-using QuestionnaireStudioPro.Models.ViewModels.Analytics;
 using static QuestionnaireStudioPro.Helpers.ElasticsearchHelper;
 
 namespace QuestionnaireStudioPro.Controllers

@@ -1,6 +1,5 @@
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.ViewModels;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Configuration;

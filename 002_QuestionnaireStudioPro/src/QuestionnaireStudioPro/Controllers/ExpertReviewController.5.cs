@@ -2,7 +2,6 @@
 
 using System.Net.Mail;
 using System.Security.Claims;
-using Zenmeza.QuestionnaireStudioPro.Model;
 using Zenmeza.QuestionnaireStudioPro.Models;
 
 using Microsoft.AspNetCore.Authorization;

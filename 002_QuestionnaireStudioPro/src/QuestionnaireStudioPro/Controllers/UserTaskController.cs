@@ -1,5 +1,4 @@
 using Zenmeza.QuestionnaireStudioPro.Data;
-using Zenmeza.QuestionnaireStudioPro.Micro;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Models.UserManagerViewModels;
 using Zenmeza.QuestionnaireStudioPro.ModelHelpers;

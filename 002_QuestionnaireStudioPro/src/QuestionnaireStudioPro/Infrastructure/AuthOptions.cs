@@ -1,4 +1,3 @@
-using Microsoft.IdentityModel.Tokens;
 using System.Text;
 
 namespace QuestionnaireStudioPro.Infrastructure

@@ -1,8 +1,6 @@
 using System;
 using System.Text.RegularExpressions;
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.Models.ConnectSRVC;
-using Zenmeza.QuestionnaireStudioPro.ViewModels;
 using Microsoft.AspNetCore.Mvc.Rendering;
 
 namespace QuestionnaireStudioPro.ModelHelpers

@@ -1,5 +1,4 @@
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.Resources.Labels;
 using HtmlAgilityPack;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

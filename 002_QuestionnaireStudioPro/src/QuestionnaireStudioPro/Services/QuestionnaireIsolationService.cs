@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
-using Zenmeza.EIOS.Base.Encrypting;
 using Zenmeza.QuestionnaireStudioPro.Data;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using Microsoft.EntityFrameworkCore;

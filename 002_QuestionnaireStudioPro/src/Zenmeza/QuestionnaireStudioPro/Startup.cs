@@ -1,6 +1,5 @@
 using Zenmeza.QuestionnaireStudioPro.Data;
 using Zenmeza.QuestionnaireStudioPro.Filters;
-using Zenmeza.QuestionnaireStudioPro.Helpers;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
 using Zenmeza.QuestionnaireStudioPro.Models;
@@ -55,10 +54,8 @@ using QuestionnaireStudioPro.Infrastructure.SqlHelper;
 using QuestionnaireStudioPro.Services;
 using QuestionnaireStudioPro.Services.Account;
 using QuestionnaireStudioPro.Services.Cache;
-using QuestionnaireStudioPro.Services.Logging;
 using QuestionnaireStudioPro.Services.QuestionnaireValidation;
 using QuestionnaireStudioPro.Services.QuestionnaireValidation.QuestionsValidation;
-using QuestionnaireStudioPro.Services.QuestionnaireValidation.QuestionsValidation.Validators;
 using QuestionnaireStudioPro.Services.Scheduling;
 using QuestionnaireStudioPro.Services.Smsc;
 using QuestionnaireStudioPro.Services.UserTasks;

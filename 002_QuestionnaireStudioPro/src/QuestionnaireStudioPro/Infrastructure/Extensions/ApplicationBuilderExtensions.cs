@@ -1,6 +1,5 @@
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
-using Zenmeza.Entities;
 using Microsoft.AspNetCore.Authentication;
 using System;
 

@@ -1,5 +1,4 @@
 using Dapper;
-using Microsoft.SqlServer.TransactSql.ScriptDom;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,4 @@
 using Zenmeza.QuestionnaireStudioPro.Models;
-using QuestionnaireStudioPro.Db.AspNetIdentity;
-using QuestionnaireStudioPro.Db.UserTasks;
 using QuestionnaireStudioPro.Models.UserTaskViewModels;
 using System;
 using System.Collections.Generic;

@@ -5,7 +5,6 @@ using HtmlAgilityPack;
 using Microsoft.AspNetCore.Identity;
 using Newtonsoft.Json;
 using QuestionnaireStudioPro.Models.UserTaskViewModels;
-using QuestionnaireStudioPro.Shared;
 
 namespace QuestionnaireStudioPro.Services.UserTasks;
 

@@ -1,5 +1,4 @@
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.Services.Repositories;
 using QuestionnaireStudioPro.Models;
 using QuestionnaireStudioPro.Models.UserTaskViewModels;
 

@@ -8,7 +8,6 @@ using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using QuestionnaireStudioPro.Models.UserTaskViewModels;
 using Microsoft.AspNetCore.Identity;
-using QuestionnaireStudioPro.Helpers;
 
 namespace QuestionnaireStudioPro.Services.UserTasks
 {

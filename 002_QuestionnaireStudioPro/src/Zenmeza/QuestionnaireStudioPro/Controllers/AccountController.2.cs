@@ -5,7 +5,6 @@ using System.Security.Claims;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Zenmeza.QuestionnaireStudioPro.Models.AccountViewModels;
-using Zenmeza.QuestionnaireStudioPro.Helpers;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Services;
 using Microsoft.AspNetCore.Antiforgery;
@@ -17,10 +16,6 @@ using Microsoft.Extensions.Localization;
 using Newtonsoft.Json;
 using Microsoft.Extensions.Configuration;
 using System.Net.Http;
-using Zenmeza.QuestionnaireStudioPro.Models.Email;
-using Zenmeza.QuestionnaireStudioPro.Models.PhoneProviderModels;
-using Zenmeza.QuestionnaireStudioPro.Models.PhoneProviderModels.SMSCRequests;
-using Zenmeza.QuestionnaireStudioPro.Models.PhoneProviderModels.SMSCResponse;
 using Microsoft.Extensions.Caching.Memory;
 using System.Security.Cryptography;
 using QuestionnaireStudioPro.Controllers;
@@ -30,7 +25,6 @@ using QuestionnaireStudioPro.Services;
 using Microsoft.EntityFrameworkCore;
 using QuestionnaireStudioPro.Services.Account;
 using QuestionnaireStudioPro.Services.Account.Models;
-using Zenmeza.QuestionnaireStudioPro.Models.FilterModels;
 using RouteAttribute = Microsoft.AspNetCore.Mvc.RouteAttribute;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers

@@ -12,7 +12,6 @@ using Microsoft.AspNetCore.Authentication;
 using Serilog;
 using Zenmeza.QuestionnaireStudioPro.Models.AccountViewModels;
 using QuestionnaireStudioPro.Services.Account.Models;
-using QuestionnaireStudioPro.Helpers.Cryptography;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
@@ -22,16 +21,10 @@ using System.Web;
 using Microsoft.Extensions.Caching.Memory;
 using Zenmeza.QuestionnaireStudioPro.Services;
 using Microsoft.EntityFrameworkCore;
-using Zenmeza.EIOS.Base.Encrypting;
-using ChangeTracker.Sync;
-using Zenmeza.QuestionnaireStudioPro.Helpers;
 using Microsoft.Extensions.Localization;
-using ChangeTracker;
 using AspNet.Security.OAuth.Vkontakte;
 using System.IO;
 using Newtonsoft.Json;
-using PasswordGenerator;
-using Zenmeza.QuestionnaireStudioPro.Services.Account.Models;
 using Microsoft.AspNetCore.DataProtection;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
-using Zenmeza.QuestionnaireStudioPro.Helpers.Constants;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Models.AccountViewModels;
 using Zenmeza.QuestionnaireStudioPro.Services;
@@ -19,7 +18,6 @@ using QuestionnaireStudioPro.Models;
 using QuestionnaireStudioPro.Models.AccountViewModels;
 using Serilog;
 using System.Web;
-using QuestionnaireStudioPro.Helpers.Cryptography;
 using QuestionnaireStudioPro.Services.Smsc;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers

@@ -1,4 +1,3 @@
-using Zenmeza.QuestionnaireStudioPro.Initializer;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Models.AccountViewModels;
 using Zenmeza.QuestionnaireStudioPro.Services;

@@ -13,7 +13,6 @@ using Microsoft.AspNetCore.Hosting;
 using System.IO;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Caching.Memory;
-using QuestionnaireStudioPro.Core.Interfaces;
 using QuestionnaireStudioPro.Infrastructure;
 using QuestionnaireStudioPro.Models;
 using QuestionnaireStudioPro.Services;

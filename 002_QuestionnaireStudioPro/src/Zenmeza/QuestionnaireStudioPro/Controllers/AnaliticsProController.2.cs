@@ -13,7 +13,6 @@ using Serilog;
 using Microsoft.AspNetCore.Http.HttpResults;
 using Zenmeza.QuestionnaireStudioPro.ModelHelpers;
 using Microsoft.AspNetCore.Mvc.ModelBinding;
-using Zenmeza.QuestionnaireStudioPro.ViewModels;
 using System;
 using Microsoft.AspNetCore.Routing;
 using Microsoft.AspNetCore.Http;

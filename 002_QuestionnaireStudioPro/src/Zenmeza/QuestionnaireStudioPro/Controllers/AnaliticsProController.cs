@@ -1,8 +1,6 @@
 using Zenmeza.QuestionnaireStudioPro.Data;
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.Models.Analitics;
 using Zenmeza.QuestionnaireStudioPro.ModelHelpers;
-using Zenmeza.QuestionnaireStudioPro.ModelHelpers.Analitics;
 using Zenmeza.QuestionnaireStudioPro.Services;
 using Zenmeza.QuestionnaireStudioPro.Services.License;
 using HtmlAgilityPack;
@@ -24,7 +22,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
 using System.Text.RegularExpressions;
-using QuestionnaireStudioPro.Services.DataAccess;
 using Npgsql;
 using System.IO;
 using System.Dynamic;

@@ -19,7 +19,6 @@ using Microsoft.Extensions.Localization;
 using Newtonsoft.Json.Linq;
 using Novell.Directory.Ldap;
 using QuestionnaireStudioPro.Infrastructure;
-using QuestionnaireStudioPro.Infrastructure.DaData;
 using QuestionnaireStudioPro.Infrastructure.License;
 using QuestionnaireStudioPro.Models;
 using QuestionnaireStudioPro.Models.AccountViewModels;

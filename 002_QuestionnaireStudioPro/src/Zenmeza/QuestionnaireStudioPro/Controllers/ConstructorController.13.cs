@@ -1,18 +1,11 @@
 using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
-using Zenmeza.QuestionnaireStudioPro.Models.Accordion;
-using Zenmeza.QuestionnaireStudioPro.Services.FormBuilder;
-using Zenmeza.QuestionnaireStudioPro.ViewModels.Constructor;
-using Zenmeza.QuestionnaireStudioPro.ViewModels.Filter;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Caching.Memory;
 using Microsoft.Extensions.Options;
 using Newtonsoft.Json;
-using QuestionnaireStudioPro.API.Models.FormBuilder;
-using QuestionnaireStudioPro.Examples;
 using QuestionnaireStudioPro.Infrastructure;
 using QuestionnaireStudioPro.Services.QuestionnaireValidation;
-using QuestionnaireStudioPro.ViewModels;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {

@@ -1,10 +1,6 @@
-using Zenmeza.QuestionnaireStudioPro.Controllers.Core;
-using Zenmeza.QuestionnaireStudioPro.Extensions;
-using Zenmeza.QuestionnaireStudioPro.Infrastructure.Constants;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Services;
-using Zenmeza.QuestionnaireStudioPro.ViewModels;
 using HtmlAgilityPack;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;

@@ -1,10 +1,5 @@
 using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
-using Zenmeza.QuestionnaireStudioPro.Infrastructure.Utilities;
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.Models.Auth;
-using Zenmeza.QuestionnaireStudioPro.Models.Constant;
-using Zenmeza.QuestionnaireStudioPro.Models.Helper;
-using Zenmeza.QuestionnaireStudioPro.ViewModels.HTML;
 using HtmlAgilityPack;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Identity;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Models.ConstructorViewModels;
-using Zenmeza.QuestionnaireStudioPro.Services.ConstructorServices;
 using Zenmeza.QuestionnaireStudioPro.Services;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;

@@ -2,27 +2,10 @@
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {
-    using AutoMapper;
-    using Zenmeza.QuestionnaireStudioPro.App.ViewModels;
-    using Zenmeza.QuestionnaireStudioPro.Domain.ModelExtensions;
     using Zenmeza.QuestionnaireStudioPro.Infrastructure;
     using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
-    using Zenmeza.QuestionnaireStudioPro.Infrastructure.Services;
-    using Zenmeza.QuestionnaireStudioPro.Infrastructure.Settings;
     using Zenmeza.QuestionnaireStudioPro.Models;
     using Zenmeza.QuestionnaireStudioPro.Services;
-    using Zenmeza.QuestionnaireStudioPro.Services.Constructor;
-    using Zenmeza.QuestionnaireStudioPro.Services.Constructor.QuestionGenerators;
-    using Zenmeza.QuestionnaireStudioPro.Services.Constructor.RulesProcessor;
-    using Zenmeza.QuestionnaireStudioPro.Services.IOS;
-    using Zenmeza.QuestionnaireStudioPro.Services.QuestionnaireGenerator;
-    using Zenmeza.QuestionnaireStudioPro.Services.Utilities;
-    using Zenmeza.QuestionnaireStudioPro.ViewModels.Requests;
-    using Zenmeza.QuestionnaireStudioPro.ViewModels.Requests.QuestionMetadataRequests;
-    using Zenmeza.QuestionnaireStudioPro.ViewModels.Requests.QuestionRequests;
-    using Zenmeza.QuestionnaireStudioPro.ViewModels.Response;
-    using Zenmeza.QuestionnaireStudioPro.ViewModels.Response.QuestionMetadataResponses;
-    using Zenmeza.QuestionnaireStudioPro.ViewModels.Response.QuestionResponses;
     using Microsoft.AspNetCore.Mvc;
     using Microsoft.EntityFrameworkCore;
     using Microsoft.Extensions.Caching.Memory;
@@ -35,9 +18,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
     using System.Linq;
     using System.Linq.Expressions;
     using System.Threading.Tasks;
-    using Zenmeza.QuestionnaireStudioPro.Services.Constructor.QuestionComplicatedLogic.QuestionGenerators;
-    using Zenmeza.QuestionnaireStudioPro.Services.Constructor.QuestionComplicatedLogic.ComplicatedLogic;
-    using Zenmeza.QuestionnaireStudioPro.Exceptions;
 
     public partial class ConstructorController : Controller
     {

@@ -1,8 +1,5 @@
-using Zenmeza.QuestionnaireStudioPro.Constants;
 using Zenmeza.QuestionnaireStudioPro.Data;
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.Service;
-using Zenmeza.QuestionnaireStudioPro.ViewModels;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
 

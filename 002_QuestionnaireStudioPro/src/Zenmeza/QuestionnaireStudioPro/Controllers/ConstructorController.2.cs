@@ -9,8 +9,6 @@ using Microsoft.AspNetCore.Mvc.Rendering;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.ChangeTracking;
 using Microsoft.AspNetCore.Antiforgery;
-using Zenmeza.QuestionnaireStudioPro.Infrastructure.Extensions;
-using Zenmeza.QuestionnaireStudioPro.Infrastructure.Services;
 
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers

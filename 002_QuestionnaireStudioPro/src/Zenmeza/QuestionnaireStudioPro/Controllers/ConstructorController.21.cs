@@ -1,6 +1,5 @@
 #region using
 
-using Zenmeza.QuestionnaireStudioPro.EntityFramework;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Models.ConstructorViewModels;
 using Zenmeza.QuestionnaireStudioPro.Services;

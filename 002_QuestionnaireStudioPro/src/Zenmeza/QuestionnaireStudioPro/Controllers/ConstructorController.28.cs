@@ -1,8 +1,5 @@
-using Zenmeza.QuestionnaireStudioPro.Infrastructure.ActionResults;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.ViewModels.API;
-using Zenmeza.QuestionnaireStudioPro.ViewModels.Constructor;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;

@@ -6,11 +6,8 @@ using EnyimMemcachedCore;
 using Zenmeza.QuestionnaireStudioPro.Data;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.Resources;
 using Zenmeza.QuestionnaireStudioPro.Services;
 using Zenmeza.QuestionnaireStudioPro.Services.License;
-using Zenmeza.QuestionnaireStudioPro.Services.Notification;
-using Zenmeza.QuestionnaireStudioPro.Services.StatisticCalcService;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
@@ -23,12 +20,8 @@ using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using QuestionnaireStudioPro.Services.Notification;
 using QuestionnaireStudioPro.Services.QuestionnaireValidation;
-using QuestionnaireStudioPro.Services.QuestionnaireValidation.QuestionPageAlertValidation;
 using QuestionnaireStudioPro.Services.QuestionnaireValidation.QuestionsValidation;
-using QuestionnaireStudioPro.Services.QuestionnaireValidation.QuestionsWrongLogicValidation;
-using QuestionnaireStudioPro.Services.QuestionnaireValidation.QuestionUnreachableLogicValidation;
 using System.Xml.Linq;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers

@@ -3,15 +3,8 @@ using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Localization;
 using Zenmeza.QuestionnaireStudioPro.Data;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
-using Zenmeza.QuestionnaireStudioPro.Infrastructure.Enums;
-using Zenmeza.QuestionnaireStudioPro.Infrastructure.Files;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
-using Zenmeza.QuestionnaireStudioPro.Infrastructure.Helpers;
-using Zenmeza.QuestionnaireStudioPro.Infrastructure.Models;
-using Zenmeza.QuestionnaireStudioPro.Infrastructure.Services;
-using Zenmeza.QuestionnaireStudioPro.Infrastructure.Services.ConstructorService;
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.Models.AnswerViewModels;
 using Zenmeza.QuestionnaireStudioPro.Models.ConstructorViewModels;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers

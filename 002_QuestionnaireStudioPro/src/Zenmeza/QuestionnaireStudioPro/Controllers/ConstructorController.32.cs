@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Zenmeza.QuestionnaireStudioPro.Configuration;
 using Zenmeza.QuestionnaireStudioPro.Data;
-using Zenmeza.QuestionnaireStudioPro.Infrastructure.ResultAttributes;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Models.ConstructorViewModels;
 
@@ -12,12 +10,8 @@ using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Mvc.Rendering;
 using Microsoft.EntityFrameworkCore;
-using Zenmeza.QuestionnaireStudioPro.Settings.Constructor;
-using Zenmeza.QuestionnaireStudioPro.Helpers.Client;
-using Zenmeza.QuestionnaireStudioPro.Extensions;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using Newtonsoft.Json;
-using Zenmeza.QuestionnaireStudioPro.Components.Constructor;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {

@@ -9,24 +9,13 @@ using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Authentication;
-using QuestionnaireStudioPro.Models.Cognitive;
-using Zenmeza.QuestionnaireStudioPro.Models.ViewModels;
-using Zenmeza.QuestionnaireStudioPro.Models.ConstructorViewModel;
-using Zenmeza.QuestionnaireStudioPro.Models.ResponseViewModels;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using Zenmeza.QuestionnaireStudioPro.Services;
-using Zenmeza.QuestionnaireStudioPro.Library.Services;
-using PopiLock;
 using Serilog;
-using QuestionnaireStudioPro.Services.Task;
 using QuestionnaireStudioPro.Services.AppSettings;
 using Quartz;
-using QuestionnaireStudioPro.Models.TranslationViewModels;
-using QuestionnaireStudioPro.Services.PopiAct;
-using QuestionnaireStudioPro.Models.Internal;
 using Microsoft.AspNetCore.Http;
 using QuestionnaireStudioPro.Infrastructure.Extensions;
-using StudioPro.ServiceInterface.Models;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {

@@ -4,8 +4,6 @@ using System.Threading.Tasks;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Zenmeza.QuestionnaireStudioPro.Data;
-using Zenmeza.QuestionnaireStudioPro.ViewModels;
-using Zenmeza.QuestionnaireStudioPro.Interfaces.Services;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
 using Microsoft.AspNetCore.Authorization;
 using Newtonsoft.Json;

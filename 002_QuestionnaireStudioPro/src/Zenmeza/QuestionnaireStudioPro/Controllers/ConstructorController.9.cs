@@ -1,7 +1,6 @@
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Models.ConstructorViewModels;
 using Zenmeza.QuestionnaireStudioPro.Data;
-using Zenmeza.QuestionnaireStudioPro.Infrastructure.SignalR;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
 using Newtonsoft.Json.Linq;

@@ -3,7 +3,6 @@ using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Models.ConstructorViewModels;
-using Zenmeza.QuestionnaireStudioPro.Models.QuestionnaireViewModels;
 using Zenmeza.QuestionnaireStudioPro.Services;
 using Zenmeza.QuestionnaireStudioPro.Services.License;
 using System;

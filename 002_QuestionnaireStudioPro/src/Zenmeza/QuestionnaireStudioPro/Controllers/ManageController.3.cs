@@ -8,7 +8,6 @@ using Zenmeza.QuestionnaireStudioPro.Controllers;
 using Zenmeza.QuestionnaireStudioPro.Filters;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Models.ManageViewModels;
-using Zenmeza.QuestionnaireStudioPro.Models.Security;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;

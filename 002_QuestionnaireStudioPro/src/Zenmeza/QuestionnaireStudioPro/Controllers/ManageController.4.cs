@@ -11,7 +11,6 @@ using Microsoft.AspNetCore.Mvc.Rendering;
 using Microsoft.EntityFrameworkCore;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Models.ManageViewModels;
-using Zenmeza.QuestionnaireStudioPro.Services.KladrService;
 using Serilog;
 
 #endregion

@@ -13,11 +13,7 @@ using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Caching.Memory;
 using Microsoft.Extensions.Configuration;
-using QuestionnaireStudioPro.Helpers;
 using QuestionnaireStudioPro.Models;
-using QuestionnaireStudioPro.Models.QuestionnaireModels;
-using QuestionnaireStudioPro.Models.ResearchMemberModels;
-using QuestionnaireStudioPro.SMS;
 using Serilog;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers

@@ -14,7 +14,6 @@ using Microsoft.AspNetCore.Identity;
 using Microsoft.Extensions.Caching.Memory;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Microsoft.EntityFrameworkCore;
-using Zenmeza.QuestionnaireStudioPro.Services.Interfaces;
 using Serilog;
 using Microsoft.Extensions.Localization;
 using System.Reflection;
@@ -22,7 +21,6 @@ using Microsoft.AspNetCore.Hosting;
 using System.IO;
 using Microsoft.Extensions.Configuration;
 using QuestionnaireStudioPro.Services.AppSettings;
-using Zenmeza.QuestionnaireStudioPro.Services.Logging;
 using Zenmeza.QuestionnaireStudioPro.Filters;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers

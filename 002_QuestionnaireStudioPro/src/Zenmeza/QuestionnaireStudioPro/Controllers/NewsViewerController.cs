@@ -10,7 +10,6 @@ using Microsoft.Extensions.Caching.Memory;
 using Serilog;
 using Zenmeza.QuestionnaireStudioPro.Filters;
 using Zenmeza.QuestionnaireStudioPro.Models.NewsViewerViewModels;
-using QuestionnaireStudioPro.Services.Accounts;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {

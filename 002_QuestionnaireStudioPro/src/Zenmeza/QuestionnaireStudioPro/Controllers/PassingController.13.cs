@@ -1,8 +1,6 @@
 using Zenmeza.QuestionnaireStudioPro.Filters;
-using Zenmeza.QuestionnaireStudioPro.Helpers;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.WordInjection;
 using HtmlAgilityPack;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Hosting;

@@ -18,11 +18,7 @@ using Newtonsoft.Json.Linq;
 
 using Zenmeza.QuestionnaireStudioPro.Data;
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.Models.IdentityModels;
-using Zenmeza.QuestionnaireStudioPro.Models.MarkChoiceQuestionViewModels;
-using Zenmeza.QuestionnaireStudioPro.Models.MatrixQuestionViewModels;
 using Zenmeza.QuestionnaireStudioPro.Models.PassingViewModels;
-using Zenmeza.QuestionnaireStudioPro.Models.PollQuestionViewModels;
 using QuestionnaireStudioPro.Infrastructure;
 using Microsoft.Extensions.Hosting;
 

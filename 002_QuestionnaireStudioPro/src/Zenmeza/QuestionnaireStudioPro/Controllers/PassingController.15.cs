@@ -9,7 +9,6 @@ using Microsoft.EntityFrameworkCore;
 using Newtonsoft.Json.Linq;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Models.PassingViewModels;
-using Zenmeza.QuestionnaireStudioPro.Models.WebModels;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using System.Collections.Specialized;
 

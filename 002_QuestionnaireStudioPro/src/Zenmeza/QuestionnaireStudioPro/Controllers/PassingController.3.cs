@@ -11,7 +11,6 @@ using Microsoft.EntityFrameworkCore;
 using QuestionnaireStudioPro.Infrastructure;
 using Serilog;
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.Models.QuestionnaireViewModels;
 using Zenmeza.QuestionnaireStudioPro.Services;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using HtmlAgilityPack;

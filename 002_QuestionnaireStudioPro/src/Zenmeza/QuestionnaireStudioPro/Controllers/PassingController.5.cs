@@ -22,7 +22,6 @@ using System.Threading.Tasks;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using Npgsql;
 using Microsoft.AspNetCore.Html;
-using Zenmeza.QuestionnaireStudioPro.Infrastructure.Aggregates;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {

@@ -11,7 +11,6 @@ using System.Data.Common;
 using Zenmeza.QuestionnaireStudioPro.Filters;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using System.Linq.Expressions;
-using Zenmeza.QuestionnaireStudioPro.ComplexDataModels;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Models.PassingViewModels;
 using Microsoft.AspNetCore.Authentication;

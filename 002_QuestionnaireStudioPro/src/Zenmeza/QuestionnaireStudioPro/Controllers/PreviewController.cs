@@ -4,7 +4,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
     using System.Linq;
     using System.Threading.Tasks;
 
-    using Zenmeza.QuestionnaireStudioPro.Controllers.Helpers;
     using Zenmeza.QuestionnaireStudioPro.Data;
     using Zenmeza.QuestionnaireStudioPro.Infrastructure;
     using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;

@@ -1,13 +1,9 @@
 using System.Data;
-using Zenmeza.Framework.Utils;
-using Zenmeza.QuestionnaireStudioPro.Authorization;
 using Zenmeza.QuestionnaireStudioPro.Data;
 using Zenmeza.QuestionnaireStudioPro.Filters;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Services;
-using Zenmeza.QuestionnaireStudioPro.TagHelpers;
-using ExpertReviewManger.Models;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Identity;
 using Microsoft.AspNetCore.Mvc;
@@ -18,7 +14,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using QuestionnaireStudioPro.Models;
 using System.Diagnostics.CodeAnalysis;
-using TagHelpers;
 using static Zenmeza.QuestionnaireStudioPro.Infrastructure.Filtering;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers

@@ -1,8 +1,6 @@
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Filters;
-using Zenmeza.QuestionnaireStudioPro.Models.ViewModels;
-using Zenmeza.QuestionnaireStudioPro.Models.ViewModels.Tables;
 using QuestionnaireStudioPro.ModelHelpers;
 using Microsoft.AspNetCore.Identity;
 using Microsoft.AspNetCore.Mvc;
@@ -13,7 +11,6 @@ using QuestionnaireStudioPro.Models;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Zenmeza.QuestionnaireStudioPro.Models.Services;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {

@@ -1,16 +1,7 @@
 using Zenmeza.QuestionnaireStudioPro.Filters;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
-using Zenmeza.QuestionnaireStudioPro.Infrastructure.Helpers;
-using Zenmeza.QuestionnaireStudioPro.Interfaces.Datastore;
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.Models.Encoding;
 using Zenmeza.QuestionnaireStudioPro.Models.ReportsManagerViewModels;
-using Zenmeza.QuestionnaireStudioPro.Models.SettingsManager;
-using Zenmeza.QuestionnaireStudioPro.Models.Varchart;
-using Zenmeza.QuestionnaireStudioPro.Services.Admin;
-using Zenmeza.QuestionnaireStudioPro.Services.Exports;
-using Zenmeza.QuestionnaireStudioPro.Services.ScoringParams;
-using Zenmeza.QuestionnaireStudioPro.Stores;
 using HtmlAgilityPack;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Hosting;

@@ -1,10 +1,6 @@
-using ExpressMapperExtentions;
 using Zenmeza.QuestionnaireStudioPro.Filters;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
-using Zenmeza.QuestionnaireStudioPro.Infrastructure.CookieKeys;
-using Zenmeza.QuestionnaireStudioPro.Infrastructure.HighCharts;
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.Models.Enums;
 using Microsoft.AspNetCore.Authentication;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Http;

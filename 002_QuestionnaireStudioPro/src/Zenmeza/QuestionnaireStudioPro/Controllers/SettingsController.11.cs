@@ -1,7 +1,5 @@
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Models.SettingsViewModels;
-using Zenmeza.QuestionnaireStudioPro.ServicesLayer;
-using Zenmeza.QuestionnaireStudioPro.ViewModels;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore.Internal;
@@ -14,8 +12,6 @@ using Serilog;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using Zenmeza.QuestionnaireStudioPro.Infrastructure.Constants;
-using Zenmeza.QuestionnaireStudioPro.Infrastructure.Extensions;
 using Zenmeza.QuestionnaireStudioPro.Services;
 using QuestionnaireStudioPro.Services;
 using QuestionnaireStudioPro.Services.QuestionnaireValidation;

@@ -10,7 +10,6 @@ using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using Zenmeza.QuestionnaireStudioPro.Filters;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
-using Zenmeza.QuestionnaireStudioPro.Models.ViewModels;
 using Serilog;
 using QuestionnaireStudioPro.Models.UserTaskViewModels;
 using Newtonsoft.Json;

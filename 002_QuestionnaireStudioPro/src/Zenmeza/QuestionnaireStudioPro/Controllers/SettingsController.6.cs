@@ -1,11 +1,7 @@
-using Zenmeza.QuestionnaireStudioPro.Controllers.GeneralControllers;
 using Zenmeza.QuestionnaireStudioPro.Data;
 using Zenmeza.QuestionnaireStudioPro.Filters;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.Services.Email;
-using Zenmeza.QuestionnaireStudioPro.ViewModels;
-using Zenmeza.QuestionnaireStudioPro.ViewModels.Settings;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;

@@ -9,16 +9,12 @@ using Microsoft.AspNetCore.Mvc;
 using Zenmeza.QuestionnaireStudioPro.Models.SettingsViewModels;
 using Microsoft.EntityFrameworkCore;
 using Newtonsoft.Json;
-using Zenmeza.QuestionnaireStudioPro.Infrastructure.Globalization;
-using Zenmeza.QuestionnaireStudioPro.Models.SharedViewModels;
 using Microsoft.Extensions.Caching.Memory;
 using Microsoft.Extensions.Options;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
-using Zenmeza.QuestionnaireStudioPro.Infrastructure.Helpers;
 using Zenmeza.QuestionnaireStudioPro.Filters;
 using Microsoft.AspNetCore.Localization;
 using Microsoft.Extensions.Caching.Distributed;
-using Zenmeza.QuestionnaireStudioPro.Models.QuestionnaireNameUrlViewModels;
 using QuestionnaireStudioPro.Models;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers

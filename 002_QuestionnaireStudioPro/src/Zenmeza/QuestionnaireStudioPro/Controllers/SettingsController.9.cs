@@ -9,18 +9,12 @@ using System.Threading.Tasks;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.Libraries;
-using Zenmeza.QuestionnaireStudioPro.Libraries.DB;
-using Zenmeza.QuestionnaireStudioPro.ViewModels;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
-using Zenmeza.QuestionnaireStudioPro.Infrastructure.DataContext;
 using Npgsql;
 using Serilog;
 using QuestionnaireStudioPro.Models;
-using QuestionnaireStudioPro.Libraries;
 using QuestionnaireStudioPro.Infrastructure;
 using QuestionnaireStudioPro.Infrastructure.QuestionnaireTableViewsHelper;
-using QuestionnaireStudioPro.Infrastructure.BackgroundProcessing;
 using QuestionnaireStudioPro.Services.QuestionnaireValidation;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers

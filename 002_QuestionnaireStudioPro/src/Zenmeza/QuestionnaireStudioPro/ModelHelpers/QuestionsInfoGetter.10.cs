@@ -1,8 +1,5 @@
-using Express.QuestionarySP_v7.Data;
 using Zenmeza.QuestionnaireStudioPro.Data.QuestionPosition;
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.ViewModels.DataListViewModels;
-using Zenmeza.QuestionnaireStudioPro.ViewModels.RespondentViewModels;
 using Microsoft.AspNetCore.Http;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Configuration;

@@ -1,10 +1,5 @@
-using Zenmeza.QuestionnaireLogicBuilder.Modules.Base;
-using Zenmeza.QuestionnaireLogicBuilder.Modules.ConditionsJsExtention;
-using Zenmeza.QuestionnaireLogicBuilder.Modules.ExpressionConditionsJsExtention;
 using Zenmeza.QuestionnaireStudioPro.Data;
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.Models.FolderViewModels;
-using Zenmeza.QuestionnaireStudioPro.Models.QuestionnaireViewModels;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,4 @@
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.QSUtilities;
-using Zenmeza.QuestionnaireStudioPro.Views.Shared;
 using Microsoft.EntityFrameworkCore;
 
 namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers;

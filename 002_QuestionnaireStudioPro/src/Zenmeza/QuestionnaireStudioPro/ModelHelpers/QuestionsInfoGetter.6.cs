@@ -4,12 +4,10 @@ using System.Net;
 using Microsoft.EntityFrameworkCore;
 using Zenmeza.QuestionnaireStudioPro.Data;
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.Common;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Identity;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Configuration.UserSecrets;
-using Zenmeza.QuestionnaireStudioPro.SaaS.Data;
 using System.Security.Claims;
 
 namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers

@@ -1,24 +1,13 @@
-using Zenmeza.AdminUI.Pro.Controllers;
-using Zenmeza.QuestionnaireStudioPro.BLL.EnumHelper;
-using Zenmeza.QuestionnaireStudioPro.Common.Helpers;
-using Zenmeza.QuestionnaireStudioPro.Common.Interfaces;
 using Zenmeza.QuestionnaireStudioPro.Controllers;
 using Zenmeza.QuestionnaireStudioPro.Data;
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.Models.DTOs;
-using Zenmeza.QuestionnaireStudioPro.Models.Extensions;
-using Zenmeza.QuestionnaireStudioPro.ModelsHelpers;
-using Zenmeza.QuestionnaireStudioPro.ViewModels;
 
 using Microsoft.EntityFrameworkCore;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-using QuestionnaireStudioPro.Common.Helpers;
-using QuestionnaireStudioPro.Common.NotMapped;
 using QuestionnaireStudioPro.Models;
-using QuestionnaireStudioPro.Models.DTOs;
 
 namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
 {

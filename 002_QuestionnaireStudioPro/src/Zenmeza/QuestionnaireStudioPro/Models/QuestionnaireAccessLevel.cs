@@ -1,9 +1,7 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Newtonsoft.Json;
-using Zenmeza.QuestionnaireStudioPro.Models.Helpers;
 using Microsoft.EntityFrameworkCore;
-using Zenmeza.QuestionnaireStudioPro.Resources.Labels;
 
 namespace Zenmeza.QuestionnaireStudioPro.Models
 {

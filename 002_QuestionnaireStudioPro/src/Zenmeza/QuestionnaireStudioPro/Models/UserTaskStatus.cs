@@ -1,4 +1,3 @@
-using Zenmeza.QuestionnaireStudioPro.Resources.Labels;
 using Microsoft.EntityFrameworkCore;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

@@ -1,5 +1,4 @@
 using Zenmeza.QuestionnaireStudioPro.Data;
-using Zenmeza.QuestionnaireStudioPro.Extensions;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Microsoft.Extensions.Caching.Memory;
 using System;

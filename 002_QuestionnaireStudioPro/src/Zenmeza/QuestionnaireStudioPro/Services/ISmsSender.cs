@@ -1,14 +1,10 @@
 using AspNet.Security.OAuth.Vkontakte;
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.Resources.Labels;
-using Zenmeza.QuestionnaireStudioPro.SqlRepository;
 using Microsoft.AspNetCore.Identity;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Localization;
 using Microsoft.Extensions.Logging;
-using QuestionnaireStudioPro.Services.Communications.SignalR;
-using QuestionnaireStudioPro.Services.Notificator;
 using System.Net.Mail;
 using System.Threading.Tasks;
 

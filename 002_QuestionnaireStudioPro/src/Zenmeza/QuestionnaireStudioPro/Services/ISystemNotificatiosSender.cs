@@ -2,17 +2,12 @@ using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Localization;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using System.Threading.Tasks;
-using Zenmeza.QuestionnaireStudioPro.SqlRepository;
-using Zenmeza.QuestionnaireStudioPro.PartialModels;
 using Microsoft.AspNetCore.Http;
-using Zenmeza.QuestionnaireStudioPro.Resources.Labels;
-using QuestionnaireStudioSeedData;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Logging;
 using Microsoft.AspNetCore.Identity;
 using Microsoft.Extensions.Options;
 using static Zenmeza.QuestionnaireStudioPro.Models.ApplicationUser;
-using QuestionnaireStudioPro.Services.Communications.SignalR;
 
 namespace Zenmeza.QuestionnaireStudioPro.Services
 {

@@ -1,8 +1,6 @@
 using Zenmeza.QuestionnaireStudioPro.Models;
 using System;
 using System.Threading.Tasks;
-using Zenmeza.QuestionnaireStudioPro.Models.enums;
-using Zenmeza.QuestionnaireStudioPro.Services.Common;
 using System.Threading;
 using System.Data.Common;
 using Npgsql;

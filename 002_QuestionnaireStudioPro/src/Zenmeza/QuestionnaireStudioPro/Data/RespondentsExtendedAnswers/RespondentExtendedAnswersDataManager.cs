@@ -1,6 +1,4 @@
-using Zenmeza.QuestionnaireStudioPro.Helpers;
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.Models.Common;
 using Microsoft.EntityFrameworkCore;
 using Npgsql;
 using NpgsqlTypes;

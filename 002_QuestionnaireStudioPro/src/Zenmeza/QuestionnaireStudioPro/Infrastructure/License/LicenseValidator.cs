@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Zenmeza.QuestionnaireStudioPro.Data;
 using Zenmeza.QuestionnaireStudioPro.Models;
-using Zenmeza.QuestionnaireStudioPro.Strings;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Caching.Memory;
 using QuestionnaireStudioPro.Infrastructure.License;

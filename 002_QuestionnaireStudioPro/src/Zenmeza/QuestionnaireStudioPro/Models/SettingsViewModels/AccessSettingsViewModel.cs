@@ -1,4 +1,3 @@
-using Zenmeza.QuestionnaireStudioPro.Data.Models;
 
 
 namespace Zenmeza.QuestionnaireStudioPro.Models.SettingsViewModels

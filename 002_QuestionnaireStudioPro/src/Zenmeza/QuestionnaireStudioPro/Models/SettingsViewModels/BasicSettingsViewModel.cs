@@ -1,4 +1,3 @@
-using Zenmeza.QuestionnaireStudioPro.Data.Models;
 using QuestionnaireStudioPro.Services.QuestionnaireValidation;
 
 

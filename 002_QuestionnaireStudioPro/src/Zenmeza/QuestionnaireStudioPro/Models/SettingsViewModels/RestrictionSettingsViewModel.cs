@@ -1,4 +1,3 @@
-using Zenmeza.QuestionnaireStudioPro.Data.Models;
 using System.Collections.Generic;
 
 
