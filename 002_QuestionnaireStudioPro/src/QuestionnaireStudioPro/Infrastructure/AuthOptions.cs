@@ -1,3 +1,4 @@
+using Microsoft.IdentityModel.Tokens;
 using System.Text;
 
 namespace QuestionnaireStudioPro.Infrastructure

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
 using Zenmeza.QuestionnaireStudioPro.Models;
+using Humanizer;
 using Newtonsoft.Json;
 using Quartz;
 

@@ -40,12 +40,7 @@ namespace QuestionnaireStudioPro.Models
         [StringLength(255)]
         public string DataSource { get; set; }
 
-        /// <summary>
-        /// Mapped to the database type transformation_status, which must exist and match the enum
-        /// values.
-        /// </summary>
         [Required]
-        [Column(TypeName = "transformation_status")]
         public TransformationStatus Status { get; set; }
 
         public int RowCount { get; set; }

@@ -3,7 +3,7 @@ using Microsoft.EntityFrameworkCore;
 
 namespace QuestionnaireStudioPro.Services;
 
-public class NameUrlsDestroySchedulerService : IHostedService, IDisposable
+public class NameUrlsDestroySchedulerService : Microsoft.Extensions.Hosting.IHostedService, IDisposable
 {
     private Timer? _timer;
 

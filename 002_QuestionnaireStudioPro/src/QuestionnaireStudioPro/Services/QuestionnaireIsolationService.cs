@@ -10,6 +10,7 @@ using Microsoft.Extensions.Configuration;
 using QuestionnaireStudioPro.Data.PostgreSql;
 using QuestionnaireStudioPro.Models;
 using QuestionnaireStudioPro.Services.AppSettings;
+using Encryptor = QuestionnaireStudioPro.Infrastructure.Encryption;
 
 namespace QuestionnaireStudioPro.Services;
 

@@ -2,6 +2,7 @@ using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Authentication;
 using System;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 
 namespace QuestionnaireStudioPro.Infrastructure.Extensions
 {

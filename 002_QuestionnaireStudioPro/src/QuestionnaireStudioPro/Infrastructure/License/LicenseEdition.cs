@@ -19,6 +19,8 @@ namespace QuestionnaireStudioPro.Infrastructure.License
         public static readonly string UltimateCOPP = "Ultimate-COPP";
         public static readonly string Trial = "Trial";
         public static readonly string Support = "Zenmeza Support";
+        public static readonly string LocalMode = "Local Mode";
+        public static readonly string LocalExampleMode = "Local Example Mode";
 
         /// <summary>
         /// A new array is built on each read, so callers may not alter the shared list.

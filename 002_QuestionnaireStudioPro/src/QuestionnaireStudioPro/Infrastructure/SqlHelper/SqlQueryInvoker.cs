@@ -1,4 +1,5 @@
 using Dapper;
+using Microsoft.SqlServer.TransactSql.ScriptDom;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
@@ -40,7 +41,7 @@ public class SqlQueryInvoker
 			{
 				throw new Exception("No data returned from query execution. Query executed:" + sql);
 			}
-			List<JObject> jObjectList = rows.Select((object x) => x).Select((object x) => JObject.FromObject(x)).ToList();
+			List<JObject> jObjectList = Enumerable.Select(rows, (object x) => x).Select((object x) => JObject.FromObject(x)).ToList();
 			SqlMapper.PurgeQueryCache();
 			return new SqlQueryResult
 			{

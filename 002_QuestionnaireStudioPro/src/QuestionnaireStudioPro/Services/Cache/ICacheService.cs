@@ -8,7 +8,7 @@ namespace QuestionnaireStudioPro.Services.Cache
         /// <summary>
         /// cacheSeconds sets the lifetime; the bool result reports whether the value was stored.
         /// </summary>
-        Task<bool> SetAsync(string key, object value, int cacheSeconds);
+        Task<bool> SetAsync(string key, object value, int cacheSeconds = 0);
         /// <summary>
         /// Follows the Try pattern: returns false instead of throwing when the key is absent.
         /// </summary>

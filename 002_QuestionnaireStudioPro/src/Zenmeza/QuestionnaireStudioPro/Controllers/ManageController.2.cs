@@ -10,6 +10,7 @@ using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Authentication.MicrosoftAccount;
 using Microsoft.AspNetCore.Authentication.Google;
 using AspNet.Security.OAuth.Yandex;
+using Microsoft.AspNetCore.Authentication.Facebook;
 using AspNet.Security.OAuth.Instagram;
 using Digillect.AspNetCore.Authentication.Odnoklassniki;
 using AspNet.Security.OAuth.GitHub;

@@ -26,6 +26,7 @@ using Zenmeza.QuestionnaireStudioPro.Models.ManageViewModels;
 using Zenmeza.QuestionnaireStudioPro.Models.PassingViewModels;
 using Zenmeza.QuestionnaireStudioPro.Services;
 using HtmlAgilityPack;
+using Microsoft.AspNetCore.Authentication.Facebook;
 using Microsoft.AspNetCore.Authentication.Google;
 using Microsoft.AspNetCore.Authentication.MicrosoftAccount;
 using Microsoft.AspNetCore.Hosting;

@@ -27,7 +27,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Data
             configuration = ConfigurationContext.Instance.Configuration;
         }
 
-        public ApplicationDbContext CreateDbContext(string[] args)
+        public ApplicationDbContext CreateDbContext(params string[] args)
         {
             // The key is the je.YII2_CONFIG prefix joined with the enum member's name.
             string connection = configuration[je.YII2_CONFIG + nameof(Models.enums.ConfigTypes.DB_CONNECT_STRING)];

@@ -53,6 +53,14 @@ namespace Zenmeza.QuestionnaireStudioPro.Models
 
         public int OrderId { get; set; }
 
+        public bool IsRequired { get; set; }
+
+        /// <summary>
+        /// The column name of the question in report queries, made from its order, e.g. q5.
+        /// </summary>
+        [NotMapped]
+        public string SqlFieldName => $"q{OrderId}";
+
         public Guid QuestionnaireId { get; set; }
 
         public virtual Questionnaire Questionnaire { get; set; }

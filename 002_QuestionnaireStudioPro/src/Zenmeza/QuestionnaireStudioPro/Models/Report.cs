@@ -46,6 +46,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Models
 
         public Guid FolderId { get; set; }
 
+        public Guid QuestionnaireId { get; set; }
+
         public string VirtualPath { get; set; }
 
         public virtual Folder Folder { get; set; }
