@@ -897,6 +897,7 @@ namespace Zenmeza.QuestionnaireStudioPro
 
             services.AddMemoryCache();
 
+            services.AddDistributedMemoryCache();
             services.AddSession(s => { s.IdleTimeout = TimeSpan.FromDays(1); });
             
             services.AddSingleton(Configuration);

@@ -10,7 +10,7 @@ namespace QuestionnaireStudioPro.Services.Scheduling
     public class QuartzService
     {
         private readonly StdSchedulerFactory schedulerFactory;
-        public const string SchedulerId = "Scheduler";
+        public const string SchedulerId = "ZenmezaQuestionnairesScheduler";
 
 
         public QuartzService()

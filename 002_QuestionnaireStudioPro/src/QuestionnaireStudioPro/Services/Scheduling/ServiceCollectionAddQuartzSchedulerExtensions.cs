@@ -152,7 +152,7 @@ namespace QuestionnaireStudioPro.Services.Scheduling
         /// async void: the caller cannot await it, and an exception thrown after the first await
         /// cannot be caught by the caller.
         /// </summary>
-        public static async void RunJobsAsync(ApplicationDbContext dbContext)
+        public static async void RunJobsAsync(this ApplicationDbContext dbContext)
         {
             var jobsToRun = dbContext.CronJobs.ToList();
             var quartzService = new QuartzService();

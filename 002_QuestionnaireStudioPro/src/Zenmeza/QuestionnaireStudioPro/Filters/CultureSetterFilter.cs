@@ -11,6 +11,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Filters
 {
     public class CultureSetterFilter : IActionFilter
     {
+        public static readonly string CookieName = CookieRequestCultureProvider.DefaultCookieName;
+
         private string _culture; private string _cs;
 
         public CultureSetterFilter(string culture, string cs)
