@@ -1,0 +1,18 @@
+#!/bin/bash
+# Starts the application on http://127.0.0.1:${PORT:-5000}: starts PostgreSQL if it is not running,
+# creates the database and applies the schema when the database is empty, then runs the app.
+set -e
+root="$(cd "$(dirname "$0")" && pwd)"
+bash "$root/.ci/postgres.sh"
+database=questionnaire
+export PGPASSWORD=postgres
+psql="psql -h 127.0.0.1 -U postgres -v ON_ERROR_STOP=1 -qtA"
+if [ -z "$($psql -d postgres -c "SELECT 1 FROM pg_database WHERE datname = '$database'")" ]; then
+    $psql -d postgres -c "CREATE DATABASE $database" >/dev/null
+fi
+if [ "$($psql -d $database -c "SELECT count(*) FROM information_schema.tables WHERE table_schema = 'public'")" = "0" ]; then
+    $psql -d $database -f "$root/002_QuestionnaireStudioPro/Database/Schema.sql" >/dev/null
+    $psql -d $database -f "$root/002_QuestionnaireStudioPro/Database/Setup.sql" >/dev/null
+fi
+cd "$root/002_QuestionnaireStudioPro"
+exec dotnet run -- --urls "http://127.0.0.1:${PORT:-5000}"
