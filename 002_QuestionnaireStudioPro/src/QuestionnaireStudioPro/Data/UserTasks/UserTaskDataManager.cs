@@ -36,6 +36,15 @@ namespace QuestionnaireStudioPro.Data.UserTasks
                 .ToListAsync();
         }
 
+        public async Task<List<UserTask>> GetWidgetTasksByTimespandId(int timespanId)
+        {
+            await using var context = contextFactory.CreateDbContext(null);
+            return await context.UserTasks
+                .Where(x => x.QuestionnaireTimespansId == timespanId)
+                .AsNoTracking()
+                .ToListAsync();
+        }
+
         public async Task<UserTask> GetUserTask(int id)
         {
             await using var context = contextFactory.CreateDbContext(null);

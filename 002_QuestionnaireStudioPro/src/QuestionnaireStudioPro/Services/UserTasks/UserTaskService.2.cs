@@ -48,7 +48,7 @@ public partial class UserTaskService
     {
         // Both the per-person tasks and the role records are cleared before reassigning, so the
         // task ends up tied to users only and has no roles left.
-        await DeleteUserTasks(userTaskId, includeRoleType: false);
+        await DeleteUserTasks(userTaskId, resetChildren: false);
         await DeleteUserTaskRole(userTaskId);
         await CreateUserTasksForUsers(ut, userIds);
     }
@@ -61,7 +61,7 @@ public partial class UserTaskService
     /// <param name="roleIds">The IDs of the roles.</param>
     public async Task ReplaceRoleTasks(int userTaskId, UserTask ut, string[] roleIds)
     {
-        await DeleteUserTasks(userTaskId, includeRoleType: false);
+        await DeleteUserTasks(userTaskId, resetChildren: false);
         await DeleteUserTaskRole(userTaskId);
         await AddRoles(ut, roleIds);
     }
@@ -77,7 +77,7 @@ public partial class UserTaskService
         // Role names are resolved before the old tasks are deleted; unlike ReplaceRoleTasks, the
         // existing role records are not removed first.
         var names = roleManager.Roles.Where(x => roleIds.Contains(x.Id)).Select(x => x.Name!).ToList();
-        await DeleteUserTasks(userTaskId, includeRoleType: false);
+        await DeleteUserTasks(userTaskId, resetChildren: false);
         await CreateUserTasksForRoles(ut, names);
         await CreateUserTaskRole(ut.Id, names);
     }

@@ -109,7 +109,7 @@ namespace QuestionnaireStudioPro.Services.UserTasks
 
         public async Task<List<UserTaskCardModel>> GetForWedget(Guid pid)
         {
-            List<QuestionnaireTimespans> tasks = await questionnaireTimespansDataManager.GetByParentId(pid);
+            List<QuestionnaireTimespans> tasks = await questionnaireTimespansDataManager.GetQuestionnaireTimespans(pid);
             var taskViewModels = new List<UserTaskCardModel>();
             foreach (var item in tasks)
             {

@@ -124,7 +124,7 @@ public partial class UserTaskService
     {
         var ut = await userTaskDataManager.GetUserTask(id);
         // The task is passed on even when the lookup found none.
-        var nut = await PrepareTaskViewModel(ut);
+        var nut = await BuildUserTaskViewModel(ut);
         return nut;
     }
     #endregion
@@ -142,7 +142,7 @@ public partial class UserTaskService
         // Each child is awaited in turn, so the list keeps the order returned by GetChildren.
         foreach (var task in tasks)
         {
-            var t = await PrepareTaskViewModel(task);
+            var t = await BuildUserTaskViewModel(task);
             taskList.Add(t);
         }
         return taskList;

@@ -12,6 +12,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Models
         /// </summary>
         public DateTime? StartDate { get; set; }
         public DateTime? EndDate { get; set; }
+        /// <summary>
+        /// A period is closed when both of its bounds are set.
+        /// </summary>
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public TimespanStates State => StartDate.HasValue && EndDate.HasValue ? TimespanStates.Closed : TimespanStates.Open;
         public int? UserTaskId { get; set; }
 
         public virtual UserTask UserTask { get; set; }

@@ -12,6 +12,12 @@ namespace Zenmeza.QuestionnaireStudioPro.Models
 
         public int? ParentId { get; set; }
 
+        /// <summary>
+        /// A task with no parent is a parent task; its copies for users and roles are its children.
+        /// </summary>
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public bool IsParent => ParentId == null;
+
         public string CreatedUserId { get; set; }
 
         public virtual ApplicationUser CreatedUser { get; set; }
