@@ -45,6 +45,7 @@ using Enyim.Caching.Configuration;
 using Microsoft.AspNetCore.Authentication;
 using Microsoft.AspNetCore.Routing;
 using Quartz;
+using Quartz.AspNetCore;
 using QuestionnaireStudioPro.Data.PostgreSql;
 using QuestionnaireStudioPro.Hubs;
 using QuestionnaireStudioPro.Infrastructure.AppVersion;
@@ -54,11 +55,13 @@ using QuestionnaireStudioPro.Infrastructure.SqlHelper;
 using QuestionnaireStudioPro.Services;
 using QuestionnaireStudioPro.Services.Account;
 using QuestionnaireStudioPro.Services.Cache;
+using QuestionnaireStudioPro.Services.Logging;
 using QuestionnaireStudioPro.Services.QuestionnaireValidation;
 using QuestionnaireStudioPro.Services.QuestionnaireValidation.QuestionsValidation;
 using QuestionnaireStudioPro.Services.Scheduling;
 using QuestionnaireStudioPro.Services.Smsc;
 using QuestionnaireStudioPro.Services.UserTasks;
+using static Zenmeza.QuestionnaireStudioPro.Infrastructure.Constants;
 
 namespace Zenmeza.QuestionnaireStudioPro
 {
@@ -1022,6 +1025,8 @@ namespace Zenmeza.QuestionnaireStudioPro
             services.AddScoped<QuartzService>();
             services.AddScoped<JobsManager>();
             
+            // The scheduler is bound to the process-wide repository, where QuartzService looks it up.
+            services.AddSingleton<Quartz.Spi.ISchedulerRepository>(Quartz.Impl.SchedulerRepository.Instance);
             services.AddQuartz(config =>
             {
                 config.SchedulerId = "ZenmezaQuestionnairesScheduler";
@@ -1223,7 +1228,7 @@ namespace Zenmeza.QuestionnaireStudioPro
             app.UseDeveloperExceptionPage();
             if (_isDevelopment)
             {
-                app.UseDatabaseErrorPage();
+                app.UseMigrationsEndPoint();
             }
             else
             {
