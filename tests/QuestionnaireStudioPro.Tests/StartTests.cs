@@ -1,5 +1,8 @@
 using System.Net;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.Extensions.DependencyInjection;
 using Xunit;
+using Zenmeza.QuestionnaireStudioPro.Data;
 
 namespace QuestionnaireStudioPro.Tests
 {
@@ -20,6 +23,16 @@ namespace QuestionnaireStudioPro.Tests
 
             Assert.Equal(HttpStatusCode.OK, response.StatusCode);
             Assert.Contains("Questionnaire Studio", await response.Content.ReadAsStringAsync());
+        }
+
+        [Fact]
+        public void SchemaFileIsTheModelsCreateScript()
+        {
+            using var scope = _program.Services.CreateScope();
+            var context = scope.ServiceProvider.GetRequiredService<ApplicationDbContext>();
+            var schema = File.ReadAllText(Path.Combine(ProgramFixture.ProjectDirectory, "Database", "Schema.sql"));
+
+            Assert.Equal(context.Database.GenerateCreateScript().Replace("\r\n", "\n"), schema.Replace("\r\n", "\n"));
         }
     }
 }
