@@ -50,7 +50,6 @@ using Microsoft.AspNetCore.Authentication.Google;
 using Microsoft.AspNetCore.Authentication.MicrosoftAccount;
 using System.Reflection.Emit;
 using System.Security.Policy;
-using static QuestionnaireStudioPro.Controllers.PublicController;
 using QuestionnaireStudioPro.Infrastructure.AppVersion;
 
 namespace QuestionnaireStudioPro.Controllers

@@ -111,7 +111,7 @@ namespace QuestionnaireStudioPro.Controllers
         {
             try
             {
-                List<UserTaskCardModel> model = await _userTaskService.GetFilteredUserTask(userId, userTasksFilter);
+                List<UserTaskCardModel> model = await _userTaskService.GetForWedget(userTasksFilter, userId);
                 return Json(model);
             }
             catch (System.Exception fail)
@@ -126,7 +126,7 @@ namespace QuestionnaireStudioPro.Controllers
         {
             try
             {
-                List<UserTaskChildInfoModel> model = await _userTaskService.GetChildrenTasksInfo(parentTaskId);
+                List<UserTaskChildInfoModel> model = await _userTaskService.GetUserTaskChildrenInfo(parentTaskId);
                 return Json(model);
             }
             catch (System.Exception fail)
@@ -141,7 +141,7 @@ namespace QuestionnaireStudioPro.Controllers
         {
             try
             {
-                List<UserTaskCardModel> model = await _userTaskService.GetQuestionnaireTasks(questionnaireId);
+                List<UserTaskCardModel> model = await _userTaskService.GetQuestionnaireUserTasks(questionnaireId);
                 return Json(model);
             }
             catch (System.Exception fail)
@@ -235,7 +235,7 @@ namespace QuestionnaireStudioPro.Controllers
            
             try
             {
-                await _userTaskService.CreateUserTask(userTask);
+                await _userTaskService.CreateUserTasks(userTask);
             }
             catch (System.Exception fail)
             {

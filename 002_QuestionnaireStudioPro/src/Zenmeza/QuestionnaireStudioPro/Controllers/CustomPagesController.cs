@@ -38,6 +38,14 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             }
         }
 
+        /// <summary>
+        /// Where CustomPagesRouter sends a request whose path is a stored page address.
+        /// </summary>
+        public IActionResult CustomView(string url, [FromServices] CustomPagesInfoProvider customPagesProvider)
+        {
+            return GetCustomPageContent(url, customPagesProvider);
+        }
+
         public IActionResult GetCustomPageContent(string pageUrl, [FromServices] CustomPagesInfoProvider customPagesProvider)
         {
             try

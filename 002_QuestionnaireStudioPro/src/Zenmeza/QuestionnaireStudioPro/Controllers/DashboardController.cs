@@ -120,7 +120,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             try
             {
                 string userId = _userManager.GetUserId(User);
-                var userTasks = _context.UserTasks.Where(x => x.UserId == userId && x.Status == UserTaskStatus.Completed).ToList().OrderBy(x => x.EndDate).ToList();
+                var userTasks = _context.UserTasks.Where(x => x.UserId == userId && x.Status == UserTaskStatus.Сompleted).ToList().OrderBy(x => x.EndDate).ToList();
 
 
 

@@ -2,6 +2,7 @@ using System;
 using Microsoft.AspNetCore.Mvc;
 using System.Linq;
 using Zenmeza.QuestionnaireStudioPro.Data;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using Microsoft.Extensions.Caching.Memory;
 using Zenmeza.QuestionnaireStudioPro.Models.NewsViewerViewModels;
 
