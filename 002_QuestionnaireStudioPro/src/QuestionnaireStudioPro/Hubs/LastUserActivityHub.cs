@@ -58,6 +58,6 @@ public class LastUserActivityHub: Hub
 
 		var currentUser = _userManager.Users.FirstOrDefault(x => x.Id == currentUserId);
 
-		_memoryCache.Set($"{currentUser}_lastActivity", now);
+		_memoryCache.Set($"{currentUser}_lastactivity", now);
 	}
 }

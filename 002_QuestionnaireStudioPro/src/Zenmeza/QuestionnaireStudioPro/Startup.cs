@@ -843,6 +843,11 @@ namespace Zenmeza.QuestionnaireStudioPro
                         context.User.IsInRole(UserRolesKeys.ROLE_ROLEADMIN));
                 });
 
+                o.AddPolicy("tasksmanagers", policy =>
+                {
+                    policy.RequireRole("TasksManagers");
+                });
+
                 o.AddPolicy(PolicyTitles.FrontOffice, policy =>
                 {
                     // разрешить доступ всем авторизованным пользователям
@@ -992,6 +997,9 @@ namespace Zenmeza.QuestionnaireStudioPro
             services.AddScoped<RegistrationService>();
             services.AddScoped<LastPassingActivityService>();
             services.AddScoped<SiteReloadService>();
+            services.AddScoped<Controllers.LicenseController>();
+            services.AddHttpClient();
+            services.AddTransient(provider => provider.GetRequiredService<System.Net.Http.IHttpClientFactory>().CreateClient());
 
             #region Hubs
             

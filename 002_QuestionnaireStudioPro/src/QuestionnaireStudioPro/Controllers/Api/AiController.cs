@@ -6,11 +6,12 @@ using System.Text;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
+using Microsoft.Extensions.Configuration;
 
 namespace QuestionnaireStudioPro.Controllers.Api {
     [Route("api/ai")]
     [ApiController]
-    public class AIController(HttpClient httpClient) : ControllerBase {
+    public class AIController(HttpClient httpClient, IConfiguration configuration) : ControllerBase {
         private readonly HttpClient _httpClient = httpClient;
 
         [Authorize]
@@ -19,7 +20,7 @@ namespace QuestionnaireStudioPro.Controllers.Api {
             using var reader = new StreamReader(Request.Body);
             var body = await reader.ReadToEndAsync();
 
-            var url = "https://ai.example/v1/chat";
+            var url = configuration["AiChatUrl"];
             var apiKey = "YOUR_API_KEY";
 
             using var request = new HttpRequestMessage(HttpMethod.Post, url);
