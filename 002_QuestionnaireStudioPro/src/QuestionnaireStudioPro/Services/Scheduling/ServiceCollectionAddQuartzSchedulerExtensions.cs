@@ -156,6 +156,7 @@ namespace QuestionnaireStudioPro.Services.Scheduling
         {
             var jobsToRun = dbContext.CronJobs.ToList();
             var quartzService = new QuartzService();
+            await quartzService.WaitForSchedulerAsync();
 
             foreach (var job in jobsToRun)
             {
