@@ -110,13 +110,13 @@ namespace QuestionnaireStudioPro.Infrastructure
             foreach (var srcUserDirectory in srcUserDirectories)
             {
                 string sourseUser = srcUserDirectory.Replace(_wwwrootPath, "");
-                Directory.CreateDirectory(_wwwrootPath + @"\qsmaster\files" + sourseUser);
+                Directory.CreateDirectory(Path.Combine(_wwwrootPath, "qsmaster", "files") + sourseUser);
                 string[] unitDirectories = Directory.GetDirectories(srcUserDirectory);
 
                 foreach (var unitDirectory in unitDirectories)
                 {
                     string sourseUnit = unitDirectory.Replace(_wwwrootPath, "");                    
-                    string newUnitDirectory = _wwwrootPath + @"\qsmaster\files" + sourseUnit;
+                    string newUnitDirectory = Path.Combine(_wwwrootPath, "qsmaster", "files") + sourseUnit;
                     Directory.CreateDirectory(newUnitDirectory);
 
                     string[] userFiles = Directory.GetFiles(unitDirectory);
@@ -249,7 +249,7 @@ namespace QuestionnaireStudioPro.Infrastructure
             string[] directories = Directory.GetDirectories(_wwwrootPath);
             foreach (var directory in directories)
             {
-                if (!NeedExtensionToDelete.Any(x => directory.EndsWith(x)))
+                if (NeedExtensionToDelete.Any(x => directory.EndsWith(x)))
                 {
                     Directory.Delete(directory, true);
                 }
@@ -260,7 +260,7 @@ namespace QuestionnaireStudioPro.Infrastructure
             var files = Directory.GetFiles(_wwwrootPath);
             foreach(var filePath in files)
             {
-                if(!NeedExtensionToDeleteFiles.Any(x => filePath.EndsWith(x)))
+                if(NeedExtensionToDeleteFiles.Any(x => filePath.EndsWith(x)))
                 {
                     File.Delete(filePath);
                 }

@@ -997,7 +997,6 @@ namespace Zenmeza.QuestionnaireStudioPro
             services.AddScoped<RegistrationService>();
             services.AddScoped<LastPassingActivityService>();
             services.AddScoped<SiteReloadService>();
-            services.AddScoped<Controllers.LicenseController>();
             services.AddHttpClient();
             services.AddTransient(provider => provider.GetRequiredService<System.Net.Http.IHttpClientFactory>().CreateClient());
 
