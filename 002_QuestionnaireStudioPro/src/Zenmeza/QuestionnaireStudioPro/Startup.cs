@@ -846,6 +846,11 @@ namespace Zenmeza.QuestionnaireStudioPro
                         context.User.IsInRole(UserRolesKeys.ROLE_ROLEADMIN));
                 });
 
+                o.AddPolicy("tasksmanagers", policy =>
+                {
+                    policy.RequireRole("TasksManagers");
+                });
+
                 o.AddPolicy(PolicyTitles.FrontOffice, policy =>
                 {
                     // разрешить доступ всем авторизованным пользователям
@@ -995,6 +1000,8 @@ namespace Zenmeza.QuestionnaireStudioPro
             services.AddScoped<RegistrationService>();
             services.AddScoped<LastPassingActivityService>();
             services.AddScoped<SiteReloadService>();
+            services.AddHttpClient();
+            services.AddTransient(provider => provider.GetRequiredService<System.Net.Http.IHttpClientFactory>().CreateClient());
 
             #region Hubs
             
