@@ -35,18 +35,6 @@ namespace QuestionnaireStudioPro.Services.Scheduling
         }
 
         /// <summary>
-        /// Waits until the scheduler of this instance id exists; the Quartz hosted service creates
-        /// it only once the application has started.
-        /// </summary>
-        public async Task WaitForSchedulerAsync()
-        {
-            while (await GetSchedulerAsync() == null)
-            {
-                await Task.Delay(TimeSpan.FromSeconds(1));
-            }
-        }
-
-        /// <summary>
         /// Обновить Cron-джоб
         /// </summary>
         /// <param name="job">Cron-джоб</param>

@@ -156,7 +156,6 @@ namespace QuestionnaireStudioPro.Services.Scheduling
         {
             var jobsToRun = dbContext.CronJobs.ToList();
             var quartzService = new QuartzService();
-            await quartzService.WaitForSchedulerAsync();
 
             foreach (var job in jobsToRun)
             {
