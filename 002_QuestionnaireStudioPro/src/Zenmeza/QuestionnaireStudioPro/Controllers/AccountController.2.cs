@@ -18,7 +18,6 @@ using Microsoft.Extensions.Configuration;
 using System.Net.Http;
 using Microsoft.Extensions.Caching.Memory;
 using System.Security.Cryptography;
-using QuestionnaireStudioPro.Controllers;
 using QuestionnaireStudioPro.Models;
 using QuestionnaireStudioPro.Models.AccountViewModels;
 using QuestionnaireStudioPro.Services;
@@ -26,6 +25,7 @@ using Microsoft.EntityFrameworkCore;
 using QuestionnaireStudioPro.Services.Account;
 using QuestionnaireStudioPro.Services.Account.Models;
 using RouteAttribute = Microsoft.AspNetCore.Mvc.RouteAttribute;
+using ZenmezaRegistrationViewModel = Zenmeza.QuestionnaireStudioPro.Models.AccountViewModels.RegisterViewModel;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {

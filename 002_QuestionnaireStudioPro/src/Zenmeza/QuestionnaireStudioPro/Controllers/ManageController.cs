@@ -29,6 +29,26 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
     [Authorize]
     public partial class ManageController : Controller
     {
+        public enum ManageMessageId
+        {
+            AddPhoneSuccess,
+            AddLoginSuccess,
+            ChangePasswordSuccess,
+            SetTwoFactorSuccess,
+            SetPasswordSuccess,
+            RemoveLoginSuccess,
+            RemovePhoneSuccess,
+            Error,
+            SMSCSettingsError,
+            Success,
+            DeletePhoto,
+            AddPhoneRepeat,
+            AddPhoneAccount,
+            SendSmsOnPhoneError,
+            NumberUsed,
+            DataEdited
+        }
+
         private readonly UserManager<ApplicationUser> userManager;
         private readonly SignInManager<ApplicationUser> signInManager;
         private IHostingEnvironment hostingEnvironment;
@@ -96,52 +116,12 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             return imageFolder;
         }
 
-        [HttpGet]
-        [Route("/profile/{id}")]
-        public async Task<IActionResult> Index(string id, ManageMessageId? message = null)
-        {
-            ViewBag.StatusMessage =
-                message == ManageMessageId.ChangePasswordSuccess ? stringLocalizer.GetString("Ваш пароль был изменен.") :
-                message == ManageMessageId.SetPasswordSuccess ? stringLocalizer.GetString("Ваш пароль был установлен.") :
-                message == ManageMessageId.SetTwoFactorSuccess ? stringLocalizer.GetString("Ваш поставщик двухфакторной аутентификации был установлен.") :
-                message == ManageMessageId.Error ? stringLocalizer.GetString("Произошла ошибка.") :
-                message == ManageMessageId.AddPhoneSuccess ? stringLocalizer.GetString("Ваш номер был добавлен.") :
-                message == ManageMessageId.RemovePhoneSuccess ? stringLocalizer.GetString("Ваш номер был удален.") :
-                "";
-            ViewData["name"] = id;
-            ViewData["folder"] = await GetUserFolder();
-
-
-            var user = userProvider.GetLoginedUser();
-
-            ViewBag.DateBirth = user.Date_Birth;
-            ViewData["PhotoPath"] = user.PhotoPath;
-            ViewBag.Id = user.Id;
-
-            return View(user);
-        }
-
         [HttpPost]
         public async Task<IActionResult> LockUser(string Id)
         {
             var appUser = await userManager.FindByIdAsync(Id);
             await userManager.SetLockoutEnabledAsync(appUser, true);
             var result = await userManager.SetLockoutEndDateAsync(appUser, new DateTimeOffset(DateTime.Now.AddYears(10)));
-            if (result.Succeeded)
-            {
-                return Ok();
-            }
-            else
-            {
-                return BadRequest();
-            }
-        }
-
-        [HttpPost]
-        public async Task<IActionResult> UnlockUser(string Id)
-        {
-            var appUser = await userManager.FindByIdAsync(Id);
-            var result = await userManager.SetLockoutEndDateAsync(appUser, new DateTimeOffset(DateTime.Now));
             if (result.Succeeded)
             {
                 return Ok();
@@ -247,34 +227,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 TempData["success"] = "true";
                 return Ok();
             }
-            return BadRequest();
-        }
-
-        [HttpGet]
-        [Route("/my-account/delete-photo")]
-        public async Task<IActionResult> DeletePhoto(string Id)
-        {
-            var userName = HttpContext.User.Identity.Name;
-            ApplicationUser user = await userManager.FindByNameAsync(userName);
-            // путь к файлу
-            string folder = hostingEnvironment.WebRootPath + "/Files/avatars/";
-            if(!Directory.Exists(folder))
-            {
-                Directory.CreateDirectory(folder);
-            }
-            string path = hostingEnvironment.WebRootPath + user.PhotoPath;
-            if(user.PhotoPath != null && System.IO.File.Exists(path))
-            {
-                System.IO.File.Delete(path);
-            }
-            user.PhotoPath = null;
-            var result = await userManager.UpdateAsync(user);
-            if (result.Succeeded)
-            {
-                ViewData["name"] = userName;
-                return Ok();
-            }
-
             return BadRequest();
         }
 
