@@ -759,6 +759,13 @@ CREATE TABLE "RespondentSpreadsheetAnswers" (
 );
 
 
+CREATE TABLE "Organisation" (
+    "Id" serial NOT NULL,
+    "Name" text,
+    CONSTRAINT "PK_Organisation" PRIMARY KEY ("Id")
+);
+
+
 CREATE TABLE "AspNetUsers" (
     "Id" text NOT NULL,
     "DisplayName" text,
@@ -774,6 +781,7 @@ CREATE TABLE "AspNetUsers" (
     "CountryId" integer,
     "RegionId" integer,
     "CityId" integer,
+    "OrganisationId" integer,
     "Date_Birth" timestamp without time zone NOT NULL,
     "Sex" text,
     "Biography" text,
@@ -813,6 +821,7 @@ CREATE TABLE "AspNetUsers" (
     CONSTRAINT "PK_AspNetUsers" PRIMARY KEY ("Id"),
     CONSTRAINT "FK_AspNetUsers_Cities_CityId" FOREIGN KEY ("CityId") REFERENCES "Cities" ("Id"),
     CONSTRAINT "FK_AspNetUsers_Countries_CountryId" FOREIGN KEY ("CountryId") REFERENCES "Countries" ("Id"),
+    CONSTRAINT "FK_AspNetUsers_Organisation_OrganisationId" FOREIGN KEY ("OrganisationId") REFERENCES "Organisation" ("Id"),
     CONSTRAINT "FK_AspNetUsers_Regions_RegionId" FOREIGN KEY ("RegionId") REFERENCES "Regions" ("Id")
 );
 
@@ -1041,6 +1050,9 @@ CREATE INDEX "IX_AspNetUsers_CityId" ON "AspNetUsers" ("CityId");
 
 
 CREATE INDEX "IX_AspNetUsers_CountryId" ON "AspNetUsers" ("CountryId");
+
+
+CREATE INDEX "IX_AspNetUsers_OrganisationId" ON "AspNetUsers" ("OrganisationId");
 
 
 CREATE INDEX "IX_AspNetUsers_RegionId" ON "AspNetUsers" ("RegionId");

@@ -25,6 +25,7 @@ using Microsoft.EntityFrameworkCore;
 using QuestionnaireStudioPro.Services.Account;
 using QuestionnaireStudioPro.Services.Account.Models;
 using RouteAttribute = Microsoft.AspNetCore.Mvc.RouteAttribute;
+using ZenmezaEncryptor = QuestionnaireStudioPro.Infrastructure.Encryption;
 using ZenmezaRegistrationViewModel = Zenmeza.QuestionnaireStudioPro.Models.AccountViewModels.RegisterViewModel;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers
@@ -475,8 +476,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     var isSettingConfirmed = !string.IsNullOrEmpty(phoneProvider) && !string.IsNullOrEmpty(sms_api)
                                                 && !string.IsNullOrEmpty(chatApiSetting) && !string.IsNullOrEmpty(secretKey);
 
-                    string encryptedPassword = new global::QuestionnaireStudioPro.Helpers.Cryptography.ZenmezaEncryptor(_config[SettingName.SecretKeyToPassPhoneAndPasswordToUnlockPage]).Encrypt(newUser.Password);
-                    string encryptedPhoneNumber = new global::QuestionnaireStudioPro.Helpers.Cryptography.ZenmezaEncryptor(_config[SettingName.SecretKeyToPassPhoneAndPasswordToUnlockPage]).Encrypt(newUser.PhoneNumber);
+                    string encryptedPassword = new ZenmezaEncryptor(_config[SettingName.SecretKeyToPassPhoneAndPasswordToUnlockPage]).Encrypt(newUser.Password);
+                    string encryptedPhoneNumber = new ZenmezaEncryptor(_config[SettingName.SecretKeyToPassPhoneAndPasswordToUnlockPage]).Encrypt(newUser.PhoneNumber);
 
                     var newUserPhoneVerification = new RegistrationResponse
                     {

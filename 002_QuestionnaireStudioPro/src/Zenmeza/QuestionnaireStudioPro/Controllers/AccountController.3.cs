@@ -26,6 +26,8 @@ using AspNet.Security.OAuth.Vkontakte;
 using System.IO;
 using Newtonsoft.Json;
 using Microsoft.AspNetCore.DataProtection;
+using Encryptor = QuestionnaireStudioPro.Infrastructure.Encryption;
+using ZenmezaEncryptor = QuestionnaireStudioPro.Infrastructure.Encryption;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {

@@ -19,12 +19,15 @@ using QuestionnaireStudioPro.Models.AccountViewModels;
 using Serilog;
 using System.Web;
 using QuestionnaireStudioPro.Services.Smsc;
+using ZenmezaEncryptor = QuestionnaireStudioPro.Infrastructure.Encryption;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {
     public partial class AccountController : Controller
     {
-        async Task<IActionResult> SendCode(SendCodeViewModel model, SmscClient smscClient, IEmailSender emailSender, ISmsSender smsSender)
+        [HttpPost]
+        [AllowAnonymous]
+        public async Task<IActionResult> SendCode(SendCodeViewModel model, [FromServices] SmscClient smscClient, [FromServices] IEmailSender emailSender, [FromServices] ISmsSender smsSender)
         {
             try
             {
@@ -66,7 +69,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         ReturnUrl = HttpUtility.UrlEncode(_configuration["returnUrl"])
                     };
 
-                    return View(nameof(AuthorizationWaitCall), modle);
+                    return View("AuthorizationWaitCall", modle);
                     #endregion
                 }
                 else
@@ -125,7 +128,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     #endregion
                 }
 
-                return RedirectToAction(nameof(VerifyCode), new
+                return RedirectToAction("VerifyCode", new
                 {
                     provider = model.SelectedProvider,
                     returnUrl = model.ReturnUrl,
@@ -147,7 +150,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             if (appUser != null)
             {
                 string? code = await _userManager.GenerateEmailConfirmationTokenAsync(appUser);
-                string? callbackUrl = Url.Action(nameof(ConfirmEmail), ActionNames.ACCOUNT_CONTROLLER, new
+                string? callbackUrl = Url.Action("ConfirmEmail", ActionNames.ACCOUNT_CONTROLLER, new
                 {
                     userId = appUser.Id,
                     code
@@ -199,7 +202,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         async Task SendEmailConfirmationTokenForNewUserAsync(ApplicationUser user, IEmailSender emailSender, string password)
         {
             string? code = await _userManager.GenerateEmailConfirmationTokenAsync(user);
-            string? callbackUrl = Url.Action(nameof(ConfirmEmail), ActionNames.ACCOUNT_CONTROLLER, new
+            string? callbackUrl = Url.Action("ConfirmEmail", ActionNames.ACCOUNT_CONTROLLER, new
             {
                 userId = user.Id,
                 code

@@ -1,15 +1,28 @@
+using Zenmeza.QuestionnaireStudioPro.Data;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Models.AccountViewModels;
 using Zenmeza.QuestionnaireStudioPro.Services;
+using Zenmeza.QuestionnaireStudioPro.Services.License;
 using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Identity;
 using Microsoft.AspNetCore.Mvc;
+using Microsoft.Extensions.Caching.Memory;
+using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.Localization;
+using Microsoft.Extensions.Options;
 using Novell.Directory.Ldap;
+using QuestionnaireStudioPro.Services;
+using QuestionnaireStudioPro.Services.Account;
+using QuestionnaireStudioPro.Services.AppSettings;
 using Serilog;
 using System;
+using System.ComponentModel.DataAnnotations;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Text;
 using System.Threading.Tasks;
 
@@ -17,6 +30,163 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {
     public partial class AccountController : Controller
     {
+        private const string IsVerifyUserByPhoneTel = SettingName.IsVerifyUserByPhoneTel;
+        private const string NewUserPhoneCashName = "NewUserPhone_{0}";
+        private const string NewUserPhoneNeedCheckCashName = "NewUserPhoneNeedCheck_{0}";
+
+        // Codes of the password rules in Identity's errors; "{0}" in the length message stands for
+        // the required length.
+        private const string passwordValidationError = "{0}";
+        private const string passwordValidationErrorLength = "PasswordTooShort";
+        private const string passwordValidationErrorDigit = "PasswordRequiresDigit";
+        private const string passwordValidationErrorUppercase = "PasswordRequiresUpper";
+        private const string passwordValidationErrorLowercase = "PasswordRequiresLower";
+        private const string passwordValidationErrorNonAlphanumeric = "PasswordRequiresNonAlphanumeric";
+
+        // Cookies that tie the browser to a questionnaire passing as an anonymous respondent.
+        private static readonly string[] PassingCookiePrefixes = { "QSpassingId_", "runAt", "CurrentAnonimousUser", "respondentIdentifier" };
+
+        private readonly UserManager<ApplicationUser> _userManager;
+        private readonly SignInManager<ApplicationUser> _signInManager;
+        private readonly ApplicationDbContext _context;
+        private readonly IMemoryCache _cache;
+        private readonly IHostingEnvironment _appEnvironment;
+        private readonly IConfiguration _config;
+        private readonly IOptions<IdentityOptions> _regOptions;
+        private readonly LicenseValidator _maxRegisteredUsersCount;
+        private readonly RegistrationService _registrationService;
+        private readonly SecurityCodeGenerator _passwordGenerator;
+        private readonly IEmailSender _emailSender;
+        private readonly AppSettingsService _settingsService;
+        private readonly IStringLocalizer _localizer;
+        private readonly IStringLocalizer _captions;
+        private readonly IStringLocalizer _emailLocalizer;
+        private readonly IStringLocalizer _smsLocalizer;
+
+        // The partial files reach the same services under these names.
+        private ApplicationDbContext _dbContext => _context;
+        private IMemoryCache _memoryCache => _cache;
+        private IHostingEnvironment _environment => _appEnvironment;
+        private IHostingEnvironment _hostingEnvironment => _appEnvironment;
+        private IConfiguration _configuration => _config;
+        private AppSettingsService applicationSetting => _settingsService;
+        private AppSettingsService ApplicationSettings => _settingsService;
+        private AppSettingsService _applicationSettingsHelper => _settingsService;
+
+        public AccountController(UserManager<ApplicationUser> userManager,
+                                 SignInManager<ApplicationUser> signInManager,
+                                 ApplicationDbContext context,
+                                 IMemoryCache cache,
+                                 IHostingEnvironment appEnvironment,
+                                 IConfiguration config,
+                                 IOptions<IdentityOptions> regOptions,
+                                 IStringLocalizerFactory factory,
+                                 LicenseValidator licenseValidator,
+                                 RegistrationService registrationService,
+                                 SecurityCodeGenerator passwordGenerator,
+                                 IEmailSender emailSender)
+        {
+            _userManager = userManager;
+            _signInManager = signInManager;
+            _context = context;
+            _cache = cache;
+            _appEnvironment = appEnvironment;
+            _config = config;
+            _regOptions = regOptions;
+            _maxRegisteredUsersCount = licenseValidator;
+            _registrationService = registrationService;
+            _passwordGenerator = passwordGenerator;
+            _emailSender = emailSender;
+            _settingsService = new AppSettingsService(context, cache);
+
+            var assemblyName = new AssemblyName(typeof(AccountController).GetTypeInfo().Assembly.FullName).Name;
+            _localizer = factory.Create("СontrollerAndViewStrings", assemblyName);
+            _captions = factory.Create("Captions", assemblyName);
+            _emailLocalizer = factory.Create("EmailStrings", assemblyName);
+            _smsLocalizer = factory.Create("SmsStrings", assemblyName);
+        }
+
+        /// <summary>
+        /// The sign-in page of the cookie scheme: the same page as /Account/Login.
+        /// </summary>
+        [AllowAnonymous]
+        [HttpGet("/General/Account/Login")]
+        public IActionResult GeneralLogin(string returnUrl = null)
+        {
+            applicationSetting.SetApplicationSettings(this);
+            ViewData["ReturnUrl"] = returnUrl;
+            return View(nameof(Login), new LoginViewModel());
+        }
+
+        /// <summary>
+        /// Signs in with the user name and password of a local account.
+        /// </summary>
+        [AllowAnonymous]
+        [HttpPost("/General/Account/Login")]
+        [ValidateAntiForgeryToken]
+        public async Task<IActionResult> GeneralLogin(LoginViewModel model, string returnUrl = null)
+        {
+            applicationSetting.SetApplicationSettings(this);
+            ViewData["ReturnUrl"] = returnUrl;
+            if (!ModelState.IsValid)
+            {
+                return View(nameof(Login), model);
+            }
+
+            var result = await _signInManager.PasswordSignInAsync(model.UserName, model.Password, model.RememberMe, lockoutOnFailure: true);
+            if (result.Succeeded)
+            {
+                this.ClearPassingCookies(Request, Response);
+                return RedirectToLocal(returnUrl);
+            }
+            if (result.RequiresTwoFactor)
+            {
+                return RedirectToAction(nameof(SendCode), new { returnUrl, rememberMe = model.RememberMe });
+            }
+            if (result.IsLockedOut)
+            {
+                return View("UserLockedOut");
+            }
+
+            ModelState.AddModelError(string.Empty, _captions["LOGON_ERROR"]);
+            return View(nameof(Login), model);
+        }
+
+        /// <summary>
+        /// The sign-out path of the cookie scheme.
+        /// </summary>
+        [Route("/User/Logout")]
+        public async Task<IActionResult> Logout()
+        {
+            await _signInManager.SignOutAsync();
+            HttpContext.Session.Clear();
+            return RedirectToAction(nameof(HomeController.Index), "Home");
+        }
+
+        /// <summary>
+        /// Where LockoutMiddleware sends a user an administrator has locked.
+        /// </summary>
+        [AllowAnonymous]
+        public IActionResult Locked()
+        {
+            return View();
+        }
+
+        /// <summary>
+        /// Where LockoutMiddleware sends a user locked out after too many failed sign-ins.
+        /// </summary>
+        [AllowAnonymous]
+        public IActionResult Lockout()
+        {
+            return View();
+        }
+
+        [AllowAnonymous]
+        public IActionResult SessionExpired()
+        {
+            return View();
+        }
+
         [AllowAnonymous]
         [HttpGet]
         public async Task<IActionResult> Login(LoginViewModel model, [FromServices] IEmailSender emailSender, string returnUrl = null)
@@ -266,6 +436,103 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             }
 
             return View(model);
+        }
+
+        private bool CheckDomainUser(LoginViewModel model)
+        {
+            var host = _context.ApplicationSettings.FirstOrDefault(x => x.SettingName == "ADHost")?.SettingValue;
+            try
+            {
+                using (LdapConnection conn = new LdapConnection { SecureSocketLayer = false })
+                {
+                    conn.Connect(host, 389);
+                    conn.Bind($"{model.UserName.Split('\\')[1]}@{host}", model.Password);
+                    var bound = conn.Bound;
+                    conn.Disconnect();
+                    return bound;
+                }
+            }
+            catch (LdapException e)
+            {
+                Log.Information($"Domain user {model.UserName} is not signed in: {e.Message}");
+                return false;
+            }
+        }
+
+        private bool CheckEmail(string email)
+        {
+            return !_userManager.Users.Any(u => u.Email == email);
+        }
+
+        private bool CheckUserName(string userName)
+        {
+            return !_userManager.Users.Any(u => u.UserName == userName);
+        }
+
+        private bool CheckPhoneNumber(string phoneNumber)
+        {
+            return !string.IsNullOrEmpty(phoneNumber) && new PhoneAttribute().IsValid(phoneNumber)
+                && !_userManager.Users.Any(u => u.PhoneNumber == phoneNumber);
+        }
+
+        private bool CheckEmailOnCorrectness(string email)
+        {
+            return !string.IsNullOrEmpty(email) && new EmailAddressAttribute().IsValid(email);
+        }
+
+        private void CreateDirectories(string folder)
+        {
+            Directory.CreateDirectory(Path.Combine(_appEnvironment.WebRootPath, "StaffPictures", folder));
+            Directory.CreateDirectory(Path.Combine(_appEnvironment.WebRootPath, "StaffPictures", folder, "owncloud"));
+            Directory.CreateDirectory(Path.Combine(_appEnvironment.WebRootPath, "StaffPictures", folder, "gallery"));
+            Directory.CreateDirectory(Path.Combine(_appEnvironment.WebRootPath, "StaffPictures", folder, "download"));
+            Directory.CreateDirectory(Path.Combine(_appEnvironment.WebRootPath, "StaffPictures", folder, "download/recycle"));
+        }
+
+        private void ClearPassingCookies(HttpRequest request, HttpResponse response)
+        {
+            foreach (var name in request.Cookies.Keys.Where(k => PassingCookiePrefixes.Any(p => k.StartsWith(p))))
+            {
+                response.Cookies.Delete(name);
+            }
+        }
+
+        private async Task SendEmailConfirmationAsync(ApplicationUser user, string password, string returnUrl)
+        {
+            await SendEmailConfirmationTokenForNewUserAsync(user, _emailSender, password);
+        }
+
+        /// <summary>
+        /// Makes a second-factor code for the user and keeps it with the user.
+        /// </summary>
+        private async Task<TwoFactorAuthenticationCode> GenerateTwoFactorAuthenticationCodeAsync(ApplicationUser user, string provider)
+        {
+            var code = new TwoFactorAuthenticationCode
+            {
+                Code = _passwordGenerator.Generate(),
+                UserId = user.Id
+            };
+            _context.TwoFactorAuthenticationCodes.Add(code);
+            await _context.SaveChangesAsync();
+            Log.Information($"A second-factor code for {user.UserName} is sent by {provider}");
+            return code;
+        }
+
+        private IActionResult RedirectToLocal(string returnUrl)
+        {
+            if (Url.IsLocalUrl(returnUrl))
+            {
+                return Redirect(returnUrl);
+            }
+            return RedirectToAction(nameof(HomeController.Index), "Home");
+        }
+
+        private void AddErrors(IdentityResult result)
+        {
+            foreach (var error in result.Errors)
+            {
+                ModelState.AddModelError(string.Empty, error.Description);
+            }
         }
 
         private static string EscapeLdapFilterValue(string value)

@@ -13,6 +13,7 @@ using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Caching.Memory;
 using Microsoft.Extensions.Configuration;
+using QuestionnaireStudioPro.Helpers;
 using QuestionnaireStudioPro.Models;
 using Serilog;
 

@@ -49,6 +49,14 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             DataEdited
         }
 
+        /// <summary>
+        /// The user id that stands for "whoever is signed in" on the profile page.
+        /// </summary>
+        private static class AuthenticationProperties
+        {
+            public const string AnyonymousUser = "anonymous";
+        }
+
         private readonly UserManager<ApplicationUser> userManager;
         private readonly SignInManager<ApplicationUser> signInManager;
         private IHostingEnvironment hostingEnvironment;
@@ -179,7 +187,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 appUser.Vk = formData.Vk;
                 appUser.Twitter = formData.Twitter;
                 appUser.Skype = formData.Skype;
-                appUser.LinkedIn = formData.Linkedin;
+                appUser.Linkedin = formData.Linkedin;
                 appUser.Facebook = formData.Facebook;
                 appUser.PhotoPath = formData.PhotoPath;
             }
@@ -202,10 +210,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             
             var appUser = await userManager.FindByNameAsync(newUser.UserName);
             appUser.SecondName = newUser.SecondName == null ? null : newUser.SecondName;
-            appUser.RegionId = newUser.RegionId == 0 ? int.Parse(null) : newUser.RegionId;
-            appUser.CityId = newUser.CityId == 0 ? int.Parse(null) : newUser.CityId;
-            appUser.CountryId = newUser.CountryId == 0 ? int.Parse(null) : newUser.CountryId;
-            appUser.Date_Birth = newUser.Date_Birth == null ? null : newUser.Date_Birth;
+            appUser.RegionId = newUser.RegionId == 0 ? null : newUser.RegionId;
+            appUser.CityId = newUser.CityId == 0 ? null : newUser.CityId;
+            appUser.CountryId = newUser.CountryId == 0 ? null : newUser.CountryId;
+            appUser.Date_Birth = newUser.Date_Birth;
             appUser.PhotoPath = newUser.PhotoPath == null ? null : newUser.PhotoPath;
             var result = await userManager.UpdateAsync(appUser);
             if (result.Succeeded)
@@ -230,6 +238,39 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             return BadRequest();
         }
 
+        private Task<ApplicationUser> GetCurrentUserAsync()
+        {
+            return userManager.GetUserAsync(HttpContext.User);
+        }
+
+        private void AddErrors(IdentityResult result)
+        {
+            foreach (var error in result.Errors)
+            {
+                ModelState.AddModelError(string.Empty, error.Description);
+            }
+        }
+
+        /// <summary>
+        /// What the phone pages show besides the form: the signed-in user's name and photo.
+        /// </summary>
+        private void AddElementView(AddPhoneNumberViewModel model)
+        {
+            SetUserViewData();
+        }
+
+        private void VerifyPhoneNumberView(VerifyPhoneNumberViewModel model)
+        {
+            SetUserViewData();
+        }
+
+        private void SetUserViewData()
+        {
+            var user = userManager.Users.FirstOrDefault(u => u.UserName == HttpContext.User.Identity.Name);
+            ViewData["name"] = user?.UserName;
+            ViewData["PhotoPath"] = user?.PhotoPath;
+        }
+
         private bool CheckEmail(string email)
         {
             if (_context.Users.Count(s =>  s.Email == email && s.EmailConfirmed == true ) == 0)
@@ -247,50 +288,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             var userName = HttpContext.User.Identity.Name;
             ApplicationUser user = await userManager.FindByNameAsync(userName);
 
-            foreach(var i in _context.Questionnares.Where(x => x.Author == userName))
-            {
-                await Zenmeza.QuestionnaireStudioPro.Filters.AdminRequiredAttribute.AnyQuestionRemove(i.Id, userName, stringLocalizer);
-                await Zenmeza.QuestionnaireStudioPro.Filters.AdminRequiredAttribute.AnyPagesRemove(i.Id);
-                await Zenmeza.QuestionnaireStudioPro.Filters.AdminRequiredAttribute.AnyCriteriaRemove(i.Id);
-                await Zenmeza.QuestionnaireStudioPro.Filters.AdminRequiredAttribute.AnyLevel_RecommendationRemove(i.Id);
-                
-                var publicationUsers = _context.PublicationUsers.Where(x => x.QuestionnareId == i.Id);
-                foreach (var u in publicationUsers)
-                {
-                    _context.Remove(u);
-                }
-                var publicationGroups = _context.PublicationGroups.Where(x => x.QuestionnareId == i.Id);
-                foreach (var g in publicationGroups)
-                {
-                    foreach (var j in _context.LogicalGroupsUsers.Where(x => x.LogicalGroupId == g.LogicalGroupId))
-                    {
-                        _context.Remove(j);
-                    }
-                    _context.Remove(g);
-                }
-                var questionnare = _context.Questionnares.First(x => x.Id == i.Id);
-                _context.Remove(questionnare);
-            }
-            var logs = _context.LogEvents.Where(x => x.UserId == userName);
+            var logs = _context.Log.Where(x => x.UserId == userName);
             foreach (var i in logs)
             {
                 _context.Remove(i);
             }
-            var logicalGroups = _context.LogicalGroups.Where(x => x.Author == userName);
-            foreach (var i in logicalGroups)
-            {
-                foreach (var j in _context.LogicalGroupsUsers.Where(x => x.LogicalGroupId == i.Id))
-                {
-                    _context.Remove(j);
-                }
-                var publicationGroups = _context.PublicationGroups.Where(x => x.LogicalGroupId == i.Id);
-                foreach (var j in publicationGroups)
-                {
-                    _context.Remove(j);
-                }
-                _context.Remove(i);
-            }
-
             // путь к файлу
             string path = hostingEnvironment.WebRootPath + user.PhotoPath;
             if (System.IO.File.Exists(path))
@@ -351,7 +353,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             
             var message = stringLocalizer.GetString("Ваш код подтверждения:") + code;
             var sms = await _smsSender.SendSmsAsync(phoneNumber, message);
-            if (sms == true)
+            if (sms[0] != "0")
             {
                 ViewData["folder"] = imageFolder;
                 ViewData["name"] = user.UserName;

@@ -40,6 +40,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Models
         public virtual Region Region { get; set; }
         public int? CityId { get; set; }
         public virtual City City { get; set; }
+        public int? OrganisationId { get; set; }
+        public virtual Organisation Organisation { get; set; }
         /// <summary>
         /// Not nullable, so an unset birth date is stored as the DateTime default rather than as
         /// missing.

@@ -22,5 +22,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Models.ManageViewModels
         /// Not validated, so it may arrive empty or null.
         /// </summary>
         public string UserId { get; set; }
+        public string Id { get; set; }
     }
 }
