@@ -359,7 +359,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 ViewData["name"] = user.UserName;
                 ViewData["PhotoPath"] = user.PhotoPath;
                 HttpContext.Session.SetString("Phonenumber", phoneNumber);
-                return RedirectToAction(nameof(VerifyPhoneNumber));
+                return RedirectToAction(nameof(VerifyPhoneNumber), new { phoneNumber });
             }
             else
             {

@@ -11,11 +11,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Services
 {
     /// <summary>
     /// Sends SMS through the SMSC HTTP interface (send.php, balance.php). Login, password, sender
-    /// name and the service address are read from ApplicationSettings on every call.
+    /// name and the service address (row smscHost) are read from ApplicationSettings on every call;
+    /// without an address the service counts as not available.
     /// </summary>
     public class SMSCSender : ISmsSender
     {
-        private const string DefaultHost = "https://smsc.ru";
         private const int InvalidLoginOrPasswordCode = 2;
 
         private static readonly HttpClient _httpClient = new HttpClient();
@@ -33,6 +33,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Services
         /// </summary>
         public async Task<string[]> SendSmsAsync(string number, string message)
         {
+            if (string.IsNullOrEmpty(GetSetting(Constants.SMSCHost)))
+            {
+                return new[] { "0", CFGURATION.SERVICE_NOT_AVAILABLE };
+            }
+
             try
             {
                 var url = BuildUrl("send.php") +
@@ -58,6 +63,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Services
         /// </summary>
         public async Task<string> GetBalance()
         {
+            if (string.IsNullOrEmpty(GetSetting(Constants.SMSCHost)))
+            {
+                return CFGURATION.SERVICE_NOT_AVAILABLE;
+            }
+
             string answer;
             try
             {
@@ -92,11 +102,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Services
         private string BuildUrl(string script)
         {
             var host = GetSetting(Constants.SMSCHost);
-            if (string.IsNullOrEmpty(host))
-            {
-                host = DefaultHost;
-            }
-
             return $"{host.TrimEnd('/')}/sys/{script}?login={Uri.EscapeDataString(GetSetting(Constants.SMSCLogin) ?? "")}&psw={Uri.EscapeDataString(GetSetting(Constants.SMSCPassword) ?? "")}";
         }
 
