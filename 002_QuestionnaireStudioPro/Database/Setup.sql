@@ -139,3 +139,11 @@ CREATE INDEX idx_qrtz_ft_trig_inst_name ON qrtz_fired_triggers (instance_name);
 INSERT INTO "AspNetRoles" ("Id", "Discriminator", "Name", "NormalizedName", "ConcurrencyStamp", "IsAutoAssignable")
 SELECT gen_random_uuid()::text, 'ApplicationRole', r, upper(r), gen_random_uuid()::text, false
 FROM unnest(ARRAY['Administrator', 'Companion', 'HelpDesk', 'Author', 'Bookkeeper', 'Accountant', 'Director', 'Economist', 'Admin', 'RoleAdmin']) AS r;
+
+-- The external login providers Startup registers at start ("{Provider}IsActive", "{Provider}Id",
+-- "{Provider}Secret"), read by name with plain SQL.
+CREATE TABLE "Settings" (
+    "Name" text NOT NULL,
+    "Value" text,
+    CONSTRAINT "PK_Settings" PRIMARY KEY ("Name")
+);

@@ -86,10 +86,10 @@ namespace QuestionnaireStudioPro.Services.AppSettings
 		/// </summary>
 		public bool CheckSMTPSettings()
 		{
-			var smtpHost = TryGetApplicationSetting("SMTPHost");
+			var smtpHost = TryGetApplicationSetting("SMTPServer");
 			var smtpPort = TryGetApplicationSetting("SMTPPort");
-			var smtpSenderEmail = TryGetApplicationSetting("SMTPSenderEmail");
-			var smtpSenderPassword = TryGetApplicationSetting("SMTPSenderPassword");
+			var smtpSenderEmail = TryGetApplicationSetting("SMTPLogin");
+			var smtpSenderPassword = TryGetApplicationSetting("SMTPPassword");
 
 			return
 				smtpHost is not null
