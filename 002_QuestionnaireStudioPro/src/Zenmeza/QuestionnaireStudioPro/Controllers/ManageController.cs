@@ -29,6 +29,34 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
     [Authorize]
     public partial class ManageController : Controller
     {
+        public enum ManageMessageId
+        {
+            AddPhoneSuccess,
+            AddLoginSuccess,
+            ChangePasswordSuccess,
+            SetTwoFactorSuccess,
+            SetPasswordSuccess,
+            RemoveLoginSuccess,
+            RemovePhoneSuccess,
+            Error,
+            SMSCSettingsError,
+            Success,
+            DeletePhoto,
+            AddPhoneRepeat,
+            AddPhoneAccount,
+            SendSmsOnPhoneError,
+            NumberUsed,
+            DataEdited
+        }
+
+        /// <summary>
+        /// The user id that stands for "whoever is signed in" on the profile page.
+        /// </summary>
+        private static class AuthenticationProperties
+        {
+            public const string AnyonymousUser = "anonymous";
+        }
+
         private readonly UserManager<ApplicationUser> userManager;
         private readonly SignInManager<ApplicationUser> signInManager;
         private IHostingEnvironment hostingEnvironment;
@@ -96,52 +124,12 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             return imageFolder;
         }
 
-        [HttpGet]
-        [Route("/profile/{id}")]
-        public async Task<IActionResult> Index(string id, ManageMessageId? message = null)
-        {
-            ViewBag.StatusMessage =
-                message == ManageMessageId.ChangePasswordSuccess ? stringLocalizer.GetString("Ваш пароль был изменен.") :
-                message == ManageMessageId.SetPasswordSuccess ? stringLocalizer.GetString("Ваш пароль был установлен.") :
-                message == ManageMessageId.SetTwoFactorSuccess ? stringLocalizer.GetString("Ваш поставщик двухфакторной аутентификации был установлен.") :
-                message == ManageMessageId.Error ? stringLocalizer.GetString("Произошла ошибка.") :
-                message == ManageMessageId.AddPhoneSuccess ? stringLocalizer.GetString("Ваш номер был добавлен.") :
-                message == ManageMessageId.RemovePhoneSuccess ? stringLocalizer.GetString("Ваш номер был удален.") :
-                "";
-            ViewData["name"] = id;
-            ViewData["folder"] = await GetUserFolder();
-
-
-            var user = userProvider.GetLoginedUser();
-
-            ViewBag.DateBirth = user.Date_Birth;
-            ViewData["PhotoPath"] = user.PhotoPath;
-            ViewBag.Id = user.Id;
-
-            return View(user);
-        }
-
         [HttpPost]
         public async Task<IActionResult> LockUser(string Id)
         {
             var appUser = await userManager.FindByIdAsync(Id);
             await userManager.SetLockoutEnabledAsync(appUser, true);
             var result = await userManager.SetLockoutEndDateAsync(appUser, new DateTimeOffset(DateTime.Now.AddYears(10)));
-            if (result.Succeeded)
-            {
-                return Ok();
-            }
-            else
-            {
-                return BadRequest();
-            }
-        }
-
-        [HttpPost]
-        public async Task<IActionResult> UnlockUser(string Id)
-        {
-            var appUser = await userManager.FindByIdAsync(Id);
-            var result = await userManager.SetLockoutEndDateAsync(appUser, new DateTimeOffset(DateTime.Now));
             if (result.Succeeded)
             {
                 return Ok();
@@ -199,7 +187,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 appUser.Vk = formData.Vk;
                 appUser.Twitter = formData.Twitter;
                 appUser.Skype = formData.Skype;
-                appUser.LinkedIn = formData.Linkedin;
+                appUser.Linkedin = formData.Linkedin;
                 appUser.Facebook = formData.Facebook;
                 appUser.PhotoPath = formData.PhotoPath;
             }
@@ -222,10 +210,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             
             var appUser = await userManager.FindByNameAsync(newUser.UserName);
             appUser.SecondName = newUser.SecondName == null ? null : newUser.SecondName;
-            appUser.RegionId = newUser.RegionId == 0 ? int.Parse(null) : newUser.RegionId;
-            appUser.CityId = newUser.CityId == 0 ? int.Parse(null) : newUser.CityId;
-            appUser.CountryId = newUser.CountryId == 0 ? int.Parse(null) : newUser.CountryId;
-            appUser.Date_Birth = newUser.Date_Birth == null ? null : newUser.Date_Birth;
+            appUser.RegionId = newUser.RegionId == 0 ? null : newUser.RegionId;
+            appUser.CityId = newUser.CityId == 0 ? null : newUser.CityId;
+            appUser.CountryId = newUser.CountryId == 0 ? null : newUser.CountryId;
+            appUser.Date_Birth = newUser.Date_Birth;
             appUser.PhotoPath = newUser.PhotoPath == null ? null : newUser.PhotoPath;
             var result = await userManager.UpdateAsync(appUser);
             if (result.Succeeded)
@@ -250,32 +238,37 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             return BadRequest();
         }
 
-        [HttpGet]
-        [Route("/my-account/delete-photo")]
-        public async Task<IActionResult> DeletePhoto(string Id)
+        private Task<ApplicationUser> GetCurrentUserAsync()
         {
-            var userName = HttpContext.User.Identity.Name;
-            ApplicationUser user = await userManager.FindByNameAsync(userName);
-            // путь к файлу
-            string folder = hostingEnvironment.WebRootPath + "/Files/avatars/";
-            if(!Directory.Exists(folder))
-            {
-                Directory.CreateDirectory(folder);
-            }
-            string path = hostingEnvironment.WebRootPath + user.PhotoPath;
-            if(user.PhotoPath != null && System.IO.File.Exists(path))
-            {
-                System.IO.File.Delete(path);
-            }
-            user.PhotoPath = null;
-            var result = await userManager.UpdateAsync(user);
-            if (result.Succeeded)
-            {
-                ViewData["name"] = userName;
-                return Ok();
-            }
+            return userManager.GetUserAsync(HttpContext.User);
+        }
 
-            return BadRequest();
+        private void AddErrors(IdentityResult result)
+        {
+            foreach (var error in result.Errors)
+            {
+                ModelState.AddModelError(string.Empty, error.Description);
+            }
+        }
+
+        /// <summary>
+        /// What the phone pages show besides the form: the signed-in user's name and photo.
+        /// </summary>
+        private void AddElementView(AddPhoneNumberViewModel model)
+        {
+            SetUserViewData();
+        }
+
+        private void VerifyPhoneNumberView(VerifyPhoneNumberViewModel model)
+        {
+            SetUserViewData();
+        }
+
+        private void SetUserViewData()
+        {
+            var user = userManager.Users.FirstOrDefault(u => u.UserName == HttpContext.User.Identity.Name);
+            ViewData["name"] = user?.UserName;
+            ViewData["PhotoPath"] = user?.PhotoPath;
         }
 
         private bool CheckEmail(string email)
@@ -295,50 +288,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             var userName = HttpContext.User.Identity.Name;
             ApplicationUser user = await userManager.FindByNameAsync(userName);
 
-            foreach(var i in _context.Questionnares.Where(x => x.Author == userName))
-            {
-                await Zenmeza.QuestionnaireStudioPro.Filters.AdminRequiredAttribute.AnyQuestionRemove(i.Id, userName, stringLocalizer);
-                await Zenmeza.QuestionnaireStudioPro.Filters.AdminRequiredAttribute.AnyPagesRemove(i.Id);
-                await Zenmeza.QuestionnaireStudioPro.Filters.AdminRequiredAttribute.AnyCriteriaRemove(i.Id);
-                await Zenmeza.QuestionnaireStudioPro.Filters.AdminRequiredAttribute.AnyLevel_RecommendationRemove(i.Id);
-                
-                var publicationUsers = _context.PublicationUsers.Where(x => x.QuestionnareId == i.Id);
-                foreach (var u in publicationUsers)
-                {
-                    _context.Remove(u);
-                }
-                var publicationGroups = _context.PublicationGroups.Where(x => x.QuestionnareId == i.Id);
-                foreach (var g in publicationGroups)
-                {
-                    foreach (var j in _context.LogicalGroupsUsers.Where(x => x.LogicalGroupId == g.LogicalGroupId))
-                    {
-                        _context.Remove(j);
-                    }
-                    _context.Remove(g);
-                }
-                var questionnare = _context.Questionnares.First(x => x.Id == i.Id);
-                _context.Remove(questionnare);
-            }
-            var logs = _context.LogEvents.Where(x => x.UserId == userName);
+            var logs = _context.Log.Where(x => x.UserId == userName);
             foreach (var i in logs)
             {
                 _context.Remove(i);
             }
-            var logicalGroups = _context.LogicalGroups.Where(x => x.Author == userName);
-            foreach (var i in logicalGroups)
-            {
-                foreach (var j in _context.LogicalGroupsUsers.Where(x => x.LogicalGroupId == i.Id))
-                {
-                    _context.Remove(j);
-                }
-                var publicationGroups = _context.PublicationGroups.Where(x => x.LogicalGroupId == i.Id);
-                foreach (var j in publicationGroups)
-                {
-                    _context.Remove(j);
-                }
-                _context.Remove(i);
-            }
-
             // путь к файлу
             string path = hostingEnvironment.WebRootPath + user.PhotoPath;
             if (System.IO.File.Exists(path))
@@ -399,13 +353,13 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             
             var message = stringLocalizer.GetString("Ваш код подтверждения:") + code;
             var sms = await _smsSender.SendSmsAsync(phoneNumber, message);
-            if (sms == true)
+            if (sms[0] != "0")
             {
                 ViewData["folder"] = imageFolder;
                 ViewData["name"] = user.UserName;
                 ViewData["PhotoPath"] = user.PhotoPath;
                 HttpContext.Session.SetString("Phonenumber", phoneNumber);
-                return RedirectToAction(nameof(VerifyPhoneNumber));
+                return RedirectToAction(nameof(VerifyPhoneNumber), new { phoneNumber });
             }
             else
             {
