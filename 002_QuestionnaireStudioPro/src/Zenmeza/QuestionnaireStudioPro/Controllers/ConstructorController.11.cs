@@ -13,41 +13,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
     public partial class ConstructorController : Controller
     {
-        [HttpPost]
-        [ServiceFilter(typeof(EditNonDraftRestrictionFilter))]
-        public async Task<IActionResult> AddExtendedMultilineOptions(string answers, string id, string qId)
-        {
-            if (string.IsNullOrEmpty(answers))
-            {
-                return StatusCode(500);
-            }
-            var extendedQuestionId = Guid.Parse(id);
-            var existingOptions = await _context.ExtendedAnswerOptions.Where(a => a.ExtendedQuestionId == extendedQuestionId).ToListAsync();
-            var maxOrderId = existingOptions.Any()
-                ? existingOptions.Max(ao => ao.OrderId)
-                : 0;
-            var optionsList = answers.Split(new[] { "||" }, StringSplitOptions.RemoveEmptyEntries);
-            var answerOptions = optionsList.Select((option, index) => 
-                new ExtendedAnswerOption { Text = option, OrderId = maxOrderId + 1 + index, ExtendedQuestionId = extendedQuestionId }).ToList();
-            _context.ExtendedAnswerOptions.AddRange(answerOptions);
-            var questionnaire = GetQuestionnaire(qId);
-            var user = await GetCurrentUserAsync();
-            await unSharedHelper.UpdateDatabase(_context, questionnaire, user);
-            return Ok(answerOptions.Select(o => new { Id = o.Id, Text = o.Text, OrderId = o.OrderId }));
-        }
-
-        public async Task<IActionResult> AddFile(string questionnaireId, string fileName, string mimeType, string storagePath, string title)
-        {
-            var questionnaire = GetQuestionnaire(questionnaireId);
-            var currentUser = await GetCurrentUserAsync();
-            var fileId = await AddFileToDatabase(fileName, mimeType, storagePath, title);
-            if (fileId == 0)
-            {
-                return StatusCode(500);
-            }
-            await unSharedHelper.UpdateDatabase(_context, questionnaire, currentUser);
-            return new ObjectResult(fileId);
-        }
 
         private async Task<int> AddFileByType(string fileKind, string parentId, string fileName, string filePath)
         {

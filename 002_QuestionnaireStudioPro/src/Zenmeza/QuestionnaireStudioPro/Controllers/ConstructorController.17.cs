@@ -19,14 +19,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {
 	public partial class ConstructorController : Controller
 	{
-		private async Task CopyQuestionFiles(Guid questionId, Guid newQuestionId)
-		{
-			// Only queues the copies on the context; nothing is saved here, so the caller must
-			// save them with the new question.
-			var questionFiles = await _context.QuestionFiles.Where(x => x.QuestionId == questionId).ToListAsync();
-			var questionFilesCopy = questionFiles.Select(x => QuestionCopyHelper.CreateCopy(x, newQuestionId)).ToList();
-			_context.QuestionFiles.AddRange(questionFilesCopy);
-		}
 
 		private async Task<(List<QuestionFile>, List<AnswerOptionFile>)> CopyQuestions(List<Question> oldQuestions, int index, int targetId)
 		{

@@ -21,20 +21,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
     public partial class ConstructorController : Controller
     {
-        [HttpGet]
-        public async Task<IActionResult> CreateExtendedQuestion(string type, string qstId, string questionnaireId)
-        {
-            var qstGuid = Guid.Parse(qstId);
-            var extQuestion = CreateExtendedQuestionObject(type, qstGuid);
-            if (type == QuestionnaireConstants.QuestionnaireExtendedQuestionTypes.File)
-            {
-                await SetupFileExtendedQuestion(extQuestion);
-            }
-            _context.ExtendedQuestions.Add(extQuestion);
-            await UpdateDatabaseAndQuestionnaire(questionnaireId);
-
-            return new ObjectResult(extQuestion);
-        }
 
         [HttpGet]
         public async Task<IActionResult> NewExtendedQuestion(string type, string qstId, string questionnaireId)

@@ -69,47 +69,5 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             return new EmptyResult();
         }
         
-        // Delete question
-        public async Task<IActionResult> DeleteQuestion(string id, string questionnaireId)
-        {
-            var questionnaire = GetQuestionnaire(questionnaireId);
-            var user = await GetCurrentUserAsync();
-            
-            // Check if deletion is allowed
-            bool deletionAllowed = await IsQuestionDeletionAllowed(id);
-            if (!deletionAllowed)
-            {
-                return BadRequest("レスポンスが存在するので削除できません。");
-            }
-            
-            // Validate questionnaire status
-            if (questionnaire.Status != (int)QuestionnaireStatus.Draft)
-            {
-                return StatusCode(500);
-            }
-            
-            // Find question
-            var question = await _context.Questions
-                .FirstOrDefaultAsync(x => x.Id.ToString() == id);
-            
-            if (question == null)
-            {
-                return NotFound();
-            }
-            
-            // Get page number before deletion
-            int pageId = question.PageId;
-            
-            // Delete question
-            _context.Questions.Remove(question);
-            
-            // Update question order
-            await UpdateQuestionOrderAfterDeletion(questionnaireId, pageId);
-            
-            // Save changes
-            await unSharedHelper.UpdateDatabase(_context, questionnaire, user);
-            
-            return Ok();
-        }
     }
 }

@@ -208,31 +208,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         }
         
 
-        /// <summary>
-        /// Обрабатывает POST-запрос для добавления новой страницы анкеты.
-        /// </summary>
-        /// <param name="questionnaireId">Идентификатор анкеты.</param>
-        /// <returns>RedirectToActionResult для возврата в конструктор анкеты на новую страницу.</returns>
-        [HttpPost]
-        [ValidateAntiForgeryToken]
-        public async Task<IActionResult> AddPage(string questionnaireId)
-        {
-
-            //Проверка пользователя
-            var user = await this.GetCurrentUserAsync();
-
-            //Получаем анкету из контекста и увеличиваем значения количества страниц на 1
-            var questionnaire = _context.Questionnaire.FirstOrDefault(q => q.Id.ToString() == questionnaireId);
-
-            questionnaire.LastUserName = user.LastName!;
-            questionnaire.PageCount++;
-            await _context.SaveChangesAsync();
-
-            //Перезагружаем страницу 
-            return RedirectToAction("Constructor", "Constructor", new { QId = questionnaireId, type = "Page", pageId = questionnaire.PageCount });
-
-        }
-
 
         /// <summary>
         /// Обрабатывает POST-запрос для удаления текущей страницы анкеты.
@@ -376,35 +351,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             await _context.SaveChangesAsync();
         }
 
-
-        /// <summary>
-        /// Обрабатывает POST-запрос для копирования текущей страницы анкеты на последнюю страницу.
-        /// Возвращает на текущую страницу.
-        /// </summary>
-        /// <param name="questionnaireId">ID анкеты.</param>
-        /// <param name="pageId">ID страницы для копирования.</param>
-        /// <returns>IActionResult с результатами операции или RedirectToAction при ошибках.</returns>
-        [HttpPost]
-        [ValidateAntiForgeryToken]
-        public async Task<IActionResult> CopyCurrentPage(string questionnaireId, int pageId)
-        {
-            var questionnaire = await _context.Questionnaire.FirstOrDefaultAsync(q => q.Id.ToString() == questionnaireId);
-            if (questionnaire == null)
-            {
-                return RedirectToAction("Constructor", "Constructor", new { QId = questionnaireId, type = "Page", pageId });
-            }
-
-            var questions = await GetQuestionsForPage(questionnaireId, pageId);
-            var maxIndex = await GetMaxQuestionIndex(questionnaireId);
-            var newPage = questionnaire.PageCount + 1;
-
-            var (questionFiles, answerFiles) = await CopyQuestionsToNewPage(questions, newPage, maxIndex);
-            await AddNewFilesToContext(questionFiles, answerFiles);
-            await IncrementPageCount(questionnaire);
-            await _context.SaveChangesAsync();
-
-            return RedirectToAction("Constructor", "Constructor", new { QId = questionnaireId, type = "Page", pageId = pageId});
-        }
 
 
         /// <summary>
@@ -717,35 +663,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             return Ok();
         }
 
-
-        /// <summary>
-        /// Перемещает страницу вниз и обновляет порядковые номера и вопросы на странице, количество вопросов и индексы логики переходов.
-        /// </summary>
-        /// <param name="questionnaireId">Идентификатор анкеты.</param>
-        /// <param name="oldIndex">Старый порядковый номер страницы.</param>
-        /// <param name="newIndex">Новый порядковый номер страницы.</param>
-        /// <param name="questionnaire">Объект анкеты.</param>
-        /// <param name="user">Объект текущего пользователя.</param>
-        /// <returns>Перемещённая страница.</returns>
-        private async Task<IActionResult> MovePageDown(string questionnaireId, int oldIndex, int newIndex, Questionnaire questionnaire, ApplicationUser user)
-        {
-            // Проверяем, можно ли перемещать страницы в анкете относительно логики переходов
-            var hasRestrictions = await CheckLogicRestrictions(questionnaireId, oldIndex + 1, newIndex);
-            if (hasRestrictions)
-                return BadRequest(new { message = "Перемещение страниц недоступно из-за наличия переходов.\r\nВыполните проверку логики и переключателей перехода на странице или удалите переключатели смены страниц.", type = "warning" });
-
-            // Рассчитываем сдвиг для обновления индексов вопросов
-            var offset = CalculateSequenceOffset(oldIndex, newIndex);
-
-            // Выполняем перемещение и обновление порядковых номеров вопросов
-            await MoveQuestionsAndUpdateIndexes(questionnaireId, oldIndex + 1, newIndex, offset);
-
-            // Запоминаем пользователя, последним изменившего анкету
-            questionnaire.LastUserName = user.LastName;
-            await _context.SaveChangesAsync();
-
-            return Ok();
-        }
 
 
         /// <summary>

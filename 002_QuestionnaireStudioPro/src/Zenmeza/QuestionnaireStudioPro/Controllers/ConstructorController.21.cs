@@ -30,12 +30,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
 			return result;
 		}
-		private async Task<ApplicationUser?> GetCurrentUserAsync()
-		{
-			var currentUser = await userProvider.GetCurrentUser(HttpContext.User);
-
-			return currentUser;
-		}
 		/// <summary>
 		/// Walks up the parent chain one lookup at a time: answer option to question, extended
 		/// question to parent question, extended answer to extended question to question, then to

@@ -9,54 +9,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {
     public partial class ConstructorController : Controller
     {
-        /// <summary>
-        /// The id is a Guid, so a malformed id fails model binding and the lookup finds nothing.
-        /// </summary>
-        public async Task<IActionResult> GetQuestion(Guid id)
-        {
-            // Sub-questions are loaded with their own answer choices, so one query returns the
-            // whole editor payload.
-            var question = await _context.Questions.Include(o => o.ExtendedQuestions)
-                                     .ThenInclude(o => o.ExtendedAnswerOptions)
-                                     .Include(o => o.AnswerOptions)
-                                     .Include(o => o.QuestionFiles)
-                                     .FirstOrDefaultAsync(o => o.Id == id);
 
-            if (question == null)
-                return NotFound();
-
-            return Ok(new
-            {
-                question.Text,
-                questionFiles = GetQuestionFiles(question.QuestionFiles),
-                AnswerOptions = question.AnswerOptions.Select(ao => new
-                {
-                    ao.Id,
-                    ao.Text,
-                    ao.OrderId
-                }),
-                question.ManualExpertise,
-                question.IsAnswerRequired,
-                ExtendedQuestions = question.ExtendedQuestions.OrderBy(ex => ex.OrderId).Select(ex => new
-                {
-                    ex.Id,
-                    ex.Type,
-                    ex.Text,
-                    ex.OrderId,
-                    ex.InputType,
-                    ex.InputMask,
-                    ex.FileExtensions,
-                    ex.MaxFileSize,
-                    ExtendedAnswerOptions = ex.ExtendedAnswerOptions.OrderBy(eao => eao.OrderId).Select(eao => new
-                    {
-                        eao.Id,
-                        eao.Text,
-                        eao.OrderId
-                    })
-                })
-            });
-        }
-
+        [HttpGet]
+        [Route("/api/constructor/getfiles")]
         public async Task<IActionResult> GetFiles(string type, string id)
         {
             // The type match is exact and case-sensitive. Any other value, null included, falls

@@ -29,26 +29,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             return !referenced;
         }
 
-        public async Task<IActionResult> MovePage(string questionnaireId, int fromIndex, int toIndex)
-        {
-            Questionnaire questionnaire = GetQuestionnaire(questionnaireId);
-            ApplicationUser user = await GetCurrentUserAsync();
-            if (!unSharedHelper.IsAccessable(user, questionnaire))
-            {
-                Response.StatusCode = 500;
-                return new ObjectResult(ResourceStrings.bcoh(26496));
-            }
-
-            // Equal indexes fall through to MovePageDown, so a move onto the same position still
-            // runs the logic check and the save.
-            if (fromIndex > toIndex)
-            {
-                return await MovePageUp(questionnaireId, fromIndex, toIndex, questionnaire, user);
-            }
-
-            return await MovePageDown(questionnaireId, fromIndex, toIndex, questionnaire, user);
-        }
-
         private async Task<IActionResult> MovePageDown(string questionnaireId, int pageId, int targetPage, Questionnaire questionnaire, ApplicationUser user)
         {
             // A true result means the move is refused, and nothing has been changed or saved at

@@ -365,29 +365,6 @@ $"Delete question {question.Text}", UserActions.DeleteQuestion, questionnaireId)
             return new { id = newQuestion.Id, order = newQuestion.OrderId, type = newQuestion.Type };
         }
 
-        private async Task<Question> CopyQuestionAndRelatedData(Question originalQuestion, string questionnaireId)
-        {
-            var newQuestion = new Question(originalQuestion)
-            {
-                Id = Guid.NewGuid()
-            };
-            _context.Questions.Add(newQuestion);
-
-            await CopyQuestionFiles(originalQuestion.Id, newQuestion.Id);
-
-            await CopyAnswerOptions(originalQuestion.Id, newQuestion.Id);
-
-            await UpdateQuestionOrderAfterCopy(newQuestion.QuestionnaireId.ToString(), newQuestion.PageId);
-
-            await CopyExtendedQuestions(originalQuestion.Id.ToString(), newQuestion.Id);
-
-            await CopyAllowedFileTypes(originalQuestion.Id.ToString(), newQuestion.Id);
-
-            await CopyLogic(originalQuestion.Id.ToString(), newQuestion.Id, originalQuestion.QuestionnaireId);
-
-            return newQuestion;
-        }
-
         private async Task CopyQuestionFiles(Guid originalQuestionId, Guid newQuestionId)
         {
             var filesList = await _context.QuestionFiles.Where(r => r.QuestionId == originalQuestionId).ToListAsync();
@@ -519,37 +496,6 @@ $"Delete question {question.Text}", UserActions.DeleteQuestion, questionnaireId)
         {
             var ddl = Enumerable.Range(1, questionnaire.PageCount).ToList();
             return ddl.Contains(pageToMoveTo);
-        }
-
-        private async Task<IActionResult> MoveQuestionForward(Question question, int pageToMoveTo, Questionnaire questionnaire, ApplicationUser user)
-        {
-            bool isLogicViolated = await IsLogicViolatedForForwardMove(question.Id, pageToMoveTo);
-            if (isLogicViolated)
-            {
-                return BadRequest();
-            }
-
-            var newIndex = await GetNewIndexAndQuestionsToUpdate(question, pageToMoveTo, true);
-            await UpdateQuestionPageAndOrder(question, pageToMoveTo, newIndex.newIndex);
-            await _context.SaveChangesAsync();
-            await UpdateLogicPageId(question.Id, pageToMoveTo);
-
-            return Ok();
-        }
-
-        private async Task<IActionResult> MoveQuestionBackward(Question question, int pageToMoveTo, Questionnaire questionnaire, ApplicationUser user)
-        {
-            var newIndex = await GetNewIndexForBackwardMove(question.QuestionnaireId, pageToMoveTo);
-            var questionsBelowNew = questionnaire.Questions.Where(iq => iq.PageId == pageToMoveTo && iq.OrderId >= newIndex);
-
-            await UpdateQuestionOrder(questionsBelowNew.ToList(), 1);
-            await UpdateQuestionPageAndOrder(question, pageToMoveTo, newIndex);
-            await _context.SaveChangesAsync();
-            await UpdateLogicPageId(question.Id, pageToMoveTo);
-
-            (int result, object data) = await LogUpdateQuestionAndReturnValues(question.QuestionnaireId, question);
-
-            return Ok(data);
         }
 
         private async Task<bool> IsLogicViolatedForForwardMove(Guid questionId, int pageToMoveTo)

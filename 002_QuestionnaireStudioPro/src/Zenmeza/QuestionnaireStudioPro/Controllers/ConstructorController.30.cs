@@ -27,19 +27,6 @@ public partial class ConstructorController : Controller
         return NoContent();
     }
 
-    public async Task<bool> RemoveFileFromDatabase(int id, string Class)
-    {
-        if (Class == "Question")
-        {
-            return await RemoveQuestionFile(id);
-        }
-        else if (Class == "AnswerOption")
-        {
-            return await RemoveAnswerOptionFile(id);
-        }
-        return false;
-    }
-
     [HttpDelete]
     public async Task<IActionResult> RemoveQuestionnaireLogic(int id, string qst)
     {

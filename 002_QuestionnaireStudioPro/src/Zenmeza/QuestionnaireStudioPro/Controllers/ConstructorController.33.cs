@@ -110,13 +110,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
             return Ok();
         }
-        private async Task SetSingleTrueAnswer(AnswerOption possibleAnswer)
-        {
-            possibleAnswer.IsTrueAnswer = true;
-            List<AnswerOption> possibleAnswers = await _context.AnswerOptions.Where(ao => ao.QuestionId == possibleAnswer.QuestionId && ao.Id != possibleAnswer.Id).ToListAsync();
-            possibleAnswers.ForEach(ao => { ao.IsTrueAnswer = false; });
-            _context.AnswerOptions.UpdateRange(possibleAnswers);
-        }
 
     }
 }

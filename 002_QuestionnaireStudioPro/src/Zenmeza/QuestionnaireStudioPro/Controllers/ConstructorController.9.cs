@@ -11,24 +11,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers;
 
 public partial class ConstructorController : Controller {
 
-    [HttpPost]
-    public async Task<IActionResult> AddLogic(AddLogicViewModel data) {
-        try {
-            var question = await _context.Question.FirstOrDefaultAsync(f => f.Id.ToString() == data.questionId);
-            if (question == null) {
-                return this.NotFound(Resources.Constructor.Constructor.Logic_CannotAddLogic);
-            }
-
-            var logic = CreateLogic(data, question);
-            var addedLogic = await AddLogicToDatabase(logic);
-
-            var jo = new JsonEmptyResult();
-            return new JsonResult(jo);
-        } catch (Exception exc) {
-            return HandleLogicAdditionError(exc);
-        }
-    }
-    
     private QuestionnaireLogic CreateLogic(AddLogicViewModel data, Question question)
     {
         var logic = new QuestionnaireLogic()
@@ -104,13 +86,6 @@ public partial class ConstructorController : Controller {
                 logic.QuestionToJump = Guid.Parse(data.to);
                 break;
         }
-    }
-    
-    private async Task<QuestionnaireLogic> AddLogicToDatabase(QuestionnaireLogic logic)
-    {
-        _context.QuestionnaireLogic.Add(logic);
-        await _context.SaveChangesAsync();
-        return logic;
     }
     
     private IActionResult HandleLogicAdditionError(Exception exc)
@@ -265,35 +240,6 @@ public partial class ConstructorController : Controller {
         _context.AnswerOptionFile.Add(answerFile);
         await _context.SaveChangesAsync();
         return answerFile.Id;
-    }
-
-    [HttpGet]
-    [Route("/api/constructor/getfiles")]
-    public async Task<IActionResult> GetFiles(string type, string id) {
-        switch (type) {
-            case "Q":
-                return await GetQuestionFiles(id);
-            case "A":
-                return await GetAnswerOptionFiles(id);
-            default:
-                break;
-        }
-
-        var jo = new JsonEmptyResult(); jo["status"] = "Error"; jo["message"] = Resources.Constructor.Constructor.Files_CannotGetFiles;
-        return new JsonResult(jo);
-    }
-
-    private async Task<IActionResult> GetQuestionFiles(string id) {
-        var files = await _context.QuestionFile.Where(f => f.QuestionId == new Guid(id)).OrderBy(o => o.OrderId).ToArrayAsync();
-
-        var jo = new JsonEmptyResult(); jo["status"] = "Ok"; jo["files"] = new JArray(from q in files select new JObject{
-            ["id"] = q.Id,
-            ["order"] = q.OrderId,
-            ["name"] = q.Name,
-            ["path"] = q.Path
-        });
-
-        return new JsonResult(jo);
     }
 
     private async Task<IActionResult> GetAnswerOptionFiles(string id) {

@@ -20,7 +20,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
     using Microsoft.EntityFrameworkCore;
     using Microsoft.Extensions.Caching.Memory;
     using global::QuestionnaireStudioPro.Services;
-    using global::QuestionnaireStudioPro.Services.DefaultSettings;
     using global::QuestionnaireStudioPro.Services.AppSettings;
     using Serilog;
 

@@ -224,46 +224,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         }
 
 
-        [Route("/settings/{settingType}/{type}/{questionnaireId}")]
-        [HttpGet]
-        public async Task<IActionResult> Settings(string settingType, string type,
-            string questionnaireId, [FromServices] QuestionnaireValidator questionnaireValidator,
-            bool tooMuchTableColumns)
-        {
-            // Setting types other than add and edit are sent to the go0_s2 action.
-            if (settingType == Constant.SETTING_TYPE_ADD)
-            {
-                var user = await GetCurrentUserAsync();
-                var count = _context.Questionnaires.Where(q => q.UserId == user.Id).Count();
-                // The stored count is compared with licenseSettings.QuestionnairesLimit, but the
-                // figure shown to administrators below is chosen separately, so the displayed
-                // limit can differ from the one that triggered the block.
-                if (count >= licenseSettings.QuestionnairesLimit)
-                {
-                    if (User.IsInRole(Constant.ROLE_ADMINISTRATORS))
-                    {
-                        TempData["LimitExceeded"] = true;
-                        // Without a paid license the displayed limit falls back to
-                        // Constant.UNLICENSED_QUESTIONNAIRES_LIMIT. For example, with a limit of
-                        // 10 and 12 questionnaires owned, the message reads 10/12 ("active").
-                        int qLimit = 0;
-                        if (jobsManager.hasPaidLgc)
-                            qLimit = licenseSettings.QuestionnairesLimit;
-                        else
-                            qLimit = Constant.UNLICENSED_QUESTIONNAIRES_LIMIT;
-                        TempData["QuestionnairesLimit"] = $"{qLimit}/{$"{count} (\"active\")"}";
-                        return View();
-                    }
-                    else
-                    {
-                        TempData["ErrorMessage"] = localizer.GetLocalizedHtmlString("exceed_questionnaire_limit");
-                        return View();
-                    }
-                }
-                ViewData["Title"] = localizer.GetLocalizedHtmlString(Constant.SETTINGS_HEADER_ADD)
-                .RemoveTags().Value;
-                return View();
-            }
             else if (settingType == Constant.SETTING_TYPE_EDIT)
             {
                 // Edit is refused whenever the validator reports any fixes; an empty
