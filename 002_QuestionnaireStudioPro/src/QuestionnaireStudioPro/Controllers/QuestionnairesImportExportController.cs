@@ -1,5 +1,6 @@
 using Zenmeza.QuestionnaireStudioPro.Data;
 using Zenmeza.QuestionnaireStudioPro.Filters;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Services;
 using HtmlAgilityPack;
@@ -687,7 +688,7 @@ namespace QuestionnaireStudioPro.Controllers
                                     x.RespondentId = res.Entity.Id;
                                     x.QuestionId = dictionaryForQuestions[x.QuestionId];
                                     x.ExtendedQuestionId = dictionaryForExtendedQuestions[x.ExtendedQuestionId];
-                                    x.AnswerId = ConvertIds(x.AnswerId);
+                                    x.AnswerOptionId = Guid.Parse(ConvertIds(x.AnswerOptionId.ToString()));
                                     x.Date = DateTime.Now;
                                 });
                                 _context.RespondentMatrixAnswers.AddRange(matrixAnswers);

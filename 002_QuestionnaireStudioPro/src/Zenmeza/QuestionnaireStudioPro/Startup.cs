@@ -957,6 +957,7 @@ namespace Zenmeza.QuestionnaireStudioPro
             services.AddHttpClient<SmscClient>();
             services.AddScoped<QuestionValidatorsFactory>();
             services.AddScoped<QuestionnaireValidator>();
+            services.AddScoped<IQuestionnaireValidationService, QuestionnaireValidator>();
             
             // Serilog
             services.AddSerilog((provider, options) =>
@@ -986,6 +987,7 @@ namespace Zenmeza.QuestionnaireStudioPro
 
             services.AddScoped<UserProvider>();
             services.AddScoped<QuestionnaireProvider>();
+            services.AddScoped<IQuestionnaireProvider>(provider => provider.GetRequiredService<QuestionnaireProvider>());
             services.AddScoped<LicenseValidator>();
             services.AddScoped<CustomPagesInfoProvider>();
             services.AddScoped<SitemapGenerator>();

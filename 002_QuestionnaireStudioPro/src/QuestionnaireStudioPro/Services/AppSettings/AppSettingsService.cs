@@ -20,6 +20,12 @@ namespace QuestionnaireStudioPro.Services.AppSettings
 		private readonly ApplicationDbContext _context;
         private readonly IMemoryCache _cache;
 
+		/// <summary>
+		/// Folder, relative to the web root, that holds the files the settings refer to; they sit
+		/// directly under the web root.
+		/// </summary>
+		public string ApplicationSettingsFolder => string.Empty;
+
 		public AppSettingsService(IMemoryCache memoryCache)
 		{
 			// Without an injected context, a context of its own is built from the design time

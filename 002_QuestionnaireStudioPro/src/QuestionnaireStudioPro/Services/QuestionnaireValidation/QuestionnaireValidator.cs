@@ -13,7 +13,7 @@ namespace QuestionnaireStudioPro.Services.QuestionnaireValidation
     /// Checks one questionnaire and collects page errors, display-mode jump warnings and one result
     /// per question.
     /// </summary>
-    public class QuestionnaireValidator
+    public class QuestionnaireValidator : IQuestionnaireValidationService
     {
         private readonly ApplicationDbContext context;
         private readonly QuestionValidatorsFactory questionValidatorsFactory;

@@ -18,7 +18,6 @@ using Microsoft.Extensions.Primitives;
 using System.IO;
 using Microsoft.AspNetCore.Hosting;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
-using static Zenmeza.QuestionnaireStudioPro.Infrastructure.Extensions.StringExtionsion;
 using Microsoft.AspNetCore.Http.Features;
 using Newtonsoft.Json.Linq;
 using HtmlAgilityPack;

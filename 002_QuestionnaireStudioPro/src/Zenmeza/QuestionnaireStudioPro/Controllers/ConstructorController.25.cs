@@ -9,7 +9,6 @@ using Newtonsoft.Json;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using Workplace = Zenmeza.QuestionnaireStudioPro.Workplace;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {

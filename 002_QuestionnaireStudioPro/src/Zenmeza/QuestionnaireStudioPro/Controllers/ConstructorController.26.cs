@@ -12,7 +12,6 @@ using Microsoft.AspNetCore.Http;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
 using Newtonsoft.Json;
 using System.Net.Http;
-using static Zenmeza.QuestionnaireStudioPro.Infrastructure.Constants.AppConstants;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Localization;
 

@@ -16,7 +16,6 @@ using System.Threading.Tasks;
 using Microsoft.AspNetCore.Http;
 using Microsoft.EntityFrameworkCore;
 using QuestionnaireStudioPro.Models;
-using XmlMatrix = Zenmeza.QuestionnaireStudioPro.Models.ConstructorViewModels.XmlMatrix;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {

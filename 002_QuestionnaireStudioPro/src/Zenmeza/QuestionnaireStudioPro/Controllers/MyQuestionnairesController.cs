@@ -25,6 +25,7 @@ using QuestionnaireStudioPro.Services;
 using QuestionnaireStudioPro.Models;
 using Serilog;
 using QuestionnaireStudioPro.Infrastructure;
+using QuestionnaireTableViewsHelper = global::QuestionnaireStudioPro.Infrastructure.QuestionnaireTableViewsHelper;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {
@@ -380,7 +381,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                             {
                                 var reports = _context.Reports.Where(x => x.FolderId == folder.Id).ToList();
                                 var userName = folder.UserId.ToString();
-                                var user = ((IdentityUserContext<ApplicationUser>)_context).Users.FirstOrDefault(x => x.Id == userName).Folder;
+                                var user = _context.Users.FirstOrDefault(x => x.Id == userName).Folder;
                                 if (reports.Count != 0)
                                     foreach (Report report in reports)
                                     {

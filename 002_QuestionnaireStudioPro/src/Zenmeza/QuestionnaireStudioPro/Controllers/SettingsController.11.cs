@@ -25,6 +25,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         /// matched below, including null, falls to the basic section, which runs validation and
         /// licence checks. Any exception is logged and answered with an empty 500 response.
         /// </summary>
+        [Route("/settings/{settingType}/{QuestionnaireType}/{questionnaireId}")]
+        [HttpGet]
         public async Task<IActionResult> Settings(string questionnaireId, string QuestionnaireType, string settingType, [FromServices] QuestionnaireValidator questionnaireValidator, bool isNew)
         {
             try

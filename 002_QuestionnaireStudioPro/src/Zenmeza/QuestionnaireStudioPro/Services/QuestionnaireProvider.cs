@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 namespace Zenmeza.QuestionnaireStudioPro.Services {
-    public class QuestionnaireProvider {
+    public class QuestionnaireProvider : Infrastructure.IQuestionnaireProvider {
         private ApplicationDbContext _context;
         private IMemoryCache _cache;
 

@@ -19,7 +19,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Models.SettingsViewModels
         public string ReturnPageURL { get; set; }
 
         //ограничения опросника
-        public Data.Models.QuestionnaireRestrictionsSettings RestrictionsSettings { get; set; }
+        public QuestionnaireRestrictionsSettings RestrictionsSettings { get; set; }
 
         #endregion
 

@@ -20,7 +20,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Models.SettingsViewModels
         public string ReturnPageURL { get; set; }
 
         //настройки нотификации опросника
-        public Data.Models.QuestionnaireNotificationSettings NotificationSettings { get; set; }
+        public QuestionnaireNotificationSettings NotificationSettings { get; set; }
 
         #endregion
 

@@ -27,7 +27,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Models.SettingsViewModels
         public string BackgroundImgFileName { get; set; }
 
         //настройки представления
-        public Data.Models.QuestionnairePresentationSettings PresentationSettings { get; set; }
+        public QuestionnairePresentationSettings PresentationSettings { get; set; }
 
         //вопросы для случайных интервалов
         public List<global::QuestionnaireStudioPro.Models.RandomIntervalQuestions> RandomIntervalQuestions { get; set; }

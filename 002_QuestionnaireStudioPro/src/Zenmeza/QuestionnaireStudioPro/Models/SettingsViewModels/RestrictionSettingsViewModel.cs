@@ -27,13 +27,13 @@ namespace Zenmeza.QuestionnaireStudioPro.Models.SettingsViewModels
         public long MaxLicenseAllowedRespondents { get; set; }
 
         //ограничения опросника
-        public Data.Models.QuestionnaireRestrictionsSettings RestrictionsSettings { get; set; }
+        public QuestionnaireRestrictionsSettings RestrictionsSettings { get; set; }
         
         //временные ограничения опросника
-        public List<Data.Models.QuestionnaireTimespans> Timespans { get; set; }
+        public List<QuestionnaireTimespans> Timespans { get; set; }
 
         //роли ограничения опросника
-        public Data.Models.QuestionnaireAccessRoles QuestionnaireAccessRoles { get; set; }
+        public QuestionnaireAccessRoles QuestionnaireAccessRoles { get; set; }
                 
         #endregion
 
