@@ -6,6 +6,8 @@ using Zenmeza.QuestionnaireStudioPro.Data;
 using Microsoft.EntityFrameworkCore;
 using Serilog;
 using System.Reflection;
+using System.Linq;
+using Npgsql;
 using ConnectionManager = QuestionnaireStudioPro.Infrastructure.SqlHelper.ConnectionManager;
 
 namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
@@ -21,13 +23,13 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
         /// <summary>
         /// Выполнение запроса к базе данных с помощью строки текстового запроса в виде списка
         /// </summary>
-        public static IEnumerable<T> CollectionFromSql<T>(this DbSet<T> dbSet, string sql) where T : class, new()
+        public static IEnumerable<T> CollectionFromSql<T>(this DbSet<T> dbSet, string sql, object parameters = null) where T : class, new()
         {
             // It reads the DbSet's private "_context" field by reflection; the cast yields null if
             // the context is not an ApplicationDbContext.
             object _ctx = dbSet.GetType().GetField("_context", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dbSet);
             var ctx = _ctx as ApplicationDbContext;
-            return ctx.CollectionFromSql<T>(sql);
+            return ctx.CollectionFromSql<T>(sql, parameters);
         }
 
         public static void NonQueryFromSql<T>(this DbSet<T> dbSet, string sql, Dictionary<string, object> parameters = null) where T : class, new()
@@ -35,13 +37,13 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
             object _ctx = dbSet.GetType().GetField("_context", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dbSet);
             var ctx = _ctx as ApplicationDbContext;
 
-            ctx.Database.ExecuteSqlRaw(sql);
+            ctx.Database.ExecuteSqlRaw(sql, (parameters ?? new Dictionary<string, object>()).Select(p => new NpgsqlParameter(p.Key, p.Value ?? DBNull.Value)));
         }
 
         /// <summary>
         /// A failing query is logged and gives null, not an empty list.
         /// </summary>
-        public static IEnumerable<T> CollectionFromSql<T>(this ApplicationDbContext dbContext, string sql) where T : new()
+        public static IEnumerable<T> CollectionFromSql<T>(this ApplicationDbContext dbContext, string sql, object parameters = null) where T : new()
         {
             // Each call opens and disposes its own connection, so it takes no part in an EF
             // transaction.
@@ -51,7 +53,7 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
                 {
                     // Dapper buffers the rows by default, so the list is complete before the
                     // connection is disposed.
-                    return connection.Query<T>(sql);
+                    return connection.Query<T>(sql, parameters);
                 }
                 catch (Exception ex)
                 {

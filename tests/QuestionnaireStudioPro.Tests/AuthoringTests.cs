@@ -1,0 +1,154 @@
+using System.IO.Compression;
+using System.Net;
+using System.Text;
+using Microsoft.AspNetCore.Authentication;
+using Microsoft.AspNetCore.Authentication.Cookies;
+using Microsoft.AspNetCore.Identity;
+using Microsoft.AspNetCore.Mvc.Testing;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Options;
+using Newtonsoft.Json.Linq;
+using Xunit;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure;
+using Zenmeza.QuestionnaireStudioPro.Models;
+
+namespace QuestionnaireStudioPro.Tests
+{
+    /// <summary>
+    /// The author's jobs: the questionnaire lists, import, export, copy and delete, the
+    /// constructor, settings and preview pages, through the running program.
+    /// </summary>
+    [Collection("program")]
+    public class AuthoringTests
+    {
+        private readonly ProgramFixture _program;
+
+        public AuthoringTests(ProgramFixture program)
+        {
+            _program = program;
+        }
+
+        [Fact]
+        public async Task MyQuestionnairesPageIsServedToAnAuthor()
+        {
+            var client = await SignedInClient(UserRolesKeys.ROLE_AUTHOR);
+
+            var response = await client.GetAsync("/my-questionnaires");
+
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            Assert.Contains("My questionnaires", await response.Content.ReadAsStringAsync());
+        }
+
+        [Fact]
+        public async Task ImportedQuestionnaireIsListedExportedCopiedAndDeleted()
+        {
+            var client = await SignedInClient(UserRolesKeys.ROLE_AUTHOR);
+            var title = "Imported " + Guid.NewGuid().ToString("N");
+
+            var import = await Import(client, title);
+            Assert.Equal(HttpStatusCode.OK, import.StatusCode);
+            var id = (Guid)_program.Sql("SELECT \"Id\" FROM \"Questionnaires\" WHERE \"Title\" = @t", ("t", title));
+
+            var list = JObject.Parse(await client.GetStringAsync("/api/MyQuestionnaires/GetQuestionnaires?statusId=-1&skip=0&take=10"));
+            Assert.Contains(list["Questionnaires"], q => (string)q["Title"] == title);
+
+            var export = await client.GetAsync($"/QuestionnairesImportExport/DoExportJson?id_={id}&includeAnswers=false");
+            Assert.Equal(HttpStatusCode.OK, export.StatusCode);
+            using (var archive = new ZipArchive(await export.Content.ReadAsStreamAsync()))
+            {
+                var json = archive.Entries.Single(e => e.Name == "export.json");
+                using var reader = new StreamReader(json.Open());
+                Assert.Contains(title, await reader.ReadToEndAsync());
+            }
+
+            var copy = await client.PostAsync("/api/MyQuestionnaires/CopyQuestionnaire", Form(("id", id.ToString())));
+            Assert.Equal(HttpStatusCode.OK, copy.StatusCode);
+            Assert.Equal(1L, _program.Sql("SELECT count(*) FROM \"Questionnaires\" WHERE \"Title\" = @t", ("t", title + " (1)")));
+            Assert.Equal(2L, _program.Sql("SELECT count(*) FROM \"Questions\" q JOIN \"Questionnaires\" n ON n.\"Id\" = q.\"QuestionnaireId\" WHERE n.\"Title\" = @t", ("t", title + " (1)")));
+
+            var delete = await client.PostAsync("/api/MyQuestionnaires/DeleteQuestionnaires", Form(("qIds", id.ToString())));
+            Assert.Equal(HttpStatusCode.OK, delete.StatusCode);
+            Assert.Equal(0L, _program.Sql("SELECT count(*) FROM \"Questionnaires\" WHERE \"Id\" = @id", ("id", id)));
+        }
+
+        private async Task<HttpResponseMessage> Import(HttpClient client, string title)
+        {
+            var oldId = Guid.NewGuid();
+            var questionId = Guid.NewGuid();
+            var json = new JObject
+            {
+                ["Questionnaire"] = new JObject
+                {
+                    ["Id"] = oldId.ToString(),
+                    ["Title"] = title,
+                    ["Type"] = "questionnaire",
+                    ["PageCount"] = 1,
+                    ["Status"] = 0
+                },
+                ["presentation_settings"] = new JObject { ["Id"] = oldId.ToString(), ["ViewMode"] = "PageMode" },
+                ["notification_settings"] = new JObject { ["Id"] = oldId.ToString() },
+                ["Restiction_Settings"] = new JObject { ["Id"] = oldId.ToString() },
+                ["question"] = new JArray
+                {
+                    new JObject { ["Id"] = questionId.ToString(), ["QuestionnaireId"] = oldId.ToString(), ["Type"] = "Textblock", ["Text"] = "Welcome", ["PageId"] = 1, ["OrderId"] = 1 },
+                    new JObject { ["Id"] = Guid.NewGuid().ToString(), ["QuestionnaireId"] = oldId.ToString(), ["Type"] = "InputRQ", ["Text"] = "Your name?", ["PageId"] = 1, ["OrderId"] = 2 }
+                },
+                ["answer_option"] = new JArray(),
+                ["answer_option_file"] = new JArray(),
+                ["extended_question"] = new JArray(),
+                ["Extended_Answer_Option"] = new JArray(),
+                ["QuestionFile"] = new JArray(),
+                ["logic"] = new JArray(),
+                ["tags"] = new JArray(),
+                ["timespan"] = new JArray(),
+                ["testResText"] = new JArray(),
+                ["Folder"] = new JArray(),
+                ["Report"] = new JArray(),
+                ["secret_key"] = new JArray { new JObject { ["Key"] = "imported-key" } }
+            };
+
+            var zip = new MemoryStream();
+            using (var archive = new ZipArchive(zip, ZipArchiveMode.Create, true))
+            {
+                foreach (var folder in new[] { "BackgroundImages", "Files", "Answers", "Reports", "Questions" })
+                {
+                    archive.CreateEntry($"{oldId}/{folder}/");
+                }
+                var entry = archive.CreateEntry($"{oldId}/Answers/export.json");
+                using var writer = new StreamWriter(entry.Open(), new UTF8Encoding(false));
+                writer.Write(json.ToString());
+            }
+
+            var content = new MultipartFormDataContent();
+            content.Add(new ByteArrayContent(zip.ToArray()), "fileimport", "import.zip");
+            return await client.PostAsync("/api/QuestionnaireImport/DoImport", content);
+        }
+
+        private static FormUrlEncodedContent Form(params (string Name, string Value)[] fields)
+        {
+            return new FormUrlEncodedContent(fields.Select(f => new KeyValuePair<string, string>(f.Name, f.Value)));
+        }
+
+        /// <summary>
+        /// A new user in the given role, and a client that sends the application's own sign-in
+        /// cookie for that user, as the browser does after signing in.
+        /// </summary>
+        private async Task<HttpClient> SignedInClient(string role)
+        {
+            using var scope = _program.Services.CreateScope();
+            var users = scope.ServiceProvider.GetRequiredService<UserManager<ApplicationUser>>();
+            var name = "author" + Guid.NewGuid().ToString("N");
+            var user = new ApplicationUser { UserName = name, Email = name + "@example.org", Folder = Guid.NewGuid().ToString(), IsEnabled = true, CreationDate = DateTime.Now };
+            Assert.True((await users.CreateAsync(user)).Succeeded);
+            Assert.True((await users.AddToRoleAsync(user, role)).Succeeded);
+
+            var principal = await scope.ServiceProvider.GetRequiredService<IUserClaimsPrincipalFactory<ApplicationUser>>().CreateAsync(user);
+            var options = scope.ServiceProvider.GetRequiredService<IOptionsMonitor<CookieAuthenticationOptions>>().Get(IdentityConstants.ApplicationScheme);
+            var cookie = options.TicketDataFormat.Protect(new AuthenticationTicket(principal, new AuthenticationProperties(), IdentityConstants.ApplicationScheme));
+
+            var client = _program.CreateClient(new WebApplicationFactoryClientOptions { AllowAutoRedirect = false });
+            client.DefaultRequestHeaders.Add("Cookie", $"{options.Cookie.Name}={cookie}");
+            return client;
+        }
+    }
+}
