@@ -71,6 +71,45 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal(0L, _program.Sql("SELECT count(*) FROM \"Questionnaires\" WHERE \"Id\" = @id", ("id", id)));
         }
 
+        [Fact]
+        public async Task ActivationIsRefusedWithoutALicence()
+        {
+            var client = await SignedInClient(UserRolesKeys.ROLE_AUTHOR);
+            var id = await ImportedQuestionnaire(client);
+
+            var activate = await client.PostAsync("/api/MyQuestionnaires/ActivateQuestionnaires", Form(("qIds", id.ToString())));
+
+            Assert.Equal(HttpStatusCode.InternalServerError, activate.StatusCode);
+            Assert.Equal(QuestionnaireStatus.Draft, _program.Sql("SELECT \"Status\" FROM \"Questionnaires\" WHERE \"Id\" = @id", ("id", id)));
+        }
+
+        [Fact]
+        public async Task AdministratorActivatesAQuestionnaireWithItsIsolationViews()
+        {
+            var author = await SignedInClient(UserRolesKeys.ROLE_AUTHOR);
+            var id = await ImportedQuestionnaire(author);
+            var admin = await SignedInClient(UserRolesKeys.ROLE_ADMINISTRATOR);
+
+            Assert.Equal(HttpStatusCode.OK, (await admin.GetAsync("/admin-questionnaires")).StatusCode);
+            var list = JObject.Parse(await admin.GetStringAsync("/api/AdminQuestionnaires/GetQuestionnaires?statusId=0&skip=0&take=1000"));
+            Assert.Contains(list["data"], q => (Guid)q["Id"] == id);
+
+            var activate = await admin.PostAsync("/api/AdminQuestionnaires/ActivateQuestionnaires", Form(("qIds", id.ToString())));
+
+            Assert.Equal(HttpStatusCode.OK, activate.StatusCode);
+            Assert.Equal(QuestionnaireStatus.Active, _program.Sql("SELECT \"Status\" FROM \"Questionnaires\" WHERE \"Id\" = @id", ("id", id)));
+            var schema = "qs_schema_" + id.ToString().Replace('-', '_');
+            Assert.Equal(2L, _program.Sql($"SELECT count(*) FROM \"{schema}\".list_of_available_questions"));
+            Assert.Equal(10L, _program.Sql($"SELECT count(*) FROM \"{schema}\".list_of_available_user_views"));
+        }
+
+        private async Task<Guid> ImportedQuestionnaire(HttpClient client)
+        {
+            var title = "Imported " + Guid.NewGuid().ToString("N");
+            Assert.Equal(HttpStatusCode.OK, (await Import(client, title)).StatusCode);
+            return (Guid)_program.Sql("SELECT \"Id\" FROM \"Questionnaires\" WHERE \"Title\" = @t", ("t", title));
+        }
+
         private async Task<HttpResponseMessage> Import(HttpClient client, string title)
         {
             var oldId = Guid.NewGuid();

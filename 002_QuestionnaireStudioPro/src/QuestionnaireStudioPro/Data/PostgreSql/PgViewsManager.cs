@@ -39,7 +39,7 @@ namespace QuestionnaireStudioPro.Data.PostgreSql
         {
             using var context = _contextFactory.CreateDbContext(null);
 
-            await context.Database.ExecuteSqlRawAsync(@"DROP VIEW IF EXISTS " + Identifier(schema) + ".\"" + EscapeQuoted(viewName));
+            await context.Database.ExecuteSqlRawAsync(@"DROP VIEW IF EXISTS " + Identifier(schema) + ".\"" + EscapeQuoted(viewName) + "\"");
         }
 
         private static string Identifier(string name)
