@@ -965,6 +965,7 @@ namespace Zenmeza.QuestionnaireStudioPro
             services.AddHttpClient<SmscClient>();
             services.AddScoped<QuestionValidatorsFactory>();
             services.AddScoped<QuestionnaireValidator>();
+            services.AddScoped<IQuestionnaireValidationService, QuestionnaireValidator>();
             
             // Serilog
             services.AddSerilog((provider, options) =>
@@ -994,6 +995,7 @@ namespace Zenmeza.QuestionnaireStudioPro
 
             services.AddScoped<UserProvider>();
             services.AddScoped<QuestionnaireProvider>();
+            services.AddScoped<IQuestionnaireProvider>(provider => provider.GetRequiredService<QuestionnaireProvider>());
             services.AddScoped<LicenseValidator>();
             services.AddScoped<CustomPagesInfoProvider>();
             services.AddScoped<SitemapGenerator>();
