@@ -17,9 +17,6 @@ using Serilog;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {
-    [GlobalErrorFilter]
-    [Authorize(Policy = "RequireAllSchemes")]
-    [SuppresXFrameOptionFilter]
     public partial class PassingController : Controller
     {
         [HttpGet("SendEmailConfirmationCode/{code}")]

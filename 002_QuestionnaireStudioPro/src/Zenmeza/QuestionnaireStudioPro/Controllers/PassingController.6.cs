@@ -41,9 +41,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using QuestionnaireStudioPro.Models;
 using System.Security.Claims;
-using CustomFunctions = Zenmeza.QuestionnaireStudioPro.Functions.CustomFunctions;
-using DbFunctions = Zenmeza.QuestionnaireStudioPro.Functions.DbFunctions;
-using NoValidate = Zenmeza.QuestionnaireStudioPro.Filters.NoValidate;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {

@@ -5,7 +5,7 @@ using QuestionnaireStudioPro.Infrastructure.License;
 
 namespace Zenmeza.QuestionnaireStudioPro.Services.License
 {
-    public class LicenseValidator
+    public class LicenseValidator : ILicenseAccesService
     {
         private readonly ILicenseService _licenseService;
         private readonly ApplicationDbContext _context;
