@@ -15,6 +15,7 @@ using Microsoft.EntityFrameworkCore;
 using QuestionnaireStudioPro.ModelHelpers;
 using QuestionnaireStudioPro.Models;
 using Serilog;
+using Encryptor = QuestionnaireStudioPro.Infrastructure.Encryption;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {

@@ -163,8 +163,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     var positionsLookup = await this.GetQuestionsPositions(questions, overviewPageId, respondentId);
                     var unanswered = questions.Select(q => new UnansweredQuestionInfo
                     {
-                        Id = q.Id,
-                        PageId = q.SurveyPage?.Id ?? 0,
+                        QuestionId = q.Id,
+                        PageId = q.PageId,
                         Position = positionsLookup[q.Id]
                     });
 

@@ -35,8 +35,8 @@ public partial class PassingController : Controller
 			if (questionnaire == null) return LocalRedirect("/.error/not-found");
 
 			var questionCount = _context.Questions.Where(u => u.QuestionnaireId == id).Count();
-			var questionnairePresentationSettings = presentationSettings.FirstOrDefault(qps => qps.QuestionnaireId == id);
-			var questionnaireRestrictionsSettings = restrictionsSettings.FirstOrDefault(qrs => qrs.QuestionnaireId == id);
+			var questionnairePresentationSettings = presentationSettings.FirstOrDefault(qps => qps.Id == id);
+			var questionnaireRestrictionsSettings = restrictionsSettings.FirstOrDefault(qrs => qrs.Id == id);
 
 			if (questionnairePresentationSettings != null)
 				questionnaire.QuestionnairePresentationSettings = questionnairePresentationSettings;
@@ -49,37 +49,37 @@ public partial class PassingController : Controller
 				_context.QuestionnaireRestrictionsSettings.FirstOrDefault(q => q.Id == questionnaire.Id);
 
 			if (questionnaire.Status != (int)QuestionnaireStatus.Published && questionnaire.Status != (int)QuestionnaireStatus.Scheduled)
-				return RedirectToAction(nameof(Passing.Close), new { id });
+				return RedirectToAction("Close", new { id });
 
 			if (!string.IsNullOrEmpty(questionnaireRestrictionsSettings.Password) && questionnaireRestrictionsSettings.Password != password)
-				return RedirectToAction(nameof(Passing.Close), new { id });
+				return RedirectToAction("Close", new { id });
 
 			if (questionnaireRestrictionsSettings.CapchaEnabled && !string.IsNullOrEmpty(capchaValue) && rpHash(capchaValue) != capchaKey)
-				return RedirectToAction(nameof(Passing.Close), new { id });
+				return RedirectToAction("Close", new { id });
 
 			var respondentsCount = 0L;
 			if (questionnaireRestrictionsSettings.MaxRespondents > 0)
 			{
 				respondentsCount = _context.Respondents.LongCount(r => r.QuestionnaireId == id);
-				if (questionnaireRestrictionsSettings.MaxRespondents <= respondentsCount) return RedirectToAction(nameof(Passing.Close), new { id });
+				if (questionnaireRestrictionsSettings.MaxRespondents <= respondentsCount) return RedirectToAction("Close", new { id });
 			}
 
 
 			var user = await userProvider.GetCurrentUser(HttpContext.User);
 
 			if (questionnaireRestrictionsSettings.IsOnlyRegisteredUsers && user == null)
-				return RedirectToAction(nameof(Passing.Close), new { id });
+				return RedirectToAction("Close", new { id });
 
 			var isReParticipationRestricted = IsReParticipationRestricted(questionnaireRestrictionsSettings, user, id);
 
 			if (isReParticipationRestricted)
-				return RedirectToAction(nameof(Passing.Close), new { id });
+				return RedirectToAction("Close", new { id });
 
 			var isActiveNow = questionnaireRestrictionsSettings.ConductingTimeSpan == TIMESPANSCHEDULEENUM.WITHOUT_LIMITATIONS ||
 				Infrastructure.QuestionnaireScheduleAvailabilityChecker.IsQuestionnaireAvailableNow(questionnaire.Id,_context);
 
 			if (!isActiveNow)
-				return RedirectToAction(nameof(Passing.Close), new { id });
+				return RedirectToAction("Close", new { id });
 
 			var viewMode = questionnairePresentationSettings.ViewMode;
 			int pageCount = questionnaire.PageCount;

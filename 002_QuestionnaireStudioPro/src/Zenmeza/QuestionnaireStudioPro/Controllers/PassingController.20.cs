@@ -21,7 +21,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         /// up by the survey's own id, so both must exist for that id; if either is missing, the
         /// first member access fails and the catch below turns it into a 500.
         /// </summary>
-        public async Task<IActionResult> Index(Guid id, string? source)
+        public async Task<IActionResult> Index(Guid id, string? source, [FromServices] Zenmeza.QuestionnaireStudioPro.Services.License.LicenseValidator licenseValidator)
         {
             try
             {
@@ -161,7 +161,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 // The stricter of the per-survey cap and the application-wide cap wins. For
                 // example, MaxRespondents 50, an application cap of 30 and 30 respondents give 30
                 // <= 30, so the survey counts as full.
-                var isRespondentsOverflow = Math.Min(currentRestrictionsMatch.MaxRespondents, appSettingsService.MaxRegisteredUsersCount) <= respondentsCount;
+                var isRespondentsOverflow = Math.Min(currentRestrictionsMatch.MaxRespondents, licenseValidator.MaxRegisteredUsersCount) <= respondentsCount;
 
                 var isResultsRestricted = false;
 
@@ -288,8 +288,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     IsReParticipateRestricted = isReParticipationRestricted,
                     IsAvailableBySchedule = isAvailableBySchedule,
                     IsAllowedByRole = isAllowByRole,
-                    IsActiveQuestionnairesOverflowByLicense = appSettingsService.IsActiveQuestionnairesOverflow(),
-                    IsActiveLicense = appSettingsService.IsLicenseActive(),
+                    IsActiveQuestionnairesOverflowByLicense = licenseValidator.IsActiveQuestionnairesOverflow(),
+                    IsActiveLicense = licenseValidator.IsLicenseActive(),
                     ShowRespondentsCount = currentPresentationSettingsMatch.ShowRespondentsCount,
                     ShowQuestionsCount = currentPresentationSettingsMatch.ShowQuestionsCount,
                     IsShowPageCount = currentPresentationSettingsMatch.IsShowPageCount,

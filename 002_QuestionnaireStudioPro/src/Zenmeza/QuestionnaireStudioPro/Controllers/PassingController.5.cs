@@ -52,7 +52,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
             // Second lookup matches by AccessLevel instead of IsCreator. If no row matches,
             // FirstOrDefault returns null and reading UserId throws NullReferenceException.
-            var authorId = _context.QuestionnaireAuthors.FirstOrDefault(q => q.AccessLevel == QuestionnaireAccessLevel.Creator && q.QuestionnaireId == questionnaireId).UserId;
+            var authorId = _context.QuestionnaireAuthors.FirstOrDefault(q => q.AccessLevel == QuestionnaireAccessLevel.Author && q.QuestionnaireId == questionnaireId).UserId;
             return _context.QuestionnaireAuthors.Where(q => q.UserId == authorId).Join(_context.Questionnaires, q => q.QuestionnaireId, q => q.Id,
                                     (q, qr) => new AnotherQuestionnaireLinkViewModel
                                     {
@@ -183,27 +183,12 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             return new ObjectResult(tokenKey.ToString() + tokenValue.ToString());
         }
 
-        [AllowAnonymous]
-        [Tags("AllowAnonymous")]
-        [HttpGet]
-        [SuppresXFrameOptionFilter]
-        public async Task<IActionResult> EmbeddedStart(Guid questionnaireId,
-            [FromServices] IMemoryCache cache,
-            [FromServices] LicenseValidator licenseValidator, string token)
-        {
-            var result = await QuestionnaireController.GetActiveQuestionnaireViewModel(questionnaireId, null, licenseValidator, true);
-            // The start block is rendered without its finish-validation message. The scripts are
-            // placed before it in the returned markup.
-            var startedBlock = HtmlBlockFactory.BlockOriginalWithoutFinishValidationMessage(result.BlockStart).Render();
-            return new ObjectResult("<script>" + JS.evaluateJavaScript(result.Questionnaire) + JS.regulateHiddenAnswers(false) + "</script>" + startedBlock);
-        }
-
         private async Task<Dictionary<Guid, int>> GetQuestionsPositions(List<Question> questions, Guid questionnaireId, int respondentId)
         {
             var runTarget = new RunTarget(_context);
             // Question ids are stored as strings and must parse as GUIDs, or Guid.Parse throws
             // FormatException.
-            var results = await runTarget.GetQuestionsPositionsAsync(questions.Select(q => Guid.Parse(q.Id)).ToList(), questionnaireId, respondentId);
+            var results = await runTarget.GetQuestionsPositionsAsync(questions.Select(q => q.Id).ToList(), questionnaireId, respondentId);
 
             var questionPositionsDict = new Dictionary<Guid, int>();
             foreach (var row in results)

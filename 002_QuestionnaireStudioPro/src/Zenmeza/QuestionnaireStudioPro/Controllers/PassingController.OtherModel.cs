@@ -1985,6 +1985,22 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             return View();
         }
 
+    // From PassingController.5.cs:
+        [AllowAnonymous]
+        [Tags("AllowAnonymous")]
+        [HttpGet]
+        [SuppresXFrameOptionFilter]
+        public async Task<IActionResult> EmbeddedStart(Guid questionnaireId,
+            [FromServices] IMemoryCache cache,
+            [FromServices] LicenseValidator licenseValidator, string token)
+        {
+            var result = await QuestionnaireController.GetActiveQuestionnaireViewModel(questionnaireId, null, licenseValidator, true);
+            // The start block is rendered without its finish-validation message. The scripts are
+            // placed before it in the returned markup.
+            var startedBlock = HtmlBlockFactory.BlockOriginalWithoutFinishValidationMessage(result.BlockStart).Render();
+            return new ObjectResult("<script>" + JS.evaluateJavaScript(result.Questionnaire) + JS.regulateHiddenAnswers(false) + "</script>" + startedBlock);
+        }
+
     // -- end of moved members --
     }
 }

@@ -6,6 +6,7 @@ using Zenmeza.QuestionnaireStudioPro.Data.RespondentsExtendedAnswers;
 using Zenmeza.QuestionnaireStudioPro.Filters;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using Zenmeza.QuestionnaireStudioPro.Models;
+using Zenmeza.QuestionnaireStudioPro.Resources;
 using Zenmeza.QuestionnaireStudioPro.Services;
 using Zenmeza.QuestionnaireStudioPro.Services.License;
 using Microsoft.AspNetCore.Antiforgery;

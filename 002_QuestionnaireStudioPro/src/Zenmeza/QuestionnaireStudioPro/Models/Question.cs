@@ -61,6 +61,18 @@ namespace Zenmeza.QuestionnaireStudioPro.Models
         [NotMapped]
         public string SqlFieldName => $"q{OrderId}";
 
+        /// <summary>
+        /// The kind of answer the question takes (its stored type name).
+        /// </summary>
+        [NotMapped]
+        public string ResponseType => Type;
+
+        /// <summary>
+        /// A text block: it divides the page and takes no answer.
+        /// </summary>
+        [NotMapped]
+        public bool SectionBreak => Type == global::QuestionnaireStudioPro.Infrastructure.License.QuestionnaireQuestionTypes.Textblock;
+
         public Guid QuestionnaireId { get; set; }
 
         public virtual Questionnaire Questionnaire { get; set; }

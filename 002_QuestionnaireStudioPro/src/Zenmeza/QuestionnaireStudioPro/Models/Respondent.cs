@@ -62,6 +62,25 @@ namespace Zenmeza.QuestionnaireStudioPro.Models
         public int ReviewStatus { get; set; }
 
         /// <summary>
+        /// Values of ReviewStatus.
+        /// </summary>
+        public enum ReviewStatuses
+        {
+            CheckedOut = 3
+        }
+
+        /// <summary>
+        /// Values of FinalType.
+        /// </summary>
+        public static class FINALTYPES
+        {
+            /// <summary>
+            /// Started and not finished yet.
+            /// </summary>
+            public const string CHECKED_OUT = "inProgress";
+        }
+
+        /// <summary>
         /// Null means the respondent has not been reviewed. The other dates here are not nullable,
         /// so an unset value reads as DateTime.MinValue.
         /// </summary>
