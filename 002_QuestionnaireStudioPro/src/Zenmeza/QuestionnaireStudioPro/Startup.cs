@@ -1,6 +1,8 @@
 using Zenmeza.QuestionnaireStudioPro.Data;
 using Zenmeza.QuestionnaireStudioPro.Filters;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
+using Microsoft.AspNetCore.Authentication.JwtBearer;
+using Microsoft.IdentityModel.Tokens;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Services;
@@ -312,6 +314,22 @@ namespace Zenmeza.QuestionnaireStudioPro
                 }
 
                 options.AccessDeniedPath = new PathString("/Home/Index");
+            });
+
+            // The "Bearer" scheme that the front office policy names: JWT tokens signed with the
+            // key of AuthOptions, from its issuer, for its audience.
+            services.AddAuthentication().AddJwtBearer(JwtBearerDefaults.AuthenticationScheme, options =>
+            {
+                options.TokenValidationParameters = new TokenValidationParameters
+                {
+                    ValidateIssuer = true,
+                    ValidIssuer = global::QuestionnaireStudioPro.Infrastructure.AuthOptions.ISSUER,
+                    ValidateAudience = true,
+                    ValidAudience = global::QuestionnaireStudioPro.Infrastructure.AuthOptions.AUDIENCE,
+                    ValidateLifetime = true,
+                    IssuerSigningKey = global::QuestionnaireStudioPro.Infrastructure.AuthOptions.GetSymmetricSecurityKey(),
+                    ValidateIssuerSigningKey = true
+                };
             });
 
             services.AddControllers().AddControllersAsServices();
@@ -990,6 +1008,7 @@ namespace Zenmeza.QuestionnaireStudioPro
             services.AddScoped<UserProvider>();
             services.AddScoped<QuestionnaireProvider>();
             services.AddScoped<LicenseValidator>();
+            services.AddScoped<ILicenseAccesService>(provider => provider.GetRequiredService<LicenseValidator>());
             services.AddScoped<CustomPagesInfoProvider>();
             services.AddScoped<SitemapGenerator>();
             services.AddScoped<RegistrationService>();

@@ -127,7 +127,7 @@ public partial class PassingController : Controller
 				{
 					if (ip != "127.0.0.1" && ip != "::1" && ip != "203.0.113.10")
 					{
-						var content = GetWebResponse("http://ip-api.com/json/" + ip, new NameValueCollection());
+						var content = GetWebResponse(configuration["GeolocationUrl"] + ip, new NameValueCollection());
 						if (content != null)
 						{
 							var geo = JObject.Parse(content.Result);
