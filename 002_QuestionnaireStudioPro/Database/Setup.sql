@@ -139,3 +139,22 @@ CREATE INDEX idx_qrtz_ft_trig_inst_name ON qrtz_fired_triggers (instance_name);
 INSERT INTO "AspNetRoles" ("Id", "Discriminator", "Name", "NormalizedName", "ConcurrencyStamp", "IsAutoAssignable")
 SELECT gen_random_uuid()::text, 'ApplicationRole', r, upper(r), gen_random_uuid()::text, false
 FROM unnest(ARRAY['Administrator', 'Companion', 'HelpDesk', 'Author', 'Bookkeeper', 'Accountant', 'Director', 'Economist', 'Admin', 'RoleAdmin']) AS r;
+
+-- snake_case twins that the respondent data managers (Data/Respondents, Data/RespondentsExtendedAnswers)
+-- write through: simple views, so PostgreSQL inserts and updates the tables beneath them.
+CREATE VIEW respondents AS
+SELECT "Id" AS id, "UserId" AS user_id, "QuestionnaireId" AS questionnaire_id, "StartDate" AS start_date,
+       "EndDate" AS end_date, "IP" AS ip, "Country" AS country, "Region" AS region, "City" AS city,
+       "Location" AS location, "TotalPoints" AS total_points, "FinalType" AS final_type,
+       "TimeoutAt" AS timeout_at, "IsSigned" AS is_signed, "SignCode" AS sign_code, "Phone" AS phone,
+       "Email" AS email, "SignDate" AS sign_date, "CountAttempt" AS count_attempt,
+       "ExpertId" AS expert_id, "ExpertComment" AS expert_comment, "ReviewStatus" AS review_status,
+       "ReviewDate" AS review_date
+FROM "Respondents";
+-- The insert does not name review_status.
+ALTER VIEW respondents ALTER COLUMN review_status SET DEFAULT 0;
+
+CREATE VIEW respondents_extended_answers AS
+SELECT "Id" AS id, "RecordId" AS record_id, "ExtendedQuestionId" AS extended_question_id,
+       "AnswerValue" AS answer_value, "AnswerId" AS answer_id, "Date" AS date
+FROM "RespondentExtendedAnswers";

@@ -142,7 +142,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 conn.Open();
                 using (var cmd = conn.CreateCommand())
                 {
-                    cmd.CommandText = @" insert into ""RespondentExtendedRecord"" (""Name"", ""RespondentId"", ""QuestionId"", ""Date"") VALUES(@name, @respondentId, @questionId, @date) RETURNING ""Id"";";
+                    cmd.CommandText = @" insert into ""RespondentExtendedRecords"" (""Name"", ""RespondentId"", ""QuestionId"", ""Date"") VALUES(@name, @respondentId, @questionId, @date) RETURNING ""Id"";";
                     AddParameter(cmd, "name", record.Name);
                     AddParameter(cmd, "respondentId", record.RespondentId);
                     AddParameter(cmd, "questionId", record.QuestionId);

@@ -34,8 +34,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Data.Respondents
             try
             {
                 using var command = conn.CreateCommand();
-                // Values written straight into the text use C#'s default string formatting for
-                // their types. The named placeholders are filled by the parameters added below.
+                // The id and the dates are written into the text as quoted literals (dates as
+                // 'yyyy-MM-dd HH:mm:ss'), numbers and flags in C#'s default formatting. The named
+                // placeholders are filled by the parameters added below.
                 command.CommandText = $@"
                         INSERT INTO public.respondents
                         (user_id,
@@ -59,9 +60,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Data.Respondents
                         )
                         VALUES(
                         @user_id,
-                        {model.QuestionnaireId},
-                        {model.StartDate},
-                        {model.EndDate},
+                        '{model.QuestionnaireId}',
+                        '{model.StartDate.ToString("yyyy-MM-dd HH:mm:ss")}',
+                        '{model.EndDate.ToString("yyyy-MM-dd HH:mm:ss")}',
                         @ip,
                         @country,
                         @region,
@@ -69,12 +70,12 @@ namespace Zenmeza.QuestionnaireStudioPro.Data.Respondents
                         @location,
                         {model.TotalPoints},
                         @final_type,
-                        {model.TimeoutAt},
+                        '{model.TimeoutAt.ToString("yyyy-MM-dd HH:mm:ss")}',
                         {model.IsSigned},
                         @sign_code,
                         @phone,
                         @email,
-                        {model.SignDate},
+                        '{model.SignDate.ToString("yyyy-MM-dd HH:mm:ss")}',
                         {model.CountAttempt}) returning id;
                 ";
                 // Each parameter name must match a placeholder in the SQL above. A null property
@@ -112,7 +113,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Data.Respondents
         {
             // Dates are written as 'yyyy-MM-dd HH:mm:ss' literals, so fractions of a second and
             // any offset are dropped.
-            var sql = $"UPDATE public.respondents SET user_id = @user_id, questionnaire_id = {model.QuestionnaireId}, start_date = '{model.StartDate.ToString("yyyy-MM-dd HH:mm:ss")}', end_date = '{model.EndDate.ToString("yyyy-MM-dd HH:mm:ss")}', ip = @ip, country = @country, region = @region, city = @city, location = @location, total_points = {model.TotalPoints}, final_type = @final_type, timeout_at = '{model.TimeoutAt.ToString("yyyy-MM-dd HH:mm:ss")}', is_signed = {model.IsSigned}, sign_code = @sign_code, phone = @phone, email = @email, sign_date = '{model.SignDate.ToString("yyyy-MM-dd HH:mm:ss")}', count_attempt = {model.CountAttempt}, review_status = {model.ReviewStatus} WHERE id = {model.Id};";
+            var sql = $"UPDATE public.respondents SET user_id = @user_id, questionnaire_id = '{model.QuestionnaireId}', start_date = '{model.StartDate.ToString("yyyy-MM-dd HH:mm:ss")}', end_date = '{model.EndDate.ToString("yyyy-MM-dd HH:mm:ss")}', ip = @ip, country = @country, region = @region, city = @city, location = @location, total_points = {model.TotalPoints}, final_type = @final_type, timeout_at = '{model.TimeoutAt.ToString("yyyy-MM-dd HH:mm:ss")}', is_signed = {model.IsSigned}, sign_code = @sign_code, phone = @phone, email = @email, sign_date = '{model.SignDate.ToString("yyyy-MM-dd HH:mm:ss")}', count_attempt = {model.CountAttempt}, review_status = {model.ReviewStatus} WHERE id = {model.Id};";
 
             using var ctx = _dbContextFactory.CreateDbContext(null);
 
