@@ -13,10 +13,6 @@ namespace QuestionnaireStudioPro.Controllers
 {
 
 
-    [GlobalErrorFilter]
-    [SuppresXFrameOptionFilter]
-
-
     public partial class AnalyticsBasicController : Controller
     {
 

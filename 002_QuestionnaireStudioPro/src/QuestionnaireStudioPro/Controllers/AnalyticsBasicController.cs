@@ -25,7 +25,7 @@ namespace QuestionnaireStudioPro.Controllers
 {
     [SuppresXFrameOptionFilter]
     [GlobalErrorFilter]
-    public class AnalyticsBasicController : Controller
+    public partial class AnalyticsBasicController : Controller
     {
         private readonly ApplicationDbContext _context;
         private readonly UserManager<ApplicationUser> userManager;

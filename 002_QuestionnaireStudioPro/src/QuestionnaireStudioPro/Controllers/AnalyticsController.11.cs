@@ -10,7 +10,7 @@ using Microsoft.EntityFrameworkCore;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using static Zenmeza.QuestionnaireStudioPro.Enums;
+using static QuestionnaireStudioPro.Enums;
 
 namespace QuestionnaireStudioPro.Controllers
 {
@@ -98,19 +98,6 @@ namespace QuestionnaireStudioPro.Controllers
                 Serilog.Log.Error(ex, ex.Message);
                 return LocalRedirect("~/Questionnaires/Index");
             }
-        }
-
-        /// <summary>
-        /// Runs the SQL from TableViewsCreator for this questionnaire on every analytics page load,
-        /// so the statement must be able to run again when the views already exist; if it throws,
-        /// Index logs the error and redirects.
-        /// </summary>
-        private async Task TryCreateMaterializedViewAsync(Questionnaire questionnaire)
-        {
-            QuestionnaireTableViewsHelper.TableViewsCreator _creator = new QuestionnaireTableViewsHelper.TableViewsCreator();
-
-            var _sql = _creator.GetCreateSQL(questionnaire.Id.ToString());
-            await _context.Database.ExecuteSqlRawAsync(_sql);
         }
 
     }

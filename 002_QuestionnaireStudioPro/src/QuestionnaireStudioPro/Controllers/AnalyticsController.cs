@@ -214,7 +214,7 @@ namespace QuestionnaireStudioPro.Controllers
 
         [Authorize]
         [HttpGet("/api/new-bi/fileitems")]
-        public async Task<JsonResult> GetFileManagerItems([System.Web.Http.FromBody] string target, [System.Web.Http.FromUri] string path, [System.Web.Http.FromUri] string parentId, [System.Web.Http.FromUri] string questionnaireId)
+        public async Task<JsonResult> GetFileManagerItems(string target, [FromQuery] string path, [FromQuery] string parentId, [FromQuery] string questionnaireId)
         {
             var user = await userManager.GetUserAsync(HttpContext.User);
 
@@ -314,7 +314,7 @@ namespace QuestionnaireStudioPro.Controllers
 
         [Authorize]
         [HttpGet("/api/admin/new-bi/all-reports")]
-        public async Task<IActionResult> GetAllReports([System.Web.Http.FromBody] string target)
+        public async Task<IActionResult> GetAllReports(string target)
         {
            
             
@@ -349,7 +349,7 @@ namespace QuestionnaireStudioPro.Controllers
 
         [AllowAnonymous]
         [HttpGet("/api/admin/new-bi/folders-and-reports-unauthorized")]
-        public IActionResult GerFoldersAndReportsForUnauthorized([System.Web.Http.FromBody] string target)
+        public IActionResult GerFoldersAndReportsForUnauthorized(string target)
         {
 
             var reports = _context.Reports.AsNoTracking().ToList();

@@ -22,7 +22,6 @@ using Newtonsoft.Json;
 using QuestionnaireStudioPro.Data;
 using QuestionnaireStudioPro.Infrastructure;
 using QuestionnaireStudioPro.Models.AnaliyticsViewModels;
-using static QuestionnaireStudioPro.Helpers.ElasticsearchHelper;
 
 namespace QuestionnaireStudioPro.Controllers
 {

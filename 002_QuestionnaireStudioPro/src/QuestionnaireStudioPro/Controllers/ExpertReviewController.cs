@@ -34,7 +34,7 @@ namespace QuestionnaireStudioPro.Controllers
     public partial class ExpertReviewController : Controller
     {
 
-        private readonly Microsoft.Build.Utilities.Logger logger;
+        private readonly Serilog.ILogger logger;
         private readonly IHostingEnvironment hostingEnvironment;
         private readonly IMemoryCache memoryCache;
         private readonly AppSettingsService _appsettings;
@@ -81,10 +81,6 @@ namespace QuestionnaireStudioPro.Controllers
         }
 
 
-        private async Task<ApplicationUser> GetCurrentUserAsync()
-        {
-            return await userManager.FindByIdAsync(HttpContext.User.Identity.GetUserId().ToString());
-        }
 
 
 

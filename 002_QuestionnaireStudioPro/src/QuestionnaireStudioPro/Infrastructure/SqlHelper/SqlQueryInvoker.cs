@@ -41,7 +41,7 @@ public class SqlQueryInvoker
 			{
 				throw new Exception("No data returned from query execution. Query executed:" + sql);
 			}
-			List<JObject> jObjectList = Enumerable.Select(rows, (object x) => x).Select((object x) => JObject.FromObject(x)).ToList();
+			List<JObject> jObjectList = Enumerable.Select<object, object>(rows, (object x) => x).Select((object x) => JObject.FromObject(x)).ToList();
 			SqlMapper.PurgeQueryCache();
 			return new SqlQueryResult
 			{

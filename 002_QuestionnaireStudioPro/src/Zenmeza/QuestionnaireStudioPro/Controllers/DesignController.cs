@@ -245,6 +245,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 		}
 
 		[ReportAccessFilter("id", AccessType.Update)]
+		[Route("/Designer/Report/{id}")]
 		public async Task<IActionResult> Reports()
 		{
 			try
@@ -262,7 +263,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
 				var folder = FolderController.GetFolder(_context.Folders, report.FolderId, false);
 				if (!_context.QuestionnaireAuthors.Any(qa => qa.QuestionnaireId == folder.QuestionnaireId &&
-					qa.UserId == userId.ToString() && (qa.AccessLevel == 0 || qa.AccessLevel == 1 || qa.AccessLevel == 4))
+					qa.UserId == userId.ToString() && (qa.AccessLevel == 0 || (int)qa.AccessLevel == 1 || (int)qa.AccessLevel == 4))
 						&& report.UserId != UserId)
 				{
 					if (!User.IsInRole("SysAdmins"))
@@ -278,7 +279,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 				}
 
 				ViewData[QuestionnaireStudioPro.Admin.Models.Constants.TitleParameterName] =
-				(_context.ApplicationSettings.FirstOrDefault(s => s.SettingName == "EnableOwnTitle")?.SettingValue == true
+				(_context.ApplicationSettings.FirstOrDefault(s => s.SettingName == "EnableOwnTitle")?.SettingValue == bool.TrueString
 				? report.SeoTitle
 				: null);
 				ViewData["ReportName"] = report.Name;

@@ -64,7 +64,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     DateTime start = new DateTime(Convert.ToInt32(s[2]), Convert.ToInt32(s[1]), Convert.ToInt32(s[0]));
                     DateTime end = new DateTime(Convert.ToInt32(e[2]), Convert.ToInt32(e[1]), Convert.ToInt32(e[0]));
 
-                    var filtered_collection = filterCollection.Where(a => Convert.ToDateTime(a.CreationDate) >= start).Where(a => Convert.ToDateTime(a.CreationDate) <= end).ToList();
+                    var filtered_collection = filterCollection.Where(a => Convert.ToDateTime(a.StartDate) >= start).Where(a => Convert.ToDateTime(a.StartDate) <= end).ToList();
 
                     if (this.Request.Query != null)
                     {
@@ -281,7 +281,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 }
                 else
                 {
-                   filtered_collection = Filtering.GetFilteredItems(collection.Where(a => Convert.ToDateTime(a.Created) >= s).Where(a => Convert.ToDateTime(a.Created) <= e), this.Request.Query).ToList();
+                   filtered_collection = Filtering.GetFilteredItems(collection.Where(a => Convert.ToDateTime(a.Date) >= s).Where(a => Convert.ToDateTime(a.Date) <= e), this.Request.Query).ToList();
                 }
                  
                 if (this.Request.Query != null)

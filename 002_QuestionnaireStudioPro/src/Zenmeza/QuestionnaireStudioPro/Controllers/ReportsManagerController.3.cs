@@ -3,7 +3,6 @@ using System;
 using Zenmeza.QuestionnaireStudioPro.ModelHelpers;
 using System.Security.Cryptography.X509Certificates;
 using Microsoft.Extensions.Localization;
-using static QuestionnaireStudioPro.Startup.LocalizationConfiguration;
 using Zenmeza.QuestionnaireStudioPro.Data;
 using System.Collections.Generic;
 using Zenmeza.QuestionnaireStudioPro.Models;

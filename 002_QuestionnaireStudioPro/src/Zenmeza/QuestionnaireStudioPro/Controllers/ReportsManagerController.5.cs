@@ -17,7 +17,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
     [GlobalErrorFilter]
     public partial class ReportsManagerController : Controller
     {
-        public async Task<ResultData<RespondentAnswerTable>> GetAnswerTable(Guid respondentId, Guid questionnaireId)
+        public async Task<ResultData<RespondentAnswerTable>> GetAnswerTable(int respondentId, Guid questionnaireId)
         {
             try
             {
@@ -129,7 +129,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                         List<string> optionTexts = new List<string>();
                                         foreach (var ansId in innerAnswer.AnswerId.TrimEnd(',').Split(','))
                                         {
-                                            optionTexts.Add(extendedQuestion.ExtendedAnswerOptions.FirstOrDefault(x => x.Id == ansId)?.Text ?? "");
+                                            optionTexts.Add(extendedQuestion.ExtendedAnswerOptions.FirstOrDefault(x => x.Id.ToString() == ansId)?.Text ?? "");
                                         }
                                         innerAnswer.AnswerValue = string.Join(", ", optionTexts);
                                         innerRecord.InnerAnswers.Add(innerAnswer);
@@ -137,7 +137,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                     case "sa-extended-single-answer":
                                         if (innerAnswer.AnswerId != null)
                                         {
-                                            innerAnswer.AnswerValue = extendedQuestion.ExtendedAnswerOptions.FirstOrDefault(x => x.Id == innerAnswer.AnswerId)?.Text ?? "";
+                                            innerAnswer.AnswerValue = extendedQuestion.ExtendedAnswerOptions.FirstOrDefault(x => x.Id.ToString() == innerAnswer.AnswerId)?.Text ?? "";
                                         }
                                         innerRecord.InnerAnswers.Add(innerAnswer);
                                         break;
@@ -303,22 +303,22 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                 case "sa-single-answer-select":
                                     if (r.AnswerId != null)
                                     {
-                                        string ansm = inner.AnswerOptions.FirstOrDefault(x => x.Id == r.AnswerId)?.Message ?? "";
+                                        string ansm = inner.AnswerOptions.FirstOrDefault(x => x.Id.ToString() == r.AnswerId)?.Message ?? "";
 
                                         if (ansm != "")
                                         {
-                                            r.AnswerValue = inner.AnswerOptions.FirstOrDefault(x => x.Id == r.AnswerId)?.Text ?? ansm + "(not translate)";
+                                            r.AnswerValue = inner.AnswerOptions.FirstOrDefault(x => x.Id.ToString() == r.AnswerId)?.Text ?? ansm + "(not translate)";
                                             break;
                                         }
 
-                                        r.AnswerValue = inner.AnswerOptions.FirstOrDefault(x => x.Id == r.AnswerId)?.Text ?? "";
+                                        r.AnswerValue = inner.AnswerOptions.FirstOrDefault(x => x.Id.ToString() == r.AnswerId)?.Text ?? "";
                                     }
                                     break;
                                 case "sa-multi-answer":
                                 case "sa-multi-answer-other":
                                     if (!string.IsNullOrEmpty(r.AnswerId))
                                     {
-                                        r.AnswerValue = inner.AnswerOptions.FirstOrDefault(x => x.Id == r.AnswerId)?.Text ?? "";
+                                        r.AnswerValue = inner.AnswerOptions.FirstOrDefault(x => x.Id.ToString() == r.AnswerId)?.Text ?? "";
                                     }
                                     else if (!string.IsNullOrEmpty(r.UserOwnAnswer))
                                     {
@@ -333,7 +333,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                     {
                                         foreach (var ansId in r.AnswerId.TrimEnd(',').Split(','))
                                         {
-                                            var ansm = inner.AnswerOptions.FirstOrDefault(x => x.Id == ansId)?.Text ?? "";
+                                            var ansm = inner.AnswerOptions.FirstOrDefault(x => x.Id.ToString() == ansId)?.Text ?? "";
                                             strs.Add(ansm);
                                         }
                                     }
@@ -354,8 +354,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                         string[] temp = s.Split('=');
 
 
-                                        string ansmA = inner.AnswerOptions.FirstOrDefault(x => x.Id == temp[0]).TextA;
-                                        string ansmB = inner.AnswerOptions.FirstOrDefault(x => x.Id == temp[1]).TextB;
+                                        string ansmA = inner.AnswerOptions.FirstOrDefault(x => x.Id.ToString() == temp[0]).TextA;
+                                        string ansmB = inner.AnswerOptions.FirstOrDefault(x => x.Id.ToString() == temp[1]).TextB;
 
                                         asd.Add(ansmA + " - " + ansmB);
                                     }

@@ -18,8 +18,6 @@ using System;
 using System.IO.Compression;
 using System.Linq;
 using System.Threading.Tasks;
-using static Zenmeza.QuestionnaireStudioPro.Infrastructure.Helpers.AccessLevelHelper;
-using static Zenmeza.QuestionnaireStudioPro.Infrastructure.Helpers.SqlHelper;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {

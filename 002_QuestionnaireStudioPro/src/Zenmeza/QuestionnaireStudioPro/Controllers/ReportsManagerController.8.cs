@@ -16,7 +16,6 @@ using System.Runtime;
 using System.Security.Claims;
 using System.Threading.Tasks;
 using System.Web;
-using static Zenmeza.QuestionnaireStudioPro.Infrastructure.Common;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {

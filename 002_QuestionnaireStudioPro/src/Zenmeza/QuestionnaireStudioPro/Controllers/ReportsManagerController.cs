@@ -131,7 +131,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                     // The start is inclusive and the end is exclusive. Both are midnight, so
                     // nothing created on the end day itself is included.
-                    var respInTime = items.Where(respondent => respondent.CreateDate >= start).Where(respondent => respondent.CreateDate < end).ToList();
+                    var respInTime = items.Where(respondent => respondent.StartDate >= start).Where(respondent => respondent.StartDate < end).ToList();
 
                     if (Request.Query != null)
                     {

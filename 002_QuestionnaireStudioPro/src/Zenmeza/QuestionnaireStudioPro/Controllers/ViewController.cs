@@ -31,6 +31,7 @@ using System.Runtime.Serialization.Json;
 using QuestionnaireStudioPro.Services.AppSettings;
 using Zenmeza.QuestionnaireStudioPro.Services.License;
 using Serilog;
+using Encryptor = QuestionnaireStudioPro.Infrastructure.Encryption;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {
@@ -146,7 +147,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 secretkey = _context.QuestionnaireSecretKeys.FirstOrDefault(m => m.QuestionnaireId == currentFolder.QuestionnaireId).Key;
 
             var cachePath = _env.ContentRootPath + "//Reports";
-            var REPORTS_PATH = Path.Combine(cachePath, user != null ? user.Folder : _context.ApplicationUsers.First(m => m.Id == (currentFolder.UserId.ToString())).Folder, "Dashboard", report.Id + ".mrt");
+            var REPORTS_PATH = Path.Combine(cachePath, user != null ? user.Folder : _context.Users.First(m => m.Id == (currentFolder.UserId.ToString())).Folder, "Dashboard", report.Id + ".mrt");
             return REPORTS_PATH;
         }
 
@@ -239,7 +240,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         var cookieValueFromReq = Request.Cookies["UserInfoCookie"];
                         if (cookieValueFromReq != null && report.Dictionary.Variables["UserNames"] != null)
                         {
-                            Zenmeza.EIOS.Base.Encrypting.Encryptor encryptor = new Zenmeza.EIOS.Base.Encrypting.Encryptor(_configuration["AnalysKey"]);
+                            Encryptor encryptor = new Encryptor(_configuration["AnalysKey"]);
                             report.Dictionary.Variables["UserNames"].Value = encryptor.Decrypt(cookieValueFromReq);
                         }
                         report = report.Render();

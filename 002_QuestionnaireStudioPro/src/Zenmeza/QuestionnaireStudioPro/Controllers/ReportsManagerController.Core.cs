@@ -1,0 +1,106 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Identity;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.Extensions.Caching.Memory;
+using QuestionnaireStudioPro.Services;
+using QuestionnaireStudioPro.Services.AppSettings;
+using QuestionnaireStudioPro.Services.Scheduling;
+using Zenmeza.QuestionnaireStudioPro.Data;
+using Zenmeza.QuestionnaireStudioPro.Models;
+
+namespace Zenmeza.QuestionnaireStudioPro.Controllers
+{
+    /// <summary>
+    /// The services the reports manager's actions work with.
+    /// </summary>
+    public partial class ReportsManagerController : Controller
+    {
+        /// <summary>
+        /// The date format of the expert comments the review page posts.
+        /// </summary>
+        public const string isoDateTimeFormat = "yyyy-MM-ddTHH:mm:ss";
+
+        private readonly ApplicationDbContext _context;
+        private readonly UserManager<ApplicationUser> _userManager;
+        private readonly AppSettingsService _settingsService;
+        private readonly AppSettingsService brf;
+        private readonly JobsManager bri;
+        private readonly SqlScriptsHelper sqlScriptsHelper;
+
+        public ReportsManagerController(ApplicationDbContext context, UserManager<ApplicationUser> userManager, IMemoryCache cache, JobsManager jobsManager, SqlScriptsHelper sqlScriptsHelper)
+        {
+            _context = context;
+            _userManager = userManager;
+            _settingsService = new AppSettingsService(context, cache);
+            brf = _settingsService;
+            bri = jobsManager;
+            this.sqlScriptsHelper = sqlScriptsHelper;
+        }
+
+        private async Task<ApplicationUser> GetCurrentUserAsync() => await _userManager.GetUserAsync(HttpContext.User);
+
+        private Task<ResultData<RespondentAnswerTable>> GetFiltredRespondentAnswers(Guid questionnaireId, int respondentId)
+        {
+            return GetFiltredRespondentAnswers(questionnaireId, respondentId, "", "", null, null, 0, 0);
+        }
+
+        /// <summary>
+        /// The answers one respondent gave to the questionnaire, one row a question in question
+        /// order, with the points and maximum weight of each. Dates "d.M.yyyy" bound the answer
+        /// date when both are given; a positive take pages the rows (skip, take). A respondent of
+        /// another questionnaire, or none, gives no rows.
+        /// </summary>
+        private async Task<ResultData<RespondentAnswerTable>> GetFiltredRespondentAnswers(Guid questionnaireId, int respondentId, string start, string end, List<string> questions, List<string> answers, int take, int skip)
+        {
+            var query = _context.RespondentAnswers
+                .Where(a => a.RespondentId == respondentId && a.Respondent.QuestionnaireId == questionnaireId);
+
+            if (TryParseDay(start, out var from) && TryParseDay(end, out var to))
+            {
+                query = query.Where(a => a.Date >= from && a.Date < to.AddDays(1));
+            }
+
+            var rows = await query
+                .Join(_context.Questions, a => a.QuestionId, q => q.Id, (a, q) => new RespondentAnswerTable
+                {
+                    QuestionId = q.Id,
+                    QuestionText = q.Text,
+                    Type = q.Type,
+                    InputType = q.InputType,
+                    AnswerValue = a.AnswerValue,
+                    AnswerId = a.AnswerId,
+                    UserOwnAnswer = a.UserOwnAnswer,
+                    OrderId = q.OrderId,
+                    RespondentAnswerId = a.Id,
+                    NeedExpertReview = q.ManualExpertise,
+                    RespondentPoints = a.Points
+                })
+                .OrderBy(r => r.OrderId)
+                .ToListAsync();
+
+            foreach (var row in rows)
+            {
+                row.MaxWeight = RespondentAnswerTable.GetMaxWieght(row.QuestionId, _context);
+            }
+
+            return new ResultData<RespondentAnswerTable>
+            {
+                data = take > 0 ? rows.Skip(skip).Take(take).ToList() : rows,
+                total = rows.Count
+            };
+        }
+
+        private static bool TryParseDay(string text, out DateTime day)
+        {
+            day = default;
+            var parts = (text ?? "").Split('.');
+            return parts.Length == 3
+                && int.TryParse(parts[0], out var d) && int.TryParse(parts[1], out var m) && int.TryParse(parts[2], out var y)
+                && DateTime.TryParse($"{y:0000}-{m:00}-{d:00}", out day);
+        }
+    }
+}
