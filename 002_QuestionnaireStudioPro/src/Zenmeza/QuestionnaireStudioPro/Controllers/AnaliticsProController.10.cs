@@ -27,7 +27,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 if (preReport != null)
                     report.FolderId = preReport.FolderId;
                 var folder = _context.Folders.FirstOrDefault(a => a.Id == report.FolderId);
-                string userId = UserId;
+                Guid userId = UserId;
                 if (!_context.QuestionnaireAuthors.Any(a => a.QuestionnaireId == folder.QuestionnaireId && a.UserId == userId.ToString() && ((int)a.AccessLevel == 0 || (int)a.AccessLevel == 1 || (int)a.AccessLevel == 4)))
                 {
                     if (noId)

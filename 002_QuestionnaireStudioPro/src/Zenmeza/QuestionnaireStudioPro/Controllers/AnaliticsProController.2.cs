@@ -33,7 +33,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             try
             {
                 Guid userId = UserId;
-                bool isAdmin = _context.QuestionnaireAuthors.Any(x => x.QuestionnaireId == questionnaireId && x.UserId == userId.ToString() && (x.AccessLevel == 0 || x.AccessLevel == 1 || x.AccessLevel == 4));
+                bool isAdmin = _context.QuestionnaireAuthors.Any(x => x.QuestionnaireId == questionnaireId && x.UserId == userId.ToString() && (x.AccessLevel == 0 || (int)x.AccessLevel == 1 || (int)x.AccessLevel == 4));
                 string? parentId = this.Request.Query[nameof(Folder.ParentId)].FirstOrDefault();
                 var folders = FolderController.GetFolders(_context.Folders, userId, questionnaireId)
                     .Select(x => new { x.Id, x.Name, x.Description, x.CreationDate, x.UpdateDate, x.UserId, FolderId = x.ParentId, x.HierarchicalType, x.LastModifiedByUserName, x.LastModifiedByUserId, x.UserName, CanRead = true, CanUpdate = false, CanDelete = false, ViewsCount = 0 })
@@ -104,65 +104,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
         }
 
-        /// <summary>
-        /// Inserts or updates a report.
-        /// </summary>
-        [Authorize]
-        [ValidateAntiForgeryToken]
-        public async Task<JsonResult> UpsertReport(Report entity)
-        {
-            try
-            {
-                if (entity.FilterParameters != null) {
-                entity.FilterParameters = entity.FilterParameters.ToString().Replace(".000Z\\\"",".000Z\"").Replace("\\\"","");
-                }
-                var ret = new Report();
-                // if new item then insert, otherwise update
-                if (entity.Id == default(Guid))
-                {
-                     ret = ReportController.InsertQuestionnaireReport(_context, entity, UserId);
-                }
-                else
-                {
-                    ret = ReportController.UpdateQuestionnaireReport(_context, entity, UserId);
-                }
-
-                if (ret.Name != "SuccessfullUpsert")
-                {
-                    this.Response.StatusCode = 500;
-                    return Json(new { success = false, message= localizer["FolderExistsMessage"]?.ToString()});
-
-                }
-                // set access rights based on folder id (if exists)
-                Folder folder = null;
-                if(ret.FolderId != null)
-                    folder = _context.Folders.Where(f => f.Id == (Guid)ret.FolderId).First();
-                
-                if (folder != null  && IsQuestionnaireAuthor(folder.QuestionnaireId,UserId))
-                {
-                    if(folder.DepartmentId != null)
-                        ret.DepartmentName = _context.Set<Department>().Where(d => d.Id == folder.DepartmentId)?.First().Name;
-
-                    ret = AccessRightsController.SetAccessRights(_context.AccessRights, ret, UserId);
-
-                    _context.SaveChanges();
-                    Log.Information($"Profiler function: Profiler -> with name: {ret.Name}, created by {UserName}");
-                }
-
-
-                ret.CreationDate = DateTime.SpecifyKind(ret.CreationDate, DateTimeKind.Local);
-                ret.UpdateDate = DateTime.SpecifyKind(ret.UpdateDate, DateTimeKind.Local);
-                return Json(new { success = true, data = ret});
-            }
-            catch (Exception ex)
-            {
-                Log.Error(ex, ex.Message);
-                this.Response.StatusCode = 500;
-                return Json(new { success = false, message = localizer["SaveProfilerErrorMessage"]?.ToString() });
-            }
-
-        }
-
 
         [AllowAnonymous()]
         [Tags("AllowAnonymous")]
@@ -184,7 +125,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 Folder folder = _context.Folders.FirstOrDefault(f => f != null && f.Id == entity.FolderId);
 
                 Guid userId = UserId;
-                bool isAdmin = _context.QuestionnaireAuthors.Any(x => x.QuestionnaireId == folder.QuestionnaireId && x.UserId == userId.ToString() && (x.AccessLevel == 0 || x.AccessLevel == 1 || x.AccessLevel == 4));
+                bool isAdmin = _context.QuestionnaireAuthors.Any(x => x.QuestionnaireId == folder.QuestionnaireId && x.UserId == userId.ToString() && (x.AccessLevel == 0 || (int)x.AccessLevel == 1 || (int)x.AccessLevel == 4));
 
                 if (!isAdmin)
                 {

@@ -37,7 +37,7 @@ public partial class AnaliticsProController : Controller
             var any = _context.QuestionnaireAuthors.Any(e =>
             e.QuestionnaireId == folder.QuestionnaireId
                        && e.UserId == userId.ToString()
-                       && (e.AccessLevel == AccessLevel.Owner || e.AccessLevel == AccessLevel.Editor || e.AccessLevel == AccessLevel.Administrator)
+                       && (e.AccessLevel == QuestionnaireAccessLevel.Author || e.AccessLevel == QuestionnaireAccessLevel.Full || e.AccessLevel == QuestionnaireAccessLevel.Analytic)
                        );
             if (!any)
             {
@@ -87,7 +87,7 @@ public partial class AnaliticsProController : Controller
 
             var questionnaireAuthor = _context.QuestionnaireAuthors.FirstOrDefault(e =>
                      e.QuestionnaireId == folder.QuestionnaireId
-                        && e.AccessLevel == AccessLevel.Owner);
+                        && e.AccessLevel == QuestionnaireAccessLevel.Author);
 
             // The preview image sits under the folder of the questionnaire owner, not of the user
             // doing the copy, so both paths are built from the owner's folder.
@@ -134,7 +134,7 @@ public partial class AnaliticsProController : Controller
             var any = _context.QuestionnaireAuthors.Any(e =>
             e.QuestionnaireId == folder2.QuestionnaireId
                         && e.UserId == userId.ToString()
-                        && (e.AccessLevel == AccessLevel.Owner || e.AccessLevel == AccessLevel.Editor || e.AccessLevel == AccessLevel.Administrator)
+                        && (e.AccessLevel == QuestionnaireAccessLevel.Author || e.AccessLevel == QuestionnaireAccessLevel.Full || e.AccessLevel == QuestionnaireAccessLevel.Analytic)
                         );
             if (!any)
             {
@@ -154,7 +154,7 @@ public partial class AnaliticsProController : Controller
             var anyTarget = _context.QuestionnaireAuthors.Any(e =>
             e.QuestionnaireId == folder.QuestionnaireId
                         && e.UserId == userId.ToString()
-                        && (e.AccessLevel == AccessLevel.Owner || e.AccessLevel == AccessLevel.Editor || e.AccessLevel == AccessLevel.Administrator)
+                        && (e.AccessLevel == QuestionnaireAccessLevel.Author || e.AccessLevel == QuestionnaireAccessLevel.Full || e.AccessLevel == QuestionnaireAccessLevel.Analytic)
                         );
             if (!anyTarget)
             {

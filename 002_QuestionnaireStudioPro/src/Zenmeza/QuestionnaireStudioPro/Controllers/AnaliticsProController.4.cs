@@ -80,9 +80,9 @@ public partial class AnaliticsProController : Controller
 
             if (!_context.QuestionnaireAuthors.Any(p => p.QuestionnaireId == folder.QuestionnaireId &&
                                                         p.UserId == userId.ToString() &&
-                                                        (p.AccessLevel == (int)QuestionnaireAccessLevel.Owner ||
-                                                         p.AccessLevel == (int)QuestionnaireAccessLevel.Admin ||
-                                                         p.AccessLevel == (int)QuestionnaireAccessLevel.Respondents)))
+                                                        (p.AccessLevel == QuestionnaireAccessLevel.Author ||
+                                                         p.AccessLevel == QuestionnaireAccessLevel.Full ||
+                                                         p.AccessLevel == QuestionnaireAccessLevel.Analytic)))
             {
                 Response.StatusCode = 500;
                 return Json(new
@@ -99,7 +99,7 @@ public partial class AnaliticsProController : Controller
 
             obj.CanRead = obj.CanRead || obj.CanUpdate || obj.CanDelete;
 
-            var exists = AccessRightsController.GetAccessRights(_context.AccessRights, reportId).FirstOrDefault(p => p.AppUserId == obj.AppUserId && p.ViewId == obj.ViewId);
+            var exists = AccessRightsController.GetAccessRights(_context.AccessRights, reportId).FirstOrDefault(p => p.UserId == obj.UserId && p.ObjectId == obj.ObjectId);
             if (exists != null)
             {
                 obj.Id = exists.Id;
@@ -148,9 +148,9 @@ public partial class AnaliticsProController : Controller
             var folder = _context.Folders.FirstOrDefault(p => p.Id == report.FolderId);
             if (!_context.QuestionnaireAuthors.Any(p => p.QuestionnaireId == folder.QuestionnaireId &&
                                                         p.UserId == userId.ToString() &&
-                                                        (p.AccessLevel == (int)QuestionnaireAccessLevel.Owner ||
-                                                         p.AccessLevel == (int)QuestionnaireAccessLevel.Admin ||
-                                                         p.AccessLevel == (int)QuestionnaireAccessLevel.Respondents)))
+                                                        (p.AccessLevel == QuestionnaireAccessLevel.Author ||
+                                                         p.AccessLevel == QuestionnaireAccessLevel.Full ||
+                                                         p.AccessLevel == QuestionnaireAccessLevel.Analytic)))
             {
                 Response.StatusCode = 500;
                 return Json(new
@@ -214,9 +214,9 @@ public partial class AnaliticsProController : Controller
             var folder = _context.Folders.FirstOrDefault(p => p.Id == report.FolderId);
             if (!_context.QuestionnaireAuthors.Any(p => p.QuestionnaireId == folder.QuestionnaireId &&
                                                         p.UserId == userId.ToString() &&
-                                                        (p.AccessLevel == (int)QuestionnaireAccessLevel.Owner ||
-                                                         p.AccessLevel == (int)QuestionnaireAccessLevel.Admin ||
-                                                         p.AccessLevel == (int)QuestionnaireAccessLevel.Respondents)))
+                                                        (p.AccessLevel == QuestionnaireAccessLevel.Author ||
+                                                         p.AccessLevel == QuestionnaireAccessLevel.Full ||
+                                                         p.AccessLevel == QuestionnaireAccessLevel.Analytic)))
             {
                 Response.StatusCode = 500;
                 return Json(new

@@ -1,4 +1,5 @@
 using Zenmeza.QuestionnaireStudioPro;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using System;
 using System.Linq;
@@ -34,7 +35,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 // least one row, unless they are super admins. Partial alone is not enough.
                 if (!questionnaireAuthors.Any(x => x.IsCreator))
                 {
-                    if (!questionnaireAuthors.Any(x => (x.AccessLevel == QuestionnaireAccessLevel.Full || x.AccessLevel == QuestionnaireAccessLevel.Analytic)) && !User.IsInRole(UserRolesExtension.RS_SuperAdmin))
+                    if (!questionnaireAuthors.Any(x => (x.AccessLevel == QuestionnaireAccessLevel.Full || x.AccessLevel == QuestionnaireAccessLevel.Analytic)) && !User.IsInRole(UserRolesKeys.ROLE_ADMINISTRATOR))
                     {
                         return LocalRedirect("/R_StudioPro/Questionnaires");
                     }
@@ -47,7 +48,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 await TryCreateMaterializedViewAsync(questionnaire);
                 var rolesQuestionnaireView = new int[] {
                     (int)QuestionnaireAccessLevel.Full,
-                    (int)QuestionnaireAccessLevel.Partial,
+                    (int)QuestionnaireAccessLevel.View,
                     (int)QuestionnaireAccessLevel.Analytic
                 };
 
@@ -106,7 +107,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 var questionnaireAuthors = _context.QuestionnaireAuthors.Where(x => x.QuestionnaireId == questionnaire.Id && x.UserId == UserId.ToString()).ToList();
                 if (!questionnaireAuthors.Any(x => x.IsCreator))
                 {
-                    if (!questionnaireAuthors.Any(x => (x.AccessLevel == QuestionnaireAccessLevel.Full || x.AccessLevel == QuestionnaireAccessLevel.Analytic)) && !User.IsInRole(UserRolesExtension.RS_SuperAdmin))
+                    if (!questionnaireAuthors.Any(x => (x.AccessLevel == QuestionnaireAccessLevel.Full || x.AccessLevel == QuestionnaireAccessLevel.Analytic)) && !User.IsInRole(UserRolesKeys.ROLE_ADMINISTRATOR))
                     {
                         // Same access rule as the GET page, but this returns 403 instead of
                         // redirecting, since the caller expects a status.

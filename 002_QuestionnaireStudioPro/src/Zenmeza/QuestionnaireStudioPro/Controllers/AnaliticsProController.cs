@@ -232,57 +232,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
         #region FolderTreeView
 
-        [HttpPost, Route(@"/api/analitics/manage-schedule")]
-        public async Task<IActionResult> ManageSchedule(QuestionnaireSchedulerViewModel model)
-        {
-
-            var user = await userManager.GetUserAsync(User);
-
-
-            var children = _context.AccessRights.Where(x => x.AccessLevel >= 2 && x.UserId.ToString() == user.Id).Select(x => x.GrandChild).ToList();
-            List<string> reports = null;
-            if (children != null)
-            {
-                reports = _context.Reports.Where(e => children.Contains(e.ParentId)).Select(e => e.Id.ToString()).ToList();
-
-            }
-            var cur_questionnaire_reports = _context.Reports.Where(e => e.Id == model.ReportId).Select(e => e.QuestionnaireId.ToString()).ToList();
-            if (reports != null)
-            {
-
-
-                reports.AddRange(cur_questionnaire_reports);
-            }
-            else
-            {
-                reports = cur_questionnaire_reports;
-
-            }
-            if (model.Id == null)
-            {
-                model.Jobname = "Scheduled_report";
-            }
-            model.ReportIds = reports.Distinct().ToHashSet();
-            if (model.Id == null || model.Id == Guid.Empty)
-            {
-                return (await QuestionnaireSchedulerController.SetupQuestionnaireSchedule(_context, _userName, jobsManager.Scheduler, _userId, model, reportFileManager, obj => licenseValidator.AuthorizeQuestionnaireAsync(_userId, obj), true, HttpContext.Request.IsHttps, userManager));
-            } else
-            {
-                var sched = _context.QuestionnaireSchedules.FirstOrDefault(e => e.Id == model.Id);
-                if (sched == null)
-                {
-                    return (await QuestionnaireSchedulerController.SetupQuestionnaireSchedule(_context, _userName, jobsManager.Scheduler, _userId, model, reportFileManager, obj => licenseValidator.AuthorizeQuestionnaireAsync(_userId, obj), true, HttpContext.Request.IsHttps, userManager));
-                }
-
-                FillScheduleFromModel(sched, model);
-
-                sched.UpdateDate = DateTime.UtcNow;
-                sched.LastModifiedByUserId = _userId;
-                sched.LastModifiedByUserName = _userName;
-                return (await QuestionnaireSchedulerController.UpdateOrCreateQuestionnaireSchedule(_context, sched, jobsManager.Scheduler, _userId, _userName, model, reportFileManager, obj => licenseValidator.AuthorizeQuestionnaireAsync(_userId, obj), true, HttpContext.Request.IsHttps, userManager));
-            }
-        }
-
         /// <summary>
         /// Index action of the controller
         /// </summary>
@@ -341,7 +290,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     folder.LastModifiedByUserName = GetUserName(folder.LastModifiedByUserId);
                 }
 
-                bool isUserQuestionnaireAuthor = folder.UserId == userId || _context.QuestionnaireAuthors.Any(a => a.QuestionnaireId == questionnaireId && a.UserId == _userId.ToString() && (a.AccessLevel == 0 || a.AccessLevel == 1 || a.AccessLevel == 4));
+                bool isUserQuestionnaireAuthor = folder.UserId == userId || _context.QuestionnaireAuthors.Any(a => a.QuestionnaireId == questionnaireId && a.UserId == _userId.ToString() && (a.AccessLevel == 0 || (int)a.AccessLevel == 1 || (int)a.AccessLevel == 4));
 
                 ViewData["userId"] = _userId;
                 ViewData["isUserQuestionnaireAuthor"] = isUserQuestionnaireAuthor;
@@ -415,7 +364,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     return RedirectToAction("General", "QuestionnaireAdmin");
                 }
 
-                bool isUserQuestionnaireAuthor = _context.QuestionnaireAuthors.Any(a => a.QuestionnaireId == parentFolder.QuestionnaireId && a.UserId == _userId.ToString() && (a.AccessLevel == 0 || a.AccessLevel == 1 || a.AccessLevel == 4));
+                bool isUserQuestionnaireAuthor = _context.QuestionnaireAuthors.Any(a => a.QuestionnaireId == parentFolder.QuestionnaireId && a.UserId == _userId.ToString() && (a.AccessLevel == 0 || (int)a.AccessLevel == 1 || (int)a.AccessLevel == 4));
 
                 ViewData["userId"] = _userId;
                 ViewData["isUserQuestionnaireAuthor"] = isUserQuestionnaireAuthor;
