@@ -33,7 +33,7 @@ namespace QuestionnaireStudioPro.Controllers
                     x.CreationDate,
                     x.UpdateDate,
                     x.UserId,
-                    x.ParentFolderId,
+                    ParentFolderId = (x.ParentId == Guid.Empty) ? null : x.ParentId.ToString(),
                     x.HierarchicalType,
                     x.LastModifiedByUserName,
                     x.LastModifiedByUserId,

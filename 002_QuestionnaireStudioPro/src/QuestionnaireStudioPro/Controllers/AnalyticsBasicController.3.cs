@@ -33,21 +33,21 @@ namespace QuestionnaireStudioPro.Controllers
                 List<AccessRight> accessRightsByGroup;
                 if (loggedInUserId != Guid.Empty)
                 {
-                    accessRightsByGroup = accessRights.Where(x => x.PrincipalId == loggedInUserId).ToList();
+                    accessRightsByGroup = accessRights.Where(x => x.UserId == loggedInUserId).ToList();
                 }
                 else
                 {
                     var roleId = _context.Roles.AsNoTracking().FirstOrDefault(x => x.Name == "PublicAccessors")?.Id;
                     // The anonymous visitor is treated as the PublicAccessors role. If that role
                     // is missing, roleId is null and no right matches.
-                    accessRightsByGroup = accessRights.Where(x => x.PrincipalId.ToString() == roleId).ToList();
+                    accessRightsByGroup = accessRights.Where(x => x.RoleId.ToString() == roleId).ToList();
                 }
 
                 // Get UserRoles
                 var userRoles = _context.UserRoles.Where(x => x.UserId == UserId.ToString()).Select(x => x.RoleId).ToList();
                 // Role rights are added for anonymous visitors too. Their role list is expected to
                 // be empty.
-                var accessRightsByRole = accessRights.Where(x => userRoles.Contains(x.PrincipalId.ToString())).ToList();
+                var accessRightsByRole = accessRights.Where(x => userRoles.Contains(x.RoleId.ToString())).ToList();
 
                 accessRightsByGroup.AddRange(accessRightsByRole);
 
@@ -71,7 +71,7 @@ namespace QuestionnaireStudioPro.Controllers
                                     x.F.CreationDate,
                                     x.F.UpdateDate,
                                     x.F.UserId,
-                                    ParentId = x.F.FolderId == Guid.Empty ? null : x.F.FolderId.ToString(),
+                                    ParentId = x.F.ParentId == Guid.Empty ? null : x.F.ParentId.ToString(),
                                     x.F.HierarchicalType,
                                     CreationUserName = x.LU.DisplayName,
                                     CreationUserId = x.LU.Id,

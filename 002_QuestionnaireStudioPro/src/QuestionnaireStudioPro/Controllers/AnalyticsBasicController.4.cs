@@ -125,7 +125,7 @@ namespace QuestionnaireStudioPro.Controllers
 
                 var sameUser = oldReport.UserId == currentUserId;
 
-                if (!sameUser && !User.IsInRole(ApplicationRoles.Admin))
+                if (!sameUser && !User.IsInRole(UserRolesKeys.ROLE_ADMIN))
                 {
                     Response.StatusCode = 500;
                     return Json(new { success = false, message = Localizer["Cannot copy from different user."]?.ToString() });
@@ -161,7 +161,7 @@ namespace QuestionnaireStudioPro.Controllers
                 var targetFileName =
                     Path.Combine(hostingEnvironment.WebRootPath + (WebConfiguration.ReportsFolder), _context.Users.FirstOrDefault(x => x.Id == userId.ToString()).Folder + @"\", id + ".json");
 
-                if (userId != currentUserId && User.IsInRole(ApplicationRoles.Admin))
+                if (userId != currentUserId && User.IsInRole(UserRolesKeys.ROLE_ADMIN))
                 {
                     Folder folderEntity = _context.Folders.FirstOrDefault(x => x.UserId == currentUserId);
                     if (folderEntity == null)

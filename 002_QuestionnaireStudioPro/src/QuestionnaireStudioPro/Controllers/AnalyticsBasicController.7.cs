@@ -20,7 +20,7 @@ namespace QuestionnaireStudioPro.Controllers
         {
             try
             {
-                var accessRights = AccessRightsController.GetAccessRights((IQueryable<AccessRight>)_context.AccessRights, objectId);
+                var accessRights = AccessRightsController.GetAccessRights(_context.AccessRights, objectId);
 
                 var q = HttpContext.Request.Query["q"];
 
