@@ -166,7 +166,7 @@ namespace QuestionnaireStudioPro.Controllers
                     })
                     .ToList()
                     .Where(u => accessRights == null ||
-                                 !accessRights.Any(a => a.UserId.Value == new Guid(u.Id)))
+                                 !accessRights.Any(a => a.UserId == new Guid(u.Id)))
                     .ToList();
             }
             catch (Exception ex)

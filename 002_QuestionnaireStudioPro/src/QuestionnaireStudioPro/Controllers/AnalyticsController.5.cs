@@ -53,7 +53,7 @@ namespace QuestionnaireStudioPro.Controllers
                 obj.ObjectType = "NewBiReport";
                 var userId = UserId;
                 var containingFolder = _context.Folders.FirstOrDefault(x => x.Id == report.FolderId);
-                var canEdit = this.User.IsInRole(Roles.SuperAdmin) || report.UserId == userId;
+                var canEdit = this.User.IsInRole(UserRolesKeys.ROLE_ADMINISTRATOR) || report.UserId == userId;
                 if (!canEdit)
                 {
                     Response.StatusCode = 500;
@@ -94,7 +94,7 @@ namespace QuestionnaireStudioPro.Controllers
                 var report = ReportController.GetReport(_context.Reports, reportId);
                 var userId = UserId;
                 var containingFolder = _context.Folders.FirstOrDefault(x => x.Id == report.FolderId);
-                var canEdit = this.User.IsInRole(Roles.SuperAdmin) || report.UserId == userId;
+                var canEdit = this.User.IsInRole(UserRolesKeys.ROLE_ADMINISTRATOR) || report.UserId == userId;
                 if (!canEdit)
                 {
                     Response.StatusCode = 500;
@@ -139,7 +139,7 @@ namespace QuestionnaireStudioPro.Controllers
                 var report = ReportController.GetReport(_context.Reports, reportId);
                 var userId = UserId;
                 var containingFolder = _context.Folders.FirstOrDefault(x => x.Id == report.FolderId);
-                var canEdit = this.User.IsInRole(Roles.SuperAdmin) || report.UserId == userId;
+                var canEdit = this.User.IsInRole(UserRolesKeys.ROLE_ADMINISTRATOR) || report.UserId == userId;
                 if (!canEdit)
                 {
                     Response.StatusCode = 500;

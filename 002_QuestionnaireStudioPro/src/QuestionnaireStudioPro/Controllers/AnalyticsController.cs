@@ -100,46 +100,11 @@ namespace QuestionnaireStudioPro.Controllers
             ViewData["IsLicenseActive"] = licenseValidator.IsLicenseActive();
             AnaliyticsViewModel model = new AnaliyticsViewModel
             {
-                IsAdmin = this.User.IsInRole(RightsConstants.Admin),
+                IsAdmin = this.User.IsInRole(UserRolesKeys.ROLE_ADMIN),
                 Authorized = true,
                 PageTitle = "Admin-Analytics",
             };
             return View("AdminAnalytics", model);
-        }
-
-        [Authorize]
-        [Route("/analytics/{questionnaireId}/{reportId?}")]
-        public async Task<IActionResult> QuestionaireAnalytics(Guid questionnaireId)
-        {
-
-            var analysisLimit = licenseValidator.GetReportsNumber(UserId.ToString());
-            var analysisLimitReached = licenseValidator.IsReportsLimitReached(UserId.ToString());
-            var questionnaire = _context.Questionnaires
-                .AsNoTracking()
-                .FirstOrDefault(q => q.Id == questionnaireId);
-
-            if (analysisLimitReached)
-            {
-                return RedirectToAction("Index", "Dashboard");
-            }
-
-            await TryCreateMaterializedViewAsync(questionnaire);
-
-            if (String.IsNullOrEmpty(questionnaire.Swagger))
-            {
-                GenerateSwagger(questionnaire.Id.ToString());
-            }
-
-            var isDemo = new List<string>(await System.IO.File.ReadAllLinesAsync("DemoQuestionnaires.txt")).Contains(questionnaire.TitleUrl);
-            
-            ViewData["isDemo"] = isDemo;
-
-            var user = await userManager.GetUserAsync(User);
-            
-            ViewData["QuestionnaireName"] = questionnaire.TitleUrl ?? questionnaire.Title;
-            ViewData["IsStaging"] = hostingEnvironment.IsStaging();
-            ViewData["SpecificReportId"] = "0";
-            return View("WidgetViewer");
         }
 
         async Task TryCreateMaterializedViewAsync(Questionnaire questionnaire)
@@ -213,38 +178,6 @@ namespace QuestionnaireStudioPro.Controllers
         }
 
         [Authorize]
-        [HttpGet("/api/new-bi/fileitems")]
-        public async Task<JsonResult> GetFileManagerItems(string target, [FromQuery] string path, [FromQuery] string parentId, [FromQuery] string questionnaireId)
-        {
-            var user = await userManager.GetUserAsync(HttpContext.User);
-
-            if (string.IsNullOrEmpty(questionnaireId))
-            {
-                var sharedReports = await GetSharedReports(user, parentId, questionnaireId);
-                return Json(sharedReports);
-            }
-
-            var folders = _context.Folders.Where(x => x.QuestionnaireId == Guid.Parse(questionnaireId)).ToList().Where(x => x.ParentId == Guid.Parse(parentId)).Select(f => f.ToFileManagerItem(user.Id, stringLocalizer, true)).ToList();
-            foreach (var folder in folders)
-            {
-                var children = _context.Folders.Where(f => f.ParentId == Guid.Parse(folder.Id)).ToList();
-                folder.HasChildren = children.Any();
-            }
-            var reports = _context.Reports.Where(x => x.QuestionnaireId == Guid.Parse(questionnaireId)).ToList().Where(x => x.ParentId == Guid.Parse(parentId)).Select(r => r.ToFileManagerItem(null, null)).ToList();
-
-            foreach (var report in reports)
-            {
-                report.IsShared = report.RightsList.Any(x => x.user == UserId.ToString());
-            }
-
-
-            var result = new List<FileManagerItem>();
-            result.AddRange(folders);
-            result.AddRange(reports);
-            return Json(result);
-        }
-
-        [Authorize]
         [HttpGet("/api/new-bi/reports-limit/{userId?}")]
         public JsonResult IsReportsLimitReached([FromQuery] string userId)
         {
@@ -264,15 +197,15 @@ namespace QuestionnaireStudioPro.Controllers
         {
             if (_context.AccessRights is null) return new List<FileManagerItem>();
 
-            var adminRoleId = (await _context.Roles.FirstOrDefaultAsync(x => x.Name == RightsConstants.Admin))?.Id;
+            var adminRoleId = (await _context.Roles.FirstOrDefaultAsync(x => x.Name == UserRolesKeys.ROLE_ADMIN))?.Id;
 
             var folderIds = _context.AccessRights.AsNoTracking()
-                .Where(r => r.Type == RightsType.Folder && (r.UserId == user.Id.ToString() || r.RoleId == adminRoleId))
-                              .Select(x => x.ResourceId);
+                .Where(r => r.ObjectType == RightsType.Folder && (r.UserId.ToString() == user.Id || r.RoleId.ToString() == adminRoleId))
+                              .Select(x => x.ObjectId.ToString());
 
             var reportIds = _context.AccessRights.AsNoTracking()
-                .Where(r => r.Type == RightsType.Report && (r.UserId == user.Id.ToString() || r.RoleId == adminRoleId))
-                             .Select(x => x.ResourceId);
+                .Where(r => r.ObjectType == RightsType.Report && (r.UserId.ToString() == user.Id || r.RoleId.ToString() == adminRoleId))
+                             .Select(x => x.ObjectId.ToString());
 
             var sharedFolders = _context.Folders.AsNoTracking()
                 .Where(x => x.ParentId == Guid.Parse(parentId) && folderIds.Contains(x.Id.ToString()))
@@ -312,41 +245,6 @@ namespace QuestionnaireStudioPro.Controllers
             return assignedFolders.Concat(sharedFolders).Concat(sharedReports).Distinct().ToList();
         }
 
-        [Authorize]
-        [HttpGet("/api/admin/new-bi/all-reports")]
-        public async Task<IActionResult> GetAllReports(string target)
-        {
-           
-            
-            var questionnaire = await _context.AnalyticsGroups.AsNoTracking()
-                .Include(r => r.Reports)
-                .Include(f => f.Folders)
-                .OrderBy(q => q.Name)
-                .Select(r => new
-                {
-                    id = r.Id,
-                    name = r.Name,
-                    description = r.Description,
-                    nameUrl = r.NameUrl,
-                    reports = r.Reports.Select(z => new
-                    {
-                        reportId = z.Id,
-                        reportName = z.Name,
-                        reportDescription = z.Description,
-                        enabled = z.Enabled,
-                    }),
-                    folders = r.Folders.Select(x => new
-                    {
-                        folderId = x.Id,
-                        folderName = x.Name,
-                        folderDescription = x.Description
-                    })
-                })
-                .ToListAsync();
-
-            return Json(questionnaire);
-        }
-
         [AllowAnonymous]
         [HttpGet("/api/admin/new-bi/folders-and-reports-unauthorized")]
         public IActionResult GerFoldersAndReportsForUnauthorized(string target)
@@ -360,7 +258,7 @@ namespace QuestionnaireStudioPro.Controllers
 
             Guid defaultRoleId = Guid.Parse(_context.Roles.FirstOrDefault(r => r.Name == "Guest").Id);
 
-            var sharedReports = reports.Where(r => accessRights.Any(a => a.ResourceId == r.Id.ToString() && a.RoleId == defaultRoleId.ToString())).Select(r => r.ToFileManagerItem()).ToList();
+            var sharedReports = reports.Where(r => accessRights.Any(a => a.ObjectId == r.Id && a.RoleId == defaultRoleId)).Select(r => r.ToFileManagerItem()).ToList();
            
             var assignedFolders = folders.Where(f => sharedReports.Any(r => r.ParentId == f.Id.ToString())).Select(f => f.ToFileManagerItem(null, null, true)).ToList();
 

@@ -46,7 +46,7 @@ namespace QuestionnaireStudioPro.Controllers
                 var reportFrom = ReportController.GetReport(_context.Reports, id);
                 var userGuid = UserId;
                 var folderFrom = _context.Folders.FirstOrDefault(f => f.Id == report.FolderId);
-                bool hasRight = report.UserId == userGuid || User.IsInRole(Init.ADMINISTRATOR);
+                bool hasRight = report.UserId == userGuid || User.IsInRole(UserRolesKeys.ROLE_ADMINISTRATOR);
                 if (!hasRight)
                 {
                     Response.StatusCode = 500;
@@ -171,36 +171,5 @@ namespace QuestionnaireStudioPro.Controllers
             return newName;
         }
 
-        [Authorize]
-        [HttpGet("/api/new-bi/GetReportsByFilter")]
-        public JsonResult GetReportsByFilter(string filter, Guid questionnaireId)
-        {
-            // A null filter returns a failure object, while an empty string matches every report.
-            if (filter != null)
-            {
-                var users = _context.Users.AsNoTracking();
-                var reports = _context.Reports.AsNoTracking().Where(r => r.UserId == UserId).ToList();
-                var folders = _context.Folders.AsNoTracking().Where(f => f.UserId == UserId && f.QuestionnaireId == questionnaireId).Select(s => s.Id).ToList();
-                // Filtering runs in memory over all of the user's reports, matching names
-                // case-insensitively and keeping only those in this questionnaire's folders.
-                List<FileManagerItem> items = reports.Where(r => r.Name.ToLower().Contains(filter.ToLower()) && folders.Contains(r.FolderId)).Select(r => new FileManagerItem()
-                {
-                    Id = r.Id.ToString(),
-                    TypeOfSource = TypeOfSource.Report,
-                    Name = r.Name,
-                    CreationDate = r.CreationDate.ToString("yyyy-MM-dd HH:mm:ss"),
-                    UpdateDate = r.UpdateDate.ToString("yyyy-MM-dd HH:mm:ss"),
-                    IsFolder = false,
-                    UserId = r.UserId,
-                    UserName = users.FirstOrDefault(u => u.Id == r.UserId.ToString())?.UserName
-                }).ToList();
-
-                return new JsonResult(items);
-            }
-            else
-            {
-                return Json(new { success = false });
-            }
-        }
     }
 }
