@@ -16,7 +16,7 @@ namespace QuestionnaireStudioPro.Controllers
     [Authorize]
     public partial class ExpertReviewController : Controller
 {
-        public async Task<ResultData<ReportsManagerController.RespondentAnswerTable>> GetResponedentAnswers(Guid id, Guid respondentId)
+        public async Task<ResultData<ReportsManagerController.RespondentAnswerTable>> GetResponedentAnswers(Guid id, int respondentId)
         {
             SetApplicationSettings();
 

@@ -114,7 +114,7 @@ public partial class ExpertReviewController : Controller
 
                     try
                     {
-                        QuestionnaireTableViewsHelper.TableViewsRefresher
+                        Infrastructure.QuestionnaireTableViewsHelper.TableViewsRefresher
                             tableViewsRefresher = new();
 
                         string refreshScript = tableViewsRefresher.GetRefreshScript(respondent.QuestionnaireId.ToString());
@@ -177,7 +177,7 @@ public partial class ExpertReviewController : Controller
                 }
             }
 
-            await SendNotificationToRespondent(respondent, questionnaire);
+            await Notificate(questionnaire, respondent);
 
             _context.Respondents.Update(respondent);
             await this._context.SaveChangesAsync();

@@ -41,6 +41,25 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             this.sqlScriptsHelper = sqlScriptsHelper;
         }
 
+        /// <summary>
+        /// The answers of one respondent's extended questions.
+        /// </summary>
+        public class RespondentAnswer
+        {
+            public InnerAnswer[] Answer { get; set; }
+        }
+
+        public partial class RespondentAnswerTable
+        {
+            /// <summary>
+            /// The respondent the row belongs to, and the answers of the respondent's extended
+            /// questions.
+            /// </summary>
+            public Respondent R { get; set; }
+
+            public RespondentAnswer Answers { get; set; }
+        }
+
         private async Task<ApplicationUser> GetCurrentUserAsync() => await _userManager.GetUserAsync(HttpContext.User);
 
         private Task<ResultData<RespondentAnswerTable>> GetFiltredRespondentAnswers(Guid questionnaireId, int respondentId)

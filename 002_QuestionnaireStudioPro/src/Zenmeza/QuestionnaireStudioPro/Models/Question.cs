@@ -14,6 +14,16 @@ namespace Zenmeza.QuestionnaireStudioPro.Models
     public class Question : IStripJs
     {
         /// <summary>
+        /// Question kinds the expert review scores (checkbox text, radio button, map, automatic
+        /// number, mapping table).
+        /// </summary>
+        public const string QuestionTypeCheckbox = "Checkbox";
+        public const string QuestionTypeRadiobutton = "Radiobutton";
+        public const string QuestionTypeMap = "Map";
+        public const string QuestionTypeAutomaticNumber = "AutomaticNumber";
+        public const string QuestionTypeMappingTable = "MappingTable";
+
+        /// <summary>
         /// Starts with an empty option list so options can be added to a new question without a
         /// null check.
         /// </summary>
