@@ -857,6 +857,9 @@ namespace Zenmeza.QuestionnaireStudioPro
                     policy.RequireAuthenticatedUser();
                     policy.RequireAssertion(context => true);
                 });
+
+                // The analytics pages of a questionnaire check the user's author level themselves.
+                o.AddPolicy("AnalyticsUser", policy => policy.RequireAuthenticatedUser());
             });
             Log.Information("ConfigureAuthorization исполнен");
         }
