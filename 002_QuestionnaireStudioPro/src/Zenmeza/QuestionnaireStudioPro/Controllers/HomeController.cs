@@ -1,4 +1,7 @@
 using Microsoft.AspNetCore.Mvc;
+using Zenmeza.QuestionnaireStudioPro.Data;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure;
+using Zenmeza.QuestionnaireStudioPro.Models.HomeViewModels;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {
@@ -8,9 +11,37 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
     /// </summary>
     public class HomeController : Controller
     {
+        private readonly ApplicationDbContext _context;
+
+        public HomeController(ApplicationDbContext context)
+        {
+            _context = context;
+        }
+
+        /// <summary>
+        /// The home page as the portal settings make it: the news categories (as many as
+        /// CountCategoriesOnMain allows), the tag cloud, the news block (when CountNewsOnMain is
+        /// above zero) and the administrator's own HTML.
+        /// </summary>
         public IActionResult Index()
         {
-            return View();
+            int.TryParse(GetSetting(Constants.CountCategoriesOnMain), out var categoriesCount);
+            int.TryParse(GetSetting(Constants.CountNewsOnMain), out var newsCount);
+
+            var model = new MainPageViewModel
+            {
+                Categories = _context.NewsCategories
+                    .Select(c => new MainCategoryViewModel { Id = c.Id, Name = c.Name, Count = c.CategoryNewsEntries.Count(e => e.News.IsPublished) })
+                    .OrderByDescending(c => c.Count).Take(categoriesCount).ToList(),
+                Tags = _context.NewsTags.Where(t => t.News.IsPublished).GroupBy(t => t.TagName)
+                    .Select(g => new MainTagViewModel { TagName = g.Key, Count = g.Count() }).ToList(),
+                CategoriesSettings = categoriesCount > 0,
+                NewsSettings = newsCount > 0,
+                CustomHTML = GetSetting(Constants.CustomHtmlTicket)
+            };
+            model.TagsSettings = model.Tags.Count > 0;
+
+            return View(model);
         }
 
         public IActionResult Login()
@@ -19,7 +50,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         }
 
         /// <summary>
-        /// The cookie's access-denied path.
+        /// The access-denied path of the identity cookie.
         /// </summary>
         public IActionResult Authorize()
         {
@@ -29,6 +60,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         public IActionResult Error(int? id)
         {
             return View(id ?? StatusCodes.Status500InternalServerError);
+        }
+
+        private string GetSetting(string name)
+        {
+            return _context.ApplicationSettings.Where(s => s.SettingName == name).Select(s => s.SettingValue).FirstOrDefault();
         }
     }
 }
