@@ -335,13 +335,14 @@ namespace QuestionnaireStudioPro.Controllers
             {
                 // uniq merges adjacent identical "model name" lines. Colons and spaces become
                 // separators, so the first element is the first word of the model name and the
-                // count is the number of words. Empty output makes result[0] throw.
+                // count is the number of words. Without "model name" lines (ARM processors list
+                // none) the name stays empty.
                 result = Bash("cat /proc/cpuinfo | grep 'model name' | uniq")
                     .Replace(':', ' ')
                     .Split(' ')
                     .Where(x => !string.IsNullOrEmpty(x)).ToArray();
 
-                return (result[0].Trim(), result.Length);
+                return (result.FirstOrDefault()?.Trim(), result.Length);
             }
             else
             {
@@ -439,7 +440,8 @@ namespace QuestionnaireStudioPro.Controllers
             
             if(m.Length > 1)
             {
-                var buf = m[1].Split(" ").Where(x => !string.IsNullOrEmpty(x)).ToArray();
+                // The line starts with its "Mem:" label, which is skipped.
+                var buf = m[1].Split(" ").Where(x => !string.IsNullOrEmpty(x)).Skip(1).ToArray();
                 TotalMemory = Math.Round(Double.Parse(buf[0]) / 1024, 0);
                 FreeMemory = Math.Round(Double.Parse(buf[1]) / 1024, 0);
                 var UsedMemory = TotalMemory - FreeMemory;

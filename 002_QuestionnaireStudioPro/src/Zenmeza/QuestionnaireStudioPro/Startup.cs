@@ -1098,7 +1098,7 @@ namespace Zenmeza.QuestionnaireStudioPro
                     var dbContext = serviceScope.ServiceProvider.GetRequiredService<ApplicationDbContext>();
                     dbContext.Database.Migrate();
                     
-                    dbContext.RunJobsAsync();
+                    dbContext.RunJobsAsync(app.ApplicationServices.GetRequiredService<ISchedulerFactory>());
                 }
 
                 

@@ -9,13 +9,17 @@ namespace QuestionnaireStudioPro.Services.Scheduling
 {
     public class QuartzService
     {
-        private readonly StdSchedulerFactory schedulerFactory;
+        private readonly ISchedulerFactory schedulerFactory;
         public const string SchedulerId = "ZenmezaQuestionnairesScheduler";
 
 
-        public QuartzService()
+        /// <summary>
+        /// The factory is the one AddQuartz registers: it holds the schedulers it makes, so a new
+        /// StdSchedulerFactory would not see them.
+        /// </summary>
+        public QuartzService(ISchedulerFactory schedulerFactory)
         {
-            schedulerFactory = new StdSchedulerFactory();
+            this.schedulerFactory = schedulerFactory;
         }
 
         /// <summary>

@@ -152,10 +152,10 @@ namespace QuestionnaireStudioPro.Services.Scheduling
         /// async void: the caller cannot await it, and an exception thrown after the first await
         /// cannot be caught by the caller.
         /// </summary>
-        public static async void RunJobsAsync(this ApplicationDbContext dbContext)
+        public static async void RunJobsAsync(this ApplicationDbContext dbContext, ISchedulerFactory schedulerFactory)
         {
             var jobsToRun = dbContext.CronJobs.ToList();
-            var quartzService = new QuartzService();
+            var quartzService = new QuartzService(schedulerFactory);
             await quartzService.WaitForSchedulerAsync();
 
             foreach (var job in jobsToRun)

@@ -51,9 +51,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             try
             {
                 appSettingService.SetApplicationSettings(this);
-                // Slashes are trimmed on both sides, so "/about/" and "about" match the same page;
-                // the first match wins if several do.
-                var cp = customPagesProvider.GetCustomPagesMeta(false, false).Where(cp => cp.Url.Trim('/') == pageUrl.Trim('/')).FirstOrDefault();
+                // Slashes are trimmed on both sides and case is ignored, as CustomPagesRouter matches,
+                // so "/About/" and "about" match the same page; the first match wins if several do.
+                var cp = customPagesProvider.GetCustomPagesMeta(false, false).Where(cp => string.Equals(cp.Url.Trim('/'), pageUrl.Trim('/'), StringComparison.OrdinalIgnoreCase)).FirstOrDefault();
                 if (cp == null)
                 {
                     Response.StatusCode = 404;

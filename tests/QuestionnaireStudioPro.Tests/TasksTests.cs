@@ -1,0 +1,438 @@
+using System.Net;
+using System.Net.Http.Headers;
+using System.Text;
+using Microsoft.AspNetCore.Authentication;
+using Microsoft.AspNetCore.Authentication.Cookies;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Identity;
+using Microsoft.AspNetCore.Mvc.Testing;
+using Microsoft.AspNetCore.SignalR.Client;
+using Microsoft.Extensions.Caching.Memory;
+using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Options;
+using Newtonsoft.Json.Linq;
+using QuestionnaireStudioPro.Infrastructure;
+using QuestionnaireStudioPro.Services.Scheduling;
+using QuestionnaireStudioPro.Services.Scheduling.Jobs;
+using Xunit;
+using Zenmeza.QuestionnaireStudioPro.Models;
+using Zenmeza.QuestionnaireStudioPro.Services;
+
+namespace QuestionnaireStudioPro.Tests
+{
+    /// <summary>
+    /// Tasks, administration and content: the AI assistant, user tasks, the admin dashboard, the
+    /// portal settings, host information, the Quartz jobs and activity hub, news and custom pages.
+    /// </summary>
+    [Collection("program")]
+    public class TasksTests
+    {
+        private readonly ProgramFixture _program;
+
+        public TasksTests(ProgramFixture program)
+        {
+            _program = program;
+        }
+
+        // J39
+        [Fact]
+        public async Task AiAssistantAnswersFromTheChatService()
+        {
+            await using var chat = await StartAiChatService();
+            var client = await SignedIn("ai-user");
+
+            var response = await client.PostAsync("/api/ai/chat", Json(new { messages = new[] { new { role = "user", content = "How many questions?" } } }));
+
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            Assert.Contains("You asked: How many questions?", await response.Content.ReadAsStringAsync());
+        }
+
+        [Fact]
+        public async Task AiAssistantPassesTheChatServiceRefusalOn()
+        {
+            await using var chat = await StartAiChatService();
+            var client = await SignedIn("ai-user");
+
+            var response = await client.PostAsync("/api/ai/chat", Json(new { messages = Array.Empty<object>() }));
+
+            Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
+            Assert.Contains("No user message", await response.Content.ReadAsStringAsync());
+        }
+
+        // J40
+        [Fact]
+        public async Task UserCreatesChangesAndDeletesOwnTask()
+        {
+            var (client, userId) = await SignedInWithId("task-owner");
+            Assert.Contains("task-owner", await client.GetStringAsync("/user-tasks"));
+
+            var created = await client.PostAsync("/api/user-tasks/create", Form(
+                ("Title", "Check the answers"), ("Description", "before Friday"),
+                ("StartDate", "2030-01-10T09:00"), ("EndDate", "2030-01-11T18:00"), ("Assignment", "1")));
+            Assert.Equal(HttpStatusCode.OK, created.StatusCode);
+
+            var tasks = JArray.Parse(await client.GetStringAsync("/api/user-tasks/tasks?userId=" + userId));
+            var task = Assert.Single(tasks);
+            Assert.Equal("Check the answers", (string)task["Title"]);
+            var taskId = (int)task["Id"];
+
+            var changed = await client.PostAsync("/api/user-tasks/change-status", Form(("userTaskId", taskId.ToString()), ("status", "1")));
+            Assert.Equal(HttpStatusCode.OK, changed.StatusCode);
+            Assert.Equal(1, Convert.ToInt32(_program.Sql("SELECT \"Status\" FROM \"UserTasks\" WHERE \"Id\" = @id", ("id", taskId))));
+
+            var deleted = await client.PostAsync("/api/user-tasks/delete", Form(("Id", taskId.ToString())));
+            Assert.Equal(HttpStatusCode.OK, deleted.StatusCode);
+            Assert.Equal(0L, _program.Sql("SELECT count(*) FROM \"UserTasks\" WHERE \"Id\" = @id", ("id", taskId)));
+        }
+
+        [Fact]
+        public async Task TaskForUsersGivesEachOtherUserAChildTaskButNotTheCreator()
+        {
+            var (client, creatorId) = await SignedInWithId("task-creator");
+            var (_, workerId) = await SignedInWithId("task-worker");
+
+            var created = await client.PostAsync("/api/user-tasks/create", Form(
+                ("Title", "Survey the staff"), ("StartDate", "2030-02-01T09:00"), ("EndDate", "2030-02-02T09:00"),
+                ("Assignment", "2"), ("AssignmentIds", creatorId), ("AssignmentIds", workerId)));
+            Assert.Equal(HttpStatusCode.OK, created.StatusCode);
+
+            var parentId = Convert.ToInt32(_program.Sql("SELECT \"Id\" FROM \"UserTasks\" WHERE \"Title\" = 'Survey the staff' AND \"ParentId\" IS NULL"));
+            var children = JArray.Parse(await client.GetStringAsync("/api/user-tasks/children-tasks?parentTaskId=" + parentId));
+            var child = Assert.Single(children);
+            Assert.Equal("task-worker", (string)child["AssigneeUserName"]);
+
+            var widget = JArray.Parse(await (await SignedIn("task-worker")).GetStringAsync("/api/user-tasks/mytasks?userId=" + workerId));
+            Assert.Contains(widget, t => (string)t["Title"] == "Survey the staff");
+        }
+
+        [Fact]
+        public async Task AUserCannotDeleteAnotherUsersTask()
+        {
+            var (owner, _) = await SignedInWithId("task-keeper");
+            await owner.PostAsync("/api/user-tasks/create", Form(
+                ("Title", "Mine only"), ("StartDate", "2030-03-01T09:00"), ("EndDate", "2030-03-01T10:00"), ("Assignment", "1")));
+            var taskId = Convert.ToInt32(_program.Sql("SELECT \"Id\" FROM \"UserTasks\" WHERE \"Title\" = 'Mine only'"));
+
+            var response = await (await SignedIn("task-intruder")).PostAsync("/api/user-tasks/delete", Form(("Id", taskId.ToString())));
+
+            Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
+            Assert.Equal(1L, _program.Sql("SELECT count(*) FROM \"UserTasks\" WHERE \"Id\" = @id", ("id", taskId)));
+        }
+
+        // J41
+        [Fact]
+        public async Task AdminSeesDashboardCountersAndClearsCaches()
+        {
+            var admin = await SignedIn("dashboard-admin", "Administrator");
+
+            var dashboard = await admin.GetAsync("/admin/dashboard");
+            Assert.Equal(HttpStatusCode.OK, dashboard.StatusCode);
+            Assert.Contains("Published news", await dashboard.Content.ReadAsStringAsync());
+
+            var cleared = await admin.GetAsync("/admin/ClearCache");
+            Assert.Equal(HttpStatusCode.Redirect, cleared.StatusCode);
+            Assert.Equal("/Admin/CacheClearMessage", cleared.Headers.Location.OriginalString);
+        }
+
+        [Fact]
+        public async Task DashboardIsForAdminsOnly()
+        {
+            var response = await (await SignedIn("dashboard-user")).GetAsync("/admin/dashboard");
+
+            Assert.Equal(HttpStatusCode.Redirect, response.StatusCode);
+            Assert.StartsWith("/Home/Authorize", response.Headers.Location.PathAndQuery);
+        }
+
+        [Fact]
+        public void FileRestructuringMovesQuestionnaireLogosAndKeepsThem()
+        {
+            var webRoot = Directory.CreateTempSubdirectory("webroot").FullName;
+            try
+            {
+                Directory.CreateDirectory(Path.Combine(webRoot, "img"));
+                File.WriteAllText(Path.Combine(webRoot, "img", "logo1.png"), "png");
+                File.WriteAllText(Path.Combine(webRoot, "build.json"), "{}");
+
+                new FileRestructor(new WebRoot(webRoot)).Restructurate();
+
+                Assert.True(File.Exists(Path.Combine(webRoot, "qsmaster", "files", "upload", "questionnaire", "img", "logo1.png")));
+                Assert.False(Directory.Exists(Path.Combine(webRoot, "img")));
+                Assert.False(File.Exists(Path.Combine(webRoot, "build.json")));
+            }
+            finally
+            {
+                Directory.Delete(webRoot, true);
+            }
+        }
+
+        // J43
+        [Fact]
+        public async Task AdminSavesSeoSettingsAndSeesThem()
+        {
+            var admin = await SignedIn("settings-admin", "Administrator");
+
+            var saved = await admin.PostAsync("/api/appsettings/seosettings", Form(
+                ("titlename", "Surveys of the city"), ("description", "Answer and see the results"), ("keywords", "survey"), ("SeoCode", "")));
+            Assert.Equal(HttpStatusCode.OK, saved.StatusCode);
+
+            Assert.Equal("Surveys of the city", _program.Sql("SELECT \"SettingValue\" FROM \"ApplicationSettings\" WHERE \"SettingName\" = 'SeoTitle'"));
+            Assert.Contains("Surveys of the city", await admin.GetStringAsync("/admin/settings"));
+        }
+
+        [Fact]
+        public async Task OAuthKeysAreStoredUnderTheNamesTheStartReads()
+        {
+            var admin = await SignedIn("settings-admin", "Administrator");
+
+            await admin.PostAsync("/admin/SaveGoogleLoginSettings", Form(("status", "true"), ("id", "google-client"), ("secret", "google-secret")));
+
+            Assert.Equal("True", _program.Sql("SELECT \"SettingValue\" FROM \"ApplicationSettings\" WHERE \"SettingName\" = 'GoogleIsActive'"));
+            Assert.Equal("google-client", _program.Sql("SELECT \"SettingValue\" FROM \"ApplicationSettings\" WHERE \"SettingName\" = 'GoogleId'"));
+        }
+
+        [Fact]
+        public async Task DirectoryLoginStopsAtTheLicenceCheck()
+        {
+            var admin = await SignedIn("settings-admin", "Administrator");
+
+            var response = await admin.PostAsync("/api/appsettings/saveslogintypes", Form(("UserAccountsLogin", "true"), ("ActiveDirectoryLogin", "true")));
+
+            Assert.Equal(HttpStatusCode.InternalServerError, response.StatusCode);
+            Assert.Contains("ActiveDirectoryLoginErrorLibMissing", await response.Content.ReadAsStringAsync());
+            Assert.Null(_program.Sql("SELECT \"SettingValue\" FROM \"ApplicationSettings\" WHERE \"SettingName\" = 'ActiveDirectoryLogin'"));
+        }
+
+        [Fact]
+        public async Task SwitchingEveryLoginOffIsRefused()
+        {
+            var admin = await SignedIn("settings-admin", "Administrator");
+
+            var response = await admin.PostAsync("/api/appsettings/saveslogintypes", Form(("UserAccountsLogin", "false")));
+
+            Assert.Equal(HttpStatusCode.InternalServerError, response.StatusCode);
+            Assert.Contains("LoginTypesError", await response.Content.ReadAsStringAsync());
+        }
+
+        [Fact]
+        public async Task OnlyOneRegistrationFormStaysPrimary()
+        {
+            var admin = await SignedIn("settings-admin", "Administrator");
+
+            await admin.PostAsync("/AddCustomRegistrationForm", Form(("Url", "https://first.example/register"), ("Fields", "FirstName"), ("IsPrimary", "true")));
+            await admin.PostAsync("/AddCustomRegistrationForm", Form(("Url", "second.example/register"), ("Fields", "FirstName,Email"), ("IsPrimary", "true")));
+
+            var forms = JArray.Parse(await admin.GetStringAsync("/GetCustomRegistrationForms"));
+            var primary = Assert.Single(forms, f => (bool)f["IsPrimary"]);
+            Assert.Equal("second.example/register", (string)primary["Url"]);
+            Assert.Contains(forms, f => (string)f["Url"] == "first.example/register");
+        }
+
+        // J44 (the host page itself stops at its own SQL, which asks pg_settings for a column it has not)
+        [Fact]
+        public async Task AdminChecksForAnUpdateAgainstTheVersionService()
+        {
+            await using var versions = await StartVersionService("999.0.0.0");
+            var admin = await SignedIn("host-admin", "Administrator");
+            await admin.PostAsync("/api/appsettings/SaveVersionApiUrl", Form(("versionApiUrl", versions.Urls.First() + "/version")));
+            _program.Services.GetRequiredService<IMemoryCache>().Remove("actualVersion");
+
+            var check = JObject.Parse(await admin.GetStringAsync("/admin/checkupdate"));
+            Assert.Equal("999.0.0.0", (string)check["repVersion"]);
+            Assert.True((bool)check["needUpdate"]);
+        }
+
+        // J45
+        [Fact]
+        public async Task SystemJobsAreStoredAtStart()
+        {
+            _program.CreateClient();
+
+            var jobs = Convert.ToInt64(_program.Sql("SELECT count(*) FROM \"CronJobs\" WHERE \"SystemJob\" AND \"TypeName\" = ANY(@names)",
+                ("names", new[] { typeof(ClearCacheCronJob).FullName, typeof(SaveLastUserActivityCronJob).FullName, typeof(NameUrlsDestroyCronJob).FullName, typeof(RefreshAnalyticsDataCronJob).FullName })));
+            Assert.Equal(4L, jobs);
+        }
+
+        [Fact]
+        public async Task ActivityReportedToTheHubIsSavedByItsJob()
+        {
+            var (client, userId) = await SignedInWithId("active-user");
+            var cookie = client.DefaultRequestHeaders.GetValues("Cookie").Single();
+            var hub = new HubConnectionBuilder()
+                .WithUrl(new Uri(_program.Server.BaseAddress, "/lastUserActivityHub"), options =>
+                {
+                    options.HttpMessageHandlerFactory = _ => _program.Server.CreateHandler();
+                    options.Transports = Microsoft.AspNetCore.Http.Connections.HttpTransportType.LongPolling;
+                    options.Headers.Add("Cookie", cookie);
+                })
+                .Build();
+            await hub.StartAsync();
+            await hub.InvokeAsync("UpdateActivity");
+            await hub.DisposeAsync();
+
+            using (var scope = _program.Services.CreateScope())
+            {
+                var jobs = scope.ServiceProvider.GetRequiredService<JobsManager>();
+                await jobs.TriggerJobAsync(jobs.GetJobs().Single(j => j.TypeName == typeof(SaveLastUserActivityCronJob).FullName));
+            }
+
+            var saved = DateTime.MinValue;
+            for (var i = 0; i < 60 && saved == DateTime.MinValue; i++)
+            {
+                await Task.Delay(500);
+                saved = _program.Sql("SELECT \"LastActivity\" FROM \"AspNetUsers\" WHERE \"Id\" = @id", ("id", userId)) as DateTime? ?? DateTime.MinValue;
+            }
+            Assert.True(saved > DateTime.Now.AddMinutes(-5));
+        }
+
+        // J46
+        [Fact]
+        public async Task VisitorReadsPublishedNews()
+        {
+            var id = AddNews("Park opening", true);
+            var client = _program.CreateClient(new WebApplicationFactoryClientOptions { AllowAutoRedirect = false });
+
+            Assert.Equal(HttpStatusCode.OK, (await client.GetAsync("/news")).StatusCode);
+            var list = JObject.Parse(await client.GetStringAsync("/api/news?skip=0&take=50"));
+            var item = Assert.Single(list["Data"], n => (int)n["Id"] == id);
+            Assert.Equal("park-opening", (string)item["TitleForUrl"]);
+
+            var page = await client.GetStringAsync("/news/" + id + "/park-opening");
+            Assert.Contains("Park opening", page);
+            Assert.Equal(1, Convert.ToInt32(_program.Sql("SELECT \"ViewsCount\" FROM \"News\" WHERE \"Id\" = @id", ("id", id))));
+        }
+
+        [Fact]
+        public async Task UnpublishedNewsIsNotShownToVisitors()
+        {
+            var id = AddNews("Draft news", false);
+            var client = _program.CreateClient(new WebApplicationFactoryClientOptions { AllowAutoRedirect = false });
+
+            var page = await client.GetAsync("/news/" + id + "/draft-news");
+
+            Assert.Equal(HttpStatusCode.Redirect, page.StatusCode);
+            var list = JObject.Parse(await client.GetStringAsync("/api/news?skip=0&take=50"));
+            Assert.DoesNotContain(list["Data"], n => (int)n["Id"] == id);
+        }
+
+        // J47
+        [Fact]
+        public async Task VisitorOpensACustomPageByItsAddress()
+        {
+            AddCustomPage("Contacts", "contacts-of-the-office", 0, "<p>Call us</p>");
+            var client = _program.CreateClient(new WebApplicationFactoryClientOptions { AllowAutoRedirect = false });
+
+            var page = await client.GetAsync("/Contacts-Of-The-Office/");
+
+            Assert.Equal(HttpStatusCode.OK, page.StatusCode);
+            Assert.Contains("<p>Call us</p>", await page.Content.ReadAsStringAsync());
+        }
+
+        [Fact]
+        public async Task PageForRegisteredUsersSendsVisitorsHome()
+        {
+            AddCustomPage("Staff", "staff-only", 1, "<p>Staff news</p>");
+
+            var visitor = await _program.CreateClient(new WebApplicationFactoryClientOptions { AllowAutoRedirect = false }).GetAsync("/staff-only");
+            Assert.Equal(HttpStatusCode.Redirect, visitor.StatusCode);
+
+            var user = await (await SignedIn("page-reader")).GetStringAsync("/staff-only");
+            Assert.Contains("Staff news", user);
+        }
+
+        private int AddNews(string title, bool published)
+        {
+            return Convert.ToInt32(_program.Sql(
+                "INSERT INTO \"News\" (\"Title\", \"Announcement\", \"Content\", \"MainImage\", \"IsPublished\", \"IsCommentsAllowed\", \"PublishedAt\", \"ModificationDate\", \"ModificationByUser\", \"ViewsCount\") " +
+                "VALUES (@title, 'In short', '<p>The whole story</p>', '', @published, false, now() - interval '1 day', now(), 'editor', 0) RETURNING \"Id\"",
+                ("title", title), ("published", published)));
+        }
+
+        private void AddCustomPage(string name, string url, int access, string content)
+        {
+            _program.Sql(
+                "INSERT INTO \"CustomPages\" (\"Name\", \"Title\", \"Url\", \"Content\", \"IsPublished\", \"IsInSiteMap\", \"IsInMenu\", \"OrderId\", \"LinkType\", \"Access\", \"CreationDate\", \"ModificationDate\") " +
+                "VALUES (@name, @name, @url, @content, true, false, true, 0, 0, @access, now(), now())",
+                ("name", name), ("url", url), ("content", content), ("access", access));
+            using var scope = _program.Services.CreateScope();
+            scope.ServiceProvider.GetRequiredService<CustomPagesInfoProvider>().ClearPagesMetaCache();
+        }
+
+        private async Task<HttpClient> SignedIn(string userName, params string[] roles)
+        {
+            return (await SignedInWithId(userName, roles)).Client;
+        }
+
+        /// <summary>
+        /// A client carrying the application's own sign-in cookie for the user, made the way a
+        /// sign-in makes it.
+        /// </summary>
+        private async Task<(HttpClient Client, string UserId)> SignedInWithId(string userName, params string[] roles)
+        {
+            using var scope = _program.Services.CreateScope();
+            var users = scope.ServiceProvider.GetRequiredService<UserManager<ApplicationUser>>();
+            var user = await users.FindByNameAsync(userName);
+            if (user == null)
+            {
+                user = new ApplicationUser { UserName = userName, DisplayName = userName, Email = userName + "@example.org", EmailConfirmed = true, IsEnabled = true, CreationDate = DateTime.Now };
+                Assert.True((await users.CreateAsync(user)).Succeeded);
+            }
+            foreach (var role in roles)
+            {
+                if (!await users.IsInRoleAsync(user, role))
+                {
+                    await users.AddToRoleAsync(user, role);
+                }
+            }
+
+            var principal = await scope.ServiceProvider.GetRequiredService<SignInManager<ApplicationUser>>().CreateUserPrincipalAsync(user);
+            var cookieOptions = scope.ServiceProvider.GetRequiredService<IOptionsMonitor<CookieAuthenticationOptions>>().Get(IdentityConstants.ApplicationScheme);
+            var ticket = new AuthenticationTicket(principal, new AuthenticationProperties(), IdentityConstants.ApplicationScheme);
+
+            var client = _program.CreateClient(new WebApplicationFactoryClientOptions { AllowAutoRedirect = false });
+            client.DefaultRequestHeaders.Add("Cookie", cookieOptions.Cookie.Name + "=" + cookieOptions.TicketDataFormat.Protect(ticket));
+            return (client, user.Id);
+        }
+
+        private async Task<WebApplication> StartAiChatService()
+        {
+            var url = new Uri(_program.Services.GetRequiredService<IConfiguration>()["AiChatUrl"]);
+            var app = AiChatService.Program.Build(new[] { "--urls", url.GetLeftPart(UriPartial.Authority) });
+            await app.StartAsync();
+            return app;
+        }
+
+        private static async Task<WebApplication> StartVersionService(string version)
+        {
+            var app = VersionService.Program.Build(new[] { "--urls", "http://127.0.0.1:0", "--Version", version });
+            await app.StartAsync();
+            return app;
+        }
+
+        private static StringContent Json(object value)
+        {
+            return new StringContent(Newtonsoft.Json.JsonConvert.SerializeObject(value), Encoding.UTF8, "application/json");
+        }
+
+        private static FormUrlEncodedContent Form(params (string Name, string Value)[] fields)
+        {
+            return new FormUrlEncodedContent(fields.Select(f => new KeyValuePair<string, string>(f.Name, f.Value)));
+        }
+
+        private class WebRoot : IWebHostEnvironment
+        {
+            public WebRoot(string path)
+            {
+                WebRootPath = path;
+            }
+
+            public string WebRootPath { get; set; }
+            public Microsoft.Extensions.FileProviders.IFileProvider WebRootFileProvider { get; set; }
+            public string ApplicationName { get; set; }
+            public Microsoft.Extensions.FileProviders.IFileProvider ContentRootFileProvider { get; set; }
+            public string ContentRootPath { get; set; }
+            public string EnvironmentName { get; set; }
+        }
+    }
+}
