@@ -1,6 +1,8 @@
 using Zenmeza.QuestionnaireStudioPro.Data;
 using Zenmeza.QuestionnaireStudioPro.Filters;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
+using Microsoft.AspNetCore.Authentication.JwtBearer;
+using Microsoft.IdentityModel.Tokens;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Services;
@@ -45,6 +47,7 @@ using Enyim.Caching.Configuration;
 using Microsoft.AspNetCore.Authentication;
 using Microsoft.AspNetCore.Routing;
 using Quartz;
+using Quartz.AspNetCore;
 using QuestionnaireStudioPro.Data.PostgreSql;
 using QuestionnaireStudioPro.Hubs;
 using QuestionnaireStudioPro.Infrastructure.AppVersion;
@@ -54,11 +57,13 @@ using QuestionnaireStudioPro.Infrastructure.SqlHelper;
 using QuestionnaireStudioPro.Services;
 using QuestionnaireStudioPro.Services.Account;
 using QuestionnaireStudioPro.Services.Cache;
+using QuestionnaireStudioPro.Services.Logging;
 using QuestionnaireStudioPro.Services.QuestionnaireValidation;
 using QuestionnaireStudioPro.Services.QuestionnaireValidation.QuestionsValidation;
 using QuestionnaireStudioPro.Services.Scheduling;
 using QuestionnaireStudioPro.Services.Smsc;
 using QuestionnaireStudioPro.Services.UserTasks;
+using static Zenmeza.QuestionnaireStudioPro.Infrastructure.Constants;
 
 namespace Zenmeza.QuestionnaireStudioPro
 {
@@ -309,6 +314,22 @@ namespace Zenmeza.QuestionnaireStudioPro
                 }
 
                 options.AccessDeniedPath = new PathString("/Home/Index");
+            });
+
+            // The "Bearer" scheme that the front office policy names: JWT tokens signed with the
+            // key of AuthOptions, from its issuer, for its audience.
+            services.AddAuthentication().AddJwtBearer(JwtBearerDefaults.AuthenticationScheme, options =>
+            {
+                options.TokenValidationParameters = new TokenValidationParameters
+                {
+                    ValidateIssuer = true,
+                    ValidIssuer = global::QuestionnaireStudioPro.Infrastructure.AuthOptions.ISSUER,
+                    ValidateAudience = true,
+                    ValidAudience = global::QuestionnaireStudioPro.Infrastructure.AuthOptions.AUDIENCE,
+                    ValidateLifetime = true,
+                    IssuerSigningKey = global::QuestionnaireStudioPro.Infrastructure.AuthOptions.GetSymmetricSecurityKey(),
+                    ValidateIssuerSigningKey = true
+                };
             });
 
             services.AddControllers().AddControllersAsServices();
@@ -859,6 +880,9 @@ namespace Zenmeza.QuestionnaireStudioPro
                     policy.RequireAuthenticatedUser();
                     policy.RequireAssertion(context => true);
                 });
+
+                // The analytics pages of a questionnaire check the user's author level themselves.
+                o.AddPolicy("AnalyticsUser", policy => policy.RequireAuthenticatedUser());
             });
             Log.Information("ConfigureAuthorization исполнен");
         }
@@ -962,6 +986,7 @@ namespace Zenmeza.QuestionnaireStudioPro
             services.AddHttpClient<SmscClient>();
             services.AddScoped<QuestionValidatorsFactory>();
             services.AddScoped<QuestionnaireValidator>();
+            services.AddScoped<IQuestionnaireValidationService, QuestionnaireValidator>();
             
             // Serilog
             services.AddSerilog((provider, options) =>
@@ -991,7 +1016,9 @@ namespace Zenmeza.QuestionnaireStudioPro
 
             services.AddScoped<UserProvider>();
             services.AddScoped<QuestionnaireProvider>();
+            services.AddScoped<IQuestionnaireProvider>(provider => provider.GetRequiredService<QuestionnaireProvider>());
             services.AddScoped<LicenseValidator>();
+            services.AddScoped<ILicenseAccesService>(provider => provider.GetRequiredService<LicenseValidator>());
             services.AddScoped<CustomPagesInfoProvider>();
             services.AddScoped<SitemapGenerator>();
             services.AddScoped<RegistrationService>();
@@ -1029,6 +1056,8 @@ namespace Zenmeza.QuestionnaireStudioPro
             services.AddScoped<QuartzService>();
             services.AddScoped<JobsManager>();
             
+            // The scheduler is bound to the process-wide repository, where QuartzService looks it up.
+            services.AddSingleton<Quartz.Spi.ISchedulerRepository>(Quartz.Impl.SchedulerRepository.Instance);
             services.AddQuartz(config =>
             {
                 config.SchedulerId = "ZenmezaQuestionnairesScheduler";
@@ -1230,7 +1259,7 @@ namespace Zenmeza.QuestionnaireStudioPro
             app.UseDeveloperExceptionPage();
             if (_isDevelopment)
             {
-                app.UseDatabaseErrorPage();
+                app.UseMigrationsEndPoint();
             }
             else
             {

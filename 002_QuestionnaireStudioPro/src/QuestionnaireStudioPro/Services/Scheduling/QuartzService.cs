@@ -23,8 +23,9 @@ namespace QuestionnaireStudioPro.Services.Scheduling
         }
 
         /// <summary>
-        /// Returns null when no scheduler with this instance id has been created; no caller checks
-        /// for that before using the result.
+        /// When no scheduler with this instance id has been created yet (the hosted service makes
+        /// it only once the application has started), the factory makes it now; the hosted
+        /// service then starts that same scheduler.
         /// </summary>
         private async Task<IScheduler?> GetSchedulerAsync()
         {
@@ -32,22 +33,10 @@ namespace QuestionnaireStudioPro.Services.Scheduling
             IScheduler? scheduler = null;
 
             // Пытаемся найти планировщик по идентификатору экземпляра
-            scheduler = schedulers.FirstOrDefault(x => x.SchedulerInstanceId == SchedulerId);
+            scheduler = schedulers.FirstOrDefault(x => x.SchedulerInstanceId == SchedulerId) ?? await schedulerFactory.GetScheduler();
           
 
             return scheduler;
-        }
-
-        /// <summary>
-        /// Waits until the scheduler of this instance id exists; the Quartz hosted service creates
-        /// it only once the application has started.
-        /// </summary>
-        public async Task WaitForSchedulerAsync()
-        {
-            while (await GetSchedulerAsync() == null)
-            {
-                await Task.Delay(TimeSpan.FromSeconds(1));
-            }
         }
 
         /// <summary>
