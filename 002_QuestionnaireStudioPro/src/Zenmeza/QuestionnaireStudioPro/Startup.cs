@@ -1127,7 +1127,7 @@ namespace Zenmeza.QuestionnaireStudioPro
                     var dbContext = serviceScope.ServiceProvider.GetRequiredService<ApplicationDbContext>();
                     dbContext.Database.Migrate();
                     
-                    dbContext.RunJobsAsync(app.ApplicationServices.GetRequiredService<ISchedulerFactory>());
+                    dbContext.RunJobsAsync();
                 }
 
                 

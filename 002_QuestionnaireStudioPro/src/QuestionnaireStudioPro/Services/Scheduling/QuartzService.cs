@@ -9,23 +9,18 @@ namespace QuestionnaireStudioPro.Services.Scheduling
 {
     public class QuartzService
     {
-        private readonly ISchedulerFactory schedulerFactory;
+        private readonly StdSchedulerFactory schedulerFactory;
         public const string SchedulerId = "ZenmezaQuestionnairesScheduler";
 
 
-        /// <summary>
-        /// The factory is the one AddQuartz registers: it holds the schedulers it makes, so a new
-        /// StdSchedulerFactory would not see them.
-        /// </summary>
-        public QuartzService(ISchedulerFactory schedulerFactory)
+        public QuartzService()
         {
-            this.schedulerFactory = schedulerFactory;
+            schedulerFactory = new StdSchedulerFactory();
         }
 
         /// <summary>
-        /// When no scheduler with this instance id has been created yet (the hosted service makes
-        /// it only once the application has started), the factory makes it now; the hosted
-        /// service then starts that same scheduler.
+        /// Returns null when no scheduler with this instance id has been created; no caller checks
+        /// for that before using the result.
         /// </summary>
         private async Task<IScheduler?> GetSchedulerAsync()
         {
@@ -33,7 +28,7 @@ namespace QuestionnaireStudioPro.Services.Scheduling
             IScheduler? scheduler = null;
 
             // Пытаемся найти планировщик по идентификатору экземпляра
-            scheduler = schedulers.FirstOrDefault(x => x.SchedulerInstanceId == SchedulerId) ?? await schedulerFactory.GetScheduler();
+            scheduler = schedulers.FirstOrDefault(x => x.SchedulerInstanceId == SchedulerId);
           
 
             return scheduler;

@@ -152,10 +152,10 @@ namespace QuestionnaireStudioPro.Services.Scheduling
         /// async void: the caller cannot await it, and an exception thrown after the first await
         /// cannot be caught by the caller.
         /// </summary>
-        public static async void RunJobsAsync(this ApplicationDbContext dbContext, ISchedulerFactory schedulerFactory)
+        public static async void RunJobsAsync(this ApplicationDbContext dbContext)
         {
             var jobsToRun = dbContext.CronJobs.ToList();
-            var quartzService = new QuartzService(schedulerFactory);
+            var quartzService = new QuartzService();
 
             foreach (var job in jobsToRun)
             {
