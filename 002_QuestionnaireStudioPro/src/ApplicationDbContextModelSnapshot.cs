@@ -8,4 +8,8 @@ internal sealed partial class ApplicationDbContextModelSnapshot : ModelSnapshot
     public ApplicationDbContextModelSnapshot()
     {
     }
+
+    protected override void BuildModel(ModelBuilder modelBuilder)
+    {
+    }
 }

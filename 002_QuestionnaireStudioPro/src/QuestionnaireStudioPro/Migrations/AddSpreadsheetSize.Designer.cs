@@ -9,7 +9,7 @@ namespace QuestionnaireStudioPro.Migrations
 {
     [DbContext(typeof(ApplicationDbContext))]
     [Migration("20250214113205_AddSpreadsheetSize")]
-    public class AddSpreadsheetSize : Migration
+    public partial class AddSpreadsheetSize : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {

@@ -10,7 +10,7 @@ namespace QuestionnaireStudioPro.Migrations
     /// <inheritdoc />
     [DbContext(typeof(ApplicationDbContext))]
     [Migration("20241218082538_CalucateVirtualPathForFoldersAndReports")]
-    public class CalucateVirtualPathForFoldersAndReports : Migration
+    public partial class CalucateVirtualPathForFoldersAndReports : Migration
     {
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)

@@ -12,7 +12,7 @@ namespace QuestionnaireStudioPro.Migrations
     public partial class DeployDB : Migration
     {
         [Serializable]
-        private sealed class TableConfigurations
+        private sealed partial class TableConfigurations
         {
             /// <summary>
             /// Called from the table's constraints callback while the table is being created; the

@@ -12,7 +12,7 @@ namespace QuestionnaireStudioPro.Migrations
   /// </summary>
   [DbContext(typeof(ApplicationDbContext))]
   [Migration("20260305161437_TransformationFileDescription")]
-  public class TransformationFileDescription : Microsoft.EntityFrameworkCore.Migrations.Migration
+  public partial class TransformationFileDescription : Microsoft.EntityFrameworkCore.Migrations.Migration
   {
     protected override void Up(
       MigrationBuilder migrationBuilder)

@@ -16,7 +16,7 @@ namespace QuestionnaireStudioPro.Migrations
 {
     [DbContext(typeof(ApplicationDbContext))]
     [Migration("20240627122546_addViewsToActivatedQuestionnairesIsolations")]
-    public class addViewsToActivatedQuestionnairesIsolations : Migration
+    public partial class addViewsToActivatedQuestionnairesIsolations : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {

@@ -2,7 +2,7 @@
 using System;
 using System.Linq;
 using Dapper;
-using Zenmeza.EIOS.Base.Encrypting;
+using Encryptor = QuestionnaireStudioPro.Infrastructure.Encryption;
 using Zenmeza.QuestionnaireStudioPro.Data;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using Microsoft.EntityFrameworkCore;

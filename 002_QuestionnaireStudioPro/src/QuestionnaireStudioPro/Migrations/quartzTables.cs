@@ -14,7 +14,7 @@ namespace QuestionnaireStudioPro.Migrations
     /// </summary>
     [DbContext(typeof(ApplicationDbContext))]
     [Migration("20240712082939_quartzTables")]
-    public class quartzTables : Migration
+    public partial class quartzTables : Migration
     {
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
