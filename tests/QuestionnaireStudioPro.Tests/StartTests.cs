@@ -26,6 +26,16 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
+        public void EveryMigrationInTheBuildIsRecordedAsApplied()
+        {
+            using var scope = _program.Services.CreateScope();
+            var context = scope.ServiceProvider.GetRequiredService<ApplicationDbContext>();
+
+            Assert.NotEmpty(context.Database.GetMigrations());
+            Assert.Empty(context.Database.GetPendingMigrations());
+        }
+
+        [Fact]
         public void SchemaFileIsTheModelsCreateScript()
         {
             using var scope = _program.Services.CreateScope();
