@@ -1,9 +1,13 @@
 using System.Net;
 using System.Text.RegularExpressions;
+using Microsoft.AspNetCore.Authentication;
+using Microsoft.AspNetCore.Authentication.Google;
 using Microsoft.AspNetCore.Identity;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.Extensions.Caching.Memory;
+using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Options;
 using Xunit;
 using Zenmeza.QuestionnaireStudioPro.Models;
 
@@ -81,6 +85,35 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal(1L, _program.Sql("SELECT count(*) FROM \"AspNetUsers\" WHERE \"UserName\" = @name", ("@name", name)));
         }
 
+        [Fact]
+        public async Task RegistrationByPhoneWaitsForTheConfirmationCall()
+        {
+            await using var smsc = new SmscService.SmscService("calllogin", "callpass", 0m, "79990001122");
+            SetSetting("IsTelephoneConfirm", "true");
+            SetSetting("SecretKeyToPassPhoneAndPasswordToUnlockPage", "set");
+            SetSetting("PhoneProvider", "smsc");
+            SetSetting("SMS_API", "set");
+            SetSetting("SMS_API_0", "set");
+            SetSetting("CallAuthenticatorUsername", smsc.Login);
+            SetSetting("CallAuthenticatorPassword", smsc.Password);
+            using var program = WithSmsc(smsc);
+            var client = program.CreateClient(new WebApplicationFactoryClientOptions { AllowAutoRedirect = false });
+            var name = NewName();
+            var phone = NewPhone();
+
+            var response = await client.PostAsync("/Account/Register", Form(("UserName", name), ("Email", name + "@example.org"),
+                ("Password", Password), ("ConfirmPassword", Password), ("PhoneNumber", phone)));
+            var location = new Uri(new Uri("http://localhost"), response.Headers.Location);
+            var query = Microsoft.AspNetCore.WebUtilities.QueryHelpers.ParseQuery(location.Query);
+            var waitCall = await client.GetStringAsync("/Account/WaitCall?codeValue=" + Uri.EscapeDataString(query["EncryptedPhoneNumber"])
+                + "&encryptedPassword=" + Uri.EscapeDataString(query["EncryptedPassword"]));
+
+            Assert.Equal("/Account/ShowRegistrationActivationForm", location.AbsolutePath);
+            Assert.Equal(new[] { phone }, smsc.WaitCalls);
+            Assert.Contains(smsc.CallNumber, waitCall);
+            Assert.Equal(0L, _program.Sql("SELECT count(*) FROM \"AspNetUsers\" WHERE \"UserName\" = @name", ("@name", name)));
+        }
+
         // J02
         [Fact]
         public async Task DomainLoginCreatesTheLocalUserFromTheDirectory()
@@ -100,6 +133,317 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal(HttpStatusCode.OK, (await client.GetAsync("/Manage/Index")).StatusCode);
         }
 
+        // J03
+        [Fact]
+        public async Task LoginWithoutPasswordMailsACodeToANewAccount()
+        {
+            UseSmtp();
+            SetSetting("authorizeCodeLifeTimeInMinutes", "10");
+            var email = NewName() + "@example.org";
+            var client = Client();
+            var token = await TokenAsync(client, "/Account/Login");
+
+            var response = await client.PostAsync("/Account/LoginWithoutPassword", Form(("__RequestVerificationToken", token), ("Email", email)));
+
+            Assert.StartsWith("/Account/GoToToConfirmPage", response.Headers.Location?.OriginalString);
+            Assert.Single(_smtp.MessagesTo(email));
+            var code = (string)_program.Sql("SELECT \"AuthorizeCode\" FROM \"AspNetUsers\" WHERE \"Email\" = @email", ("@email", email));
+            Assert.Equal(6, code.Length);
+        }
+
+        [Fact]
+        public async Task LoginWithoutPasswordRefusesAMalformedAddress()
+        {
+            var client = Client();
+            var token = await TokenAsync(client, "/Account/Login");
+
+            var response = await client.PostAsync("/Account/LoginWithoutPassword", Form(("__RequestVerificationToken", token), ("Email", "not-an-address")));
+
+            Assert.Contains("LoginWithoutPasswordIncorrectEmailMessage", await response.Content.ReadAsStringAsync());
+            Assert.Equal(0L, _program.Sql("SELECT count(*) FROM \"AspNetUsers\" WHERE \"Email\" = 'not-an-address'"));
+        }
+
+        // J04
+        [Fact]
+        public async Task SecondFactorCodeIsMailedAfterThePassword()
+        {
+            UseSmtp();
+            SetSetting("smtpEmailTwoFactorEnabled", "true");
+            SetSetting("smtpGmailLogin", "noreply@example.org");
+            SetSetting("smtpGmailPassword", "mailpass");
+            SetSetting("smtpMessageFrom", "noreply@example.org");
+            SetSetting("smtpMessageTo", "noreply@example.org");
+            var name = NewName();
+            var user = await CreateUserAsync(name, u => u.TwoFactorEnabled = true);
+            var client = Client();
+            var token = await TokenAsync(client, "/General/Account/Login");
+
+            var login = await client.PostAsync("/General/Account/Login", Form(("__RequestVerificationToken", token), ("UserName", name), ("Password", Password)));
+            var page = await (await client.GetAsync(login.Headers.Location)).Content.ReadAsStringAsync();
+            var sent = await client.PostAsync("/Account/SendCode", Form(("SelectedProvider", "Email"), ("RememberMe", "false")));
+
+            Assert.StartsWith("/Account/SendCode", login.Headers.Location?.OriginalString);
+            Assert.Contains("value=\"Email\"", page);
+            Assert.StartsWith("/Account/VerifyCode", sent.Headers.Location?.OriginalString);
+            Assert.Single(_smtp.MessagesTo(user.Email));
+            Assert.Equal(1L, _program.Sql("SELECT count(*) FROM \"TwoFactorAuthenticationCodes\" WHERE \"UserId\" = @id", ("@id", user.Id)));
+        }
+
+        [Fact]
+        public async Task SecondFactorCodeGoesBySmsWhenChosen()
+        {
+            await using var smsc = new SmscService.SmscService("smsclogin", "smscpass", 100m, "79990000000");
+            UseSmsc(smsc);
+            SetSetting("smscTwoFactorSmsEnabled", "true");
+            SetSetting("smscRoute", "route");
+            SetSetting("smscNumber", "79990000000");
+            var name = NewName();
+            var phone = NewPhone();
+            var user = await CreateUserAsync(name, u => { u.TwoFactorEnabled = true; u.PhoneNumber = phone; });
+            var client = Client();
+            var token = await TokenAsync(client, "/General/Account/Login");
+
+            var login = await client.PostAsync("/General/Account/Login", Form(("__RequestVerificationToken", token), ("UserName", name), ("Password", Password)));
+            var page = await (await client.GetAsync(login.Headers.Location)).Content.ReadAsStringAsync();
+            await client.PostAsync("/Account/SendCode", Form(("SelectedProvider", "Authenticator"), ("RememberMe", "false")));
+
+            Assert.Contains("value=\"Authenticator\"", page);
+            var code = (string)_program.Sql("SELECT \"Code\" FROM \"TwoFactorAuthenticationCodes\" WHERE \"UserId\" = @id", ("@id", user.Id));
+            Assert.EndsWith(code, smsc.Sent.Single(s => s.Phone == phone).Message);
+        }
+
+        [Fact]
+        public async Task SecondFactorByCallWaitsForTheCallFromTheUsersPhone()
+        {
+            await using var smsc = new SmscService.SmscService("calllogin", "callpass", 0m, "79990001122");
+            SetSetting("CallAuthenticatorUsername", smsc.Login);
+            SetSetting("CallAuthenticatorPassword", smsc.Password);
+            var name = NewName();
+            var phone = NewPhone();
+            await CreateUserAsync(name, u => { u.TwoFactorEnabled = true; u.PhoneNumber = phone; });
+            using var program = WithSmsc(smsc);
+            var client = program.CreateClient(new WebApplicationFactoryClientOptions { AllowAutoRedirect = false });
+            var token = await TokenAsync(client, "/General/Account/Login");
+
+            var login = await client.PostAsync("/General/Account/Login", Form(("__RequestVerificationToken", token), ("UserName", name), ("Password", Password)));
+            var response = await client.PostAsync("/Account/SendCode", Form(("SelectedProvider", "Phone"), ("RememberMe", "false")));
+
+            Assert.StartsWith("/Account/SendCode", login.Headers.Location?.OriginalString);
+            Assert.Equal(new[] { phone }, smsc.WaitCalls);
+            Assert.Contains(smsc.CallNumber, await response.Content.ReadAsStringAsync());
+        }
+
+        // J05
+        [Fact]
+        public async Task ResetPasswordTakesTheResetCode()
+        {
+            var name = NewName();
+            await CreateUserAsync(name);
+            string code;
+            using (var scope = _program.Services.CreateScope())
+            {
+                var userManager = scope.ServiceProvider.GetRequiredService<UserManager<ApplicationUser>>();
+                code = await userManager.GeneratePasswordResetTokenAsync(await userManager.FindByNameAsync(name));
+            }
+            var client = Client();
+            var token = await TokenAsync(client, "/Account/Login");
+
+            var wrongCode = await client.PostAsync("/Account/ResetPassword", Form(("__RequestVerificationToken", token),
+                ("UserName", name), ("Password", "secret22"), ("ConfirmPassword", "secret22"), ("Code", "wrong")));
+            var response = await client.PostAsync("/Account/ResetPassword", Form(("__RequestVerificationToken", token),
+                ("UserName", name), ("Password", "secret22"), ("ConfirmPassword", "secret22"), ("Code", code)));
+
+            Assert.Equal(HttpStatusCode.OK, wrongCode.StatusCode);
+            Assert.Equal("/Account/Login", response.Headers.Location?.OriginalString);
+            await SignedInAsync(name, "secret22");
+        }
+
+        // J06
+        [Fact]
+        public async Task StartupRegistersTheExternalLoginsOfTheSettingsRows()
+        {
+            foreach (var (name, value) in new[] { ("GoogleIsActive", "True"), ("GoogleId", "google-client"), ("GoogleSecret", "google-secret") })
+            {
+                _program.Sql("INSERT INTO \"Settings\" (\"Name\", \"Value\") VALUES (@name, @value)", ("@name", name), ("@value", value));
+            }
+            try
+            {
+                using var program = _program.WithWebHostBuilder(builder => { });
+                var schemes = program.Services.GetRequiredService<IAuthenticationSchemeProvider>();
+                var options = program.Services.GetRequiredService<IOptionsMonitor<GoogleOptions>>().Get("Google");
+
+                Assert.NotNull(await schemes.GetSchemeAsync("Google"));
+                Assert.Null(await schemes.GetSchemeAsync("Facebook"));
+                Assert.Equal("google-client", options.ClientId);
+            }
+            finally
+            {
+                _program.Sql("DELETE FROM \"Settings\" WHERE \"Name\" LIKE 'Google%'");
+            }
+        }
+
+        // J07
+        [Fact]
+        public async Task ProfileKeepsTheCountryRegionAndCity()
+        {
+            var name = NewName();
+            await CreateUserAsync(name);
+            var country = (int)_program.Sql("INSERT INTO \"Countries\" (\"Name\", \"IsFederation\") VALUES (@name, false) RETURNING \"Id\"", ("@name", "Country " + name));
+            var region = (int)_program.Sql("INSERT INTO \"Regions\" (\"Name\", \"IsFederalCity\", \"CountryId\") VALUES ('Region', false, @country) RETURNING \"Id\"", ("@country", country));
+            var city = (int)_program.Sql("INSERT INTO \"Cities\" (\"Name\", \"IsCapital\", \"RegionId\") VALUES ('City', false, @region) RETURNING \"Id\"", ("@region", region));
+            var client = await SignedInAsync(name);
+            var token = await TokenAsync(client, "/Manage/Index");
+
+            var saved = await client.PostAsync("/Manage/SaveUserData", Form(("__RequestVerificationToken", token), ("Login", name),
+                ("Email", name + "@example.org"), ("FirstName", "Ann"), ("LastName", "Lee"),
+                ("CountryId", country.ToString()), ("RegionId", region.ToString()), ("CityId", city.ToString())));
+            var regions = await client.GetStringAsync("/Manage/GetRegionsIds?countryId=" + country);
+            var profile = await client.GetStringAsync("/Manage/Index");
+
+            Assert.Equal(HttpStatusCode.OK, saved.StatusCode);
+            Assert.Equal(city, _program.Sql("SELECT \"CityId\" FROM \"AspNetUsers\" WHERE \"UserName\" = @name", ("@name", name)));
+            Assert.Contains("\"Region\"", regions);
+            Assert.Contains("Country " + name, profile);
+        }
+
+        // J08
+        [Fact]
+        public async Task ChangePasswordNeedsTheCurrentPassword()
+        {
+            var name = NewName();
+            await CreateUserAsync(name);
+            var client = await SignedInAsync(name);
+            var token = await TokenAsync(client, "/Manage/ChangePassword?userId=current");
+
+            var wrongOld = await client.PostAsync("/Manage/ChangePassword", Form(("__RequestVerificationToken", token), ("UserId", "current"),
+                ("OldPassword", "wrong12"), ("NewPassword", "secret33"), ("ConfirmPassword", "secret33")));
+            var response = await client.PostAsync("/Manage/ChangePassword", Form(("__RequestVerificationToken", token), ("UserId", "current"),
+                ("OldPassword", Password), ("NewPassword", "secret33"), ("ConfirmPassword", "secret33")));
+
+            Assert.Contains("incorrect_old_password", await wrongOld.Content.ReadAsStringAsync());
+            Assert.Contains("ChangePasswordSuccess", response.Headers.Location?.OriginalString);
+            await SignedInAsync(name, "secret33");
+        }
+
+        // J09
+        [Fact]
+        public async Task PhoneIsAddedByTheTextedCodeAndRemoved()
+        {
+            await using var smsc = new SmscService.SmscService("smsclogin", "smscpass", 100m, "79990000000");
+            UseSmsc(smsc);
+            var name = NewName();
+            await CreateUserAsync(name);
+            var number = NewPhone().Substring(5);
+            var phone = "+7999" + number;
+            var client = await SignedInAsync(name);
+            var token = await TokenAsync(client, "/my-account/add-phone");
+
+            var added = await client.PostAsync("/my-account/add-phone", Form(("__RequestVerificationToken", token),
+                ("PhoneNumber", phone), ("RegionCode", "+7"), ("ActualOperatorCode", "999"), ("Number", number)));
+            var code = Regex.Match(smsc.Sent.Single(s => s.Phone == phone).Message, "[0-9]+$").Value;
+            token = await TokenAsync(client, added.Headers.Location.OriginalString);
+            var verified = await client.PostAsync("/my-account/verify-phone", Form(("__RequestVerificationToken", token),
+                ("PhoneNumber", phone), ("Code", code), ("Id", name)));
+
+            Assert.Contains("DataEdited", verified.Headers.Location?.OriginalString);
+            Assert.Equal(true, _program.Sql("SELECT \"PhoneNumberConfirmed\" FROM \"AspNetUsers\" WHERE \"PhoneNumber\" = @phone", ("@phone", phone)));
+
+            var removed = await client.GetAsync("/my-account/remove-phone");
+
+            Assert.Contains("RemovePhoneSuccess", removed.Headers.Location?.OriginalString);
+            Assert.Equal(DBNull.Value, _program.Sql("SELECT \"PhoneNumber\" FROM \"AspNetUsers\" WHERE \"UserName\" = @name", ("@name", name)) ?? DBNull.Value);
+        }
+
+        // J10
+        [Fact]
+        public async Task OwnSecondFactorIsTurnedOnAndOff()
+        {
+            var name = NewName();
+            var user = await CreateUserAsync(name);
+            var client = await SignedInAsync(name);
+            var token = await TokenAsync(client, "/Manage/Index");
+
+            await client.PostAsync("/Manage/EnableTwoFactorAuthentication/" + user.Id, Form(("__RequestVerificationToken", token)));
+            var on = _program.Sql("SELECT \"TwoFactorEnabled\" FROM \"AspNetUsers\" WHERE \"Id\" = @id", ("@id", user.Id));
+            var response = await client.PostAsync("/Manage/DisableTwoFactorAuthentication/" + user.Id, Form(("__RequestVerificationToken", token)));
+
+            Assert.Equal(true, on);
+            Assert.Equal("/Manage", response.Headers.Location?.OriginalString);
+            Assert.Equal(false, _program.Sql("SELECT \"TwoFactorEnabled\" FROM \"AspNetUsers\" WHERE \"Id\" = @id", ("@id", user.Id)));
+        }
+
+        // J11
+        [Fact]
+        public async Task OwnAccountIsDeleted()
+        {
+            var name = NewName();
+            var user = await CreateUserAsync(name);
+            var client = await SignedInAsync(name);
+            var token = await TokenAsync(client, "/Manage/Delete?id=" + user.Id);
+
+            var response = await client.PostAsync("/Manage/ConfirmRemove", Form(("__RequestVerificationToken", token), ("id", user.Id)));
+
+            Assert.Equal("/Account/Login", response.Headers.Location?.OriginalString);
+            Assert.Equal(0L, _program.Sql("SELECT count(*) FROM \"AspNetUsers\" WHERE \"Id\" = @id", ("@id", user.Id)));
+        }
+
+        // J12
+        [Fact]
+        public async Task AdministratorLocksAndUnlocksAUser()
+        {
+            var admin = NewName();
+            await CreateUserAsync(admin);
+            var name = NewName();
+            var user = await CreateUserAsync(name);
+            var userClient = await SignedInAsync(name);
+            var client = await SignedInAsync(admin);
+
+            var locked = await client.PostAsync("/Manage/ManageLockUser?UserId=" + user.Id, Form());
+            var lockedOut = await userClient.GetAsync("/Manage/Index");
+            var unlocked = await client.PostAsync("/Manage/UnlockUser", Form(("userId", user.Id)));
+            var afterUnlock = await userClient.GetAsync("/Manage/Index");
+
+            Assert.Equal(HttpStatusCode.Redirect, locked.StatusCode);
+            Assert.Equal("/Account/Locked", lockedOut.Headers.Location?.OriginalString);
+            Assert.Equal(HttpStatusCode.OK, (await userClient.GetAsync("/Account/Locked")).StatusCode);
+            Assert.Equal(HttpStatusCode.Redirect, unlocked.StatusCode);
+            Assert.Equal(HttpStatusCode.OK, afterUnlock.StatusCode);
+        }
+
+        [Fact]
+        public async Task AdministratorSetsTheEmailConfirmedFlag()
+        {
+            var admin = NewName();
+            await CreateUserAsync(admin);
+            var user = await CreateUserAsync(NewName());
+            var client = await SignedInAsync(admin);
+
+            var disabled = await client.PostAsync("/Manage/DisableEmailConfirmed", Form(("Id", user.Id)));
+
+            Assert.Equal(HttpStatusCode.OK, disabled.StatusCode);
+            Assert.Equal(false, _program.Sql("SELECT \"EmailConfirmed\" FROM \"AspNetUsers\" WHERE \"Id\" = @id", ("@id", user.Id)));
+        }
+
+        [Fact]
+        public async Task DisablingAnAccountNeedsTheManagePrivilege()
+        {
+            var admin = NewName();
+            var adminUser = await CreateUserAsync(admin);
+            var user = await CreateUserAsync(NewName());
+            var withoutPrivilege = await SignedInAsync(admin);
+
+            var refused = await withoutPrivilege.GetAsync("/Manage/DisableUserAccount?id=" + user.Id);
+            _program.Sql("INSERT INTO \"AspNetUserClaims\" (\"UserId\", \"ClaimType\", \"ClaimValue\") VALUES (@id, 'Privilege', '$MANAGE_$QUESTIONNAIRE')", ("@id", adminUser.Id));
+            var withPrivilege = await SignedInAsync(admin);
+            var refusedEnabled = _program.Sql("SELECT \"IsEnabled\" FROM \"AspNetUsers\" WHERE \"Id\" = @id", ("@id", user.Id));
+            var done = await withPrivilege.GetAsync("/Manage/DisableUserAccount?id=" + user.Id);
+
+            Assert.Equal("/Home/Authorize", refused.Headers.Location?.AbsolutePath);
+            Assert.Equal(true, refusedEnabled);
+            Assert.Equal("/Manage/UserAccountManager", done.Headers.Location?.OriginalString);
+            Assert.Equal(false, _program.Sql("SELECT \"IsEnabled\" FROM \"AspNetUsers\" WHERE \"Id\" = @id", ("@id", user.Id)));
+        }
+
         private HttpClient Client()
         {
             return _program.CreateClient(new WebApplicationFactoryClientOptions { AllowAutoRedirect = false });
@@ -108,6 +452,27 @@ namespace QuestionnaireStudioPro.Tests
         private static string NewName()
         {
             return "u" + Guid.NewGuid().ToString("N").Substring(0, 12);
+        }
+
+        /// <summary>
+        /// A second program on the same database whose SMSC client calls the stand-in.
+        /// </summary>
+        private WebApplicationFactory<Zenmeza.QuestionnaireStudioPro.Startup> WithSmsc(SmscService.SmscService smsc)
+        {
+            return _program.WithWebHostBuilder(builder => builder.ConfigureAppConfiguration((_, configuration) =>
+                configuration.AddInMemoryCollection(new Dictionary<string, string> { ["Smsc:Host"] = smsc.BaseAddress })));
+        }
+
+        private static string NewPhone()
+        {
+            return "+7999" + Random.Shared.Next(1000000, 9999999);
+        }
+
+        private void UseSmsc(SmscService.SmscService smsc)
+        {
+            SetSetting("smscHost", smsc.BaseAddress);
+            SetSetting("smscLogin", smsc.Login);
+            SetSetting("smscPassword", smsc.Password);
         }
 
         private static FormUrlEncodedContent Form(params (string Name, string Value)[] fields)

@@ -31,9 +31,9 @@ namespace QuestionnaireStudioPro.Services.Smsc
             var login = _appSettingsService.TryGetApplicationSetting("CallAuthenticatorUsername").SettingValue;
             var password = _appSettingsService.TryGetApplicationSetting("CallAuthenticatorPassword").SettingValue;
 
-            // Values are substituted unescaped, so characters reserved in URLs inside login,
-            // password or phone number alter the request.
-            var url = _smscOptions.WaitCallUrl.Replace("{{login}}", login).Replace("{{password}}", password).Replace("{{phoneNumber}}", phoneNumber);
+            // Values are escaped, so a "+" of the phone number or a reserved character in the
+            // login or password reaches the service as written.
+            var url = _smscOptions.WaitCallUrl.Replace("{{login}}", Uri.EscapeDataString(login)).Replace("{{password}}", Uri.EscapeDataString(password)).Replace("{{phoneNumber}}", Uri.EscapeDataString(phoneNumber));
 
             var response = await GetAsync(url);
 

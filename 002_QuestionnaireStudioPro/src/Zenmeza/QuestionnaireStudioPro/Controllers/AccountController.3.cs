@@ -231,7 +231,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                 if (enableCallForTwoFactorAuthentication)
                 {
-                    factorOptions.Add(new SelectListItem("Телефонный звонок", "Call"));
+                    factorOptions.Add(new SelectListItem("Телефонный звонок", "Phone"));
                 }
 
                 if (enableEmailForTwoFactorAuthentication)
@@ -251,7 +251,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     if (factorOptions.Where(x => x.Text == "Проверочный код по SMS").Count() == 0)
                     {
 
-                        factorOptions.Add(new SelectListItem("СМС", "SMS"));
+                        factorOptions.Add(new SelectListItem("СМС", "Authenticator"));
                     }
                 }
                 else
