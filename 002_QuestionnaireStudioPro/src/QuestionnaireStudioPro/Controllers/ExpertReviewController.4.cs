@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Models.QuestionnaireHeaderViewModels;
 using Microsoft.AspNetCore.Authorization;
@@ -17,7 +18,7 @@ public partial class ExpertReviewController : Controller
         bcce.SetApplicationSettings(this);
 
         var questionnaire = _context.Questionnaires.FirstOrDefault(x => x.Id.ToString() == questionnaireId);
-        if (questionnaire != null && questionnaire.Status == (int)Questionnaire.EStatus.Closed)
+        if (questionnaire != null && questionnaire.Status == QuestionnaireStatus.Closed)
         {
             Response.StatusCode = 403;
 
@@ -37,16 +38,16 @@ public partial class ExpertReviewController : Controller
         }
 
         var ADMINISTRATORS = new int[] {
-        (int)Questionnaire.QuestionnaireAccessLevel.Owner,
-        (int)Questionnaire.QuestionnaireAccessLevel.Edit };
+        (int)QuestionnaireAccessLevel.Author,
+        (int)QuestionnaireAccessLevel.Full };
 
-        var isAuthor = questionnaireAuthors.Any(x => x.QuestionnaireId.ToString() == questionnaireId && x.AuthorId == CurrentUser.Id);
+        var isAuthor = questionnaireAuthors.Any(x => x.QuestionnaireId.ToString() == questionnaireId && x.UserId == CurrentUser.Id);
         if (isAuthor)
         {
             pageAccess += @"[isAuthor]";
         }
 
-        if (User.IsInRole(AppRoles.SystemAdministrator))
+        if (User.IsInRole(UserRolesKeys.ROLE_ADMINISTRATOR))
         {
             pageAccess += @"[SystemAdministrator]";
         }
@@ -87,7 +88,7 @@ public partial class ExpertReviewController : Controller
         var CurrentUser = await GetCurrentUserAsync();
 
         var questionnaireAuthors = _context.QuestionnaireAuthors.ToList();
-        var accessesLevels = questionnaireAuthors.Where(x => x.QuestionnaireId.ToString() == questionnaireId && x.AuthorId == CurrentUser.Id).Select(x => x.AccessLevel).ToArray();
+        var accessesLevels = questionnaireAuthors.Where(x => x.QuestionnaireId.ToString() == questionnaireId && x.UserId == CurrentUser.Id).Select(x => x.AccessLevel).ToArray();
 
         var pageAccess = "";
 
@@ -96,13 +97,13 @@ public partial class ExpertReviewController : Controller
             pageAccess += $"[{accessesLevel}]";
         }
 
-        var isAuthor = questionnaireAuthors.Any(x => x.QuestionnaireId.ToString() == questionnaireId && x.AuthorId == CurrentUser.Id);
+        var isAuthor = questionnaireAuthors.Any(x => x.QuestionnaireId.ToString() == questionnaireId && x.UserId == CurrentUser.Id);
         if (isAuthor)
         {
             pageAccess += @"[isAuthor]";
         }
 
-        if (User.IsInRole(AppRoles.SystemAdministrator))
+        if (User.IsInRole(UserRolesKeys.ROLE_ADMINISTRATOR))
         {
             pageAccess += @"[isAuthor]";
         }

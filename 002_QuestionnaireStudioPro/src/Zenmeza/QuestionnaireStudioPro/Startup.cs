@@ -1,6 +1,8 @@
 using Zenmeza.QuestionnaireStudioPro.Data;
 using Zenmeza.QuestionnaireStudioPro.Filters;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
+using Microsoft.AspNetCore.Authentication.JwtBearer;
+using Microsoft.IdentityModel.Tokens;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Services;
@@ -312,6 +314,22 @@ namespace Zenmeza.QuestionnaireStudioPro
                 }
 
                 options.AccessDeniedPath = new PathString("/Home/Index");
+            });
+
+            // The "Bearer" scheme that the front office policy names: JWT tokens signed with the
+            // key of AuthOptions, from its issuer, for its audience.
+            services.AddAuthentication().AddJwtBearer(JwtBearerDefaults.AuthenticationScheme, options =>
+            {
+                options.TokenValidationParameters = new TokenValidationParameters
+                {
+                    ValidateIssuer = true,
+                    ValidIssuer = global::QuestionnaireStudioPro.Infrastructure.AuthOptions.ISSUER,
+                    ValidateAudience = true,
+                    ValidAudience = global::QuestionnaireStudioPro.Infrastructure.AuthOptions.AUDIENCE,
+                    ValidateLifetime = true,
+                    IssuerSigningKey = global::QuestionnaireStudioPro.Infrastructure.AuthOptions.GetSymmetricSecurityKey(),
+                    ValidateIssuerSigningKey = true
+                };
             });
 
             services.AddControllers().AddControllersAsServices();
@@ -846,6 +864,11 @@ namespace Zenmeza.QuestionnaireStudioPro
                         context.User.IsInRole(UserRolesKeys.ROLE_ROLEADMIN));
                 });
 
+                o.AddPolicy("tasksmanagers", policy =>
+                {
+                    policy.RequireRole("TasksManagers");
+                });
+
                 o.AddPolicy(PolicyTitles.FrontOffice, policy =>
                 {
                     // разрешить доступ всем авторизованным пользователям
@@ -857,6 +880,9 @@ namespace Zenmeza.QuestionnaireStudioPro
                     policy.RequireAuthenticatedUser();
                     policy.RequireAssertion(context => true);
                 });
+
+                // The analytics pages of a questionnaire check the user's author level themselves.
+                o.AddPolicy("AnalyticsUser", policy => policy.RequireAuthenticatedUser());
             });
             Log.Information("ConfigureAuthorization исполнен");
         }
@@ -960,6 +986,7 @@ namespace Zenmeza.QuestionnaireStudioPro
             services.AddHttpClient<SmscClient>();
             services.AddScoped<QuestionValidatorsFactory>();
             services.AddScoped<QuestionnaireValidator>();
+            services.AddScoped<IQuestionnaireValidationService, QuestionnaireValidator>();
             
             // Serilog
             services.AddSerilog((provider, options) =>
@@ -989,12 +1016,16 @@ namespace Zenmeza.QuestionnaireStudioPro
 
             services.AddScoped<UserProvider>();
             services.AddScoped<QuestionnaireProvider>();
+            services.AddScoped<IQuestionnaireProvider>(provider => provider.GetRequiredService<QuestionnaireProvider>());
             services.AddScoped<LicenseValidator>();
+            services.AddScoped<ILicenseAccesService>(provider => provider.GetRequiredService<LicenseValidator>());
             services.AddScoped<CustomPagesInfoProvider>();
             services.AddScoped<SitemapGenerator>();
             services.AddScoped<RegistrationService>();
             services.AddScoped<LastPassingActivityService>();
             services.AddScoped<SiteReloadService>();
+            services.AddHttpClient();
+            services.AddTransient(provider => provider.GetRequiredService<System.Net.Http.IHttpClientFactory>().CreateClient());
 
             #region Hubs
             

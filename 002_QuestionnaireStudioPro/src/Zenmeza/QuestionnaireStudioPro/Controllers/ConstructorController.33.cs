@@ -16,7 +16,6 @@ using System.Threading.Tasks;
 using Microsoft.AspNetCore.Http;
 using Microsoft.EntityFrameworkCore;
 using QuestionnaireStudioPro.Models;
-using XmlMatrix = Zenmeza.QuestionnaireStudioPro.Models.ConstructorViewModels.XmlMatrix;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {
@@ -109,13 +108,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             await unSharedHelper.UpdateDatabase(_context, GetQuestionnaire(Request.Form["questionnaireId"]), await GetCurrentUserAsync());
 
             return Ok();
-        }
-        private async Task SetSingleTrueAnswer(AnswerOption possibleAnswer)
-        {
-            possibleAnswer.IsTrueAnswer = true;
-            List<AnswerOption> possibleAnswers = await _context.AnswerOptions.Where(ao => ao.QuestionId == possibleAnswer.QuestionId && ao.Id != possibleAnswer.Id).ToListAsync();
-            possibleAnswers.ForEach(ao => { ao.IsTrueAnswer = false; });
-            _context.AnswerOptions.UpdateRange(possibleAnswers);
         }
 
     }

@@ -14,6 +14,16 @@ namespace Zenmeza.QuestionnaireStudioPro.Models
     public class Question : IStripJs
     {
         /// <summary>
+        /// Question kinds the expert review scores (checkbox text, radio button, map, automatic
+        /// number, mapping table).
+        /// </summary>
+        public const string QuestionTypeCheckbox = "Checkbox";
+        public const string QuestionTypeRadiobutton = "Radiobutton";
+        public const string QuestionTypeMap = "Map";
+        public const string QuestionTypeAutomaticNumber = "AutomaticNumber";
+        public const string QuestionTypeMappingTable = "MappingTable";
+
+        /// <summary>
         /// Starts with an empty option list so options can be added to a new question without a
         /// null check.
         /// </summary>
@@ -60,6 +70,18 @@ namespace Zenmeza.QuestionnaireStudioPro.Models
         /// </summary>
         [NotMapped]
         public string SqlFieldName => $"q{OrderId}";
+
+        /// <summary>
+        /// The kind of answer the question takes (its stored type name).
+        /// </summary>
+        [NotMapped]
+        public string ResponseType => Type;
+
+        /// <summary>
+        /// A text block: it divides the page and takes no answer.
+        /// </summary>
+        [NotMapped]
+        public bool SectionBreak => Type == global::QuestionnaireStudioPro.Infrastructure.License.QuestionnaireQuestionTypes.Textblock;
 
         public Guid QuestionnaireId { get; set; }
 
