@@ -182,6 +182,13 @@ CREATE TABLE "NewsCategories" (
 );
 
 
+CREATE TABLE "Organisation" (
+    "Id" serial NOT NULL,
+    "Name" text,
+    CONSTRAINT "PK_Organisation" PRIMARY KEY ("Id")
+);
+
+
 CREATE TABLE "PageTeamplates" (
     "Id" serial NOT NULL,
     "Name" text,
@@ -756,13 +763,6 @@ CREATE TABLE "RespondentSpreadsheetAnswers" (
     CONSTRAINT "PK_RespondentSpreadsheetAnswers" PRIMARY KEY ("Id"),
     CONSTRAINT "FK_RespondentSpreadsheetAnswers_Questions_QuestionId" FOREIGN KEY ("QuestionId") REFERENCES "Questions" ("Id") ON DELETE CASCADE,
     CONSTRAINT "FK_RespondentSpreadsheetAnswers_Respondents_RespondentId" FOREIGN KEY ("RespondentId") REFERENCES "Respondents" ("Id") ON DELETE CASCADE
-);
-
-
-CREATE TABLE "Organisation" (
-    "Id" serial NOT NULL,
-    "Name" text,
-    CONSTRAINT "PK_Organisation" PRIMARY KEY ("Id")
 );
 
 
