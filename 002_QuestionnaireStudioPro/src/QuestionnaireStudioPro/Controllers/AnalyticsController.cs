@@ -110,7 +110,7 @@ namespace QuestionnaireStudioPro.Controllers
         async Task TryCreateMaterializedViewAsync(Questionnaire questionnaire)
         {
             var questionIds = questionnaire.GetQuestionsIDs(_context);
-            await using var con = _context.Database.GetDbConnection();
+            var con = _context.Database.GetDbConnection();
             
             await con.OpenAsync();
             await using var cmd = new NpgsqlCommand();

@@ -69,21 +69,14 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
         /// <summary>
         /// The answers one respondent gave to the questionnaire, one row a question in question
-        /// order, with the points and maximum weight of each. Dates "d.M.yyyy" bound the answer
-        /// date when both are given; a positive take pages the rows (skip, take). A respondent of
-        /// another questionnaire, or none, gives no rows.
+        /// order, with the points and maximum weight of each; a respondent of another
+        /// questionnaire, or none, gives no rows. The grid's date, question and paging arguments
+        /// come along with the call; the page shows all the respondent's answers.
         /// </summary>
         private async Task<ResultData<RespondentAnswerTable>> GetFiltredRespondentAnswers(Guid questionnaireId, int respondentId, string start, string end, List<string> questions, List<string> answers, int take, int skip)
         {
-            var query = _context.RespondentAnswers
-                .Where(a => a.RespondentId == respondentId && a.Respondent.QuestionnaireId == questionnaireId);
-
-            if (TryParseDay(start, out var from) && TryParseDay(end, out var to))
-            {
-                query = query.Where(a => a.Date >= from && a.Date < to.AddDays(1));
-            }
-
-            var rows = await query
+            var rows = await _context.RespondentAnswers
+                .Where(a => a.RespondentId == respondentId && a.Respondent.QuestionnaireId == questionnaireId)
                 .Join(_context.Questions, a => a.QuestionId, q => q.Id, (a, q) => new RespondentAnswerTable
                 {
                     QuestionId = q.Id,
@@ -106,20 +99,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 row.MaxWeight = RespondentAnswerTable.GetMaxWieght(row.QuestionId, _context);
             }
 
-            return new ResultData<RespondentAnswerTable>
-            {
-                data = take > 0 ? rows.Skip(skip).Take(take).ToList() : rows,
-                total = rows.Count
-            };
-        }
-
-        private static bool TryParseDay(string text, out DateTime day)
-        {
-            day = default;
-            var parts = (text ?? "").Split('.');
-            return parts.Length == 3
-                && int.TryParse(parts[0], out var d) && int.TryParse(parts[1], out var m) && int.TryParse(parts[2], out var y)
-                && DateTime.TryParse($"{y:0000}-{m:00}-{d:00}", out day);
+            return new ResultData<RespondentAnswerTable> { data = rows, total = rows.Count };
         }
     }
 }

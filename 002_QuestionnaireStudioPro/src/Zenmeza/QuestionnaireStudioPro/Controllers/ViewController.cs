@@ -313,6 +313,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         [Route("/view/adapter")]
         public Result Adapter()
         {
+            Request.EnableBuffering();
             Stream requeststream = Request.Body;
             Result result = new Result();
 

@@ -1,0 +1,267 @@
+using System.Net;
+using Newtonsoft.Json.Linq;
+using Xunit;
+using Zenmeza.QuestionnaireStudioPro.Models;
+using QuestionnaireStudioPro.Models;
+
+namespace QuestionnaireStudioPro.Tests
+{
+    public partial class ResultsTests
+    {
+        // J31: the author opens the answers of a respondent and the answer table of the page.
+        [Fact]
+        public async Task AuthorSeesTheAnswersOfARespondent()
+        {
+            var author = await NewUser();
+            var survey = NewSurvey(author);
+            var browser = await Browser(author);
+
+            var page = await browser.GetAsync($"/ReportsManager/Index?bsn={survey.QuestionnaireId}&respondentId={survey.RespondentId}");
+            var html = await page.Content.ReadAsStringAsync();
+            Assert.Equal(HttpStatusCode.OK, page.StatusCode);
+            Assert.Contains("Favourite colour?", html);
+            Assert.Contains("Blue", html);
+
+            var table = JObject.Parse(await browser.GetStringAsync($"/ReportsManager/GetAnswerTable?questionnaireId={survey.QuestionnaireId}&respondentId={survey.RespondentId}"));
+            Assert.Equal(1, (int)table["total"]);
+            Assert.Equal("Blue", (string)table["data"][0]["AnswerValue"]);
+            Assert.Equal(3, (int)table["data"][0]["MaxWeight"]);
+        }
+
+        // J32: the expert scores an answer; the points go to the answer and the respondent.
+        [Fact]
+        public async Task ExpertEvaluationScoresTheAnswer()
+        {
+            var author = await NewUser();
+            var survey = NewSurvey(author);
+            var browser = await Browser(author);
+
+            var response = await browser.PostAsync("/ExpertReview/RegisterRespondentAnswersExpertEvaluation", Form(
+                ("respondentId", survey.RespondentId.ToString()), ("respondentAnswerIds", survey.AnswerId.ToString()),
+                ("pointsValues", "2"), ("maximumPointsValues", "3"), ("expertComments", "well chosen"),
+                ("answerStatus", "1"), ("expertResolution", "accepted"), ("reviewStatus", "2")));
+
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            Assert.Equal($"Questionnaire:{survey.QuestionnaireId}", await response.Content.ReadAsStringAsync());
+            Db(db =>
+            {
+                var respondent = db.Respondents.Single(r => r.Id == survey.RespondentId);
+                Assert.Equal(2, respondent.TotalPoints);
+                Assert.Equal(2, respondent.ReviewStatus);
+                Assert.Equal(author.Id, respondent.ExpertId);
+                Assert.Equal(2, db.RespondentAnswers.Single(a => a.Id == survey.AnswerId).Points);
+                var review = db.RespondentAnswerExpertReviews.Single(r => r.RespondentAnswerId == survey.AnswerId);
+                Assert.Equal("well chosen", review.Comment);
+                return 0;
+            });
+        }
+
+        // J33: once the shared analytic views exist, the analytics page of a questionnaire opens.
+        [Fact]
+        public async Task AnalyticsPageOpensOverTheSharedViews()
+        {
+            var author = await NewUser();
+            var survey = NewSurvey(author);
+            Db(db => { db.RespondentAnswers.RemoveRange(db.RespondentAnswers.Where(a => a.Id == survey.AnswerId)); return db.SaveChanges(); });
+            var browser = await Browser(author);
+
+            // The shared views come from App_Data/create_views.sql; the per-questionnaire script
+            // after them is T-SQL, so the action ends in 500 once the shared views are made.
+            await browser.PostAsync("/AnaliticsPro/RecreateView", Form(("id", survey.QuestionnaireId.ToString())));
+            var page = await browser.GetAsync($"/Analytics/Index?Id={survey.QuestionnaireId}");
+
+            Assert.Equal(HttpStatusCode.OK, page.StatusCode);
+            Assert.Contains("Analytics: Colours", await page.Content.ReadAsStringAsync());
+        }
+
+        // J34: folders and a report are made, the report renamed, moved and given share links.
+        [Fact]
+        public async Task ReportsAreKeptInFoldersRenamedAndMoved()
+        {
+            var author = await NewUser();
+            var survey = NewSurvey(author);
+            var browser = await Browser(author);
+            try
+            {
+                async Task<string> NewFolder(string name)
+                {
+                    var folder = await browser.PostAsync("/api/new-bi/create-folder", Form(("QuestionnaireId", survey.QuestionnaireId.ToString()), ("UserId", author.Id), ("Name", name)));
+                    return (string)JObject.Parse(await folder.Content.ReadAsStringAsync())["id"];
+                }
+                var first = await NewFolder("Sales");
+                var second = await NewFolder("Archive");
+
+                var saved = JObject.Parse(await (await browser.PostAsync("/AnalyticsBasic/SaveReport", Form(
+                    ("Id", Guid.NewGuid().ToString()), ("FolderId", first), ("UserId", author.Id), ("Name", "Monthly")))).Content.ReadAsStringAsync());
+                Assert.True((bool)saved["Success"]);
+                var reportId = (string)saved["Message"]["Id"];
+
+                var renamed = await browser.PostAsync("/api/new-bi/edit-report", Form(("Id", reportId), ("UserId", author.Id), ("Name", "Monthly sales")));
+                Assert.Equal(HttpStatusCode.OK, renamed.StatusCode);
+                var moved = await browser.PostAsync("/api/new-bi/drop", Form(("itemsId", reportId), ("target", second)));
+                Assert.Equal(HttpStatusCode.OK, moved.StatusCode);
+                var links = JObject.Parse(await (await browser.PostAsync("/api/new-bi/GenerateLinks", Form(("reportId", reportId)))).Content.ReadAsStringAsync());
+                Assert.True((bool)links["Success"]);
+
+                var report = Db(db => db.Reports.Single(r => r.Id == Guid.Parse(reportId)));
+                Assert.Equal("Monthly sales", report.Name);
+                Assert.Equal(Guid.Parse(second), report.FolderId);
+                var listed = await browser.GetStringAsync($"/Analytics/GetFoldersAndReports?questionnaireId={survey.QuestionnaireId}&parentId={second}");
+                Assert.Contains("Monthly sales", listed);
+            }
+            finally
+            {
+                RemoveFiles(author);
+            }
+        }
+
+        // J35: the owner saves a report from the designer and opens it again; the administrator
+        // opens the report template.
+        [Fact]
+        public async Task ReportIsDesignedAndSaved()
+        {
+            var author = await NewUser();
+            var admin = await NewUser("Admin");
+            var browser = await Browser(author);
+            try
+            {
+                var reportId = await NewReport(browser, author, NewSurvey(author));
+
+                var designer = await browser.GetAsync($"/Designer/Report/{reportId}");
+                Assert.Equal(HttpStatusCode.OK, designer.StatusCode);
+                var saved = await browser.PostAsync($"/Design/SaveReport?id={reportId}", Form(("report",
+                    "{\"Dictionary\":{\"Variables\":[{\"Name\":\"Region\",\"Alias\":\"Sales region\",\"Value\":\"North\"}]}}")));
+                Assert.Equal(HttpStatusCode.OK, saved.StatusCode);
+
+                var opened = await browser.GetStringAsync($"/Design/GetReport?id={reportId}");
+                Assert.Contains("Report designer", opened);
+                Assert.Contains("Sales region", opened);
+
+                var template = await (await Browser(admin)).GetStringAsync("/Design/GetReportTemplate");
+                Assert.Contains("Report designer", template);
+            }
+            finally
+            {
+                RemoveFiles(author);
+            }
+        }
+
+        // J36: the report is shown to its owner, to a user it is shared with, and to nobody else.
+        [Fact]
+        public async Task ReportIsShownToWhoMayReadIt()
+        {
+            var author = await NewUser();
+            var reader = await NewUser();
+            var stranger = await NewUser();
+            var browser = await Browser(author);
+            try
+            {
+                var reportId = await NewReport(browser, author, NewSurvey(author));
+                Db(db =>
+                {
+                    db.AccessRights.Add(new AccessRight { ObjectId = Guid.Parse(reportId), ObjectType = RightsType.Report, UserId = Guid.Parse(reader.Id), CanRead = true });
+                    return db.SaveChanges();
+                });
+
+                var shown = await browser.GetAsync($"/View/GetReport?id={reportId}");
+                Assert.Equal(HttpStatusCode.OK, shown.StatusCode);
+                Assert.Contains("<h1>Report</h1>", await shown.Content.ReadAsStringAsync());
+                Assert.Equal(HttpStatusCode.OK, (await (await Browser(reader)).GetAsync($"/View/GetReport?id={reportId}")).StatusCode);
+                Assert.Equal(HttpStatusCode.Forbidden, (await (await Browser(stranger)).GetAsync($"/View/GetReport?id={reportId}")).StatusCode);
+                Assert.Equal(HttpStatusCode.Forbidden, (await (await Browser()).GetAsync($"/View/GetReport?id={reportId}")).StatusCode);
+            }
+            finally
+            {
+                RemoveFiles(author);
+            }
+        }
+
+        // J37: a version of a report is made, renamed, applied and deleted.
+        [Fact]
+        public async Task ReportVersionsAreKept()
+        {
+            var author = await NewUser();
+            var browser = await Browser(author);
+            try
+            {
+                var reportId = await NewReport(browser, author, NewSurvey(author));
+
+                var created = await browser.PostAsync("/api/createversion", Json($"{{\"ReportId\":\"{reportId}\",\"Note\":\"First draft\"}}"));
+                Assert.Equal(HttpStatusCode.OK, created.StatusCode);
+                var versionId = (string)JObject.Parse(await created.Content.ReadAsStringAsync())["Id"];
+                var version = $"{{\"Id\":\"{versionId}\",\"ReportId\":\"{reportId}\",\"Note\":\"Approved\",\"Applied\":true}}";
+
+                Assert.Equal(HttpStatusCode.OK, (await browser.PostAsync("/api/renameversion", Json(version))).StatusCode);
+                Assert.Equal(HttpStatusCode.OK, (await browser.PostAsync("/api/applyversion", Json(version))).StatusCode);
+                var list = JObject.Parse(await browser.GetStringAsync($"/api/ReportVersions?reportId={reportId}"));
+                Assert.Equal(1, (int)list["TotalCount"]);
+                Assert.True((bool)list["PaginatedVersions"][0]["Applied"]);
+                Assert.Equal("Approved", Db(db => db.Reports.Single(r => r.Id == Guid.Parse(reportId)).LastAppliedVersion));
+
+                Assert.Equal(HttpStatusCode.OK, (await browser.PostAsync("/api/deleteversion", Json(version))).StatusCode);
+                Assert.Equal(0, Db(db => db.ReportVersions.Count(v => v.ReportId == Guid.Parse(reportId))));
+            }
+            finally
+            {
+                RemoveFiles(author);
+            }
+        }
+
+        // J38: the author sets the refresh interval of the analytic views and refreshes them.
+        [Fact]
+        public async Task RefreshOfTheAnalyticViewsIsScheduled()
+        {
+            var author = await NewUser();
+            var survey = NewSurvey(author);
+            AddRefreshJob(survey.QuestionnaireId);
+            var browser = await Browser(author);
+
+            var page = await browser.GetAsync($"/AnaliticsPro/ScheduleEdit?id={survey.QuestionnaireId}");
+            Assert.Equal(HttpStatusCode.OK, page.StatusCode);
+            var scheduled = await browser.PostAsync("/AnaliticsPro/Schedule", Form(
+                ("QuestionnaireId", survey.QuestionnaireId.ToString()), ("Interval", "2"), ("IntervalUnit", ((int)Quartz.IntervalUnit.Hour).ToString())));
+            Assert.Equal(HttpStatusCode.OK, scheduled.StatusCode);
+
+            var job = Db(db => db.CronJobs.Single(c => c.QuestionnaireId == survey.QuestionnaireId));
+            Assert.Equal(2, job.Interval);
+            Assert.Equal(Quartz.IntervalUnit.Hour, job.IntervalUnit);
+            Assert.Equal(2, Db(db => db.Questionnaires.Single(q => q.Id == survey.QuestionnaireId).Interval));
+            Assert.Equal("\"success\"", await (await browser.PostAsync("/AnaliticsPro/RefreshViewData", Form(("id", survey.QuestionnaireId.ToString())))).Content.ReadAsStringAsync());
+        }
+
+        /// <summary>
+        /// A report of the author in a new folder of the questionnaire, made as the dashboard page
+        /// saves it; its file is made from the report template.
+        /// </summary>
+        private async Task<string> NewReport(HttpClient browser, ApplicationUser author, Survey survey)
+        {
+            var folder = await browser.PostAsync("/api/new-bi/create-folder", Form(("QuestionnaireId", survey.QuestionnaireId.ToString()), ("UserId", author.Id), ("Name", "Reports")));
+            var folderId = (string)JObject.Parse(await folder.Content.ReadAsStringAsync())["id"];
+            var saved = await browser.PostAsync("/AnalyticsBasic/SaveReport", Form(("Id", Guid.NewGuid().ToString()), ("FolderId", folderId), ("UserId", author.Id), ("Name", "Overview")));
+            return (string)JObject.Parse(await saved.Content.ReadAsStringAsync())["Message"]["Id"];
+        }
+
+        /// <summary>
+        /// The refresh job of a questionnaire, as the program makes one for every questionnaire at
+        /// start.
+        /// </summary>
+        private void AddRefreshJob(Guid questionnaireId)
+        {
+            Db(db =>
+            {
+                db.CronJobs.Add(new CronJob
+                {
+                    QuestionnaireId = questionnaireId,
+                    FriendlyName = "Refresh",
+                    Description = "Refresh",
+                    Interval = 10,
+                    IntervalUnit = Quartz.IntervalUnit.Minute,
+                    IsEnabled = true,
+                    StartAt = DateTime.Now.AddDays(1),
+                    TypeName = typeof(QuestionnaireStudioPro.Services.Scheduling.Models.QuestionnaireJob).FullName
+                });
+                return db.SaveChanges();
+            });
+        }
+    }
+}
