@@ -8,6 +8,37 @@ namespace QuestionnaireStudioPro.Tests
 {
     public partial class ResultsTests
     {
+        // J30: the author downloads the file a respondent uploaded; another user does not get it.
+        [Fact]
+        public async Task AuthorDownloadsTheFileARespondentUploaded()
+        {
+            var author = await NewUser();
+            var survey = NewSurvey(author);
+            var fileName = Guid.NewGuid().ToString("N") + "_plan.txt";
+            Db(db =>
+            {
+                db.RespondentAnswers.Single(a => a.Id == survey.AnswerId).AnswerValue = fileName;
+                return db.SaveChanges();
+            });
+            var folder = Path.Combine(ProgramFixture.ProjectDirectory, "wwwroot", "resources", "answers");
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, fileName), "the plan");
+            try
+            {
+                var download = await (await Browser(author)).GetAsync($"/getanswerfile/{survey.AnswerId}/ansfile/{fileName}");
+                Assert.Equal(HttpStatusCode.OK, download.StatusCode);
+                Assert.Equal("the plan", await download.Content.ReadAsStringAsync());
+                Assert.Equal("plan.txt", download.Content.Headers.ContentDisposition.FileName);
+
+                var refused = await (await Browser(await NewUser())).GetAsync($"/getanswerfile/{survey.AnswerId}/ansfile/{fileName}");
+                Assert.NotEqual("the plan", await refused.Content.ReadAsStringAsync());
+            }
+            finally
+            {
+                File.Delete(Path.Combine(folder, fileName));
+            }
+        }
+
         // J31: the author opens the answers of a respondent and the answer table of the page.
         [Fact]
         public async Task AuthorSeesTheAnswersOfARespondent()
