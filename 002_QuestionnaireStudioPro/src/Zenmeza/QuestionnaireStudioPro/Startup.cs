@@ -1001,6 +1001,7 @@ namespace Zenmeza.QuestionnaireStudioPro
             
             services.AddScoped<SecurityCodeGenerator>();
             services.AddScoped<DaDataAddressSuggest>();
+            services.AddScoped<DNNSiteIntegrationData>();
             services.AddScoped<UnSharedAccessAttribute>();
             services.AddScoped<AccessControlAttribute>();
             services.AddScoped<EditNonDraftRestrictionFilter>();

@@ -28,7 +28,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Data.RespondentsAnswers
             // receives the stripped values.
             model.StripJs();
 
-            string sql = "INSERT INTO RespondentAnswers (RespondentId, QuestionId, AnswerId, AnswerValue, UserOwnAnswer, Date, Points) VALUES (@10, @11, @12, @13, @14, @15, @16)";
+            string sql = "INSERT INTO \"RespondentAnswers\" (\"RespondentId\", \"QuestionId\", \"AnswerId\", \"AnswerValue\", \"UserOwnAnswer\", \"Date\", \"Points\") VALUES ({0}, {1}, {2}, {3}, {4}, {5}, {6})";
             // Values go in as parameters, not as text joined into the SQL. Their order must match
             // the column list.
             var parameters = new List<object>
@@ -54,7 +54,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Data.RespondentsAnswers
         {
             model.StripJs();
 
-            string sql = "UPDATE RespondentAnswers SET RespondentId = @11, QuestionId = @12, AnswerId = @13, AnswerValue = @14, UserOwnAnswer = @15, Date = @16, Points = @17 WHERE Id = @10";
+            string sql = "UPDATE \"RespondentAnswers\" SET \"RespondentId\" = {0}, \"QuestionId\" = {1}, \"AnswerId\" = {2}, \"AnswerValue\" = {3}, \"UserOwnAnswer\" = {4}, \"Date\" = {5}, \"Points\" = {6} WHERE \"Id\" = {7}";
             var parameters = new List<object>
             {
                 model.RespondentId,
