@@ -229,6 +229,20 @@ namespace QuestionnaireStudioPro.Tests
             Assert.True((bool)_program.Sql("SELECT \"IsSigned\" FROM \"Respondents\" WHERE \"Id\" = @r", ("r", respondentId)));
         }
 
+        [Fact]
+        public async Task J28_AWrongCodeAfterFiveAttemptsShowsTheDisqualification()
+        {
+            var id = NewQuestionnaire("poll", status: 1, title: "Guarded poll");
+            _program.Sql("UPDATE \"QuestionnairePresentationSettings\" SET \"DisqualificationText\" = 'Too many wrong codes' WHERE \"Id\" = @q", ("q", id));
+            var respondentId = NewRespondent(id, timeoutAt: DateTime.MinValue);
+            _program.Sql("UPDATE \"Respondents\" SET \"SignCode\" = '4711', \"CountAttempt\" = 5 WHERE \"Id\" = @r", ("r", respondentId));
+
+            var response = await Client(NewUser()).PostAsync("/Passing/SetRespondentAuth", new FormUrlEncodedContent(new Dictionary<string, string> { ["rid"] = respondentId.ToString(), ["signCode"] = "0000" }));
+
+            Assert.Contains("Too many wrong codes", await response.Content.ReadAsStringAsync());
+            Assert.False((bool)_program.Sql("SELECT \"IsSigned\" FROM \"Respondents\" WHERE \"Id\" = @r", ("r", respondentId)));
+        }
+
         // ---------------------------------------------------------------- J29
 
         [Fact]
