@@ -140,6 +140,14 @@ INSERT INTO "AspNetRoles" ("Id", "Discriminator", "Name", "NormalizedName", "Con
 SELECT gen_random_uuid()::text, 'ApplicationRole', r, upper(r), gen_random_uuid()::text, false
 FROM unnest(ARRAY['Administrator', 'Companion', 'HelpDesk', 'Author', 'Bookkeeper', 'Accountant', 'Director', 'Economist', 'Admin', 'RoleAdmin']) AS r;
 
+-- The external login providers Startup registers at start ("{Provider}IsActive", "{Provider}Id",
+-- "{Provider}Secret"), read by name with plain SQL.
+CREATE TABLE "Settings" (
+    "Name" text NOT NULL,
+    "Value" text,
+    CONSTRAINT "PK_Settings" PRIMARY KEY ("Name")
+);
+
 -- snake_case twins that the respondent data managers (Data/Respondents, Data/RespondentsExtendedAnswers)
 -- write through: simple views, so PostgreSQL inserts and updates the tables beneath them.
 CREATE VIEW respondents AS

@@ -864,6 +864,11 @@ namespace Zenmeza.QuestionnaireStudioPro
                         context.User.IsInRole(UserRolesKeys.ROLE_ROLEADMIN));
                 });
 
+                o.AddPolicy("tasksmanagers", policy =>
+                {
+                    policy.RequireRole("TasksManagers");
+                });
+
                 o.AddPolicy(PolicyTitles.FrontOffice, policy =>
                 {
                     // разрешить доступ всем авторизованным пользователям
@@ -875,6 +880,9 @@ namespace Zenmeza.QuestionnaireStudioPro
                     policy.RequireAuthenticatedUser();
                     policy.RequireAssertion(context => true);
                 });
+
+                // The analytics pages of a questionnaire check the user's author level themselves.
+                o.AddPolicy("AnalyticsUser", policy => policy.RequireAuthenticatedUser());
             });
             Log.Information("ConfigureAuthorization исполнен");
         }
@@ -978,6 +986,7 @@ namespace Zenmeza.QuestionnaireStudioPro
             services.AddHttpClient<SmscClient>();
             services.AddScoped<QuestionValidatorsFactory>();
             services.AddScoped<QuestionnaireValidator>();
+            services.AddScoped<IQuestionnaireValidationService, QuestionnaireValidator>();
             
             // Serilog
             services.AddSerilog((provider, options) =>
@@ -1008,6 +1017,7 @@ namespace Zenmeza.QuestionnaireStudioPro
 
             services.AddScoped<UserProvider>();
             services.AddScoped<QuestionnaireProvider>();
+            services.AddScoped<IQuestionnaireProvider>(provider => provider.GetRequiredService<QuestionnaireProvider>());
             services.AddScoped<LicenseValidator>();
             services.AddScoped<ILicenseAccesService>(provider => provider.GetRequiredService<LicenseValidator>());
             services.AddScoped<CustomPagesInfoProvider>();
@@ -1015,6 +1025,8 @@ namespace Zenmeza.QuestionnaireStudioPro
             services.AddScoped<RegistrationService>();
             services.AddScoped<LastPassingActivityService>();
             services.AddScoped<SiteReloadService>();
+            services.AddHttpClient();
+            services.AddTransient(provider => provider.GetRequiredService<System.Net.Http.IHttpClientFactory>().CreateClient());
 
             #region Hubs
             
