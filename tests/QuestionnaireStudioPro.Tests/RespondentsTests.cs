@@ -6,6 +6,7 @@ using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc.Testing;
+using Microsoft.AspNetCore.SignalR.Client;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.IdentityModel.Tokens;
 using Xunit;
@@ -143,6 +144,54 @@ namespace QuestionnaireStudioPro.Tests
 
             Assert.Contains("Иванов Иван Иванович", text);
             Assert.DoesNotContain("Пётр", text);
+        }
+
+        [Fact]
+        public async Task J25_UploadedAnswerFileIsStoredWhereAnswerFilesServesIt()
+        {
+            var id = NewQuestionnaire("poll", status: 1, title: "Upload poll");
+            var question = NewQuestion(id, "FileRQ", weight: 0);
+            var respondentId = NewRespondent(id, timeoutAt: DateTime.MinValue);
+            var content = new MultipartFormDataContent
+            {
+                { new StringContent(respondentId.ToString()), "respondentId" },
+                { new StringContent("false"), "isVerification" },
+                { new ByteArrayContent(new byte[] { 1, 2, 3 }), $"{question}:File:0", "scan.pdf" }
+            };
+
+            var response = await Client(NewUser()).PostAsync("/Passing/AnsweringBySequenceQuestions", content);
+
+            Assert.Equal("Answering success", await response.Content.ReadAsStringAsync());
+            var stored = $"{respondentId}-{question}-scan.pdf";
+            Assert.Equal(stored, (string)_program.Sql("SELECT \"AnswerValue\" FROM \"RespondentAnswers\" WHERE \"RespondentId\" = @r", ("r", respondentId)));
+            var path = Path.Combine(ProgramFixture.ProjectDirectory, "wwwroot", "resources", "answers", stored);
+            Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(path));
+            File.Delete(path);
+        }
+
+        [Fact]
+        public async Task J25_ActivityHubTimesOutOnlyARespondentWithoutRecentActivity()
+        {
+            var connection = new HubConnectionBuilder()
+                .WithUrl(new Uri(_host.Server.BaseAddress, "/passingActivityHub"), options =>
+                {
+                    options.HttpMessageHandlerFactory = _ => _host.Server.CreateHandler();
+                    options.Transports = Microsoft.AspNetCore.Http.Connections.HttpTransportType.LongPolling;
+                })
+                .Build();
+            var timedOut = 0;
+            connection.On("TimedOut", () => Interlocked.Increment(ref timedOut));
+            await connection.StartAsync();
+
+            await connection.InvokeAsync("UpdateActivity", "9001");
+            await connection.InvokeAsync("CheckActivity", "9001");
+            await Task.Delay(500);
+            Assert.Equal(0, timedOut);
+
+            await connection.InvokeAsync("CheckActivity", "9002");
+            await Task.Delay(500);
+            Assert.Equal(1, timedOut);
+            await connection.DisposeAsync();
         }
 
         // ---------------------------------------------------------------- J26
