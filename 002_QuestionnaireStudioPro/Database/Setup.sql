@@ -138,15 +138,13 @@ CREATE INDEX idx_qrtz_ft_trig_inst_name ON qrtz_fired_triggers (instance_name);
 -- The roles the authorization policies are built on (UserRolesKeys).
 INSERT INTO "AspNetRoles" ("Id", "Discriminator", "Name", "NormalizedName", "ConcurrencyStamp", "IsAutoAssignable")
 SELECT gen_random_uuid()::text, 'ApplicationRole', r, upper(r), gen_random_uuid()::text, false
-FROM unnest(ARRAY['Administrator', 'Companion', 'HelpDesk', 'Author', 'Bookkeeper', 'Accountant', 'Director', 'Economist', 'Admin', 'RoleAdmin']) AS r;
+FROM unnest(ARRAY['Administrator', 'Companion', 'HelpDesk', 'Author', 'Bookkeeper', 'Accountant', 'Director', 'Economist', 'Admin', 'RoleAdmin', 'TasksManagers', 'Guest']) AS r;
 
--- The external login providers Startup registers at start ("{Provider}IsActive", "{Provider}Id",
--- "{Provider}Secret"), read by name with plain SQL.
-CREATE TABLE "Settings" (
-    "Name" text NOT NULL,
-    "Value" text,
-    CONSTRAINT "PK_Settings" PRIMARY KEY ("Name")
-);
+-- Startup reads the external login providers ("{Provider}IsActive", "{Provider}Id",
+-- "{Provider}Secret") by name from "Settings"; the portal settings page stores them as rows of
+-- ApplicationSettings under the same names.
+CREATE VIEW "Settings" AS
+SELECT "SettingName" AS "Name", "SettingValue" AS "Value" FROM "ApplicationSettings";
 
 -- snake_case twins that the respondent data managers (Data/Respondents, Data/RespondentsExtendedAnswers)
 -- write through: simple views, so PostgreSQL inserts and updates the tables beneath them.

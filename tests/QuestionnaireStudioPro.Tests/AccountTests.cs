@@ -264,7 +264,7 @@ namespace QuestionnaireStudioPro.Tests
         {
             foreach (var (name, value) in new[] { ("GoogleIsActive", "True"), ("GoogleId", "google-client"), ("GoogleSecret", "google-secret") })
             {
-                _program.Sql("INSERT INTO \"Settings\" (\"Name\", \"Value\") VALUES (@name, @value)", ("@name", name), ("@value", value));
+                _program.Sql("INSERT INTO \"ApplicationSettings\" (\"SettingName\", \"SettingValue\", \"LastModifiedByUserId\", \"LastModifiedDate\") VALUES (@name, @value, @user, now())", ("@name", name), ("@value", value), ("@user", Guid.Empty));
             }
             try
             {
@@ -278,7 +278,7 @@ namespace QuestionnaireStudioPro.Tests
             }
             finally
             {
-                _program.Sql("DELETE FROM \"Settings\" WHERE \"Name\" LIKE 'Google%'");
+                _program.Sql("DELETE FROM \"ApplicationSettings\" WHERE \"SettingName\" LIKE 'Google%'");
             }
         }
 
