@@ -1,6 +1,8 @@
 #!/bin/bash
 # Starts the application on http://127.0.0.1:${PORT:-5000}: starts PostgreSQL if it is not running,
-# creates the database and applies the schema when the database is empty, then runs the app.
+# creates the database and applies the schema when the database is empty, starts the directory
+# server and the stand-ins the jobs call (AI chat on :5081, version service on :5082, address
+# suggestions on :5075), then runs the app.
 set -e
 root="$(cd "$(dirname "$0")" && pwd)"
 bash "$root/.ci/postgres.sh"
@@ -14,5 +16,10 @@ if [ "$($psql -d $database -c "SELECT count(*) FROM information_schema.tables WH
     $psql -d $database -f "$root/002_QuestionnaireStudioPro/Database/Schema.sql" >/dev/null
     $psql -d $database -f "$root/002_QuestionnaireStudioPro/Database/Setup.sql" >/dev/null
 fi
+bash "$root/.ci/slapd.sh"
+for standin in AiChatService VersionService DaDataSuggestService; do
+    dotnet build -v q "$root/stubs/$standin" >/dev/null
+    (cd "$root/stubs/$standin" && nohup dotnet run --no-build > "/tmp/$standin.log" 2>&1 &)
+done
 cd "$root/002_QuestionnaireStudioPro"
 exec dotnet run -- --urls "http://127.0.0.1:${PORT:-5000}"
