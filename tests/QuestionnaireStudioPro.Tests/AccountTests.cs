@@ -264,7 +264,7 @@ namespace QuestionnaireStudioPro.Tests
         {
             foreach (var (name, value) in new[] { ("GoogleIsActive", "True"), ("GoogleId", "google-client"), ("GoogleSecret", "google-secret") })
             {
-                _program.Sql("INSERT INTO \"ApplicationSettings\" (\"SettingName\", \"SettingValue\", \"LastModifiedByUserId\", \"LastModifiedDate\") VALUES (@name, @value, @user, now())", ("@name", name), ("@value", value), ("@user", Guid.Empty));
+                _program.Sql("INSERT INTO \"ApplicationSettings\" (\"SettingName\", \"SettingValue\", \"LastModifiedByUserId\", \"LastModifiedDate\") VALUES (@name, @value, @user, now()) ON CONFLICT (\"SettingName\") DO UPDATE SET \"SettingValue\" = EXCLUDED.\"SettingValue\"", ("@name", name), ("@value", value), ("@user", Guid.Empty));
             }
             try
             {
