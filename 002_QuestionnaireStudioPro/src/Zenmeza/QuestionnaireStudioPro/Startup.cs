@@ -1057,8 +1057,6 @@ namespace Zenmeza.QuestionnaireStudioPro
             services.AddScoped<QuartzService>();
             services.AddScoped<JobsManager>();
             
-            // The scheduler is bound to the process-wide repository, where QuartzService looks it up.
-            services.AddSingleton<Quartz.Spi.ISchedulerRepository>(Quartz.Impl.SchedulerRepository.Instance);
             services.AddQuartz(config =>
             {
                 config.SchedulerId = "ZenmezaQuestionnairesScheduler";
@@ -1128,7 +1126,7 @@ namespace Zenmeza.QuestionnaireStudioPro
                     var dbContext = serviceScope.ServiceProvider.GetRequiredService<ApplicationDbContext>();
                     dbContext.Database.Migrate();
                     
-                    dbContext.RunJobsAsync();
+                    dbContext.RunJobsAsync(app.ApplicationServices.GetRequiredService<ISchedulerFactory>());
                 }
 
                 

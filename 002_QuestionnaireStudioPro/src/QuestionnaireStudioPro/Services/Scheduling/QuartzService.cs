@@ -9,18 +9,23 @@ namespace QuestionnaireStudioPro.Services.Scheduling
 {
     public class QuartzService
     {
-        private readonly StdSchedulerFactory schedulerFactory;
+        private readonly ISchedulerFactory schedulerFactory;
         public const string SchedulerId = "ZenmezaQuestionnairesScheduler";
 
 
-        public QuartzService()
+        /// <summary>
+        /// The factory is the one AddQuartz registers: it holds the schedulers it makes, so a new
+        /// StdSchedulerFactory would not see them.
+        /// </summary>
+        public QuartzService(ISchedulerFactory schedulerFactory)
         {
-            schedulerFactory = new StdSchedulerFactory();
+            this.schedulerFactory = schedulerFactory;
         }
 
         /// <summary>
-        /// Returns null when no scheduler with this instance id has been created; no caller checks
-        /// for that before using the result.
+        /// When no scheduler with this instance id has been created yet (the hosted service makes
+        /// it only once the application has started), the factory makes it now; the hosted
+        /// service then starts that same scheduler.
         /// </summary>
         private async Task<IScheduler?> GetSchedulerAsync()
         {
@@ -28,7 +33,7 @@ namespace QuestionnaireStudioPro.Services.Scheduling
             IScheduler? scheduler = null;
 
             // Пытаемся найти планировщик по идентификатору экземпляра
-            scheduler = schedulers.FirstOrDefault(x => x.SchedulerInstanceId == SchedulerId);
+            scheduler = schedulers.FirstOrDefault(x => x.SchedulerInstanceId == SchedulerId) ?? await schedulerFactory.GetScheduler();
           
 
             return scheduler;

@@ -149,13 +149,13 @@ namespace QuestionnaireStudioPro.Services.Scheduling
 
 
         /// <summary>
-        /// async void: the caller cannot await it, and an exception thrown after the first await
-        /// cannot be caught by the caller.
+        /// Schedules the enabled jobs. The caller does not await it; a failure (for one, the
+        /// scheduler shutting down meanwhile) ends the returned task, not the process.
         /// </summary>
-        public static async void RunJobsAsync(this ApplicationDbContext dbContext)
+        public static async Task RunJobsAsync(this ApplicationDbContext dbContext, ISchedulerFactory schedulerFactory)
         {
             var jobsToRun = dbContext.CronJobs.ToList();
-            var quartzService = new QuartzService();
+            var quartzService = new QuartzService(schedulerFactory);
 
             foreach (var job in jobsToRun)
             {
