@@ -10,8 +10,8 @@ namespace QuestionnaireStudioPro.Models.UserTaskViewModels
     {
         public int? TimespanId { get; set; }
 
-        public DateTime? StardDate { get; set; }
+        public DateTime StardDate { get; set; }
 
-        public DateTime? EndDate { get; set; }
+        public DateTime EndDate { get; set; }
     }
 }

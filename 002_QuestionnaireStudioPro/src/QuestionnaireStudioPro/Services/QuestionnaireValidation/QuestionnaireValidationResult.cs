@@ -43,6 +43,16 @@ namespace QuestionnaireStudioPro.Services.QuestionnaireValidation
 		}
 
 		/// <summary>
+		/// Every message of the result: errors, warnings, then each question's errors with its page
+		/// and number.
+		/// </summary>
+		public IEnumerable<string> GetMessages()
+		{
+			return Errors.Concat(Warnings)
+			             .Concat(Questions.SelectMany(q => q.Errors.Select(e => $"{q.Page}.{q.Number}: {e}")));
+		}
+
+		/// <summary>
 		/// Lists start empty so Successed never meets null unless a setter assigns it.
 		/// </summary>
 		public QuestionnaireValidationResult()

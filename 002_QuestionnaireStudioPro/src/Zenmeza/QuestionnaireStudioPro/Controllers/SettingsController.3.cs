@@ -269,7 +269,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                     if (int.Parse(status) == (int)QuestionnaireStatus.Published)
                     {
-                        var validationResult = questionnaireValidator.Validate(await questionnaireProvider.GetPublishedQuestionnaire(Guid.Parse(questionnaireId)), qautocorrect: false);
+                        var validationResult = await questionnaireValidator.Validate(Guid.Parse(questionnaireId));
                         foreach (var error in validationResult.GetMessages())
                         {
                             Log.Information($"{nameof(Zenmeza.QuestionnaireStudioPro.Controllers.SettingsController.ChangeStatus)}:{error}");
@@ -341,10 +341,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 var questionnaireId = GetQuestionnaireId();
                 var payload = JsonConvert.DeserializeObject<dynamic>(Request.Form["payload"]);
                 var _questionnaire = _context.Questionnaires.FirstOrDefault(q => q.Id == questionnaireId);
-                var settings = _context.QuestionnairePresentationSettings.FirstOrDefault(t => t.QuestionnaireId == questionnaireId);
+                var settings = _context.QuestionnairePresentationSettings.FirstOrDefault(t => t.Id == questionnaireId);
                 var _logoEditState = int.Parse(Request.Form["logoEditState"]);
 
-                await ProcessLogoImg(QPS, $"{_hostingEnvironment.WebRootPath}\\Static\\Logos\\");
+                await ProcessLogoImg(QPS, $"{hostingEnvironment.WebRootPath}\\Static\\Logos\\");
 
                 if (_logoEditState == 1)
 
@@ -361,7 +361,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                 await ProcessWatermarkImg(QPS,
                                           double.Parse(payload.WatermarkOpacity.ToString()),
-                                          $"{_hostingEnvironment.WebRootPath}\\Static\\Watermarks\\");
+                                          $"{hostingEnvironment.WebRootPath}\\Static\\Watermarks\\");
 
                 if (_watermarleditstate == 1)
                 {

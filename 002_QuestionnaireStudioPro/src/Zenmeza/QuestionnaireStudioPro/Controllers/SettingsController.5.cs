@@ -171,8 +171,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         {
                             result.Add(new
                             {
-                                value1 = x.QuestionFromId,
-                                value2 = x.QuestionToId,
+                                value1 = x.BeginInterval,
+                                value2 = x.EndInterval,
                                 value3 = x.OrderId,
                                 value4 = true
                             });

@@ -54,9 +54,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         var oo = new
                         {
                             Id = intervalQuestionsFrom.IndexOf(interval) + 1,
-                            Question = interval.QuestionFromOrderId,
-                            defFrom = interval.QuestionFromOrderId,
-                            defTo = interval.QuestionToOrderId,
+                            Question = interval.BeginInterval,
+                            defFrom = interval.BeginInterval,
+                            defTo = interval.EndInterval,
                             Ids = interval.Id,
                             Checked = false,
                         };
@@ -207,7 +207,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 var models = modelid != "undefined" ? _context.QuestionnaireNameUrls.AsEnumerable().Where(w => w.Id.ToString() != modelid) : _context.QuestionnaireNameUrls.AsEnumerable();
 
                 Response.StatusCode = StatusCodes.Status200OK;
-                return models.All(w => w.NameUrl != url);
+                return models.All(w => w.Url != url);
             }
             catch (Exception e)
             {

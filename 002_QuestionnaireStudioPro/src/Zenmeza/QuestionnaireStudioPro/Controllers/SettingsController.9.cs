@@ -46,13 +46,13 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     // can still be moved to another state even after its questions stop
                     // validating.
                     if (!validation.Successed && entity.Status != 1)
-                        return RedirectToAction(nameof(Preview), new { type = "preview", qId = entity.Type, qstId = id });
+                        return RedirectToAction("Preview", "Preview", new { questionnaireType = entity.Type, questionnaireId = id });
 
                     // The licence checks only block "publish". Moving to preview or to retired is
                     // allowed without an active licence.
                     if (!licenseValidator.CanActivateQuestionnaire() || !licenseValidator.IsLicenseActive())
                         if (status == "publish")
-                            return RedirectToAction(nameof(Preview), new { type = "preview", qId = entity.Type, qstId = id });
+                            return RedirectToAction("Preview", "Preview", new { questionnaireType = entity.Type, questionnaireId = id });
 
                     // These values are kept so the status change can be undone if building the
                     // views fails on a DynRelationTable error.
@@ -161,8 +161,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                                     await _context.SaveChangesAsync();
 
-                                    return RedirectToAction(nameof(Preview), new { type = "preview", qId = entity.Type,
-                                                qstId = id, needverification = true });
+                                    return RedirectToAction("Preview", "Preview", new { questionnaireType = entity.Type,
+                                                questionnaireId = id, needverification = true });
                                 }
                                 else
                                 {
@@ -217,7 +217,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                 // Unlike the publish path, this error does not restore the earlier
                                 // status, so the new status stays saved.
                                 if (outExp is PostgresException && outExp.Message.Contains("DynRelationTable"))
-                                    return RedirectToAction(nameof(Preview), new { type = "preview", qId = entity.Type, qstId = id });
+                                    return RedirectToAction("Preview", "Preview", new { questionnaireType = entity.Type, questionnaireId = id });
                                 else
                                 {
                                     Log.Logger.Error(outExp, outExp.Message);
@@ -253,7 +253,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     // The provider's cached copy is cleared only on paths that reach this line.
                     // The early error returns leave it in place.
                     provider.ClearQuestionnaire(entity.Id);
-                    return RedirectToAction(nameof(Preview), new { type = "preview", qId = entity.Type, qstId = id });
+                    return RedirectToAction("Preview", "Preview", new { questionnaireType = entity.Type, questionnaireId = id });
                 }
 
                 // An unknown or unparsable id falls through to the questionnaire index. The lookup

@@ -94,7 +94,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
         private Task<ApplicationUser> GetCurrentUserAsync()
         {
-            return UserHttpContextAccessor.CurrentUserAsync;
+            return userManager.GetUserAsync(HttpContext.User);
         }
 
         private Questionnaire GetQuestionnaire(string questionnaireId)

@@ -28,5 +28,19 @@ namespace Zenmeza.QuestionnaireStudioPro.Infrastructure
             using var stream = new FileStream(fullPath, FileMode.Create);
             await file.CopyToAsync(stream);
         }
+
+        /// <summary>
+        /// Saves data already read into a stream (e.g. a resized picture) under the same rule.
+        /// </summary>
+        public static async Task SaveAsAsync(this Stream data, string path, string rootPath)
+        {
+            var fullPath = Path.GetFullPath(path);
+            if (!new FileValidator(fullPath, Path.GetFullPath(rootPath)).IsBasePathRoot())
+                throw new InvalidOperationException($"The file path {path} is outside the web root.");
+
+            TryCreateDirectory(Path.GetDirectoryName(fullPath));
+            using var stream = new FileStream(fullPath, FileMode.Create);
+            await data.CopyToAsync(stream);
+        }
     }
 }

@@ -20,6 +20,21 @@ namespace Zenmeza.QuestionnaireStudioPro.Infrastructure
         /// </summary>
         public static readonly TimeSpan EditLockPeriod = TimeSpan.FromMinutes(10);
 
+        /// <summary>
+        /// Texts (localizer keys) of the notification a user gets when a questionnaire is shared
+        /// with him: the subject by access level, then the body, which names the sharing user,
+        /// and its ending by access level.
+        /// </summary>
+        public const string CreateAssessmentsNotificationViewPermisionSubject = "A questionnaire was shared with you for viewing:";
+        public const string CreateAssessmentsNotificationFullPermisionSubject = "A questionnaire was shared with you for expert review:";
+        public const string CreateAssessmentsNotificationEditPermisionSubject = "A questionnaire was shared with you for editing:";
+        public const string CreateAssessmentsNotificationAnalyticPermisionSubject = "A questionnaire was shared with you for analysis:";
+        public const string YouHaveBeenGivenEditPermisionBody = "You have been given access by ";
+        public const string YouHaveBeenGivenViewPermisionBody2 = " to view the questionnaire";
+        public const string YouHaveBeenGivenFullPermisionBody2 = " to review the answers of the questionnaire";
+        public const string YouHaveBeenGivenEditPermisionBody2 = " to edit the questionnaire";
+        public const string YouHaveBeenGivenAnalyticPermisionBody2 = " to analyse the answers of the questionnaire";
+
         private readonly QuestionnaireProvider _questionnaireProvider;
 
         public UnSharedHelper(QuestionnaireProvider questionnaireProvider)

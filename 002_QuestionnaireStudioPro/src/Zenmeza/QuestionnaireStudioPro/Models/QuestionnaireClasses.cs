@@ -26,10 +26,22 @@ namespace Zenmeza.QuestionnaireStudioPro.Models
         public string LastUserId { get; set; }
         public string LastUserName { get; set; }
         public DateTime LastUserEditTime { get; set; }
-        public DateTime PublishedDate { get; set; }
+        public DateTime? PublishedDate { get; set; }
         public string LogoFileName { get; set; }
         public int Status { get; set; }
         public int RoleAssigmentMoment { get; set; }
+        /// <summary>
+        /// Basic settings: whether the number of viewings is limited and to how many, how and when
+        /// the results are refreshed, the e-mail template, how test results are shown, and whether
+        /// the respondent may go back to a question.
+        /// </summary>
+        public bool LimitationViewing { get; set; }
+        public int LimitationCount { get; set; }
+        public string RefreshType { get; set; }
+        public DateTime? RefreshDate { get; set; }
+        public string EmailTemplate { get; set; }
+        public string TestResultType { get; set; }
+        public bool IsBackToQuestion { get; set; }
         public virtual CronJob CronJob { get; set; }
         public virtual List<Question> Questions { get; set; }
         public virtual List<QuestionnaireAuthors> QuestionnaireAuthors { get; set; }
@@ -99,6 +111,16 @@ namespace Zenmeza.QuestionnaireStudioPro.Models
         public virtual Questionnaire Questionnaire { get; set; }
         public string IdentityRoleId { get; set; }
         public virtual Microsoft.AspNetCore.Identity.IdentityRole IdentityRole { get; set; }
+        /// <summary>
+        /// What the role may do with the questionnaire; QuestionnaireEmail, when set, names the
+        /// single respondent this access row was made for.
+        /// </summary>
+        public bool AllAccess { get; set; }
+        public bool CanEdit { get; set; }
+        public bool CanExport { get; set; }
+        public bool CanViewAnswer { get; set; }
+        public bool CanViewLogs { get; set; }
+        public string QuestionnaireEmail { get; set; }
     }
 
     /// <summary>

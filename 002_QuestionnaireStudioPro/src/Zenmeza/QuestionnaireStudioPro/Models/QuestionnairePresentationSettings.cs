@@ -58,5 +58,26 @@ namespace Zenmeza.QuestionnaireStudioPro.Models
         /// </summary>
         public TimeSpan? QuestionnaireTime { get; set; }
         public bool IsShowPageCount { get; set; }
+        /// <summary>
+        /// How often test results are refreshed, also kept in hours.
+        /// </summary>
+        public TimeSpan TestResultRefreshPeriod { get; set; }
+        public TimeSpan TestResultRefreshInterval { get; set; }
+        public double TestResultRefreshPeriodInHours { get; set; }
+        public double TestResultRefreshIntervalInHours { get; set; }
+        /// <summary>
+        /// Logo and watermark as the display settings page sends them: an uploaded picture (a data
+        /// URL, emptied once saved), the saved file's name and how it was chosen.
+        /// </summary>
+        public string LogoPreview { get; set; }
+        public string LogoLink { get; set; }
+        public string ImageUploadType { get; set; }
+        public string WatermarkImage { get; set; }
+        public string WatermarkImageUpload { get; set; }
+        public string WatermarkLink { get; set; }
+        /// <summary>
+        /// Whether the respondents' actions are logged; follows the access role's CanViewLogs.
+        /// </summary>
+        public bool LogActions { get; set; }
     }
 }
