@@ -182,6 +182,13 @@ CREATE TABLE "NewsCategories" (
 );
 
 
+CREATE TABLE "Organisation" (
+    "Id" serial NOT NULL,
+    "Name" text,
+    CONSTRAINT "PK_Organisation" PRIMARY KEY ("Id")
+);
+
+
 CREATE TABLE "PageTeamplates" (
     "Id" serial NOT NULL,
     "Name" text,
@@ -206,10 +213,18 @@ CREATE TABLE "Questionnaires" (
     "LastUserId" text,
     "LastUserName" text,
     "LastUserEditTime" timestamp without time zone NOT NULL,
-    "PublishedDate" timestamp without time zone NOT NULL,
+    "PublishedDate" timestamp without time zone,
     "LogoFileName" text,
     "Status" integer NOT NULL,
     "RoleAssigmentMoment" integer NOT NULL DEFAULT 0,
+    "LimitationViewing" boolean NOT NULL,
+    "LimitationCount" integer NOT NULL,
+    "RefreshType" text,
+    "RefreshDate" timestamp without time zone,
+    "EmailTemplate" text,
+    "TestResultType" text,
+    "IsBackToQuestion" boolean NOT NULL,
+    "Skin" text,
     "Description" text,
     "CreationDate" timestamp without time zone NOT NULL,
     "PhoneSignature" boolean NOT NULL,
@@ -360,6 +375,12 @@ CREATE TABLE "QuestionnaireAccessRoles" (
     "Id" serial NOT NULL,
     "QuestionnaireId" uuid NOT NULL,
     "IdentityRoleId" text,
+    "AllAccess" boolean NOT NULL,
+    "CanEdit" boolean NOT NULL,
+    "CanExport" boolean NOT NULL,
+    "CanViewAnswer" boolean NOT NULL,
+    "CanViewLogs" boolean NOT NULL,
+    "QuestionnaireEmail" text,
     CONSTRAINT "PK_QuestionnaireAccessRoles" PRIMARY KEY ("Id"),
     CONSTRAINT "FK_QuestionnaireAccessRoles_AspNetRoles_IdentityRoleId" FOREIGN KEY ("IdentityRoleId") REFERENCES "AspNetRoles" ("Id") ON DELETE CASCADE,
     CONSTRAINT "FK_QuestionnaireAccessRoles_Questionnaires_QuestionnaireId" FOREIGN KEY ("QuestionnaireId") REFERENCES "Questionnaires" ("Id") ON DELETE CASCADE
@@ -454,6 +475,17 @@ CREATE TABLE "QuestionnairePresentationSettings" (
     "FinalPageSetting" integer,
     "QuestionnaireTime" interval,
     "IsShowPageCount" boolean NOT NULL,
+    "TestResultRefreshPeriod" interval NOT NULL,
+    "TestResultRefreshInterval" interval NOT NULL,
+    "TestResultRefreshPeriodInHours" double precision NOT NULL,
+    "TestResultRefreshIntervalInHours" double precision NOT NULL,
+    "LogoPreview" text,
+    "LogoLink" text,
+    "ImageUploadType" text,
+    "WatermarkImage" text,
+    "WatermarkImageUpload" text,
+    "WatermarkLink" text,
+    "LogActions" boolean NOT NULL,
     CONSTRAINT "PK_QuestionnairePresentationSettings" PRIMARY KEY ("Id"),
     CONSTRAINT "FK_QuestionnairePresentationSettings_Questionnaires_Id" FOREIGN KEY ("Id") REFERENCES "Questionnaires" ("Id") ON DELETE CASCADE
 );
@@ -469,6 +501,49 @@ CREATE TABLE "QuestionnaireRestrictionsSettings" (
     "Password" text,
     "CapchaEnabled" boolean NOT NULL,
     "Countdown" integer NOT NULL,
+    "DailyLimitation" boolean NOT NULL,
+    "DailyLimitationCount" integer NOT NULL,
+    "DailyLimitationTime" text,
+    "WeeklyLimitation" boolean NOT NULL,
+    "WeeklyLimitationCount" integer NOT NULL,
+    "MonthlyLimitation" boolean NOT NULL,
+    "MonthlyLimitationCount" integer NOT NULL,
+    "SubmittingMaxAttemps" boolean NOT NULL,
+    "SubmittingMaxAttempsCount" integer NOT NULL,
+    "SubmittingMaxAttemptsPauseDays" integer NOT NULL,
+    "SubmittingMaxAttemptsPauseHours" integer NOT NULL,
+    "SubmittingMaxAttemptsPauseMinutes" integer NOT NULL,
+    "SubmittingBlockPeriods" boolean NOT NULL,
+    "SubmittingBlockPeriodsCount" integer NOT NULL,
+    "SubmittingBlockPeriodsAction" text,
+    "SubmittingBlockPeriodsPauseDays" integer NOT NULL,
+    "SubmittingBlockPeriodsPauseHours" integer NOT NULL,
+    "SubmittingBlockPeriodsPauseMinutes" integer NOT NULL,
+    "SubmissionTime" text,
+    "ResponseDuplicateType" text,
+    "ResponseDuplicateAction" text,
+    "ResponseDuplicateStage" text,
+    "ResponseDuplicateAnswer" boolean NOT NULL,
+    "ResponseDuplicateAnswerPatterns" text,
+    "ResponseCheckStage" text,
+    "ResponseCheckAnswer" boolean NOT NULL,
+    "ResponseCheckAction" text,
+    "ResponseCheckAnswerPatterns" text,
+    "ResponseRetakingAction" text,
+    "ResponseRetakingCount" integer NOT NULL,
+    "ResponseRetakingActionDay" boolean NOT NULL,
+    "ResponseRetakingActionWeek" boolean NOT NULL,
+    "ResponseRetakingActionMonth" boolean NOT NULL,
+    "AttachmentExtensionLimitation" boolean NOT NULL,
+    "AttachmentExtensionLimitationAction" text,
+    "AttachmentExtensionLimitationPatterns" text,
+    "AttachmentOversizedLimitation" boolean NOT NULL,
+    "AttachmentOversizedLimitationAction" text,
+    "PrivacyConditionRequired" boolean NOT NULL,
+    "PrivacyConditionStage" text,
+    "PrivacyConditionLink" text,
+    "PrivacyConditionLinkDescription" text,
+    "PrivacyConditionHtmlPermanentText" text,
     CONSTRAINT "PK_QuestionnaireRestrictionsSettings" PRIMARY KEY ("Id"),
     CONSTRAINT "FK_QuestionnaireRestrictionsSettings_Questionnaires_Id" FOREIGN KEY ("Id") REFERENCES "Questionnaires" ("Id") ON DELETE CASCADE
 );
@@ -543,6 +618,13 @@ CREATE TABLE "Questions" (
     "SpreadsheetColumnsCount" integer NOT NULL,
     "Skin" text,
     "ManualExpertise" boolean NOT NULL,
+    "Randomization" boolean,
+    "QuestionViewMode" text,
+    "Bookmarked" boolean NOT NULL,
+    "MinChecked" integer NOT NULL,
+    "MaxChecked" integer NOT NULL,
+    "Hide_Answer_Option_When_Textbox_Empty" boolean,
+    "Hide_Answer_Option_When_Textbox_Empty_Ids" text,
     CONSTRAINT "PK_Questions" PRIMARY KEY ("Id"),
     CONSTRAINT "FK_Questions_Questionnaires_QuestionnaireId" FOREIGN KEY ("QuestionnaireId") REFERENCES "Questionnaires" ("Id") ON DELETE CASCADE
 );
@@ -637,7 +719,9 @@ CREATE TABLE "AnswerOptions" (
     "OrderId" integer NOT NULL,
     "Message" text,
     "TableWrongMessage" text,
+    "NextQuestionId" uuid,
     CONSTRAINT "PK_AnswerOptions" PRIMARY KEY ("Id"),
+    CONSTRAINT "FK_AnswerOptions_Questions_NextQuestionId" FOREIGN KEY ("NextQuestionId") REFERENCES "Questions" ("Id"),
     CONSTRAINT "FK_AnswerOptions_Questions_QuestionId" FOREIGN KEY ("QuestionId") REFERENCES "Questions" ("Id") ON DELETE CASCADE
 );
 
@@ -672,6 +756,15 @@ CREATE TABLE "Logic" (
     CONSTRAINT "PK_Logic" PRIMARY KEY ("Id"),
     CONSTRAINT "AK_Logic_ActionWhen_QuestionId_EvaluatedAnswer_EvaluatedValue_~" UNIQUE ("ActionWhen", "QuestionId", "EvaluatedAnswer", "EvaluatedValue", "Operation"),
     CONSTRAINT "FK_Logic_Questions_QuestionId" FOREIGN KEY ("QuestionId") REFERENCES "Questions" ("Id") ON DELETE CASCADE
+);
+
+
+CREATE TABLE "MatrixQuestion" (
+    "Id" uuid NOT NULL,
+    "QuestionId" uuid NOT NULL,
+    "MatrixQuestionViewType" text,
+    CONSTRAINT "PK_MatrixQuestion" PRIMARY KEY ("Id"),
+    CONSTRAINT "FK_MatrixQuestion_Questions_QuestionId" FOREIGN KEY ("QuestionId") REFERENCES "Questions" ("Id") ON DELETE CASCADE
 );
 
 
@@ -740,6 +833,9 @@ CREATE TABLE "RespondentQuestions" (
     "QuestionId" uuid NOT NULL,
     "Position" integer NOT NULL,
     "QuestionWasShown" boolean NOT NULL,
+    "QuestionnaireId" uuid NOT NULL,
+    "RandomOrder" smallint NOT NULL,
+    "Sid" integer NOT NULL,
     CONSTRAINT "PK_RespondentQuestions" PRIMARY KEY ("Id"),
     CONSTRAINT "FK_RespondentQuestions_Questions_QuestionId" FOREIGN KEY ("QuestionId") REFERENCES "Questions" ("Id") ON DELETE CASCADE,
     CONSTRAINT "FK_RespondentQuestions_Respondents_RespondentId" FOREIGN KEY ("RespondentId") REFERENCES "Respondents" ("Id") ON DELETE CASCADE
@@ -756,13 +852,6 @@ CREATE TABLE "RespondentSpreadsheetAnswers" (
     CONSTRAINT "PK_RespondentSpreadsheetAnswers" PRIMARY KEY ("Id"),
     CONSTRAINT "FK_RespondentSpreadsheetAnswers_Questions_QuestionId" FOREIGN KEY ("QuestionId") REFERENCES "Questions" ("Id") ON DELETE CASCADE,
     CONSTRAINT "FK_RespondentSpreadsheetAnswers_Respondents_RespondentId" FOREIGN KEY ("RespondentId") REFERENCES "Respondents" ("Id") ON DELETE CASCADE
-);
-
-
-CREATE TABLE "Organisation" (
-    "Id" serial NOT NULL,
-    "Name" text,
-    CONSTRAINT "PK_Organisation" PRIMARY KEY ("Id")
 );
 
 
@@ -1025,6 +1114,9 @@ CREATE INDEX "IX_AllowFileTypesInQuestions_CustomFileFormatsId" ON "AllowFileTyp
 CREATE INDEX "IX_AnswerOptionFiles_AnswerOptionId" ON "AnswerOptionFiles" ("AnswerOptionId");
 
 
+CREATE INDEX "IX_AnswerOptions_NextQuestionId" ON "AnswerOptions" ("NextQuestionId");
+
+
 CREATE INDEX "IX_AnswerOptions_QuestionId" ON "AnswerOptions" ("QuestionId");
 
 
@@ -1083,6 +1175,9 @@ CREATE INDEX "IX_ExtendedQuestions_ParentQuestionId" ON "ExtendedQuestions" ("Pa
 
 
 CREATE INDEX "IX_Logic_QuestionId" ON "Logic" ("QuestionId");
+
+
+CREATE INDEX "IX_MatrixQuestion_QuestionId" ON "MatrixQuestion" ("QuestionId");
 
 
 CREATE INDEX "IX_NewsDocuments_NewsId" ON "NewsDocuments" ("NewsId");

@@ -34,8 +34,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
             var line = current.Any(line =>
                         line.QuestionId == logic.QuestionId &&
-                        line.Condition == logic.Condition &&
-                        line.Value == logic.Value);
+                        line.Operation == logic.Operation &&
+                        line.EvaluatedValue == logic.EvaluatedValue);
 
             return !line;
         }
@@ -87,7 +87,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         [Route("/constructor/{type}/{questionnaireId}/{pageId?}")]
         public async Task<IActionResult> Constructor(string questionnaireId, string type, int pageId = 1)
         {
-            var questionnaire = await _context.Questionnaire.FirstOrDefaultAsync(q => q.Id.ToString() == questionnaireId);
+            var questionnaire = await _context.Questionnaires.FirstOrDefaultAsync(q => q.Id.ToString() == questionnaireId);
 
             //Проверка пользователя
             var user = await this.GetCurrentUserAsync();
@@ -172,7 +172,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         private async Task<int> GetMaxOrderId(string questionnaireId, int pageId)
         {
             return await _context.Questions
-                        .Where(q => q.QuestionnaireId.ToString() == questionnaireId && q.Page == pageId)
+                        .Where(q => q.QuestionnaireId.ToString() == questionnaireId && q.PageId == pageId)
                         .MaxAsync(q => (int?)q.OrderId) ?? 0;
         }
 
@@ -195,14 +195,14 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 PageCount = questionnaire.PageCount,
                 Fileformats = _context.CustomFileFormats.ToList(),
                 OrderId = maxOrderId + 1,
-                Platforms = await _context.LinksToQuestionnaire
+                Platforms = await _context.QuestionnaireNameUrls
                                 .Where(x => x.QuestionnaireId == questionnaire.Id)
                                 .ToListAsync()
             };
 
             ViewBag.Pageindex = viewModel.CurrentPage;
 
-            ViewBag.SurveyList = new SelectList(_context.Questionnaire, "Id", "Title");
+            ViewBag.SurveyList = new SelectList(_context.Questionnaires, "Id", "Title");
 
             return View("Constructor", viewModel);
         }
@@ -234,7 +234,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             await UpdateQuestionsAfterPageRemoval(questionnaireId, pageId);
 
             // Уменьшаем количество страниц на 1
-            var questionnaire = _context.Questionnaire.FirstOrDefault(q => q.Id.ToString() == questionnaireId);
+            var questionnaire = _context.Questionnaires.FirstOrDefault(q => q.Id.ToString() == questionnaireId);
             await UpdateQuestionnairePageCount(questionnaire);
 
             // Перезапись логику переходов на страницы после удаления страницы
@@ -261,7 +261,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         {
 
             var questions = await _context.Questions
-                .Where(q => q.QuestionnaireId.ToString() == questionnaireId && q.Page == pageId)
+                .Where(q => q.QuestionnaireId.ToString() == questionnaireId && q.PageId == pageId)
                 .ToListAsync();
 
 
@@ -283,7 +283,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         private async Task RemoveQuestionsOnPage(string questionnaireId, int pageId)
         {
             var questionsToDelete = await _context.Questions
-                .Where(q => q.QuestionnaireId.ToString() == questionnaireId && q.Page == pageId)
+                .Where(q => q.QuestionnaireId.ToString() == questionnaireId && q.PageId == pageId)
                 .ToListAsync();
 
             _context.Questions.RemoveRange(questionsToDelete);
@@ -300,12 +300,12 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         private async Task UpdateQuestionsAfterPageRemoval(string questionnaireId, int pageId)
         {
             var questionsAfterRemove = await _context.Questions
-                .Where(q => q.QuestionnaireId.ToString() == questionnaireId && q.Page > pageId)
+                .Where(q => q.QuestionnaireId.ToString() == questionnaireId && q.PageId > pageId)
                 .ToListAsync();
 
             foreach (var question in questionsAfterRemove)
             {
-                question.Page--;
+                question.PageId--;
             }
 
             await _context.SaveChangesAsync();
@@ -334,7 +334,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 .Where(l => l.QuestionnaireId.ToString() == questionnaireId)
                 .Where(l =>
                     (l.QNext != null && _context.Questions
-                        .Where(q => q.QuestionnaireId.ToString() == questionnaireId && q.Page > pageId + 1)
+                        .Where(q => q.QuestionnaireId.ToString() == questionnaireId && q.PageId > pageId + 1)
                         .Select(q => q.OrderId)
                         .Contains(l.QNext.Value)))
                 .ToListAsync();
@@ -350,6 +350,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             _context.Logic.UpdateRange(logics);
             await _context.SaveChangesAsync();
         }
+
 
 
 
@@ -372,7 +373,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         private async Task<List<Question>> GetQuestionsForPage(string questionnaireId, int pageId)
         {
             return await _context.Questions
-                .Where(q => q.QuestionnaireId.ToString() == questionnaireId && q.Page == pageId)
+                .Where(q => q.QuestionnaireId.ToString() == questionnaireId && q.PageId == pageId)
                 .Include(q => q.AnswerOptions)
                 .Include(q => q.AddedFiles)
                 .ToListAsync();
@@ -426,33 +427,33 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         {
             var initQuestion = new Question
             {
-                Title = question.Title,
+                Text = question.Text,
                 Description = question.Description,
-                Required = question.Required,
+                IsRequired = question.IsRequired,
                 Tags = question.Tags,
-                Page = newPage,
+                PageId = newPage,
                 OrderId = maxIndex,
-                QuestionType = question.QuestionType,
+                Type = question.Type,
                 QuestionnaireId = question.QuestionnaireId,
                 Height = question.Height,
-                NumberRangeMin = question.NumberRangeMin,
-                NumberRangeMax = question.NumberRangeMax,
+                From = question.From,
+                To = question.To,
                 QuestionAutorsList = question.QuestionAutorsList,
             };
 
             var itemEntry = _context.Questions.Add(initQuestion);
             await _context.SaveChangesAsync();
 
-            await CopyAllowedFileTypes(question.Id, itemEntry.Entity.Id, question.QuestionType);
+            await CopyAllowedFileTypes(question.Id, itemEntry.Entity.Id, question.Type);
 
-            var questionFiles = question.AddedFiles.Select(f => new QuestionFile
+            var questionFiles = question.QuestionFiles.Select(f => new QuestionFile
             {
                 Name = f.Name,
                 Path = f.Path,
                 QuestionId = itemEntry.Entity.Id
             }).ToList();
 
-            var answerFiles = await CopyAnswerOptions(question.AnswerOptions, itemEntry.Entity.Id, question.QuestionType);
+            var answerFiles = await CopyAnswerOptions(question.AnswerOptions, itemEntry.Entity.Id, question.Type);
 
             await CopyExtendedQuestions(question.Id, itemEntry.Entity.Id);
 
@@ -473,18 +474,17 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 || oldQuestionId == Guid.Empty || newQuestionId == Guid.Empty)
                 return;
 
-            var allowedFileTypes = await _context.AllowedFileTypes.Where(t => t.QuestionId == oldQuestionId).ToListAsync();
+            var allowedFileTypes = await _context.AllowFileTypesInQuestions.Where(t => t.QuestionId == oldQuestionId).ToListAsync();
             if(allowedFileTypes.Count == 0)
                 return;
 
-            var copiedAllowedFileTypes = allowedFileTypes.Select(t => new AllowedFileType
+            var copiedAllowedFileTypes = allowedFileTypes.Select(t => new AllowFileTypesInQuestion
             {
                 QuestionId = newQuestionId,
-                FileFormatName = t.FileFormatName,
-                MaxFileUpload = t.MaxFileUpload,
+                CustomFileFormatsId = t.CustomFileFormatsId,
             }).ToList();
 
-            await _context.AllowedFileTypes.AddRangeAsync(copiedAllowedFileTypes);
+            await _context.AllowFileTypesInQuestions.AddRangeAsync(copiedAllowedFileTypes);
             await _context.SaveChangesAsync();
         }
 
@@ -505,11 +505,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             {
                 var copiedAnswer = new AnswerOption
                 {
-                    Title = answer.Title,
+                    Text = answer.Text,
                     QuestionId = newQuestionId
                 };
 
-                var entry = _context.Answeroption.Add(copiedAnswer);
+                var entry = _context.AnswerOptions.Add(copiedAnswer);
                 await _context.SaveChangesAsync();
 
                 var copiedFiles = await _context.AnswerOptionFiles.Where(f => f.AnswerOption.Id == answer.Id).ToListAsync();
@@ -539,21 +539,21 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             if (oldQuestionId == Guid.Empty || newQuestionId == Guid.Empty)
                 return;
             
-            var extendedQuestions = await _context.Exquestion.Where(q => q.QuestionId == oldQuestionId).ToListAsync();
+            var extendedQuestions = await _context.ExtendedQuestions.Where(q => q.ParentQuestionId == oldQuestionId).ToListAsync();
             if(extendedQuestions.Count == 0)
                 return;
 
             foreach (var exQuestion in extendedQuestions)
             {
-                var newExQuestion = new Exquestion
+                var newExQuestion = new ExtendedQuestion
                 {
-                    QuestionId = newQuestionId,
-                    Title = exQuestion.Title,
-                    Required = exQuestion.Required,
-                    Condition = exQuestion.Condition,
+                    ParentQuestionId = newQuestionId,
+                    Text = exQuestion.Text,
+                    Type = exQuestion.Type,
+                    OrderId = exQuestion.OrderId,
                 };
 
-                _context.Exquestion.Add(newExQuestion);
+                _context.ExtendedQuestions.Add(newExQuestion);
             }
 
             await _context.SaveChangesAsync();
@@ -586,7 +586,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         [Route("/api/constructor/movepage")]
         public async Task<IActionResult> MovePage(string questionnaireId, int oldIndex, int newIndex)
         {
-            var questionnaire = await _context.Questionnaire.FirstOrDefaultAsync(q => q.Id.ToString() == questionnaireId);
+            var questionnaire = await _context.Questionnaires.FirstOrDefaultAsync(q => q.Id.ToString() == questionnaireId);
 
             //Проверка пользователя
             var user = await this.GetCurrentUserAsync();
@@ -678,7 +678,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             var maxIndex = Math.Max(oldIndex, newIndex);
 
             var questions = await _context.Questions
-                .Where(q => q.QuestionnaireId.ToString() == questionnaireId && q.Page >= minIndex && q.Page <= maxIndex)
+                .Where(q => q.QuestionnaireId.ToString() == questionnaireId && q.PageId >= minIndex && q.PageId <= maxIndex)
                 .ToListAsync();
 
 
@@ -699,7 +699,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         /// <returns>Начальный порядковый номер страницы.</returns>
         private async Task<int> CalculateStartIndex(List<Question> questionsAll, int newIndex)
         {
-            return questionsAll.Count(q => q.Page == newIndex);
+            return questionsAll.Count(q => q.PageId == newIndex);
         }
 
 
@@ -712,8 +712,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         /// <returns>Начальный порядковый номер страницы.</returns>
         private async Task<int> CalculateStartIndexDown(List<Question> questionsAll, int oldIndex, int newIndex)
         {
-            var countBefore = questionsAll.Count(q => q.Page == oldIndex);
-            var countAfter = questionsAll.Count(q => q.Page == newIndex);
+            var countBefore = questionsAll.Count(q => q.PageId == oldIndex);
+            var countAfter = questionsAll.Count(q => q.PageId == newIndex);
 
             return countAfter + countBefore - Math.Min(countBefore, countAfter);
         }
@@ -731,14 +731,14 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         {
             foreach (var question in questionsAll)
             {
-                if (question.Page == newIndex)
+                if (question.PageId == newIndex)
                 {
-                    question.Page = offset < 0 ? question.Page + 1 : question.Page - 1;
+                    question.PageId = offset < 0 ? question.PageId + 1 : question.PageId - 1;
                 }
-                else if (question.Page != oldIndex)
+                else if (question.PageId != oldIndex)
                 {
                     question.OrderId = question.OrderId + startIndex;
-                    question.Page = newIndex;
+                    question.PageId = newIndex;
                     startIndex--;
                 }
             }

@@ -64,7 +64,7 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
 							// Intervals are matched against the OrderIds adjusted above. Only
 							// questions inside some interval are kept, a question in two intervals
 							// is added twice, and no intervals at all gives an empty list.
-							randomOrderedQuestions.AddRange(questions.Where(x => x.OrderId >= randomIntervalQuestion.RandomIntervalStart && x.OrderId <= randomIntervalQuestion.RandomIntervalFinish).OrderBy(x => random.Next()));
+							randomOrderedQuestions.AddRange(questions.Where(x => x.OrderId >= randomIntervalQuestion.BeginInterval && x.OrderId <= randomIntervalQuestion.EndInterval).OrderBy(x => random.Next()));
 						}
 					}
 					// After the shuffle, OrderIds are renumbered 1..n in the new order.

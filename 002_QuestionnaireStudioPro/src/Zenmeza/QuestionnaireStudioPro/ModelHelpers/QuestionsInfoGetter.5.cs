@@ -92,7 +92,7 @@ public partial class QuestionsInfoGetter
             {
                 r.Id,
                 r.Name,
-                Answers = string.Concat(existingExtendedQuestions.Where(a => a.Id == r.Id).Select(a => a.AnswerValue))
+                Answers = string.Concat(existingExtendedQuestions.Where(a => a.RecordId == r.Id).Select(a => a.AnswerValue))
             }).ToList()
         };
     }

@@ -175,7 +175,7 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
         public async Task<List<Object>> GetQuestionsInfoPageMode(Guid questionnaireId, int pageId, int respondentId = 0)
         {
             List<Question> Questions = await _context.Questions
-                                        .Where(q => q.QuestionnaireId == questionnaireId && q.PageIndicator == pageId)
+                                        .Where(q => q.QuestionnaireId == questionnaireId && q.PageId == pageId)
                                         .Include(q => q.AnswerOptions).ThenInclude(q => q.NextQuestion)
                                             .ThenInclude(q => q.AnswerOptions)
                                              .ThenInclude(q => q.NextQuestion)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
 using QuestionnaireStudioPro.Infrastructure.Extensions;
 using QuestionnaireStudioPro.Models;
@@ -31,6 +32,12 @@ namespace Zenmeza.QuestionnaireStudioPro.Models
         public string Message { get; set; }
 
         public string TableWrongMessage { get; set; }
+        /// <summary>
+        /// The question the passing goes on to when this option is chosen.
+        /// </summary>
+        public Guid? NextQuestionId { get; set; }
+        [ForeignKey(nameof(NextQuestionId))]
+        public virtual Question NextQuestion { get; set; }
         
         public virtual List<AnswerOptionFile> AnswerOptionFiles { get; set; }
 

@@ -151,6 +151,34 @@ namespace Zenmeza.QuestionnaireStudioPro.Models
 
         public bool ManualExpertise { get; set; }
 
+        /// <summary>
+        /// Passing settings read by the question data for the page: whether the options are
+        /// shuffled, which questions are shown (all, viewed or not yet viewed) and whether this one
+        /// is bookmarked, the checked-option limits, and whether options are hidden while the
+        /// listed text boxes are empty.
+        /// </summary>
+        public bool? Randomization { get; set; }
+
+        public string QuestionViewMode { get; set; }
+
+        public bool Bookmarked { get; set; }
+
+        public int MinChecked { get; set; }
+
+        public int MaxChecked { get; set; }
+
+        public bool? Hide_Answer_Option_When_Textbox_Empty { get; set; }
+
+        public string Hide_Answer_Option_When_Textbox_Empty_Ids { get; set; }
+
+        /// <summary>
+        /// The question's position in one respondent's passing; set while the passing is built.
+        /// </summary>
+        [NotMapped]
+        public int RespondentQuestionSid { get; set; }
+
+        public virtual List<MatrixQuestion> MatrixQuestions { get; set; }
+
         public virtual List<RespondentSpreadsheetAnswer> RespondentSpreadsheetAnswers { get; set; }
 
         public virtual List<AnswerOption> AnswerOptions { get; set; }

@@ -42,6 +42,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Models
         public string EmailTemplate { get; set; }
         public string TestResultType { get; set; }
         public bool IsBackToQuestion { get; set; }
+        /// <summary>
+        /// The look of the questionnaire's rating questions.
+        /// </summary>
+        public string Skin { get; set; }
         public virtual CronJob CronJob { get; set; }
         public virtual List<Question> Questions { get; set; }
         public virtual List<QuestionnaireAuthors> QuestionnaireAuthors { get; set; }

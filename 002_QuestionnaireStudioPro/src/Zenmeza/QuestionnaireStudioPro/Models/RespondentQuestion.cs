@@ -20,5 +20,15 @@ namespace Zenmeza.QuestionnaireStudioPro.Models
         public int Position { get; set; }
 
         public bool QuestionWasShown { get; set; }
+
+        /// <summary>
+        /// The questionnaire passed, the question's place in this respondent's shuffled order, and
+        /// its number in the passing.
+        /// </summary>
+        public Guid QuestionnaireId { get; set; }
+
+        public byte RandomOrder { get; set; }
+
+        public int Sid { get; set; }
     }
 }
