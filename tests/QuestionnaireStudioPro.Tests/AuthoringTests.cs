@@ -8,6 +8,7 @@ using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Options;
 using Newtonsoft.Json.Linq;
+using QuestionnaireStudioPro.Services.QuestionnaireValidation.QuestionsValidation;
 using Xunit;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using Zenmeza.QuestionnaireStudioPro.Models;
@@ -101,6 +102,95 @@ namespace QuestionnaireStudioPro.Tests
             var schema = "qs_schema_" + id.ToString().Replace('-', '_');
             Assert.Equal(2L, _program.Sql($"SELECT count(*) FROM \"{schema}\".list_of_available_questions"));
             Assert.Equal(10L, _program.Sql($"SELECT count(*) FROM \"{schema}\".list_of_available_user_views"));
+        }
+
+        [Fact]
+        public async Task AnotherAuthorCannotDeleteAQuestionnaire()
+        {
+            var id = await ImportedQuestionnaire(await SignedInClient(UserRolesKeys.ROLE_AUTHOR));
+            var other = await SignedInClient(UserRolesKeys.ROLE_AUTHOR);
+
+            await other.PostAsync("/api/MyQuestionnaires/DeleteQuestionnaires", Form(("qIds", id.ToString())));
+
+            Assert.Equal(1L, _program.Sql("SELECT count(*) FROM \"Questionnaires\" WHERE \"Id\" = @id", ("id", id)));
+        }
+
+        [Fact]
+        public async Task AnArchiveWithoutTheExportFileIsRefused()
+        {
+            var client = await SignedInClient(UserRolesKeys.ROLE_AUTHOR);
+            var before = (long)_program.Sql("SELECT count(*) FROM \"Questionnaires\"");
+            var zip = new MemoryStream();
+            using (var archive = new ZipArchive(zip, ZipArchiveMode.Create, true))
+            {
+                archive.CreateEntry($"{Guid.NewGuid()}/Answers/");
+            }
+            var content = new MultipartFormDataContent();
+            content.Add(new ByteArrayContent(zip.ToArray()), "fileimport", "import.zip");
+
+            var import = await client.PostAsync("/api/QuestionnaireImport/DoImport", content);
+
+            Assert.Equal(HttpStatusCode.InternalServerError, import.StatusCode);
+            Assert.Equal(before, _program.Sql("SELECT count(*) FROM \"Questionnaires\""));
+        }
+
+        /// <summary>
+        /// The settings, sharing, status and preview pages all sit behind AccessControlAttribute,
+        /// which finds the questionnaire through hidden strings (header names, URL prefixes); it
+        /// finds none and sends the browser to the action its hidden strings name.
+        /// </summary>
+        [Theory]
+        [InlineData("/settings/basic/questionnaire/{0}")]
+        [InlineData("/api/settings/getQuestionnarieUsers?qID={0}")]
+        [InlineData("/Settings/ChangeStatus?id={0}&status=publish")]
+        [InlineData("/preview/questionnaire/{0}")]
+        public async Task SettingsSharingStatusAndPreviewStopAtTheAccessFilter(string address)
+        {
+            var client = await SignedInClient(UserRolesKeys.ROLE_AUTHOR);
+            var id = await ImportedQuestionnaire(client);
+
+            var response = await client.GetAsync(string.Format(address, id));
+
+            Assert.Equal(HttpStatusCode.Redirect, response.StatusCode);
+            Assert.Equal("/hidden_4064/hidden_4063", response.Headers.Location?.OriginalString);
+            Assert.Equal(QuestionnaireStatus.Draft, _program.Sql("SELECT \"Status\" FROM \"Questionnaires\" WHERE \"Id\" = @id", ("id", id)));
+        }
+
+        [Fact]
+        public void ChoiceQuestionsNeedTwoOptionsWithTexts()
+        {
+            using var scope = _program.Services.CreateScope();
+            var factory = scope.ServiceProvider.GetRequiredService<QuestionValidatorsFactory>();
+            var question = new Question { Type = "SingleRQ", Text = "Colour?", PageId = 2, OrderId = 3 };
+            question.AnswerOptions.Add(new AnswerOption { Text = "Red" });
+
+            var oneOption = factory.Create(question.Type).Validate(question);
+            question.AnswerOptions.Add(new AnswerOption { Text = " " });
+            var emptyText = factory.Create(question.Type).Validate(question);
+            question.AnswerOptions[1].Text = "Blue";
+            var valid = factory.Create(question.Type).Validate(question);
+
+            Assert.False(oneOption.Successed);
+            Assert.Equal((2, 3), (oneOption.Page, oneOption.Number));
+            Assert.False(emptyText.Successed);
+            Assert.True(valid.Successed);
+            Assert.False(factory.Create("InputRQ").Validate(new Question { Type = "InputRQ", Text = "<p> </p>" }).Successed);
+        }
+
+        [Fact]
+        public void AQuestionnaireIsLockedForOthersWhileItsLastEditorWorksOnIt()
+        {
+            using var scope = _program.Services.CreateScope();
+            var helper = scope.ServiceProvider.GetRequiredService<UnSharedHelper>();
+            var editor = new ApplicationUser { Id = "editor" };
+            var other = new ApplicationUser { Id = "other" };
+            var questionnaire = new Questionnaire { LastUserId = editor.Id, LastUserEditTime = DateTime.Now };
+
+            Assert.True(helper.IsAccessable(editor, questionnaire));
+            Assert.False(helper.IsAccessable(other, questionnaire));
+            questionnaire.LastUserEditTime = DateTime.Now - UnSharedHelper.EditLockPeriod;
+            Assert.True(helper.IsAccessable(other, questionnaire));
+            Assert.False(helper.IsAccessable(null, questionnaire));
         }
 
         private async Task<Guid> ImportedQuestionnaire(HttpClient client)

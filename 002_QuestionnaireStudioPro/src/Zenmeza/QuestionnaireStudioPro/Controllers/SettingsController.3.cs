@@ -253,6 +253,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             }
         }
 
+        [HttpPost]
         public async Task<IActionResult> ChangeStatus(string questionnaireId, string status, [FromServices] QuestionnaireProvider questionnaireProvider, [FromServices] QuestionnaireValidator questionnaireValidator)
         {
             try

@@ -27,6 +27,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         /// combination keeps the status but still refreshes PublishedDate and reruns the side
         /// effects for the current status.
         /// </summary>
+        [HttpGet]
         public async Task<IActionResult> ChangeStatus(string id, [FromServices] IQuestionnaireValidationService validator, string status, [FromServices] IQuestionnaireProvider provider)
         {
             try
