@@ -161,11 +161,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Models
 
         public string QuestionViewMode { get; set; }
 
-        public bool Bookmarked { get; set; }
+        public bool? Bookmarked { get; set; }
 
-        public int MinChecked { get; set; }
+        public int? MinChecked { get; set; }
 
-        public int MaxChecked { get; set; }
+        public int? MaxChecked { get; set; }
 
         public bool? Hide_Answer_Option_When_Textbox_Empty { get; set; }
 

@@ -35,13 +35,13 @@ namespace Zenmeza.QuestionnaireStudioPro.Models
         /// the results are refreshed, the e-mail template, how test results are shown, and whether
         /// the respondent may go back to a question.
         /// </summary>
-        public bool LimitationViewing { get; set; }
-        public int LimitationCount { get; set; }
+        public bool? LimitationViewing { get; set; }
+        public int? LimitationCount { get; set; }
         public string RefreshType { get; set; }
         public DateTime? RefreshDate { get; set; }
         public string EmailTemplate { get; set; }
         public string TestResultType { get; set; }
-        public bool IsBackToQuestion { get; set; }
+        public bool? IsBackToQuestion { get; set; }
         /// <summary>
         /// The look of the questionnaire's rating questions.
         /// </summary>
@@ -119,11 +119,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Models
         /// What the role may do with the questionnaire; QuestionnaireEmail, when set, names the
         /// single respondent this access row was made for.
         /// </summary>
-        public bool AllAccess { get; set; }
-        public bool CanEdit { get; set; }
-        public bool CanExport { get; set; }
-        public bool CanViewAnswer { get; set; }
-        public bool CanViewLogs { get; set; }
+        public bool? AllAccess { get; set; }
+        public bool? CanEdit { get; set; }
+        public bool? CanExport { get; set; }
+        public bool? CanViewAnswer { get; set; }
+        public bool? CanViewLogs { get; set; }
         public string QuestionnaireEmail { get; set; }
     }
 

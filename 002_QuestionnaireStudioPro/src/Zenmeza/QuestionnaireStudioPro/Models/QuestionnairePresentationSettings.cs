@@ -61,10 +61,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Models
         /// <summary>
         /// How often test results are refreshed, also kept in hours.
         /// </summary>
-        public TimeSpan TestResultRefreshPeriod { get; set; }
-        public TimeSpan TestResultRefreshInterval { get; set; }
-        public double TestResultRefreshPeriodInHours { get; set; }
-        public double TestResultRefreshIntervalInHours { get; set; }
+        public TimeSpan? TestResultRefreshPeriod { get; set; }
+        public TimeSpan? TestResultRefreshInterval { get; set; }
+        public double? TestResultRefreshPeriodInHours { get; set; }
+        public double? TestResultRefreshIntervalInHours { get; set; }
         /// <summary>
         /// Logo and watermark as the display settings page sends them: an uploaded picture (a data
         /// URL, emptied once saved), the saved file's name and how it was chosen.
@@ -78,6 +78,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Models
         /// <summary>
         /// Whether the respondents' actions are logged; follows the access role's CanViewLogs.
         /// </summary>
-        public bool LogActions { get; set; }
+        public bool? LogActions { get; set; }
     }
 }

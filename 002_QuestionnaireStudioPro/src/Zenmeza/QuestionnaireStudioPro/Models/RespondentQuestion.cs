@@ -25,10 +25,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Models
         /// The questionnaire passed, the question's place in this respondent's shuffled order, and
         /// its number in the passing.
         /// </summary>
-        public Guid QuestionnaireId { get; set; }
+        public Guid? QuestionnaireId { get; set; }
 
-        public byte RandomOrder { get; set; }
+        public byte? RandomOrder { get; set; }
 
-        public int Sid { get; set; }
+        public int? Sid { get; set; }
     }
 }
