@@ -213,10 +213,18 @@ CREATE TABLE "Questionnaires" (
     "LastUserId" text,
     "LastUserName" text,
     "LastUserEditTime" timestamp without time zone NOT NULL,
-    "PublishedDate" timestamp without time zone NOT NULL,
+    "PublishedDate" timestamp without time zone,
     "LogoFileName" text,
     "Status" integer NOT NULL,
     "RoleAssigmentMoment" integer NOT NULL DEFAULT 0,
+    "LimitationViewing" boolean,
+    "LimitationCount" integer,
+    "RefreshType" text,
+    "RefreshDate" timestamp without time zone,
+    "EmailTemplate" text,
+    "TestResultType" text,
+    "IsBackToQuestion" boolean,
+    "Skin" text,
     "Description" text,
     "CreationDate" timestamp without time zone NOT NULL,
     "PhoneSignature" boolean NOT NULL,
@@ -367,6 +375,12 @@ CREATE TABLE "QuestionnaireAccessRoles" (
     "Id" serial NOT NULL,
     "QuestionnaireId" uuid NOT NULL,
     "IdentityRoleId" text,
+    "AllAccess" boolean,
+    "CanEdit" boolean,
+    "CanExport" boolean,
+    "CanViewAnswer" boolean,
+    "CanViewLogs" boolean,
+    "QuestionnaireEmail" text,
     CONSTRAINT "PK_QuestionnaireAccessRoles" PRIMARY KEY ("Id"),
     CONSTRAINT "FK_QuestionnaireAccessRoles_AspNetRoles_IdentityRoleId" FOREIGN KEY ("IdentityRoleId") REFERENCES "AspNetRoles" ("Id") ON DELETE CASCADE,
     CONSTRAINT "FK_QuestionnaireAccessRoles_Questionnaires_QuestionnaireId" FOREIGN KEY ("QuestionnaireId") REFERENCES "Questionnaires" ("Id") ON DELETE CASCADE
@@ -461,6 +475,17 @@ CREATE TABLE "QuestionnairePresentationSettings" (
     "FinalPageSetting" integer,
     "QuestionnaireTime" interval,
     "IsShowPageCount" boolean NOT NULL,
+    "TestResultRefreshPeriod" interval,
+    "TestResultRefreshInterval" interval,
+    "TestResultRefreshPeriodInHours" double precision,
+    "TestResultRefreshIntervalInHours" double precision,
+    "LogoPreview" text,
+    "LogoLink" text,
+    "ImageUploadType" text,
+    "WatermarkImage" text,
+    "WatermarkImageUpload" text,
+    "WatermarkLink" text,
+    "LogActions" boolean,
     CONSTRAINT "PK_QuestionnairePresentationSettings" PRIMARY KEY ("Id"),
     CONSTRAINT "FK_QuestionnairePresentationSettings_Questionnaires_Id" FOREIGN KEY ("Id") REFERENCES "Questionnaires" ("Id") ON DELETE CASCADE
 );
@@ -476,6 +501,49 @@ CREATE TABLE "QuestionnaireRestrictionsSettings" (
     "Password" text,
     "CapchaEnabled" boolean NOT NULL,
     "Countdown" integer NOT NULL,
+    "DailyLimitation" boolean,
+    "DailyLimitationCount" integer,
+    "DailyLimitationTime" text,
+    "WeeklyLimitation" boolean,
+    "WeeklyLimitationCount" integer,
+    "MonthlyLimitation" boolean,
+    "MonthlyLimitationCount" integer,
+    "SubmittingMaxAttemps" boolean,
+    "SubmittingMaxAttempsCount" integer,
+    "SubmittingMaxAttemptsPauseDays" integer,
+    "SubmittingMaxAttemptsPauseHours" integer,
+    "SubmittingMaxAttemptsPauseMinutes" integer,
+    "SubmittingBlockPeriods" boolean,
+    "SubmittingBlockPeriodsCount" integer,
+    "SubmittingBlockPeriodsAction" text,
+    "SubmittingBlockPeriodsPauseDays" integer,
+    "SubmittingBlockPeriodsPauseHours" integer,
+    "SubmittingBlockPeriodsPauseMinutes" integer,
+    "SubmissionTime" text,
+    "ResponseDuplicateType" text,
+    "ResponseDuplicateAction" text,
+    "ResponseDuplicateStage" text,
+    "ResponseDuplicateAnswer" boolean,
+    "ResponseDuplicateAnswerPatterns" text,
+    "ResponseCheckStage" text,
+    "ResponseCheckAnswer" boolean,
+    "ResponseCheckAction" text,
+    "ResponseCheckAnswerPatterns" text,
+    "ResponseRetakingAction" text,
+    "ResponseRetakingCount" integer,
+    "ResponseRetakingActionDay" boolean,
+    "ResponseRetakingActionWeek" boolean,
+    "ResponseRetakingActionMonth" boolean,
+    "AttachmentExtensionLimitation" boolean,
+    "AttachmentExtensionLimitationAction" text,
+    "AttachmentExtensionLimitationPatterns" text,
+    "AttachmentOversizedLimitation" boolean,
+    "AttachmentOversizedLimitationAction" text,
+    "PrivacyConditionRequired" boolean,
+    "PrivacyConditionStage" text,
+    "PrivacyConditionLink" text,
+    "PrivacyConditionLinkDescription" text,
+    "PrivacyConditionHtmlPermanentText" text,
     CONSTRAINT "PK_QuestionnaireRestrictionsSettings" PRIMARY KEY ("Id"),
     CONSTRAINT "FK_QuestionnaireRestrictionsSettings_Questionnaires_Id" FOREIGN KEY ("Id") REFERENCES "Questionnaires" ("Id") ON DELETE CASCADE
 );
@@ -550,6 +618,13 @@ CREATE TABLE "Questions" (
     "SpreadsheetColumnsCount" integer NOT NULL,
     "Skin" text,
     "ManualExpertise" boolean NOT NULL,
+    "Randomization" boolean,
+    "QuestionViewMode" text,
+    "Bookmarked" boolean,
+    "MinChecked" integer,
+    "MaxChecked" integer,
+    "Hide_Answer_Option_When_Textbox_Empty" boolean,
+    "Hide_Answer_Option_When_Textbox_Empty_Ids" text,
     CONSTRAINT "PK_Questions" PRIMARY KEY ("Id"),
     CONSTRAINT "FK_Questions_Questionnaires_QuestionnaireId" FOREIGN KEY ("QuestionnaireId") REFERENCES "Questionnaires" ("Id") ON DELETE CASCADE
 );
@@ -644,7 +719,9 @@ CREATE TABLE "AnswerOptions" (
     "OrderId" integer NOT NULL,
     "Message" text,
     "TableWrongMessage" text,
+    "NextQuestionId" uuid,
     CONSTRAINT "PK_AnswerOptions" PRIMARY KEY ("Id"),
+    CONSTRAINT "FK_AnswerOptions_Questions_NextQuestionId" FOREIGN KEY ("NextQuestionId") REFERENCES "Questions" ("Id"),
     CONSTRAINT "FK_AnswerOptions_Questions_QuestionId" FOREIGN KEY ("QuestionId") REFERENCES "Questions" ("Id") ON DELETE CASCADE
 );
 
@@ -679,6 +756,15 @@ CREATE TABLE "Logic" (
     CONSTRAINT "PK_Logic" PRIMARY KEY ("Id"),
     CONSTRAINT "AK_Logic_ActionWhen_QuestionId_EvaluatedAnswer_EvaluatedValue_~" UNIQUE ("ActionWhen", "QuestionId", "EvaluatedAnswer", "EvaluatedValue", "Operation"),
     CONSTRAINT "FK_Logic_Questions_QuestionId" FOREIGN KEY ("QuestionId") REFERENCES "Questions" ("Id") ON DELETE CASCADE
+);
+
+
+CREATE TABLE "MatrixQuestion" (
+    "Id" uuid NOT NULL,
+    "QuestionId" uuid NOT NULL,
+    "MatrixQuestionViewType" text,
+    CONSTRAINT "PK_MatrixQuestion" PRIMARY KEY ("Id"),
+    CONSTRAINT "FK_MatrixQuestion_Questions_QuestionId" FOREIGN KEY ("QuestionId") REFERENCES "Questions" ("Id") ON DELETE CASCADE
 );
 
 
@@ -747,6 +833,9 @@ CREATE TABLE "RespondentQuestions" (
     "QuestionId" uuid NOT NULL,
     "Position" integer NOT NULL,
     "QuestionWasShown" boolean NOT NULL,
+    "QuestionnaireId" uuid,
+    "RandomOrder" smallint,
+    "Sid" integer,
     CONSTRAINT "PK_RespondentQuestions" PRIMARY KEY ("Id"),
     CONSTRAINT "FK_RespondentQuestions_Questions_QuestionId" FOREIGN KEY ("QuestionId") REFERENCES "Questions" ("Id") ON DELETE CASCADE,
     CONSTRAINT "FK_RespondentQuestions_Respondents_RespondentId" FOREIGN KEY ("RespondentId") REFERENCES "Respondents" ("Id") ON DELETE CASCADE
@@ -1025,6 +1114,9 @@ CREATE INDEX "IX_AllowFileTypesInQuestions_CustomFileFormatsId" ON "AllowFileTyp
 CREATE INDEX "IX_AnswerOptionFiles_AnswerOptionId" ON "AnswerOptionFiles" ("AnswerOptionId");
 
 
+CREATE INDEX "IX_AnswerOptions_NextQuestionId" ON "AnswerOptions" ("NextQuestionId");
+
+
 CREATE INDEX "IX_AnswerOptions_QuestionId" ON "AnswerOptions" ("QuestionId");
 
 
@@ -1083,6 +1175,9 @@ CREATE INDEX "IX_ExtendedQuestions_ParentQuestionId" ON "ExtendedQuestions" ("Pa
 
 
 CREATE INDEX "IX_Logic_QuestionId" ON "Logic" ("QuestionId");
+
+
+CREATE INDEX "IX_MatrixQuestion_QuestionId" ON "MatrixQuestion" ("QuestionId");
 
 
 CREATE INDEX "IX_NewsDocuments_NewsId" ON "NewsDocuments" ("NewsId");
