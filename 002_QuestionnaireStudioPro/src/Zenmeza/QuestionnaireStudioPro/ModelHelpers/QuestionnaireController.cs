@@ -11,75 +11,79 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
         //return questionnaires with the given status
         public static List<Questionnaire> GetQuestionnaires(this DbSet<Questionnaire> dbSet, int statusId)
         {
-            string sql = "SELECT q.* FROM \"Questionnaires\" q WHERE q.\"Status\" = @statusId";
-            return dbSet.CollectionFromSql(sql, new { statusId }).ToList();
+            string sql = $"SELECT [Id], [Name], [Description], [Comments], [Acknowledgement],  [QuestionnaireFolderId], [TemplateId], [OwnerId], [CreatedBy], [CreatedDate], [AccessLevel], [IsActive], [StatusId], [ModifiedBy], [ModifiedDate], [PublishedBy], [PublishedDate] FROM [Questionnaire] WHERE [StatusId] = {statusId}";
+            return dbSet.CollectionFromSql(sql).ToList();
         }        
 
         //return questionnaires assigned to the user
         public static List<Questionnaire> GetQuestionnaires(this DbSet<Questionnaire> dbSet, Guid userId, int[] accessLevel, int statusId)
         {
-            string sql = "SELECT q.* FROM \"Questionnaires\" q " +
-                "INNER JOIN \"QuestionnaireAuthors\" questionnaireUser ON q.\"Id\" = questionnaireUser.\"QuestionnaireId\" WHERE " +
-                (accessLevel.Length == 0 ? "" : "questionnaireUser.\"AccessLevel\" = ANY(@accessLevel) AND ") + "questionnaireUser.\"UserId\" = @userId" + (statusId == -1 ? "" : " AND q.\"Status\" = @statusId");
+            string sql = $"SELECT questionnaire.[Id], questionnaire.[Name],  questionnaire.[Description],  questionnaire.[Comments],  questionnaire.[Acknowledgement], questionnaire.[QuestionnaireFolderId], " +
+                $"questionnaire.[TemplateId], questionnaire.[OwnerId], questionnaire.[CreatedBy], questionnaire.[CreatedDate], questionnaire.[AccessLevel], questionnaire.[IsActive], questionnaire.[StatusId], questionnaire.[ModifiedBy], " +
+                $"questionnaire.[ModifiedDate], questionnaire.[PublishedBy], questionnaire.[PublishedDate] FROM[Questionnaire] questionnaire " +
+                $"INNER JOIN[QuestionnaireUser] questionnaireUser ON questionnaire.Id = questionnaireUser.QuestionnaireId WHERE " +
+                (accessLevel.Length == 0 ? "" : $"questionnaire.[AccessLevel] IN ({string.Join(",", accessLevel)}) AND ") + $"questionnaireUser.UserId = '{userId.ToString()}'" + (statusId == -1 ? "" : " AND questionnaire.[StatusId] = " + statusId);                                   
 
-            return dbSet.CollectionFromSql(sql, new { accessLevel, userId = userId.ToString(), statusId }).ToList();            
+            return dbSet.CollectionFromSql(sql).ToList();            
         }
 
         public static List<Questionnaire> GetCompletedQuestionnaires(this DbSet<Questionnaire> dbSet, Guid userId, int[] accessLevel, int statusId)
         {
-            string sql = "SELECT q.* FROM \"Questionnaires\" q INNER JOIN \"QuestionnaireAuthors\" owner ON owner.\"QuestionnaireId\" = q.\"Id\" AND owner.\"IsCreator\" AND owner.\"UserId\" = @userId " +
-                "WHERE EXISTS (SELECT 1 FROM \"Folders\" folder WHERE folder.\"QuestionnaireId\" = q.\"Id\") AND q.\"Status\" = 2";
+            string sql = $"SELECT questionnaire.* FROM Questionnaire questionnaire INNER JOIN Folder folder ON questionnaire.QuestionnaireFolderId = folder.Id AND questionnaire.OwnerId = '{userId.ToString()}' WHERE questionnaire.[status] = 2;";
             
-            return dbSet.CollectionFromSql(sql, new { userId = userId.ToString() }).ToList();
+            return dbSet.CollectionFromSql(sql).ToList();
         }
         
 
         //return questionnaire for particular Creator only
         public static List<Questionnaire> GetAuthorQuestionnaires(this DbSet<Questionnaire> dbSet,  Guid authorId, int statusId)
         {            
-            string sql = "SELECT q.* FROM \"Questionnaires\" q INNER JOIN \"QuestionnaireAuthors\" owner ON owner.\"QuestionnaireId\" = q.\"Id\" AND owner.\"IsCreator\" " +
-                "WHERE owner.\"UserId\" = @authorId";
+            string sql = $"SELECT [Id], [Name],  [Description],  [Comments],  [Acknowledgement], [QuestionnaireFolderId]," +
+                $"[TemplateId], [OwnerId], [CreatedBy], [CreatedDate], [AccessLevel], [IsActive], [StatusId], " +
+                $"[ModifiedBy], [ModifiedDate], [PublishedBy], [PublishedDate] FROM [Questionnaire] WHERE [OwnerId] = '{authorId.ToString()}'";
 
-            return dbSet.CollectionFromSql(sql, new { authorId = authorId.ToString() }).ToList();
+            return dbSet.CollectionFromSql(sql).ToList();
         }
 
         //return active questionnaire for particular Creator only
         public static List<Questionnaire> GetCreatorActiveQuestionnaires(this DbSet<Questionnaire> dbSet, Guid authorId)
         {
             string sql = "SELECT ";            
-            sql+= "q.* FROM \"Questionnaires\" q INNER JOIN \"QuestionnaireAuthors\" owner ON owner.\"QuestionnaireId\" = q.\"Id\" AND owner.\"IsCreator\" " +
-                "WHERE owner.\"UserId\" = @authorId AND q.\"Status\" = @active";
+            sql+= $"[Id], [Name],  [Description],  [Comments],  [Acknowledgement], [QuestionnaireFolderId]," +
+                $"[TemplateId], [OwnerId], [CreatedBy], [CreatedDate], [AccessLevel], [IsActive], [StatusId], " +
+                $"[ModifiedBy], [ModifiedDate], [PublishedBy], [PublishedDate] FROM [Questionnaire] WHERE [OwnerId] = '{authorId.ToString()}' AND [IsActive] = 1";
 
-            return dbSet.CollectionFromSql(sql, new { authorId = authorId.ToString(), active = QuestionnaireStatus.Active }).ToList();
+            return dbSet.CollectionFromSql(sql).ToList();
         }
 
         //return questionnaire for particular Creator only, supports -1 for all statues
         public static List<Questionnaire> GetAuthorQuestionnairesForAnon(this DbSet<Questionnaire> dbSet, Guid authorId, int statusId)
         {
-            string sql = "SELECT q.* FROM \"Questionnaires\" q INNER JOIN \"QuestionnaireAuthors\" owner ON owner.\"QuestionnaireId\" = q.\"Id\" AND owner.\"IsCreator\" " +
-                "WHERE owner.\"UserId\" = @authorId" +
-                (statusId == -1 ? "" : " AND q.\"Status\" = @statusId") + " AND q.\"Status\" = @active";            
-            return dbSet.CollectionFromSql(sql, new { authorId = authorId.ToString(), statusId, active = QuestionnaireStatus.Active }).ToList();
+            string sql = $"SELECT [Id], [Name], [Description], [Comments], [Acknowledgement], [QuestionnaireFolderId]," +
+                $"[TemplateId], [OwnerId], [CreatedBy], [CreatedDate], [AccessLevel], [IsActive], [StatusId], " +
+                $"[ModifiedBy], [ModifiedDate], [PublishedBy], [PublishedDate] FROM [Questionnaire] WHERE [OwnerId] = '{authorId.ToString()}'" +
+                (statusId == -1 ? "" : " AND [StatusId] = " + statusId) + " AND IsActive = 1";            
+            return dbSet.CollectionFromSql(sql).ToList();
         }
         
         public static void DeleteQuestionnaire(this DbSet<Questionnaire> dbSet, Guid questinnaireId)
         {
-            string sql = "DELETE FROM \"Questionnaires\" WHERE \"Id\" = @id";
-            dbSet.NonQueryFromSql(sql, new Dictionary<string, object> { ["id"] = questinnaireId });
+            string sql = $"DELETE FROM Questionnaire WHERE Id='{questinnaireId.ToString()}' ";
+            dbSet.NonQueryFromSql(sql, null);
         }
 
         public static void InactivateQuestionnaire(this DbSet<Questionnaire> dbSet, Guid questinnaireId)
         {
-            //Status Inactive
-            string sql = "UPDATE \"Questionnaires\" SET \"Status\" = @status WHERE \"Id\" = @id";
-            dbSet.NonQueryFromSql(sql, new Dictionary<string, object> { ["status"] = QuestionnaireStatus.Inactive, ["id"] = questinnaireId });
+            //Is Active - 0 for Inactive
+            string sql = $"UPDATE Questionnaire SET IsActive=0 WHERE Id='{questinnaireId.ToString()}' ";
+            dbSet.NonQueryFromSql(sql, null);
         }
 
         public static void ActivateQuestionnaire(this DbSet<Questionnaire> dbSet, Guid questinnaireId)
         {
-            //Status Active
-            string sql = "UPDATE \"Questionnaires\" SET \"Status\" = @status WHERE \"Id\" = @id";
-            dbSet.NonQueryFromSql(sql, new Dictionary<string, object> { ["status"] = QuestionnaireStatus.Active, ["id"] = questinnaireId });
+            //Is Active - 1 for active            
+            string sql = $"UPDATE Questionnaire SET IsActive=1 WHERE Id='{questinnaireId.ToString()}' ";
+            dbSet.NonQueryFromSql(sql, null);
         }
 
         public static string GetFilteredQuestionnaires(this DbSet<Questionnaire> dbSet, int categoryId, string tagName)
