@@ -753,6 +753,7 @@ CREATE TABLE "Logic" (
     "PageToJump" integer NOT NULL DEFAULT 0,
     "ActionWhen" text NOT NULL,
     "ActionThen" text,
+    "EvaluatedAnswerExtendedQuestionId" uuid,
     CONSTRAINT "PK_Logic" PRIMARY KEY ("Id"),
     CONSTRAINT "AK_Logic_ActionWhen_QuestionId_EvaluatedAnswer_EvaluatedValue_~" UNIQUE ("ActionWhen", "QuestionId", "EvaluatedAnswer", "EvaluatedValue", "Operation"),
     CONSTRAINT "FK_Logic_Questions_QuestionId" FOREIGN KEY ("QuestionId") REFERENCES "Questions" ("Id") ON DELETE CASCADE

@@ -21,53 +21,5 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             await _context.SaveChangesAsync();
             return answerOptionFile2.Id;
         }
-
-        [HttpPost]
-        public async Task<IActionResult> CreateAnswerOption(string textAnswer, string questionId, string questionnaireId)
-        {
-            if (string.IsNullOrEmpty(textAnswer))
-            {
-                Response.StatusCode = 500;
-                return new EmptyResult();
-            }
-            Guid guid = Guid.Parse(questionId);
-            List<AnswerOption> list = await _context.AnswerOptions.Where((AnswerOption ao) => ao.QuestionId == guid).ToListAsync();
-            int id = list.Any() ? list.Max((AnswerOption ao) => ao.OrderId) : (-1);
-            string[] source = textAnswer.Split(new string[1] { "--||--" }, StringSplitOptions.RemoveEmptyEntries);
-            List<AnswerOption> list2 = source.Select((string item, int index) => new AnswerOption
-            {
-                QuestionId = guid,
-                Text = item,
-                OrderId = (++id)
-            }).ToList();
-            _context.AnswerOptions.AddRange(list2);
-            Questionnaire questionnaire = GetQuestionnaire(questionnaireId);
-            await unSharedHelper.UpdateDatabase(_context, questionnaire, await GetCurrentUserAsync());
-            return new ObjectResult(list2.Select((AnswerOption o) => new OrderedText<Guid, string, int>(o.Id, o.Text, o.OrderId)));
-        }
-
-        [HttpPost]
-        public async Task<IActionResult> CreateMultipleAnswerOption(string textAnswer, string questionId, string questionnaireId)
-        {
-            if (string.IsNullOrEmpty(textAnswer))
-            {
-                Response.StatusCode = 500;
-                return new EmptyResult();
-            }
-            Guid guid = Guid.Parse(questionId);
-            List<AnswerOption> list = await _context.AnswerOptions.Where((AnswerOption ao) => ao.QuestionId == guid).ToListAsync();
-            int id = (list.Any() ? list.Max((AnswerOption ao) => ao.OrderId) : 0);
-            string[] source = textAnswer.Split(new string[1] { "," }, StringSplitOptions.RemoveEmptyEntries);
-            List<AnswerOption> list2 = source.Select((string item, int index) => new AnswerOption
-            {
-                QuestionId = guid,
-                Text = item,
-                OrderId = (++id)
-            }).ToList();
-            _context.AnswerOptions.AddRange(list2);
-            Questionnaire questionnaire = GetQuestionnaire(questionnaireId);
-            await unSharedHelper.UpdateDatabase(_context, questionnaire, await GetCurrentUserAsync());
-            return new ObjectResult(list2.Select((AnswerOption o) => new OrderedText<Guid, string, int>(o.Id, o.Text, o.OrderId)));
-        }
     }
 }

@@ -20,29 +20,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 	public partial class ConstructorController : Controller
 	{
 
-		private async Task<(List<QuestionFile>, List<AnswerOptionFile>)> CopyQuestions(List<Question> oldQuestions, int index, int targetId)
-		{
-			var newQuestionFiles = new List<QuestionFile>();
-			var newAnswerOptionFiles = new List<AnswerOptionFile>();
-
-			foreach (var question in oldQuestions)
-			{
-				var oldQuestionId = question.Id;
-
-				// The index is raised before each copy, so the first copied question gets index +
-				// 1 and the rest follow in list order.
-				index++;
-				var (newQuestionEntityEntry, newQuestionFile, newAnswerOptionFile) = await CopyQuestion(question, targetId, index);
-				newQuestionFiles.AddRange(newQuestionFile);
-				newAnswerOptionFiles.AddRange(newAnswerOptionFile);
-				// The old id is kept because CopyQuestion returns a new entity; its extended
-				// questions are read from the old id and attached to the new one's Id.
-				await CopyExtendedQuestions(oldQuestionId, newQuestionEntityEntry.Entity.Id);
-			}
-
-			return (newQuestionFiles, newAnswerOptionFiles);
-		}
-
 		/// <summary>
 		/// Adds one option after the current highest OrderId of this extended question; with no
 		/// options yet the max is null, so the first option gets OrderId 1 (max 4 gives 5).

@@ -124,7 +124,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
             var maxOrderId = await GetMaxOrderId(questionnaireId, pageId);
 
-            return await CreateConstructorView(questionnaire, user, pageId, maxOrderId);
+            return await Constructor(questionnaire, user, pageId, maxOrderId);
         }
 
 
@@ -178,103 +178,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
 
         /// <summary>
-        /// Создаёт представление Constructor с моделью конструктора для указанной страницы анкеты.
-        /// </summary>
-        private async Task<IActionResult> CreateConstructorView(Questionnaire questionnaire, ApplicationUser user, int pageId, int maxOrderId)
-        {
-            pageId = NormalizePageId(pageId, questionnaire.PageCount);
-
-            var viewModel = new ConstructorViewModel
-            {
-                HideSelectedType = true,
-                TabId = Guid.NewGuid(),
-                User = user,
-                CurrentPage = pageId,
-                QuestionnaireTitle = questionnaire.Title,
-                QuestionnaireId = questionnaire.Id.ToString(),
-                PageCount = questionnaire.PageCount,
-                Fileformats = _context.CustomFileFormats.ToList(),
-                OrderId = maxOrderId + 1,
-                Platforms = await _context.QuestionnaireNameUrls
-                                .Where(x => x.QuestionnaireId == questionnaire.Id)
-                                .ToListAsync()
-            };
-
-            ViewBag.Pageindex = viewModel.CurrentPage;
-
-            ViewBag.SurveyList = new SelectList(_context.Questionnaires, "Id", "Title");
-
-            return View("Constructor", viewModel);
-        }
-        
-
-
-        /// <summary>
-        /// Обрабатывает POST-запрос для удаления текущей страницы анкеты.
-        /// </summary>
-        /// <param name="questionnaireId">Идентификатор анкеты.</param>
-        /// <param name="pageId">Номер удаляемой страницы анкеты.</param>
-        /// <returns>RedirectToActionResult для возврата в конструктор анкеты.</returns>
-        [HttpPost]
-        [ValidateAntiForgeryToken]
-        public async Task<IActionResult> RemoveCurrentPage(string questionnaireId, int pageId)
-        {
-            //Проверяем на наличие ограничений логики переходов        
-            bool hasLogicRestrictions = await HasLogicRestrictions(questionnaireId, pageId);
-
-            if (hasLogicRestrictions)
-            {
-                return RedirectToAction("Constructor", "Constructor", new { QId = questionnaireId, type = "Page", pageId = pageId });
-            }
-
-            // Удаляем вопросы на текущей странице
-            await RemoveQuestionsOnPage(questionnaireId, pageId);
-
-            // Перезаписываем вопросы на 1 страницу вперед
-            await UpdateQuestionsAfterPageRemoval(questionnaireId, pageId);
-
-            // Уменьшаем количество страниц на 1
-            var questionnaire = _context.Questionnaires.FirstOrDefault(q => q.Id.ToString() == questionnaireId);
-            await UpdateQuestionnairePageCount(questionnaire);
-
-            // Перезапись логику переходов на страницы после удаления страницы
-            await UpdateLogicAfterPageRemoval(questionnaireId, pageId);
-
-            if (pageId > 1)
-            {
-                // Перезагружаем страницу с уменьшенным номером
-                return RedirectToAction("Constructor", "Constructor", new { QId = questionnaireId, type = "View", pageId = pageId - 1 });
-            }
-
-            // Перезагружаем страницу
-            return RedirectToAction("Constructor", "Constructor", new { QId = questionnaireId, type = "View", pageId = pageId });
-        }
-
-
-        /// <summary>
-        /// Проверяет, есть ли у вопросов текущей страницы связанные ограничения логики переходов.
-        /// </summary>
-        /// <param name="questionnaireId">ID анкеты.</param>
-        /// <param name="pageId">ID текущей страницы.</param>
-        /// <returns>True, если есть ограничения логики; иначе False.</returns>
-        private async Task<bool> HasLogicRestrictions(string questionnaireId, int pageId)
-        {
-
-            var questions = await _context.Questions
-                .Where(q => q.QuestionnaireId.ToString() == questionnaireId && q.PageId == pageId)
-                .ToListAsync();
-
-
-            var hasLinkedLogic = await _context.Logic
-                .AnyAsync(l =>
-                    (l.QNext != null && questions.Select(q => q.OrderId).Contains(l.QNext.Value)) ||
-                    (questions.Select(q => q.Id).Contains(l.QuestionId)));
-
-            return hasLinkedLogic;
-        }
-
-
-        /// <summary>
         /// Удаляет все вопросы текущей страницы.
         /// </summary>
         /// <param name="questionnaireId">ID анкеты.</param>
@@ -322,36 +225,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         }
 
 
-        /// <summary>
-        /// Обновляет ссылки на вопросы в логике переходов после удаления страницы.
-        /// </summary>
-        /// <param name="questionnaireId">ID анкеты.</param>
-        /// <param name="pageId">ID текущей страницы.</param>
-        /// <returns>Выполняет сохранение изменений в контексте.</returns>
-        private async Task UpdateLogicAfterPageRemoval(string questionnaireId, int pageId)
-        {
-            var logics = await _context.Logic
-                .Where(l => l.QuestionnaireId.ToString() == questionnaireId)
-                .Where(l =>
-                    (l.QNext != null && _context.Questions
-                        .Where(q => q.QuestionnaireId.ToString() == questionnaireId && q.PageId > pageId + 1)
-                        .Select(q => q.OrderId)
-                        .Contains(l.QNext.Value)))
-                .ToListAsync();
-
-            foreach (var logic in logics)
-            {
-                if (logic.QNext != null)
-                {
-                    logic.QNext--;
-                }
-            }
-
-            _context.Logic.UpdateRange(logics);
-            await _context.SaveChangesAsync();
-        }
-
-
 
 
         /// <summary>
@@ -365,22 +238,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
 
         /// <summary>
-        /// Возвращает список вопросов для указанной анкеты и страницы.
-        /// </summary>
-        /// <param name="questionnaireId">ID анкеты.</param>
-        /// <param name="pageId">ID страницы.</param>
-        /// <returns>Список вопросов из контекста.</returns>
-        private async Task<List<Question>> GetQuestionsForPage(string questionnaireId, int pageId)
-        {
-            return await _context.Questions
-                .Where(q => q.QuestionnaireId.ToString() == questionnaireId && q.PageId == pageId)
-                .Include(q => q.AnswerOptions)
-                .Include(q => q.AddedFiles)
-                .ToListAsync();
-        }
-
-
-        /// <summary>
         /// Определяет максимальный порядковый номер для всех вопросов анкеты.
         /// </summary>
         /// <param name="questionnaireId">ID анкеты.</param>
@@ -390,102 +247,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             return await _context.Questions
                         .Where(q => q.QuestionnaireId.ToString() == questionnaireId)
                         .MaxAsync(q => (int?)q.OrderId) ?? 0;
-        }
-
-
-        /// <summary>
-        /// Копирует каждый вопрос на новую страницу с назначением новых ID и индекса.
-        /// </summary>
-        /// <param name="questions">Список вопросов для копирования.</param>
-        /// <param name="newPage">Номер новой страницы.</param>
-        /// <param name="maxIndex">Максимальный текущий индекс.</param>
-        /// <returns>Кортеж со списками новых файлов вопросов и ответов.</returns>
-        private async Task<(List<QuestionFile> QuestionFiles, List<AnswerOptionFile> AnswerFiles)> CopyQuestionsToNewPage(List<Question> questions, int newPage, int maxIndex)
-        {
-            var newQuestionFiles = new List<QuestionFile>();
-            var newAnswerOptionFiles = new List<AnswerOptionFile>();
-
-            foreach (var question in questions)
-            {
-                var (entry, questionFiles, answerOptionFiles) = await CopyQuestion(question, newPage, ++maxIndex);
-                newQuestionFiles.AddRange(questionFiles);
-                newAnswerOptionFiles.AddRange(answerOptionFiles);
-            }
-
-            return (newQuestionFiles, newAnswerOptionFiles);
-        }
-
-
-        /// <summary>
-        /// Копирует вопрос: создаёт новый вопрос с новым ID, сохраняет его и копирует все связанные вложения.
-        /// </summary>
-        /// <param name="question">Вопрос для копирования.</param>
-        /// <param name="newPage">Номер новой страницы.</param>
-        /// <param name="maxIndex">Максимальный текущий индекс.</param>
-        /// <returns>Кортеж с состоянием сущности вопроса и его связанными файлами.</returns>
-        private async Task<(EntityEntry<Question> Entry, List<QuestionFile> QuestionFiles, List<AnswerOptionFile> AnswerFiles)> CopyQuestion(Question question, int newPage, int maxIndex)
-        {
-            var initQuestion = new Question
-            {
-                Text = question.Text,
-                Description = question.Description,
-                IsRequired = question.IsRequired,
-                Tags = question.Tags,
-                PageId = newPage,
-                OrderId = maxIndex,
-                Type = question.Type,
-                QuestionnaireId = question.QuestionnaireId,
-                Height = question.Height,
-                From = question.From,
-                To = question.To,
-                QuestionAutorsList = question.QuestionAutorsList,
-            };
-
-            var itemEntry = _context.Questions.Add(initQuestion);
-            await _context.SaveChangesAsync();
-
-            await CopyAllowedFileTypes(question.Id, itemEntry.Entity.Id, question.Type);
-
-            var questionFiles = question.QuestionFiles.Select(f => new QuestionFile
-            {
-                Name = f.Name,
-                Path = f.Path,
-                QuestionId = itemEntry.Entity.Id
-            }).ToList();
-
-            var answerFiles = await CopyAnswerOptions(question.AnswerOptions, itemEntry.Entity.Id, question.Type);
-
-            await CopyExtendedQuestions(question.Id, itemEntry.Entity.Id);
-
-            return (itemEntry, questionFiles, answerFiles);
-        }
-
-
-        /// <summary>
-        /// Копирует записи допустимых типов файлов (AllowedFileType) для нового вопроса.
-        /// </summary>
-        /// <param name="oldQuestionId">ID исходного вопроса.</param>
-        /// <param name="newQuestionId">ID нового вопроса.</param>
-        /// <param name="questionType">Тип вопроса (например, "fileUpload" или "ranking").</param>
-        /// <returns>Выполняет сохранение изменений в контексте.</returns>
-        private async Task CopyAllowedFileTypes(Guid oldQuestionId, Guid newQuestionId, string questionType)
-        {
-            if ((questionType != "fileUpload" && questionType != "ranking")
-                || oldQuestionId == Guid.Empty || newQuestionId == Guid.Empty)
-                return;
-
-            var allowedFileTypes = await _context.AllowFileTypesInQuestions.Where(t => t.QuestionId == oldQuestionId).ToListAsync();
-            if(allowedFileTypes.Count == 0)
-                return;
-
-            var copiedAllowedFileTypes = allowedFileTypes.Select(t => new AllowFileTypesInQuestion
-            {
-                QuestionId = newQuestionId,
-                CustomFileFormatsId = t.CustomFileFormatsId,
-            }).ToList();
-
-            await _context.AllowFileTypesInQuestions.AddRangeAsync(copiedAllowedFileTypes);
-            await _context.SaveChangesAsync();
         }
 
 
@@ -572,122 +333,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             _context.AnswerOptionFiles.AddRange(answerFiles);
 
             await _context.SaveChangesAsync();
-        }
-
-
-        /// <summary>
-        /// Обрабатывает  перемещения страницы анкеты, корректируя порядковые номера вопросов.
-        /// </summary>
-        /// <param name="questionnaireId">Идентификатор анкеты.</param>
-        /// <param name="oldIndex">Индекс страницы до перемещения.</param>
-        /// <param name="newIndex">Индекс страницы после перемещения.</param>
-        /// <returns>OkObjectResult при успешном перемещении или ValidationProblemDetails при нарушениях.</returns>
-        [HttpPost]
-        [Route("/api/constructor/movepage")]
-        public async Task<IActionResult> MovePage(string questionnaireId, int oldIndex, int newIndex)
-        {
-            var questionnaire = await _context.Questionnaires.FirstOrDefaultAsync(q => q.Id.ToString() == questionnaireId);
-
-            //Проверка пользователя
-            var user = await this.GetCurrentUserAsync();
-
-            if (oldIndex - 1 > newIndex)
-            {
-                var result = await MovePageUp(questionnaireId, oldIndex, newIndex, questionnaire, user);
-
-                if(result is BadRequestObjectResult)
-                {
-                    return result;
-                }
-
-                return Ok();
-            }
-
-            if (oldIndex + 1 < newIndex)
-            {
-                var result = await MovePageDown(questionnaireId, oldIndex, newIndex, questionnaire, user);
-
-                if (result is BadRequestObjectResult)
-                {
-                    return result;
-                }
-
-                return Ok();
-            }
-
-            // Проверяем, можно ли перемещать страницы в анкете относительно логики переходов
-            var hasRestrictions = await CheckLogicRestrictions(questionnaireId, oldIndex, newIndex);
-            if (hasRestrictions)
-                return BadRequest( new {message = "Перемещение страниц недоступно из-за наличия переходов.\r\nВыполните проверку логики и переключателей перехода на странице или удалите переключатели смены страниц.", type ="warning"} );
-
-            // Иначе рассчитываем сдвиг для обновления индексов вопросов
-            var offset = CalculateSequenceOffset(oldIndex, newIndex);
-
-            // Выполняем перемещение и обновление порядковых номеров вопросов
-            await MoveQuestionsAndUpdateIndexes(questionnaireId, oldIndex, newIndex, offset);
-
-            // Запоминаем пользователя, последним изменившего анкету
-            questionnaire.LastUserName = user.LastName;
-            await _context.SaveChangesAsync();
-
-            return Ok();
-        }
-
-
-        /// <summary>
-        /// Перемещает страницу вверх и обновляет порядковые номера и вопросы на странице, количество вопросов и индексы логики переходов.
-        /// </summary>
-        /// <param name="questionnaireId">Идентификатор анкеты.</param>
-        /// <param name="oldIndex">Старый порядковый номер страницы.</param>
-        /// <param name="newIndex">Новый порядковый номер страницы.</param>
-        /// <param name="questionnaire">Объект анкеты.</param>
-        /// <param name="user">Объект текущего пользователя.</param>
-        /// <returns>Перемещённая страница.</returns>
-        private async Task<IActionResult> MovePageUp(string questionnaireId, int oldIndex, int newIndex, Questionnaire questionnaire, ApplicationUser user)
-        {
-            // Проверяем, можно ли перемещать страницы в анкете относительно логики переходов
-            var hasRestrictions = await CheckLogicRestrictions(questionnaireId, oldIndex - 1, newIndex);
-            if (hasRestrictions)
-                return BadRequest(new { message = "Перемещение страниц недоступно из-за наличия переходов.\r\nВыполните проверку логики и переключателей перехода на странице или удалите переключатели смены страниц.", type = "warning" });
-
-            // Рассчитываем сдвиг для обновления индексов вопросов
-            var offset = CalculateSequenceOffset(oldIndex, newIndex);
-
-            // Выполняем перемещение и обновление порядковых номеров вопросов
-            await MoveQuestionsAndUpdateIndexes(questionnaireId, oldIndex - 1, newIndex, offset);
-
-            // Запоминаем пользователя, последним изменившего анкету
-            questionnaire.LastUserName = user.LastName;
-            await _context.SaveChangesAsync();
-
-            return Ok();
-        }
-
-
-
-        /// <summary>
-        /// Проверяет, доступно ли перемещения страницы с учётом существующих логических переходов.
-        /// </summary>
-        /// <param name="questionnaireId">Идентификатор анкеты.</param>
-        /// <param name="oldIndex">Старый индекс страницы.</param>
-        /// <param name="newIndex">Новый индекс страницы.</param>
-        /// <returns>True, если перемещение невозможно; иначе False.</returns>
-        private async Task<bool> CheckLogicRestrictions(string questionnaireId, int oldIndex, int newIndex)
-        {
-            var minIndex = Math.Min(oldIndex, newIndex);
-            var maxIndex = Math.Max(oldIndex, newIndex);
-
-            var questions = await _context.Questions
-                .Where(q => q.QuestionnaireId.ToString() == questionnaireId && q.PageId >= minIndex && q.PageId <= maxIndex)
-                .ToListAsync();
-
-
-            var hasLinkedLogic = await _context.Logic
-                .AnyAsync(l =>
-                    (l.QNext != null && questions.Select(q => q.OrderId).Contains(l.QNext.Value)) ||
-                    (questions.Select(q => q.Id).Contains(l.QuestionId)));
-
-            return hasLinkedLogic;
         }
 
 

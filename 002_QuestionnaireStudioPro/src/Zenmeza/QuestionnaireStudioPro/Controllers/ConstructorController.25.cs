@@ -16,20 +16,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
     {
         #region Find Questions
 
-        /// <summary>
-        /// Finds questions from the database.
-        /// </summary>
-        /// <param name="questionIds">The question IDs.</param>
-        /// <returns>The mapped questions.</returns>
-        private async Task<System.Collections.Generic.IEnumerable<object>> FindQuestionsFromDatabase(String questionIds, Int32 questionnaireVersion)
-        {
-            // Fetching and mapping stay separate steps so the database call finishes before any
-            // result shaping.
-            var questions = await this.FetchQuestionsFromDatabase(questionIds, questionnaireVersion);
-            
-            return this.MapQuestionsToResult(questions);
-        }
-
         #endregion
 
         #region Manage Constructor Questions

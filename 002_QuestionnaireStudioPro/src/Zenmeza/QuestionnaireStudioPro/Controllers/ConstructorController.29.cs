@@ -45,48 +45,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             return false;
         }
 
-        private async Task<IActionResult> RemovePageInternal(string urlAlias, int pageNumber)
-        {
-            var questionnaire = GetQuestionnaire(urlAlias);
-            var user = await GetCurrentUserAsync();
-
-            if (!unSharedHelper.IsAccessable(user, questionnaire))
-            {
-                return StatusCode(500, ConstructorMessages.CantModifyQuestionnaireDueToAccessError);
-            }
-
-            if (questionnaire.Status == (int)ConstructorStatus.Completed)
-            {
-                return StatusCode(500, ConstructorMessages.CantModifyCompleteQuestionnaire);
-            }
-
-            if (questionnaire.Status != (int)ConstructorStatus.Draft)
-            {
-                return StatusCode(500, ConstructorMessages.IncorrectQuestionnaireStatus);
-            }
-
-            if (await HasLogicRestrictions(urlAlias, pageNumber))
-            {
-                return StatusCode(500, ConstructorMessages.CantRemovePageWithLogicDependency);
-            }
-
-            await RemoveQuestionsOnPage(urlAlias, pageNumber);
-            await UpdateQuestionsAfterPageRemoval(urlAlias, pageNumber);
-            await UpdateQuestionnairePageCount(questionnaire);
-            await UpdateLogicAfterPageRemoval(urlAlias, pageNumber);
-
-            await unSharedHelper.UpdateDatabase(_context, questionnaire, user);
-            return Json(new
-            {
-                redirectUrl = Url.Action("Page", new
-                {
-                    id = questionnaire.Id,
-                    pageNumber = Math.Max(pageNumber - 1, 1),
-                    mode = questionnaire.Type
-                })
-            });
-        }
-
         private async Task<IActionResult> DeleteExtendedAnswerOptionInternal(Guid id, string urlAlias)
         {
             var extendedAnswerOption = await _context.ExtendedAnswerOptions.FindAsync(id);

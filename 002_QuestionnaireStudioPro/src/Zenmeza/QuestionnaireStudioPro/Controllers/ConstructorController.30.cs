@@ -49,19 +49,5 @@ public partial class ConstructorController : Controller
     }
     #endregion
     #region LoadClBar
-    public async Task<IActionResult> DeleteAudio(string id, int fileId, string className)
-    {
-        var questionnaire = GetQuestionnaire(id);
-        var user = await GetCurrentUserAsync();
-
-        if (!await RemoveFileFromDatabase(fileId, className))
-        {
-            return StatusCode(500);
-        }
-
-        await unSharedHelper.UpdateDatabase(_context, questionnaire, user);
-
-        return Ok();
-    }
     #endregion
 }

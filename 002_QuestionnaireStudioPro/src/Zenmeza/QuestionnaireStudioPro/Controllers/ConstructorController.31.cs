@@ -31,27 +31,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             _context.Questions.RemoveRange(questions);
         }
 
-        [HttpGet]
-        public async Task<IActionResult> RemoveExtendedAnswerOption(string extendedAnswerOptionId, string questionnaireId)
-        {
-            if (await HasLogicRestriction(extendedAnswerOptionId))
-                return StatusCode(500, "A logic item exists for this ExtendedAnswerOption.");
-
-            var item = await _context.AnswerOptions.FirstOrDefaultAsync(i => i.Id.ToString() == extendedAnswerOptionId);
-            if (item != null)
-            {
-                return await RemoveAnswerOption(item, GetQuestionnaire(questionnaireId), await GetCurrentUserAsync());
-            }
-
-            var extended = await _context.ExtendedQuestions.FirstOrDefaultAsync(i => i.Id.ToString() == extendedAnswerOptionId);
-            if (extended != null)
-            {
-                return await RemoveExtendedQuestion(extended, GetQuestionnaire(questionnaireId), await GetCurrentUserAsync());
-            }
-
-            return new EmptyResult();
-        }
-
         [HttpPost]
         public async Task<IActionResult> UpdateExtendedAnswerOptions(string exAnswerOptions, string questionnaireId)
         {
@@ -79,30 +58,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
             return new EmptyResult();
         }
-
         #endregion
-
         #region Object Saves
-
-        [HttpPost]
-        public async Task<IActionResult> SaveItemData(ItemDataViewModel model)
-        {
-            var (errorResult, questionnaire) = await model.LoadAndValidateAsync(_context);
-            if (errorResult != null)
-                return errorResult;
-
-            var user = await GetCurrentUserAsync();
-            model.IsSavedExternally = false;
-
-            return model.ActiveItemType switch
-            {
-                ActiveItemType.ExtendedTable => (await model.SaveExtendedTableAsync(_context, questionnaire, user)).Result,
-                ActiveItemType.AnswerOption => (await model.SaveAnswerOptionAsync(_context, questionnaire, user)).Result,
-                ActiveItemType.Question => (await model.SaveQuestionAsync(_context, questionnaire)).Result,
-                ActiveItemType.Logic => (await model.SaveLogicAsync(_context, questionnaire, user)).Result,
-                _ => StatusCode(500, "An error occurred (SaveItemData)."),
-            };
-        }
 
         #endregion
     }

@@ -17,31 +17,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {
     public partial class ConstructorController : Controller
     {
-        [HttpPost("UpdateAnswerOption")]
-        [TransactionAction]
-        public async Task<IActionResult> UpdateAnswerOption(ItemDataViewModel? vm)
-        {
-            if (vm == null)
-                return StatusCode(500, "Invalid request.");
-
-            // Get entity and questionnaire in a single operation
-            var (entity, questionnaire) = await GetEntityAndQuestionnaire(vm);
-            if (entity == null || questionnaire == null)
-                return StatusCode(500, "Invalid request.");
-
-            // Check status
-            if (questionnaire.Status != QuestionnaireStatus.Draft && questionnaire.Status != QuestionnaireStatus.Changed)
-                return StatusCode(403, "Questionnaire is not Draft or Changed.");
-
-            // Set value
-            if (!SetValue(entity, vm.PropertyName, vm.Value))
-                return StatusCode(500, "Invalid request.");
-            
-            // Update database
-            await unSharedHelper.UpdateDatabase(_context, questionnaire, await GetCurrentUserAsync());
-
-            return Ok();
-        }
 
         /// <summary>
         /// Action to set the wrong-answer hint message of a question.
@@ -121,34 +96,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             return new EmptyResult();
         }
         #endregion
-
-
         #region Question Order
-        [HttpPost("UpdateQuestionOrder")]
-        [TransactionAction]
-        public async Task<IActionResult> UpdateQuestionOrder(string? sortString, string questionnaireId)
-        {
-            if (string.IsNullOrEmpty(sortString))
-                return new EmptyResult();
-
-            var q = GetQuestionnaire(questionnaireId);
-
-            var currentUser = await GetCurrentUserAsync();
-
-            List<IdOrderPair> idList = ParseSortString(sortString);
-
-            if (HasLogicRestrictions(idList))
-            {
-                Response.StatusCode = 500;
-                return new ObjectResult("Upstream Questions cannot be moved below their Downstream Questions.");
-            }
-
-            await UpdateQuestionOrder(idList);
-
-            await unSharedHelper!.UpdateDatabase(_context!, q, currentUser);
-
-            return new EmptyResult();
-        }
         #endregion
     }
 }

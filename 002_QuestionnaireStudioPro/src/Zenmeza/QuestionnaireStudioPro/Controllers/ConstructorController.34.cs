@@ -91,29 +91,6 @@ public partial class ConstructorController : Controller
         await unSharedHelper.UpdateDatabase(_context, questionnaire, user);
     }
 
-    private async Task UpdateAfterAddingPage(Guid logicParentId, int numPageParentId)
-    {
-        // Inserting a page after numPageParentId shifts every later page number up by one; for an
-        // insert after page 3, pages 4 and 5 become 5 and 6.
-        List<QuestionnaireLogic>? AllLogicForCurrentQuestionnaire = await _context.Logic.Where(i => i.QuestionnaireId == logicParentId.ToString() && (i.PageId > numPageParentId || i.PageToJump > numPageParentId)).ToListAsync();
-        foreach (var item in AllLogicForCurrentQuestionnaire)
-        {
-            // PageId and PageToJump are checked separately because a rule can sit before the new
-            // page yet jump past it.
-            if (item.PageId > numPageParentId)
-            {
-                item.PageId++;
-            }
-            if (item.PageToJump > numPageParentId)
-            {
-                item.PageToJump++;
-            }
-        }
-
-        // Changes are only marked here; the caller's save writes them.
-        _context.UpdateRange(AllLogicForCurrentQuestionnaire);
-    }
-
     private async Task UpdateAfterDeletingPage(string logicParentId, int numPageParentId)
     {
         // Deleting numPageParentId shifts later pages down by one; page 4 becomes 3 after page 3

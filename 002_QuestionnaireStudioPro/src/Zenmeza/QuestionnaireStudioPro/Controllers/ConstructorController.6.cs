@@ -56,60 +56,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         }
 
         [HttpPost]
-        [Route("/api/constructor/changecellscolorspreadsheet")]
-        public async Task<IActionResult> ChangeCellsColorSpreadsheet(string configuration, string selection, string backgroundColor = "beige")
-        {
-            try
-            {
-                var ranges = Newtonsoft.Json.JsonConvert.DeserializeObject<TableInfo>(selection);
-                var models = Newtonsoft.Json.JsonConvert.DeserializeObject<JObject>(configuration);
-
-                for (int col = ranges.ColPointers.Start; col <= ranges.ColPointers.End; col++)
-                {
-                    for (int row = ranges.RowPointers.Start; row <= ranges.RowPointers.End; row++)
-                    {
-                        string cell = string.Empty;
-
-                        switch (col)
-                        {
-                            case 0:
-                                cell = string.Join((row + 1).ToString(), "A", "");
-                                break;
-                            case 1:
-                                cell = string.Join((row + 1).ToString(), "B", "");
-                                break;
-                            case 2:
-                                cell = string.Join((row + 1).ToString(), "C", "");
-                                break;
-                            case 3:
-                                cell = string.Join((row + 1).ToString(), "D", "");
-                                break;
-                            case 4:
-                                cell = string.Join((row + 1).ToString(), "E", "");
-                                break;
-                            case 5:
-                                cell = string.Join((row + 1).ToString(), "F", "");
-                                break;
-                        }
-
-                        if (cell != string.Empty)
-                        {
-                            models["spreadsheet1"][cell]["backgroundColor"] = backgroundColor;
-                        }
-                    }
-                }
-
-                configuration = Newtonsoft.Json.JsonConvert.SerializeObject(models);
-
-                return Ok("ok");
-            }
-            catch
-            {
-                return (null);
-            }
-        }
-
-        [HttpPost]
         [Route("/api/constructor/savespreadsheetsize")]
         public async Task<IActionResult> SaveSpreadsheetSize(string analiticsCells, string options, int rowsCount, int colsCount, string questionnaireId, string questionId)
         {

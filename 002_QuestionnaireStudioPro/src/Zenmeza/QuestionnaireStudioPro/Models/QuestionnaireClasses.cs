@@ -170,6 +170,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Models
         public int PageToJump { get; set; }
         public string ActionWhen { get; set; }
         public string ActionThen { get; set; }
+        public Guid? EvaluatedAnswerExtendedQuestionId { get; set; }
     }
 
     /// <summary>
