@@ -40,7 +40,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             if (unSharedHelper.IsAccessable(userInfo, questionnaire) && questionnaire.Status == QuestionnaireStatus.Draft)
             {
                 questionnaire.PageCount++;
-                unSharedHelper.UpdateDatabase(_context, questionnaire, userInfo);
+                await unSharedHelper.UpdateDatabase(_context, questionnaire, userInfo);
                 return RedirectToAction("Index", new { id = questionnaire.Id, type = questionnaire.Type, pagecount = questionnaire.PageCount });
             }
             else
