@@ -178,6 +178,66 @@ namespace QuestionnaireStudioPro.Tests
             Assert.False(helper.IsAccessable(null, questionnaire));
         }
 
+        // The constructor's actions sit behind the same AccessControlAttribute: it finds no
+        // questionnaire id (hidden strings) and redirects before the action writes anything.
+
+        [Fact]
+        public async Task ConstructorPageAndAddingAPageStopAtTheAccessFilter()
+        {
+            var client = await SignedInClient(UserRolesKeys.ROLE_AUTHOR);
+            var id = await ImportedQuestionnaire(client);
+
+            AssertStoppedAtAccessFilter(await client.GetAsync($"/constructor/questionnaire/{id}"));
+            AssertStoppedAtAccessFilter(await client.PostAsync("/Constructor/AddPage", Form(("questionnaireId", id.ToString()))));
+            Assert.Equal(1, _program.Sql("SELECT \"PageCount\" FROM \"Questionnaires\" WHERE \"Id\" = @id", ("id", id)));
+        }
+
+        [Fact]
+        public async Task RemovingALogicRuleStopsAtTheAccessFilter()
+        {
+            var client = await SignedInClient(UserRolesKeys.ROLE_AUTHOR);
+            var id = await ImportedQuestionnaire(client);
+            var questionId = QuestionOf(id);
+            var logicId = (int)_program.Sql("INSERT INTO \"Logic\" (\"QuestionnaireId\", \"QuestionId\", \"PageId\", \"EvaluatedValue\", \"Operation\", \"ActionWhen\", \"ActionThen\", \"PageToJump\") VALUES (@n, @q, 1, '', '', 'no_answer', 'jump', 1) RETURNING \"Id\"", ("n", id), ("q", questionId));
+
+            AssertStoppedAtAccessFilter(await client.DeleteAsync($"/Constructor/RemoveQuestionnaireLogic?id={logicId}&qst={id}"));
+            Assert.Equal(1L, _program.Sql("SELECT count(*) FROM \"Logic\" WHERE \"Id\" = @id", ("id", logicId)));
+        }
+
+        [Fact]
+        public async Task SavingASpreadsheetSizeStopsAtTheAccessFilter()
+        {
+            var client = await SignedInClient(UserRolesKeys.ROLE_AUTHOR);
+            var id = await ImportedQuestionnaire(client);
+            var questionId = QuestionOf(id);
+            var rows = _program.Sql("SELECT \"SpreadsheetRowsCount\" FROM \"Questions\" WHERE \"Id\" = @q", ("q", questionId));
+
+            AssertStoppedAtAccessFilter(await client.PostAsync("/api/constructor/savespreadsheetsize", Form(("analiticsCells", "A1"), ("options", "{}"), ("rowsCount", "12"), ("colsCount", "7"), ("questionnaireId", id.ToString()), ("questionId", questionId.ToString()))));
+            Assert.Equal(rows, _program.Sql("SELECT \"SpreadsheetRowsCount\" FROM \"Questions\" WHERE \"Id\" = @q", ("q", questionId)));
+        }
+
+        [Fact]
+        public async Task AttachingAFileToAQuestionStopsAtTheAccessFilter()
+        {
+            var client = await SignedInClient(UserRolesKeys.ROLE_AUTHOR);
+            var id = await ImportedQuestionnaire(client);
+            var questionId = QuestionOf(id);
+
+            AssertStoppedAtAccessFilter(await client.PostAsync("/Constructor/AddSpecialFile", Form(("fileName", "photo.png"), ("path", "/files/photo.png"), ("questionId", questionId.ToString()), ("questionnaireId", id.ToString()))));
+            Assert.Equal(0L, _program.Sql("SELECT count(*) FROM \"QuestionFiles\" WHERE \"QuestionId\" = @q", ("q", questionId)));
+        }
+
+        private static void AssertStoppedAtAccessFilter(HttpResponseMessage response)
+        {
+            Assert.Equal(HttpStatusCode.Redirect, response.StatusCode);
+            Assert.Equal("/hidden_4064/hidden_4063", response.Headers.Location?.OriginalString);
+        }
+
+        private Guid QuestionOf(Guid questionnaireId)
+        {
+            return (Guid)_program.Sql("SELECT \"Id\" FROM \"Questions\" WHERE \"QuestionnaireId\" = @n AND \"Type\" = 'InputRQ'", ("n", questionnaireId));
+        }
+
         private async Task<Guid> ImportedQuestionnaire(HttpClient client)
         {
             var title = "Imported " + Guid.NewGuid().ToString("N");
