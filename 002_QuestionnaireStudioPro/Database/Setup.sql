@@ -135,6 +135,22 @@ CREATE INDEX idx_qrtz_t_next_fire_time ON qrtz_triggers (next_fire_time);
 CREATE INDEX idx_qrtz_t_state ON qrtz_triggers (trigger_state);
 CREATE INDEX idx_qrtz_ft_trig_inst_name ON qrtz_fired_triggers (instance_name);
 
+-- The licence's report limit (Services/License/LicenseValidator.GetReportsNumber) counts a user's
+-- reports through the projects of the companies the user owns.
+CREATE TABLE "Companies" (
+    "Id" uuid NOT NULL,
+    "CompanyOwner" uuid NOT NULL,
+    "CompanyType" integer NOT NULL,
+    CONSTRAINT "PK_Companies" PRIMARY KEY ("Id")
+);
+CREATE TABLE "Projects" (
+    "Id" uuid NOT NULL,
+    "CompanyId" uuid NOT NULL,
+    CONSTRAINT "PK_Projects" PRIMARY KEY ("Id"),
+    CONSTRAINT "FK_Projects_Companies_CompanyId" FOREIGN KEY ("CompanyId") REFERENCES "Companies" ("Id") ON DELETE CASCADE
+);
+ALTER TABLE "Reports" ADD COLUMN "ProjectId" uuid, ADD COLUMN "IsDeleted" boolean NOT NULL DEFAULT false, ADD COLUMN "ReportTypeId" uuid;
+
 -- The roles the authorization policies are built on (UserRolesKeys).
 INSERT INTO "AspNetRoles" ("Id", "Discriminator", "Name", "NormalizedName", "ConcurrencyStamp", "IsAutoAssignable")
 SELECT gen_random_uuid()::text, 'ApplicationRole', r, upper(r), gen_random_uuid()::text, false

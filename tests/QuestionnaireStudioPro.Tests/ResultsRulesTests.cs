@@ -88,9 +88,9 @@ namespace QuestionnaireStudioPro.Tests
 
             var created = await browser.PostAsync("/Analytics/NewReport", Form(("QuestionnaireId", survey.QuestionnaireId.ToString()), ("ParentId", folderId.ToString()), ("Name", "Weekly")));
 
-            // The report limit of the licence is checked first; without a licence it does not let
-            // the report through.
-            Assert.NotEqual(HttpStatusCode.OK, created.StatusCode);
+            // The report limit of the licence is checked first; without a licence it refuses.
+            Assert.Equal(HttpStatusCode.BadRequest, created.StatusCode);
+            Assert.Contains("You have reached the limit of reports", await created.Content.ReadAsStringAsync());
             Assert.Equal(0, Db(db => db.Reports.Count(r => r.FolderId == folderId)));
         }
 
