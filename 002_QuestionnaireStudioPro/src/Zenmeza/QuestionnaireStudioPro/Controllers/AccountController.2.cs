@@ -26,6 +26,7 @@ using QuestionnaireStudioPro.Services.Account;
 using QuestionnaireStudioPro.Services.Account.Models;
 using RouteAttribute = Microsoft.AspNetCore.Mvc.RouteAttribute;
 using ZenmezaEncryptor = QuestionnaireStudioPro.Infrastructure.Encryption;
+using ZenmezaRegistrationViewModel = Zenmeza.QuestionnaireStudioPro.Models.AccountViewModels.RegisterViewModel;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {

@@ -28,9 +28,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Models.AccountViewModels
 
         public DateTime Date_Birth { get; set; }
 
-        public int CountryId { get; set; }
+        public int? CountryId { get; set; }
 
-        public int RegionId { get; set; }
+        public int? RegionId { get; set; }
 
         public string Biography { get; set; }
 
