@@ -55,10 +55,8 @@ public partial class ExpertReviewController : Controller
         ViewData["pageAccess"] = pageAccess;
         ViewData["isAuthor"] = isAuthor;
 
-        if (pageAccess.Contains("[MultipleResponses]") ||
-            pageAccess.Contains("[DragAndDropRanking]") ||
-            pageAccess.Contains("[ExpertReview]") ||
-            pageAccess.Contains("[ExpertReviewWeb]"))
+        if (pageAccess.Contains("[isAuthor]") ||
+            pageAccess.Contains("[SystemAdministrator]"))
         {
 
             ViewBag.CSSActiveFile = questionnaire.Type;
