@@ -79,6 +79,12 @@ namespace QuestionnaireStudioPro.Controllers
 						Report reportFromDB = ReportController.GetReport(ss._context.Reports, report.Id);
 						report.FolderId = reportFromDB.FolderId;
 						report.UpdateDate = DateTime.Now;
+						report.CreationDate = reportFromDB.CreationDate;
+						report.VirtualPath = reportFromDB.VirtualPath;
+						report.QuestionnaireId = reportFromDB.QuestionnaireId;
+						report.ViewsCount = reportFromDB.ViewsCount;
+						report.FilteringData = reportFromDB.FilteringData;
+						report.LastAppliedVersion = reportFromDB.LastAppliedVersion;
 						if (report.SeoDescription == null || report.SeoKeywords == null || report.SeoTitle == null)
 						{
 							report.SeoKeywords = reportFromDB.SeoKeywords;

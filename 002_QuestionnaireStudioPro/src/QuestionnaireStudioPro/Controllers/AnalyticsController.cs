@@ -209,12 +209,12 @@ namespace QuestionnaireStudioPro.Controllers
 
             var sharedFolders = _context.Folders.AsNoTracking()
                 .Where(x => x.ParentId == Guid.Parse(parentId) && folderIds.Contains(x.Id.ToString()))
-                             .Select(f => f.ToFileManagerItem(user.Id, stringLocalizer, true));
+                             .Select(f => f.ToFileManagerItem(user.Id, stringLocalizer, true)).ToList();
 
             var sharedReports = _context.Reports.AsNoTracking()
 
-                .Where(x => x.ParentId == Guid.Parse(parentId) && reportIds.Contains(x.Id.ToString()))
-                             .Select(r => r.ToFileManagerItem());
+                .Where(x => x.FolderId == Guid.Parse(parentId) && reportIds.Contains(x.Id.ToString()))
+                             .Select(r => r.ToFileManagerItem()).ToList();
 
             foreach (var report in sharedReports)
             {

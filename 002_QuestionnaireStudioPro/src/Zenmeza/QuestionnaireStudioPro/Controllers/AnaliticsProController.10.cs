@@ -74,6 +74,12 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 {
                     report.FolderId = preReport.FolderId;
                     report.UpdateDate = DateTime.Now;
+                    report.CreationDate = preReport.CreationDate;
+                    report.VirtualPath = preReport.VirtualPath;
+                    report.QuestionnaireId = preReport.QuestionnaireId;
+                    report.ViewsCount = preReport.ViewsCount;
+                    report.FilteringData = preReport.FilteringData;
+                    report.LastAppliedVersion = preReport.LastAppliedVersion;
 
                     if (report.SeoDescription == null || report.SeoKeywords == null || report.SeoTitle == null)
                     {
