@@ -82,11 +82,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 ViewData["ActivedApplicationLicense"] = _licenseService.IsLicenseActive();
                 var userid = UserId;
                 Guid g = Guid.Empty;
-                if (Guid.TryParse(Request.Path.Value.ToLower().Replace("REPORTS_PATH_PREFIX", ""), out g))
+                if (Guid.TryParse(Request.Path.Value.ToLower().Replace("/view/reports/", ""), out g))
                     report = ModelHelpers.ReportController.GetReport(_context.Reports, g);
                 if (report == null)
                 {
-                    report = _context.Reports.FirstOrDefault(m => m.NameUrl == Request.Path.Value.Replace("REPORTS_PATH_PREFIX", "").Replace("REPORTS_PATH_PART", ""));
+                    report = _context.Reports.FirstOrDefault(m => m.NameUrl == Request.Path.Value.Replace("/view/reports/", "").Replace("/View/Reports/", ""));
                     if (report == null)
                     {
                         Response.StatusCode = 500;
