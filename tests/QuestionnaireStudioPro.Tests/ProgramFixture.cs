@@ -47,6 +47,7 @@ namespace QuestionnaireStudioPro.Tests
             // environment variables over appsettings.json; the content root is the project folder.
             Environment.SetEnvironmentVariable("DatabaseConnectionStringPostgreSql", ConnectionString);
             Environment.SetEnvironmentVariable("YII2_CONFIG__DB_CONNECT_STRING", ConnectionString);
+            Environment.SetEnvironmentVariable("MedicalDataPosgreSql", ConnectionString);
             Directory.SetCurrentDirectory(ProjectDirectory);
         }
 

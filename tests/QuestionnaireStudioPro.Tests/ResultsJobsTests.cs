@@ -1,4 +1,5 @@
 using System.Net;
+using System.Text.RegularExpressions;
 using Newtonsoft.Json.Linq;
 using Xunit;
 using Zenmeza.QuestionnaireStudioPro.Models;
@@ -59,13 +60,19 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal(3, (int)table["data"][0]["MaxWeight"]);
         }
 
-        // J32: the expert scores an answer; the points go to the answer and the respondent.
+        // J32: the author and the administrator open the expert review page; the expert scores an
+        // answer; the points go to the answer and the respondent.
         [Fact]
         public async Task ExpertEvaluationScoresTheAnswer()
         {
             var author = await NewUser();
             var survey = NewSurvey(author);
             var browser = await Browser(author);
+            foreach (var reviewer in new[] { browser, await Browser(await NewUser("Administrator")) })
+            {
+                var page = await reviewer.GetStringAsync($"/ExpertReview/Index?questionnaireId={survey.QuestionnaireId}");
+                Assert.Contains("<h1>Expert review: Colours", page);
+            }
 
             var response = await browser.PostAsync("/ExpertReview/RegisterRespondentAnswersExpertEvaluation", Form(
                 ("respondentId", survey.RespondentId.ToString()), ("respondentAnswerIds", survey.AnswerId.ToString()),
@@ -87,29 +94,30 @@ namespace QuestionnaireStudioPro.Tests
             });
         }
 
-        // J33: once the shared analytic views exist, the analytics page of a questionnaire opens.
+        // J33: the analytics page of a questionnaire with no answers opens over the shared view the
+        // schema makes, and makes the questionnaire's result view.
         [Fact]
         public async Task AnalyticsPageOpensOverTheSharedViews()
         {
             var author = await NewUser();
             var survey = NewSurvey(author);
             Db(db => { db.RespondentAnswers.RemoveRange(db.RespondentAnswers.Where(a => a.Id == survey.AnswerId)); return db.SaveChanges(); });
-            var browser = await Browser(author);
 
-            // The shared views come from App_Data/create_views.sql; the per-questionnaire script
-            // after them is T-SQL, so the action ends in 500 once the shared views are made.
-            await browser.PostAsync("/AnaliticsPro/RecreateView", Form(("id", survey.QuestionnaireId.ToString())));
-            var page = await browser.GetAsync($"/Analytics/Index?Id={survey.QuestionnaireId}");
+            var page = await (await Browser(author)).GetAsync($"/Analytics/Index?Id={survey.QuestionnaireId}");
 
             Assert.Equal(HttpStatusCode.OK, page.StatusCode);
             Assert.Contains("Analytics: Colours", await page.Content.ReadAsStringAsync());
+            Assert.Equal(1L, _program.Sql("SELECT count(*) FROM pg_matviews WHERE matviewname = @n", ("n", "result_table_" + survey.QuestionnaireId.ToString()[..6])));
         }
 
-        // J34: folders and a report are made, the report renamed, moved and given share links.
+        // J34: folders and a report are made; the report is moved, renamed through its edit form
+        // (which keeps what the form does not post), given share links and listed to a user it is
+        // shared with; the reports tree's limit link answers.
         [Fact]
         public async Task ReportsAreKeptInFoldersRenamedAndMoved()
         {
             var author = await NewUser();
+            var reader = await NewUser();
             var survey = NewSurvey(author);
             var browser = await Browser(author);
             try
@@ -126,19 +134,29 @@ namespace QuestionnaireStudioPro.Tests
                     ("Id", Guid.NewGuid().ToString()), ("FolderId", first), ("UserId", author.Id), ("Name", "Monthly")))).Content.ReadAsStringAsync());
                 Assert.True((bool)saved["Success"]);
                 var reportId = (string)saved["Message"]["Id"];
+                var created = Db(db => db.Reports.Single(r => r.Id == Guid.Parse(reportId)).CreationDate);
 
-                var renamed = await browser.PostAsync("/api/new-bi/edit-report", Form(("Id", reportId), ("UserId", author.Id), ("Name", "Monthly sales")));
-                Assert.Equal(HttpStatusCode.OK, renamed.StatusCode);
                 var moved = await browser.PostAsync("/api/new-bi/drop", Form(("itemsId", reportId), ("target", second)));
                 Assert.Equal(HttpStatusCode.OK, moved.StatusCode);
+                var renamed = await browser.PostAsync("/AnaliticsPro/UpdateReport", Form(("Id", reportId), ("FolderId", second), ("UserId", author.Id), ("Name", "Monthly sales"), ("Description", "Sales by month"), ("NameUrl", reportId)));
+                Assert.True((bool)JObject.Parse(await renamed.Content.ReadAsStringAsync())["result"]);
                 var links = JObject.Parse(await (await browser.PostAsync("/api/new-bi/GenerateLinks", Form(("reportId", reportId)))).Content.ReadAsStringAsync());
                 Assert.True((bool)links["Success"]);
 
                 var report = Db(db => db.Reports.Single(r => r.Id == Guid.Parse(reportId)));
                 Assert.Equal("Monthly sales", report.Name);
                 Assert.Equal(Guid.Parse(second), report.FolderId);
-                var listed = await browser.GetStringAsync($"/Analytics/GetFoldersAndReports?questionnaireId={survey.QuestionnaireId}&parentId={second}");
-                Assert.Contains("Monthly sales", listed);
+                Assert.Equal(created, report.CreationDate);
+                Assert.Equal("Archive/Monthly", report.VirtualPath);
+                Db(db =>
+                {
+                    db.AccessRights.Add(new AccessRight { ObjectId = report.Id, ObjectType = RightsType.Report, UserId = Guid.Parse(reader.Id), CanRead = true });
+                    return db.SaveChanges();
+                });
+                var shared = await (await Browser(reader)).GetStringAsync($"/Analytics/GetFoldersAndReports?folderId=shared_reports&name={second}");
+                Assert.Contains("Monthly sales", shared);
+                var limit = Regex.Match(await browser.GetStringAsync("/bi"), "href=\"(/api/new-bi/reports-limit/[^\"]+)\"").Groups[1].Value;
+                Assert.Equal("true", await browser.GetStringAsync(limit));
             }
             finally
             {
@@ -177,7 +195,9 @@ namespace QuestionnaireStudioPro.Tests
             }
         }
 
-        // J36: the report is shown to its owner, to a user it is shared with, and to nobody else.
+        // J36: the report page and the viewer show the report to its owner, with the viewer's
+        // variables set, to a user it is shared with, and to nobody else; the viewer's data
+        // adapter answers queries on the questionnaire database.
         [Fact]
         public async Task ReportIsShownToWhoMayReadIt()
         {
@@ -188,18 +208,24 @@ namespace QuestionnaireStudioPro.Tests
             try
             {
                 var reportId = await NewReport(browser, author, NewSurvey(author));
+                await browser.PostAsync($"/Design/SaveReport?id={reportId}", Form(("report", "{\"Dictionary\":{\"Variables\":[{\"Name\":\"UserId\",\"Value\":\"\"}]}}")));
                 Db(db =>
                 {
                     db.AccessRights.Add(new AccessRight { ObjectId = Guid.Parse(reportId), ObjectType = RightsType.Report, UserId = Guid.Parse(reader.Id), CanRead = true });
                     return db.SaveChanges();
                 });
 
+                Assert.Contains("<h1>Overview</h1>", await browser.GetStringAsync($"/View/Reports/{reportId}"));
                 var shown = await browser.GetAsync($"/View/GetReport?id={reportId}");
                 Assert.Equal(HttpStatusCode.OK, shown.StatusCode);
-                Assert.Contains("<h1>Report</h1>", await shown.Content.ReadAsStringAsync());
+                Assert.Contains($"UserId (UserId) = {author.Id}", await shown.Content.ReadAsStringAsync());
                 Assert.Equal(HttpStatusCode.OK, (await (await Browser(reader)).GetAsync($"/View/GetReport?id={reportId}")).StatusCode);
                 Assert.Equal(HttpStatusCode.Forbidden, (await (await Browser(stranger)).GetAsync($"/View/GetReport?id={reportId}")).StatusCode);
                 Assert.Equal(HttpStatusCode.Forbidden, (await (await Browser()).GetAsync($"/View/GetReport?id={reportId}")).StatusCode);
+
+                var query = new JObject { ["Database"] = "PostgreSql", ["QueryString"] = "SELECT \"Name\" FROM \"Reports\" WHERE \"Id\" = @id", ["Parameters"] = new JArray(new JObject { ["Name"] = "id", ["Value"] = reportId }) };
+                var data = await (await Browser()).PostAsync("/view/adapter", Json(query.ToString()));
+                Assert.Equal("Overview", (string)JObject.Parse(await data.Content.ReadAsStringAsync())["Rows"][0][0]);
             }
             finally
             {
