@@ -10,6 +10,7 @@ using Newtonsoft.Json.Linq;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Models.PassingViewModels;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
+using Zenmeza.QuestionnaireStudioPro.ModelHelpers;
 using System.Collections.Specialized;
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers;
@@ -163,6 +164,10 @@ public partial class PassingController : Controller
 
 			Response.Cookies.Append("runAt" + id.ToString(), respondentId.ToString(),
 				new CookieOptions { Expires = DateTime.Now.AddYears(100), Secure = true, HttpOnly = true });
+
+			// Questions, with this respondent's order written to RespondentQuestions
+			var questionsInfoGetter = new QuestionsInfoGetter(_context, memoryCache, user);
+			ViewBag.Questions = await questionsInfoGetter.GetQuestionnaireQuestionsInfo(id, respondentId, questionnairePresentationSettings.RandomOrderOfQuestions);
 
 			// Page
 			string keywords = "";
