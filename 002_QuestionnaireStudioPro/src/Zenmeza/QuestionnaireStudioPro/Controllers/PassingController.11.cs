@@ -137,6 +137,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 }
 
                 await respondentsDataManager.UpdateAsync(respondent);
+                Response.Cookies.Append($"{Constants.Cookies.PassingInc}{questionnaireId}", respondent.Id.ToString(), new CookieOptions { Secure = true, HttpOnly = true });
 
                 ApplicationUser? appUserAuthors = null;
                 QuestionnaireAuthors? appUserAuthorsData = null;
