@@ -21,8 +21,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Infrastructure
         public const string CounterSettings = "CounterSettings";
         public const string Culture = "Culture";
         public const string CustomHtmlTicket = "CustomHtmlTicket";
-        public const string DaDataApiKey = "DaDataApiKey";
-        public const string DaDataSecretKey = "DaDataSecretKey";
+        public const string DaDataApiKey = "DaData_API_Key";
+        public const string DaDataSecretKey = "DaData_Secret";
         public const string DisqusUserName = "DisqusUserName";
         public const string EmailCodeLogin = "EmailCodeLogin";
         public const string EmailCodeTwoFactorAuthentication = "EmailCodeTwoFactorAuthentication";
