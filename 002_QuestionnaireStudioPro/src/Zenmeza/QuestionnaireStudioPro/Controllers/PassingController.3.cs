@@ -199,8 +199,17 @@ public partial class PassingController : Controller
 
     #region Record
 
-
-
+    [HttpPost]
+    [Route("/api/run/removerecord")]
+    [SuppresXFrameOptionFilter]
+    [AllowAnonymous]
+    [Tags("AllowAnonymous")]
+    public async Task<IActionResult> RemoveRecordData(int respondentId, int recordId)
+    {
+        await _context.RespondentExtendedRecords.Where(record => record.Id == recordId).ExecuteDeleteAsync();
+        await _context.SaveChangesAsync();
+        return new EmptyResult();
+    }
 
     #endregion
 

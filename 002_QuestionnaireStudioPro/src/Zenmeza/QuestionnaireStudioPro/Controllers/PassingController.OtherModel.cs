@@ -1423,18 +1423,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
     }
 
     [HttpPost]
-    [Route("/api/run/removerecord")]
-    [SuppresXFrameOptionFilter]
-    [AllowAnonymous]
-    [Tags("AllowAnonymous")]
-    public async Task<IActionResult> RemoveRecordData(int respondentId, int recordId)
-    {
-        await _context.Records.Where(record => record.Id == recordId).ExecuteDeleteAsync();
-        await _context.SaveChangesAsync();
-        return new EmptyResult();
-    }
-
-    [HttpPost]
     [AllowAnonymous]
     [Tags("AllowAnonymous")]
     [SuppresXFrameOptionFilter]
