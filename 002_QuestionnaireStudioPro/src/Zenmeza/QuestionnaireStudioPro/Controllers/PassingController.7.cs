@@ -107,6 +107,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     }
 
                     final.IsResultsRestricted = settings.AccessToResult == 2;
+                    await respondentsDataManager.UpdateAsync(respondent);
                     appSettingsService.SetApplicationSettings(this);
                     return View("Views/Passing/FinishRestricted.cshtml", final);
                 }
