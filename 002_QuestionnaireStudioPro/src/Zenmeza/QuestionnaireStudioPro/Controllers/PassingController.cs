@@ -139,6 +139,25 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         [SuppresXFrameOptionFilter]
         [Route("/embedded/start/{questionnaireId}")]
 
+        public async Task<IActionResult> EmbeddedStart(Guid questionnaireId, [FromServices] LicenseValidator licenseValidator)
+        {
+            var usedProducts = await licenseValidator.GetAllUsedProductKeysAsync();
+            if (usedProducts == null) return void2VdoLicenseReject(localizer[MessageCode.Error_9999]);
+            var qspLicense = usedProducts.Where(product => product?.ProductCode == "QSP").FirstOrDefault();
+            if (qspLicense == null) return void2VdoLicenseReject(localizer[MessageCode.Error_9999]);
+            if (qspLicense.Type != LicenseTypes.Paid && qspLicense.Type !=  LicenseTypes.Lite && qspLicense.Type != LicenseTypes.Demo)
+                return void2VdoLicenseReject(localizer[MessageCode.Error_9999]);
+            if (qspLicense.IsInvalid()) return void2VdoLicenseReject(localizer[MessageCode.Error_9999]);
+            var feature = qspLicense.Features.Where(feature => feature.FeatureCode == LicenseFeatures.EmbeddedLink).FirstOrDefault();
+            if (feature == null || !feature.Value) return void2VdoLicenseReject(localizer[MessageCode.Error_9999]);
+
+            // The rest of this action in PassingController.OtherModel.cs is written against another
+            // data model; on this one the embedded start is the page of the other overload.
+            return await EmbeddedStart(questionnaireId, (ILicenseAccesService)licenseValidator);
+        }
+
+        private IActionResult void2VdoLicenseReject(string message) => Content(message);
+
         private void SetPassingsCountToCookie(string questionnaireId)
         {
             var passingsCount = Request.Cookies["Passings" + questionnaireId];

@@ -14,4 +14,12 @@ namespace Zenmeza.QuestionnaireStudioPro.Resources
 
         public const string Global_Value_0 = "0";
     }
+
+    /// <summary>
+    /// Keys of the messages a refused request shows.
+    /// </summary>
+    public static class MessageCode
+    {
+        public const string Error_9999 = "Error_9999";
+    }
 }

@@ -35,6 +35,12 @@ namespace Zenmeza.QuestionnaireStudioPro.Services.License
             return License != null && License.Edition != LicenseEdition.NoLicense;
         }
         
+        /// <summary>
+        /// The product keys of the installed licences. This model keeps a licence as one edition
+        /// row of Licenses, with no product keys or features, so none is in use.
+        /// </summary>
+        public Task<List<ProductKey>> GetAllUsedProductKeysAsync() => Task.FromResult(new List<ProductKey>());
+
         public bool CanCreateRoles() => Limitations.CanCreateRoles;
         
         public string GetLicenseEdition()
