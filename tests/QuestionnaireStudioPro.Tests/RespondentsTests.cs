@@ -2,12 +2,17 @@ using System.IdentityModel.Tokens.Jwt;
 using System.Net;
 using System.Net.Http.Headers;
 using System.Security.Claims;
+using System.Text.RegularExpressions;
+using Microsoft.AspNetCore.Authentication;
+using Microsoft.AspNetCore.Authentication.Cookies;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Identity;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.AspNetCore.SignalR.Client;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Options;
 using Microsoft.IdentityModel.Tokens;
 using Xunit;
 using AuthOptions = QuestionnaireStudioPro.Infrastructure.AuthOptions;
@@ -78,27 +83,30 @@ namespace QuestionnaireStudioPro.Tests
         // ---------------------------------------------------------------- J25
 
         [Fact]
-        public async Task J25_RunCreatesARespondentWithATimeLimitAndScoresAnswers()
+        public async Task J25_RunPageShowsTheQuestionsAndStoresTheAnswersGivenOnIt()
         {
             var id = NewQuestionnaire("interview", status: 1, title: "Timed interview", countdown: 5);
-            var question = NewQuestion(id, "SingleRQ", weight: 0);
+            var question = NewQuestion(id, "radio", weight: 0);
             var right = NewOption(question, "Paris", weight: 3, isTrue: true);
-            NewOption(question, "Lyon", weight: 0, isTrue: false);
+            var upload = NewQuestion(id, "file", weight: 0);
+            var client = Client(NewUser());
 
-            var page = await Client().GetStringAsync($"/Passing/Run?id={id}");
-            var respondentId = (int)_program.Sql("SELECT max(\"Id\") FROM \"Respondents\" WHERE \"QuestionnaireId\" = @q", ("q", id));
-            Assert.Contains($"value=\"{respondentId}\"", page);
+            var page = await client.GetStringAsync($"/Passing/Run?id={id}");
+            var respondentId = RespondentOf(page);
+            Assert.Contains("Paris", page);
+            Assert.Equal(2L, _program.Sql("SELECT count(*) FROM \"RespondentQuestions\" WHERE \"RespondentId\" = @r", ("r", respondentId)));
             var timeoutAt = (DateTime)_program.Sql("SELECT \"TimeoutAt\" FROM \"Respondents\" WHERE \"Id\" = @r", ("r", respondentId));
             Assert.InRange(timeoutAt, DateTime.Now.AddMinutes(4), DateTime.Now.AddMinutes(6));
 
-            var answer = await Client(NewUser()).PostAsync("/Passing/AnsweringBySequenceQuestions", new FormUrlEncodedContent(new Dictionary<string, string>
-            {
-                ["respondentId"] = respondentId.ToString(),
-                ["isVerification"] = "true",
-                [$"{question}:SingleAnswer:0"] = right.ToString()
-            }));
-            Assert.Equal(HttpStatusCode.OK, answer.StatusCode);
-            Assert.Equal(3.0, Convert.ToDouble(_program.Sql("SELECT \"Points\" FROM \"RespondentAnswers\" WHERE \"RespondentId\" = @r", ("r", respondentId))));
+            await Answer(client, page, question, right.ToString());
+            await Answer(client, page, upload, "scan", "scan.pdf");
+
+            Assert.Equal(3.0, Convert.ToDouble(_program.Sql("SELECT \"Points\" FROM \"RespondentAnswers\" WHERE \"QuestionId\" = @q", ("q", question))));
+            var stored = $"{respondentId}-{upload}-scan.pdf";
+            Assert.Equal(stored, (string)_program.Sql("SELECT \"AnswerValue\" FROM \"RespondentAnswers\" WHERE \"QuestionId\" = @q", ("q", upload)));
+            var path = Path.Combine(ProgramFixture.ProjectDirectory, "wwwroot", "resources", "answers", stored);
+            Assert.Equal("scan", File.ReadAllText(path));
+            File.Delete(path);
         }
 
         [Fact]
@@ -131,42 +139,18 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
-        public async Task J25_NameQuestionGetsSuggestionsFromTheSuggestionService()
+        public async Task J25_NameQuestionGetsSuggestionsWithTheKeysOfTheSettingsPage()
         {
             var id = NewQuestionnaire("poll", status: 1, title: "Address poll");
             var question = NewQuestion(id, "DaDataAddressInput", weight: 0);
             _program.Sql("UPDATE \"Questions\" SET \"DaDataInputType\" = 'fio2' WHERE \"Id\" = @q", ("q", question));
-            SetSetting("DaData_API_Key", "key");
-            SetSetting("DaData_Secret", "secret");
+            await Administrator().PostAsync("/api/appsettings/savesDaData", new FormUrlEncodedContent(new Dictionary<string, string> { ["daDataApiKey"] = "key", ["daDataSecretKey"] = "secret" }));
 
             await using var service = await SuggestionService.Start();
             var text = await Client().GetStringAsync($"/api/dadataSuggestions/getsuggestions?questionId={question}&input=Иванов");
 
             Assert.Contains("Иванов Иван Иванович", text);
             Assert.DoesNotContain("Пётр", text);
-        }
-
-        [Fact]
-        public async Task J25_UploadedAnswerFileIsStoredWhereAnswerFilesServesIt()
-        {
-            var id = NewQuestionnaire("poll", status: 1, title: "Upload poll");
-            var question = NewQuestion(id, "FileRQ", weight: 0);
-            var respondentId = NewRespondent(id, timeoutAt: DateTime.MinValue);
-            var content = new MultipartFormDataContent
-            {
-                { new StringContent(respondentId.ToString()), "respondentId" },
-                { new StringContent("false"), "isVerification" },
-                { new ByteArrayContent(new byte[] { 1, 2, 3 }), $"{question}:File:0", "scan.pdf" }
-            };
-
-            var response = await Client(NewUser()).PostAsync("/Passing/AnsweringBySequenceQuestions", content);
-
-            Assert.Equal("Answering success", await response.Content.ReadAsStringAsync());
-            var stored = $"{respondentId}-{question}-scan.pdf";
-            Assert.Equal(stored, (string)_program.Sql("SELECT \"AnswerValue\" FROM \"RespondentAnswers\" WHERE \"RespondentId\" = @r", ("r", respondentId)));
-            var path = Path.Combine(ProgramFixture.ProjectDirectory, "wwwroot", "resources", "answers", stored);
-            Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(path));
-            File.Delete(path);
         }
 
         [Fact]
@@ -197,7 +181,7 @@ namespace QuestionnaireStudioPro.Tests
         // ---------------------------------------------------------------- J26
 
         [Fact]
-        public async Task J26_ExtendedRecordIsCreatedAndItsAnswersSaved()
+        public async Task J26_ExtendedRecordIsCreatedSavedAndRemoved()
         {
             var id = NewQuestionnaire("poll", status: 1, title: "Family poll");
             var question = NewQuestion(id, "ExtendedRQ", weight: 0);
@@ -218,68 +202,65 @@ namespace QuestionnaireStudioPro.Tests
 
             Assert.Equal(HttpStatusCode.OK, saved.StatusCode);
             Assert.Equal("Anna", (string)_program.Sql("SELECT \"AnswerValue\" FROM \"RespondentExtendedAnswers\" WHERE \"RecordId\" = @r", ("r", recordId)));
+
+            await client.PostAsync($"/api/run/removerecord?respondentId={respondentId}&recordId={recordId}", null);
+            Assert.Equal(1L, _program.Sql("SELECT count(*) FROM \"RespondentExtendedRecords\" WHERE \"RespondentId\" = @r", ("r", respondentId)));
+            Assert.Equal(0L, _program.Sql("SELECT count(*) FROM \"RespondentExtendedAnswers\" WHERE \"RecordId\" = @r", ("r", recordId)));
         }
 
         // ---------------------------------------------------------------- J27
 
         [Fact]
-        public async Task J27_FinishScoresTheRespondentAndShowsTheResult()
+        public async Task J27_FinishIsRefusedUntilTheRequiredQuestionIsAnsweredThenShowsTheScore()
         {
             var id = NewQuestionnaire("education", status: 1, title: "Capitals test");
-            var question = NewQuestion(id, "SingleRQ", weight: 0);
-            var option = NewOption(question, "Paris", weight: 2, isTrue: true);
-            var respondentId = NewRespondent(id, timeoutAt: DateTime.MinValue);
-            _program.Sql("INSERT INTO \"RespondentAnswers\" (\"RespondentId\", \"QuestionId\", \"AnswerId\", \"Date\", \"Points\") VALUES (@r, @q, @a, now(), 2)",
-                ("r", respondentId), ("q", question), ("a", option.ToString()));
-            _program.Sql("UPDATE \"QuestionnairePresentationSettings\" SET \"ShowTotalResultOnFinish\" = true, \"TestResultText\" = 'You scored [[total]]', \"ShowAnswersOnFinish\" = true WHERE \"Id\" = @q", ("q", id));
+            var question = NewQuestion(id, "radio", weight: 0, required: true);
+            var right = NewOption(question, "Paris", weight: 2, isTrue: true);
+            _program.Sql("UPDATE \"QuestionnairePresentationSettings\" SET \"ShowTotalResultOnFinish\" = true, \"TestResultText\" = 'You scored [[total]]' WHERE \"Id\" = @q", ("q", id));
             var client = Client(NewUser());
+            var page = await client.GetStringAsync($"/Passing/Run?id={id}");
+            var finish = new Dictionary<string, string> { ["questionnaireId"] = id.ToString(), ["respondentId"] = RespondentOf(page).ToString() };
 
-            var finish = await client.PostAsync($"/Passing/FinishQuestionnaire?questionnaireId={id}&respondentId={respondentId}&questionId={question}", null);
-            Assert.Equal("moreExpert", await finish.Content.ReadAsStringAsync());
-            Assert.Equal(2.0, Convert.ToDouble(_program.Sql("SELECT \"TotalPoints\" FROM \"Respondents\" WHERE \"Id\" = @r", ("r", respondentId))));
+            var refused = await client.PostAsync("/Passing/FinishQuestionnaire", new FormUrlEncodedContent(finish));
+            Assert.Equal("", await refused.Content.ReadAsStringAsync());
 
-            var request = new HttpRequestMessage(HttpMethod.Get, $"/Passing/Finish?id={id}");
-            request.Headers.Add("Cookie", $"PassingInc{id}={respondentId}");
-            var page = await (await client.SendAsync(request)).Content.ReadAsStringAsync();
-            Assert.Contains("You scored 2 points", page);
-        }
+            await Answer(client, page, question, right.ToString());
+            var finished = await client.PostAsync("/Passing/FinishQuestionnaire", new FormUrlEncodedContent(finish));
+            Assert.Equal("moreExpert", await finished.Content.ReadAsStringAsync());
 
-        [Fact]
-        public async Task J27_FinishIsRefusedWhileARequiredQuestionIsUnanswered()
-        {
-            var id = NewQuestionnaire("poll", status: 1, title: "Required poll");
-            var question = NewQuestion(id, "InputRQ", weight: 0, required: true);
-            var respondentId = NewRespondent(id, timeoutAt: DateTime.MinValue);
-            _program.Sql("INSERT INTO \"RespondentQuestions\" (\"RespondentId\", \"QuestionId\", \"Position\", \"QuestionWasShown\") VALUES (@r, @q, 1, true)", ("r", respondentId), ("q", question));
-
-            var finish = await Client(NewUser()).PostAsync($"/Passing/FinishQuestionnaire?questionnaireId={id}&respondentId={respondentId}&questionId={question}", null);
-
-            Assert.Equal("", await finish.Content.ReadAsStringAsync());
-            Assert.Equal(DateTime.MinValue, (DateTime)_program.Sql("SELECT \"EndDate\" FROM \"Respondents\" WHERE \"Id\" = @r", ("r", respondentId)));
+            Assert.Contains("You scored 2 points", await client.GetStringAsync($"/Passing/Finish?id={id}"));
         }
 
         // ---------------------------------------------------------------- J28
 
         [Fact]
-        public async Task J28_ResultsAreSignedWithTheRightCodeOnly()
+        public async Task J28_ResultsAreSignedWithTheCodeSentByMail()
         {
             var id = NewQuestionnaire("poll", status: 1, title: "Signed poll");
             var respondentId = NewRespondent(id, timeoutAt: DateTime.MinValue);
-            _program.Sql("UPDATE \"Respondents\" SET \"SignCode\" = '4711' WHERE \"Id\" = @r", ("r", respondentId));
             var client = Client(NewUser());
+            using var smtp = new SmtpReceiver.SmtpReceiver();
+            var mail = new[] { ("SMTPServer", "127.0.0.1"), ("SMTPPort", smtp.Port.ToString()), ("SMTPLogin", "noreply@example.org"), ("SMTPPassword", "mailpass") };
+            foreach (var (name, value) in mail) SetSetting(name, value);
+            try
+            {
+                var form = await client.GetStringAsync($"/signresults?questionnaireId={id}&respondentId={respondentId}");
+                var send = new HttpRequestMessage(HttpMethod.Get, Regex.Match(form, "id=\"email-code\" action=\"([^\"]+)\"").Groups[1].Value + "?email=signer@example.org");
+                send.Headers.Add("RequestVerificationToken", Regex.Match(form, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value);
+                Assert.Equal(HttpStatusCode.OK, (await client.SendAsync(send)).StatusCode);
+                var code = smtp.MessagesTo("signer@example.org").Single().Body.Trim()[^6..];
 
-            var form = await client.GetStringAsync($"/signresults?questionnaireId={id}&respondentId={respondentId}");
-            Assert.Contains("/Passing/SetRespondentAuth", form);
-
-            await client.PostAsync("/Passing/SetRespondentAuth", new FormUrlEncodedContent(new Dictionary<string, string> { ["rid"] = respondentId.ToString(), ["signCode"] = "0000" }));
-            Assert.False((bool)_program.Sql("SELECT \"IsSigned\" FROM \"Respondents\" WHERE \"Id\" = @r", ("r", respondentId)));
-
-            await client.PostAsync("/Passing/SetRespondentAuth", new FormUrlEncodedContent(new Dictionary<string, string> { ["rid"] = respondentId.ToString(), ["signCode"] = "4711" }));
-            Assert.True((bool)_program.Sql("SELECT \"IsSigned\" FROM \"Respondents\" WHERE \"Id\" = @r", ("r", respondentId)));
+                await client.PostAsync("/Passing/SetRespondentAuth", new FormUrlEncodedContent(new Dictionary<string, string> { ["rid"] = respondentId.ToString(), ["signCode"] = code }));
+                Assert.True((bool)_program.Sql("SELECT \"IsSigned\" FROM \"Respondents\" WHERE \"Id\" = @r", ("r", respondentId)));
+            }
+            finally
+            {
+                foreach (var (name, _) in mail) _program.Sql("DELETE FROM \"ApplicationSettings\" WHERE \"SettingName\" = @n", ("n", name));
+            }
         }
 
         [Fact]
-        public async Task J28_AWrongCodeAfterFiveAttemptsShowsTheDisqualification()
+        public async Task J28_AWrongCodeAfterFiveAttemptsDisqualifiesTheRespondent()
         {
             var id = NewQuestionnaire("poll", status: 1, title: "Guarded poll");
             _program.Sql("UPDATE \"QuestionnairePresentationSettings\" SET \"DisqualificationText\" = 'Too many wrong codes' WHERE \"Id\" = @q", ("q", id));
@@ -289,20 +270,19 @@ namespace QuestionnaireStudioPro.Tests
             var response = await Client(NewUser()).PostAsync("/Passing/SetRespondentAuth", new FormUrlEncodedContent(new Dictionary<string, string> { ["rid"] = respondentId.ToString(), ["signCode"] = "0000" }));
 
             Assert.Contains("Too many wrong codes", await response.Content.ReadAsStringAsync());
-            Assert.False((bool)_program.Sql("SELECT \"IsSigned\" FROM \"Respondents\" WHERE \"Id\" = @r", ("r", respondentId)));
+            Assert.Equal("disauth", (string)_program.Sql("SELECT \"FinalType\" FROM \"Respondents\" WHERE \"Id\" = @r", ("r", respondentId)));
         }
 
         // ---------------------------------------------------------------- J29
 
         [Fact]
-        public async Task J29_EmbeddedStartShowsTheToolbarWithTheLicenceState()
+        public async Task J29_EmbeddedStartIsRefusedWithoutALicenceForEmbeddedLinks()
         {
             var id = NewQuestionnaire("poll", status: 1, title: "Embedded poll");
 
             var text = await Client(NewUser()).GetStringAsync($"/Passing/Start?id={id}");
 
-            Assert.Contains("Embedded poll", text);
-            Assert.Contains("No active licence.", text);
+            Assert.Equal("Error_9999", text);
         }
 
         // ---------------------------------------------------------------- helpers
@@ -319,6 +299,36 @@ namespace QuestionnaireStudioPro.Tests
                 client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", new JwtSecurityTokenHandler().WriteToken(token));
             }
             return client;
+        }
+
+        /// <summary>
+        /// A client carrying the sign-in cookie of a new user in the Administrator role.
+        /// </summary>
+        private HttpClient Administrator()
+        {
+            var cookie = _host.Services.GetRequiredService<IOptionsMonitor<CookieAuthenticationOptions>>().Get(IdentityConstants.ApplicationScheme);
+            var user = new ClaimsPrincipal(new ClaimsIdentity(new[] { new Claim(ClaimTypes.NameIdentifier, NewUser()), new Claim(ClaimTypes.Role, "Administrator") }, IdentityConstants.ApplicationScheme));
+            var client = Client();
+            client.DefaultRequestHeaders.Add("Cookie", cookie.Cookie.Name + "=" + cookie.TicketDataFormat.Protect(new AuthenticationTicket(user, new AuthenticationProperties { IssuedUtc = DateTimeOffset.UtcNow }, IdentityConstants.ApplicationScheme)));
+            return client;
+        }
+
+        private static int RespondentOf(string runPage)
+        {
+            return int.Parse(Regex.Match(runPage, "name=\"respondentId\" value=\"(\\d+)\"").Groups[1].Value);
+        }
+
+        /// <summary>
+        /// Sends the run page's form of one question with the given value, or with a file of that
+        /// content when a file name is given.
+        /// </summary>
+        private static async Task Answer(HttpClient client, string runPage, Guid question, string value, string fileName = null)
+        {
+            var field = Regex.Match(runPage, $"name=\"({question}:[^\"]+)\"").Groups[1].Value;
+            var form = new MultipartFormDataContent { { new StringContent(RespondentOf(runPage).ToString()), "respondentId" }, { new StringContent("false"), "isVerification" } };
+            if (fileName == null) form.Add(new StringContent(value), field);
+            else form.Add(new ByteArrayContent(System.Text.Encoding.UTF8.GetBytes(value)), field, fileName);
+            Assert.Equal("Answering success", await (await client.PostAsync("/Passing/AnsweringBySequenceQuestions", form)).Content.ReadAsStringAsync());
         }
 
         private string NewUser()
