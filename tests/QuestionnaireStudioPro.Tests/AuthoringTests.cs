@@ -41,7 +41,7 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
-        public async Task ImportedQuestionnaireIsExportedCopiedAndDeleted()
+        public async Task ImportedQuestionnaireIsExportedAndDeleted()
         {
             var client = await SignedInClient(UserRolesKeys.ROLE_AUTHOR);
             var title = "Imported " + Guid.NewGuid().ToString("N");
@@ -59,14 +59,35 @@ namespace QuestionnaireStudioPro.Tests
                 Assert.Contains(title, await reader.ReadToEndAsync());
             }
 
-            var copy = await client.PostAsync("/api/MyQuestionnaires/CopyQuestionnaire", Form(("id", id.ToString())));
-            Assert.Equal(HttpStatusCode.OK, copy.StatusCode);
-            Assert.Equal(1L, _program.Sql("SELECT count(*) FROM \"Questionnaires\" WHERE \"Title\" = @t", ("t", title + " (1)")));
-            Assert.Equal(2L, _program.Sql("SELECT count(*) FROM \"Questions\" q JOIN \"Questionnaires\" n ON n.\"Id\" = q.\"QuestionnaireId\" WHERE n.\"Title\" = @t", ("t", title + " (1)")));
-
             var delete = await client.PostAsync("/api/MyQuestionnaires/DeleteQuestionnaires", Form(("qIds", id.ToString())));
             Assert.Equal(HttpStatusCode.OK, delete.StatusCode);
             Assert.Equal(0L, _program.Sql("SELECT count(*) FROM \"Questionnaires\" WHERE \"Id\" = @id", ("id", id)));
+        }
+
+        /// <summary>
+        /// A matrix question's rows are copied with it, and a logic rule on a row points at the
+        /// copied row and column.
+        /// </summary>
+        [Fact]
+        public async Task ACopyKeepsItsMatrixRowsAndTheirLogic()
+        {
+            var client = await SignedInClient(UserRolesKeys.ROLE_AUTHOR);
+            var title = "Matrix " + Guid.NewGuid().ToString("N");
+            Assert.Equal(HttpStatusCode.OK, (await Import(client, title)).StatusCode);
+            var id = (Guid)_program.Sql("SELECT \"Id\" FROM \"Questionnaires\" WHERE \"Title\" = @t", ("t", title));
+            var question = QuestionOf(id);
+            _program.Sql("UPDATE \"Questions\" SET \"Type\" = 'MatrixRQ' WHERE \"Id\" = @q", ("q", question));
+            var column = _program.Sql("INSERT INTO \"AnswerOptions\" (\"Id\", \"QuestionId\", \"Text\", \"IsTrueAnswer\", \"Weight\", \"OrderId\") VALUES (gen_random_uuid(), @q, 'Good', false, 0, 1) RETURNING \"Id\"", ("q", question));
+            var row = _program.Sql("INSERT INTO \"ExtendedQuestions\" (\"Id\", \"ParentQuestionId\", \"Text\", \"OrderId\") VALUES (gen_random_uuid(), @q, 'Service', 1) RETURNING \"Id\"", ("q", question));
+            _program.Sql("INSERT INTO \"Logic\" (\"QuestionnaireId\", \"QuestionId\", \"PageId\", \"EvaluatedAnswer\", \"EvaluatedValue\", \"Operation\", \"ActionWhen\", \"ActionThen\") VALUES (@n, @q, 1, @c, '', '', @w, 'end')", ("n", id), ("q", question), ("c", column), ("w", $"sel:{row}"));
+
+            var copy = await client.PostAsync("/api/MyQuestionnaires/CopyQuestionnaire", Form(("id", id.ToString())));
+
+            Assert.Equal(HttpStatusCode.OK, copy.StatusCode);
+            var copied = (Guid)_program.Sql("SELECT q.\"Id\" FROM \"Questions\" q JOIN \"Questionnaires\" n ON n.\"Id\" = q.\"QuestionnaireId\" WHERE n.\"Title\" = @t AND q.\"Type\" = 'MatrixRQ'", ("t", title + " (1)"));
+            var copiedRow = (Guid)_program.Sql("SELECT \"Id\" FROM \"ExtendedQuestions\" WHERE \"ParentQuestionId\" = @q AND \"Text\" = 'Service'", ("q", copied));
+            var copiedColumn = (Guid)_program.Sql("SELECT \"Id\" FROM \"AnswerOptions\" WHERE \"QuestionId\" = @q", ("q", copied));
+            Assert.Equal($"sel:{copiedRow} {copiedColumn}", _program.Sql("SELECT \"ActionWhen\" || ' ' || \"EvaluatedAnswer\" FROM \"Logic\" WHERE \"QuestionId\" = @q", ("q", copied)));
         }
 
         [Fact]

@@ -245,7 +245,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                             answerOptionFiles.ForEach(af => { af.AnswerOptionId = answer.Id; af.Id=0; });
                             _context.AnswerOptionFiles.AddRange(answerOptionFiles);
                         }
-                        if (question.Type == "Survey" || question.Type == "Classification")
+                        if (question.Type == QuestionnaireElementType.MatrixSingleChoice || question.Type == QuestionnaireElementType.MatrixMultipleChoice)
                         {
                             var extendedQuestions = _context.ExtendedQuestions.AsNoTracking().Where(x => x.ParentQuestionId == questionId).ToList();
                             foreach (var extendedQ in extendedQuestions)
