@@ -9,6 +9,7 @@ using Microsoft.AspNetCore.Mvc.Rendering;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.ChangeTracking;
 using Microsoft.AspNetCore.Antiforgery;
+using QuestionnaireStudioPro.Models;
 
 
 namespace Zenmeza.QuestionnaireStudioPro.Controllers
@@ -388,6 +389,33 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 }
             }
 
+            await _context.SaveChangesAsync();
+        }
+
+        /// <summary>
+        /// Копирует записи допустимых типов файлов (AllowedFileType) для нового вопроса.
+        /// </summary>
+        /// <param name="oldQuestionId">ID исходного вопроса.</param>
+        /// <param name="newQuestionId">ID нового вопроса.</param>
+        /// <param name="questionType">Тип вопроса (например, "fileUpload" или "ranking").</param>
+        /// <returns>Выполняет сохранение изменений в контексте.</returns>
+        private async Task CopyAllowedFileTypes(Guid oldQuestionId, Guid newQuestionId, string questionType)
+        {
+            if ((questionType != "fileUpload" && questionType != "ranking")
+                || oldQuestionId == Guid.Empty || newQuestionId == Guid.Empty)
+                return;
+
+            var allowedFileTypes = await _context.AllowFileTypesInQuestions.Where(t => t.QuestionId == oldQuestionId).ToListAsync();
+            if(allowedFileTypes.Count == 0)
+                return;
+
+            var copiedAllowedFileTypes = allowedFileTypes.Select(t => new AllowFileTypesInQuestion
+            {
+                QuestionId = newQuestionId,
+                CustomFileFormatsId = t.CustomFileFormatsId,
+            }).ToList();
+
+            await _context.AllowFileTypesInQuestions.AddRangeAsync(copiedAllowedFileTypes);
             await _context.SaveChangesAsync();
         }
     }

@@ -20,6 +20,7 @@ using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using QuestionnaireStudioPro.Models;
 using QuestionnaireStudioPro.Services.QuestionnaireValidation;
 using QuestionnaireStudioPro.Services.QuestionnaireValidation.QuestionsValidation;
 using System.Xml.Linq;
@@ -170,6 +171,85 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         {
             question.PageId = newPage;
             question.OrderId = newOrder;
+        }
+
+        private void ConfigureQuestionBasedOnType(Question question, string type)
+        {
+            switch (type)
+            {
+                case QuestionTypes.Scale:
+                case QuestionTypes.ScaleVertical:
+                case QuestionTypes.Slider:
+                    ConfigureScaleQuestion(question);
+                    break;
+
+                case QuestionTypes.DateTime:
+                    question.InputType = "date";
+                    question.MinDate = "1900-01-01";
+                    question.MaxDate = "2100-01-01";
+                    question.MinDateScale = "1900-01-01";
+                    question.MaxDateScale = "2100-01-01";
+                    break;
+
+                case QuestionTypes.Time:
+                    question.InputType = "time";
+                    break;
+
+                case QuestionTypes.DaData:
+                    question.DaDataInputType = "fio";
+                    break;
+
+                case QuestionTypes.Spreadsheet:
+                    question.SpreadsheetRowsCount = 250;
+                    question.SpreadsheetColumnsCount = 50;
+                    question.SpreadsheetConfigurationJson = "";
+                    question.SpreadsheetAnaliticsCells = "";
+                    break;
+
+                case QuestionTypes.File:
+                    ConfigureFileQuestion(question);
+                    break;
+
+                case QuestionTypes.Points:
+                case QuestionTypes.AdditionalPoints:
+                    question.IsAnswerCorrectnessUndefined = true;
+                    break;
+                case QuestionTypes.Rating:
+                    ConfigureRatingQuestion(question);
+                    break;
+            }
+        }
+
+
+        private void ConfigureFileQuestion(Question question)
+        {
+            question.Id = Guid.NewGuid();
+            question.FileExtensions = ".jpg;.png;.gif;.pdf;.doc;.docx;.xls;.xlsx";
+            question.MaxFileSize = "10 MB";
+
+            var format = _context.CustomFileFormats.FirstOrDefault(r => r.FileFormats.Contains(question.FileExtensions));
+
+            _context.AllowFileTypesInQuestions.Add(new AllowFileTypesInQuestion
+            {
+                Id = Guid.NewGuid(),
+                QuestionId = question.Id,
+                CustomFileFormatsId = format?.Id ?? Guid.Empty
+            });
+        }
+
+
+        private async Task CopyAllowedFileTypes(string originalQuestionId, Guid newQuestionId)
+        {
+            var AllowFileTypesInQuestions = await _context.AllowFileTypesInQuestions.Where(r => r.QuestionId == Guid.Parse(originalQuestionId)).ToListAsync();
+            foreach (var typesInQuestion in AllowFileTypesInQuestions)
+            {
+                _context.AllowFileTypesInQuestions.Add(new AllowFileTypesInQuestion
+                {
+                    Id = Guid.NewGuid(),
+                    QuestionId = newQuestionId,
+                    CustomFileFormatsId = typesInQuestion.CustomFileFormatsId
+                });
+            }
         }
     }
 }

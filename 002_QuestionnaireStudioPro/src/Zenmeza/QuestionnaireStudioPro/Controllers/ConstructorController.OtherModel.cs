@@ -650,36 +650,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         }
 
 
-
-        /// <summary>
-        /// Копирует записи допустимых типов файлов (AllowedFileType) для нового вопроса.
-        /// </summary>
-        /// <param name="oldQuestionId">ID исходного вопроса.</param>
-        /// <param name="newQuestionId">ID нового вопроса.</param>
-        /// <param name="questionType">Тип вопроса (например, "fileUpload" или "ranking").</param>
-        /// <returns>Выполняет сохранение изменений в контексте.</returns>
-        private async Task CopyAllowedFileTypes(Guid oldQuestionId, Guid newQuestionId, string questionType)
-        {
-            if ((questionType != "fileUpload" && questionType != "ranking")
-                || oldQuestionId == Guid.Empty || newQuestionId == Guid.Empty)
-                return;
-
-            var allowedFileTypes = await _context.AllowFileTypesInQuestions.Where(t => t.QuestionId == oldQuestionId).ToListAsync();
-            if(allowedFileTypes.Count == 0)
-                return;
-
-            var copiedAllowedFileTypes = allowedFileTypes.Select(t => new AllowFileTypesInQuestion
-            {
-                QuestionId = newQuestionId,
-                CustomFileFormatsId = t.CustomFileFormatsId,
-            }).ToList();
-
-            await _context.AllowFileTypesInQuestions.AddRangeAsync(copiedAllowedFileTypes);
-            await _context.SaveChangesAsync();
-        }
-
-
-
         /// <summary>
         /// Обрабатывает  перемещения страницы анкеты, корректируя порядковые номера вопросов.
         /// </summary>
@@ -1105,72 +1075,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         }
 
 
-        private void ConfigureQuestionBasedOnType(Question question, string type)
-        {
-            switch (type)
-            {
-                case QuestionTypes.Scale:
-                case QuestionTypes.ScaleVertical:
-                case QuestionTypes.Slider:
-                    ConfigureScaleQuestion(question);
-                    break;
-
-                case QuestionTypes.DateTime:
-                    question.InputType = "date";
-                    question.MinDate = "1900-01-01";
-                    question.MaxDate = "2100-01-01";
-                    question.MinDateScale = "1900-01-01";
-                    question.MaxDateScale = "2100-01-01";
-                    break;
-
-                case QuestionTypes.Time:
-                    question.InputType = "time";
-                    break;
-
-                case QuestionTypes.DaData:
-                    question.DaDataInputType = "fio";
-                    break;
-
-                case QuestionTypes.Spreadsheet:
-                    question.SpreadsheetRowsCount = 250;
-                    question.SpreadsheetColumnsCount = 50;
-                    question.SpreadsheetConfigurationJson = "";
-                    question.SpreadsheetAnaliticsCells = "";
-                    break;
-
-                case QuestionTypes.File:
-                    ConfigureFileQuestion(question);
-                    break;
-
-                case QuestionTypes.Points:
-                case QuestionTypes.AdditionalPoints:
-                    question.IsAnswerCorrectnessUndefined = true;
-                    break;
-                case QuestionTypes.Rating:
-                    ConfigureRatingQuestion(question);
-                    break;
-            }
-        }
-
-
-        private void ConfigureFileQuestion(Question question)
-        {
-            question.Id = Guid.NewGuid();
-            question.FileExtensions = ".jpg;.png;.gif;.pdf;.doc;.docx;.xls;.xlsx";
-            question.MaxFileSize = "10 MB";
-
-            var format = _context.CustomFileFormats.FirstOrDefault(r => r.FileFormats.Contains(question.FileExtensions));
-
-            _context.AllowFileTypesInQuestions.Add(new AllowFileTypesInQuestion
-            {
-                Id = Guid.NewGuid(),
-                QuestionId = question.Id,
-                CustomFileFormatsId = format?.Id ?? Guid.Empty
-            });
-        }
-
-
-
         [HttpPost]
         [Route("/api/constructor/deletequestion")]
         public async Task<IActionResult> DeleteQuestion(string questionnaireId, string questionId)
@@ -1311,21 +1215,6 @@ $"Delete question {question.Text}", UserActions.DeleteQuestion, questionnaireId)
                     NormalizationMinAnswer = eq.NormalizationMinAnswer,
                     NormalizationMaxAnswer = eq.NormalizationMaxAnswer,
                     ValueExpected = eq.ValueExpected,
-                });
-            }
-        }
-
-
-        private async Task CopyAllowedFileTypes(string originalQuestionId, Guid newQuestionId)
-        {
-            var AllowFileTypesInQuestions = await _context.AllowFileTypesInQuestions.Where(r => r.QuestionId == Guid.Parse(originalQuestionId)).ToListAsync();
-            foreach (var typesInQuestion in AllowFileTypesInQuestions)
-            {
-                _context.AllowFileTypesInQuestions.Add(new AllowFileTypesInQuestion
-                {
-                    Id = Guid.NewGuid(),
-                    QuestionId = newQuestionId,
-                    CustomFileFormatsId = typesInQuestion.CustomFileFormatsId
                 });
             }
         }
@@ -3010,77 +2899,6 @@ $"Delete question {question.Text}", UserActions.DeleteQuestion, questionnaireId)
             }
         }
 
-        /// <summary>
-        /// Copies each child of the original question as new rows under the new parent. It only
-        /// stages inserts; the caller must save changes.
-        /// </summary>
-        private async Task CopySubQuestions(Guid originalQuestionId, Guid newParentQuestionId)
-        {
-            var subquestions = await _context.ExtendedQuestions
-                .Where(x => x.ParentQuestionId == originalQuestionId)
-                .ToListAsync();
-
-            foreach (var subq in subquestions)
-            {
-                // Keep the original key, because it is overwritten below and is still needed to
-                // find the allowed file types.
-                var originalSubId = subq.Id;
-                // Load the answer options before the key is reset, since this query filters on the
-                // original id.
-                var subAnswers = await _context.ExtendedAnswerOptions
-                    .Where(a => a.ExtendedQuestionId == originalSubId)
-                    .ToListAsync();
-
-                // Clearing the key lets EF Core treat the tracked row as a new insert. Add then
-                // assigns a fresh Guid, so the Entity.Id read below is already the new key.
-                subq.Id = Guid.Empty;
-                subq.ParentQuestionId = newParentQuestionId;
-                var newSubEntry = _context.ExtendedQuestions.Add(subq);
-
-                await CopyAllowedFileTypes(originalSubId.ToString(), newSubEntry.Entity.Id);
-
-                foreach (var item in subAnswers)
-                {
-                    item.Id = Guid.Empty;
-                    item.ExtendedQuestionId = newSubEntry.Entity.Id;
-                    _context.ExtendedAnswerOptions.Add(item);
-                }
-            }
-        }
-
-
-        private async Task CopySubQuestions(string originalQuestionId, Guid newParentQuestionId)
-        {
-            // The match is a string comparison against the Guid's text form, so the argument must
-            // be in that same format.
-            var subquestions = await _context.ExtendedQuestions
-                .Where(x => x.ParentQuestionId.ToString() == originalQuestionId)
-                .ToListAsync();
-
-            foreach (var subq in subquestions)
-            {
-                var originalSubId = subq.Id;
-                // subq.Id still holds the original key here; it is reset only after this query
-                // runs.
-                var subAnswers = await _context.ExtendedAnswerOptions
-                    .Where(a => a.ExtendedQuestionId == subq.Id)
-                    .ToListAsync();
-
-                subq.Id = Guid.Empty;
-                subq.ParentQuestionId = newParentQuestionId;
-                var newSubEntry = _context.ExtendedQuestions.Add(subq);
-
-                await CopyAllowedFileTypes(originalSubId.ToString(), newSubEntry.Entity.Id);
-
-                foreach (var item in subAnswers)
-                {
-                    item.Id = Guid.Empty;
-                    item.ExtendedQuestionId = newSubEntry.Entity.Id;
-                    _context.ExtendedAnswerOptions.Add(item);
-                }
-            }
-        }
-
 
     public async Task<object> CopyQuestionToClipboard(string questionId, string questionnaireId)
     {
@@ -3222,70 +3040,6 @@ $"Delete question {question.Text}", UserActions.DeleteQuestion, questionnaireId)
 
             return new ObjectResult(options.OrderBy(o => o.OrderId));
         }
-
-        // Create new question
-        public async Task<IActionResult> CreateNewQuestion(string type, string questionnaireId, int pageNumber)
-        {
-            // Validate question type
-            var allowedTypes = licenseValidator.GetQuestionnaireQuestionTypes();
-            if (!allowedTypes.Contains(type) && !type.StartsWith("Intersection"))
-            {
-                Response.StatusCode = 500;
-                return new ObjectResult("Invalid input : Question type");
-            }
-
-            // Get questionnaire and user
-            var questionnaire = GetQuestionnaire(questionnaireId);
-            var user = await GetCurrentUserAsync();
-            
-            // Validate questionnaire status
-            if (questionnaire.Status != (int)QuestionnaireStatus.Draft)
-            {
-                Response.StatusCode = 500;
-                return new ObjectResult("このアンケートは草案ではないため、プログラムエラーです。");
-            }
-            
-            // Special validation for payment questions
-            if (type == QuestionTypes.Payment)
-            {
-                var paymentUrl = appSettingsService.TryGetApplicationSetting("QuestionnaireSchedule")?.SettingValue;
-                var clientCd = appSettingsService.TryGetApplicationSetting("PaymentClientCode")?.SettingValue;
-                var isPaymentSettingSet = !string.IsNullOrEmpty(paymentUrl) && !string.IsNullOrEmpty(clientCd);
-                if (!isPaymentSettingSet)
-                {
-                    Response.StatusCode = 500;
-                    return new ObjectResult("・contants");
-                }
-            }
-
-            // Validate page number
-            pageNumber = ValidatePage(pageNumber, questionnaire.PageCount);
-            
-            // Create question
-            Question? question = CreateQuestionInstance(type, pageNumber, questionnaireId);
-            
-            // Configure question based on type
-            ConfigureQuestionBasedOnType(question, type);
-            
-            // Add question to database
-            var questionEntity = _context.Questions.Add(question);
-            
-            if (questionEntity != null)
-            {
-                // Update question order
-                await UpdateQuestionOrderAfterCreation(pageNumber, questionnaireId);
-                
-                // Save changes
-                await unSharedHelper.UpdateDatabase(_context, questionnaire, user);
-                
-                return new ObjectResult(questionEntity.Entity.Id.ToString());
-            }
-            
-            Response.StatusCode = 500;
-            return new EmptyResult();
-        }
-
-        
 
 
         /// <summary>
