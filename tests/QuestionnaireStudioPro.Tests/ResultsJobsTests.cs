@@ -146,6 +146,25 @@ namespace QuestionnaireStudioPro.Tests
             }
         }
 
+        // J34: the file manager lists the reports of a folder and finds a report by its name.
+        [Fact]
+        public async Task FileManagerListsAFoldersReportsAndFindsThemByName()
+        {
+            var author = await NewUser();
+            var survey = NewSurvey(author);
+            var folder = new Folder { Id = Guid.NewGuid(), Name = "Sales", UserId = Guid.Parse(author.Id), QuestionnaireId = survey.QuestionnaireId, CreationDate = DateTime.Now, UpdateDate = DateTime.Now };
+            var report = new Report { Id = Guid.NewGuid(), Name = "Monthly sales", UserId = folder.UserId, FolderId = folder.Id, QuestionnaireId = survey.QuestionnaireId, CreationDate = DateTime.Now, UpdateDate = DateTime.Now };
+            Db(db => { db.Folders.Add(folder); db.Reports.Add(report); return db.SaveChanges(); });
+            var browser = await Browser(author);
+
+            var items = JArray.Parse(await browser.GetStringAsync($"/api/new-bi/fileitems?questionnaireId={survey.QuestionnaireId}&parentId={folder.Id}"));
+            var found = JArray.Parse(await browser.GetStringAsync($"/api/new-bi/GetReportsByFilter?filter=MONTHLY&questionnaireId={survey.QuestionnaireId}"));
+
+            Assert.Equal(report.Id.ToString(), (string)items.Single()["id"]);
+            Assert.Equal(report.Id.ToString(), (string)found.Single()["id"]);
+            Assert.Equal(author.UserName, (string)found.Single()["userName"]);
+        }
+
         // J35: the owner saves a report from the designer and opens it again; the administrator
         // opens the report template.
         [Fact]

@@ -37,37 +37,6 @@ namespace QuestionnaireStudioPro.Controllers
     public partial class AnalyticsController : Controller
     {
         [Authorize]
-        [HttpGet("/api/new-bi/fileitems")]
-        public async Task<JsonResult> GetFileManagerItems(string target, [FromQuery] string path, [FromQuery] string parentId, [FromQuery] string questionnaireId)
-        {
-            var user = await userManager.GetUserAsync(HttpContext.User);
-
-            if (string.IsNullOrEmpty(questionnaireId))
-            {
-                var sharedReports = await GetSharedReports(user, parentId, questionnaireId);
-                return Json(sharedReports);
-            }
-
-            var folders = _context.Folders.Where(x => x.QuestionnaireId == Guid.Parse(questionnaireId)).ToList().Where(x => x.ParentId == Guid.Parse(parentId)).Select(f => f.ToFileManagerItem(user.Id, stringLocalizer, true)).ToList();
-            foreach (var folder in folders)
-            {
-                var children = _context.Folders.Where(f => f.ParentId == Guid.Parse(folder.Id)).ToList();
-                folder.HasChildren = children.Any();
-            }
-            var reports = _context.Reports.Where(x => x.QuestionnaireId == Guid.Parse(questionnaireId)).ToList().Where(x => x.ParentId == Guid.Parse(parentId)).Select(r => r.ToFileManagerItem(null, null)).ToList();
-
-            foreach (var report in reports)
-            {
-                report.IsShared = report.RightsList.Any(x => x.user == UserId.ToString());
-            }
-
-
-            var result = new List<FileManagerItem>();
-            result.AddRange(folders);
-            result.AddRange(reports);
-            return Json(result);
-        }
-        [Authorize]
         [HttpGet("/api/admin/new-bi/all-reports")]
         public async Task<IActionResult> GetAllReports(string target)
         {

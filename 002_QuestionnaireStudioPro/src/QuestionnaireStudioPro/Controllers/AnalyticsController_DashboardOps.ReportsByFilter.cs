@@ -44,10 +44,10 @@ namespace QuestionnaireStudioPro.Controllers
                     Id = r.Id.ToString(),
                     TypeOfSource = TypeOfSource.Report,
                     Name = r.Name,
-                    CreationDate = r.CreationDate.ToString("yyyy-MM-dd HH:mm:ss"),
+                    CreationDate = r.CreationDate,
                     UpdateDate = r.UpdateDate.ToString("yyyy-MM-dd HH:mm:ss"),
                     IsFolder = false,
-                    UserId = r.UserId,
+                    UserId = r.UserId.ToString(),
                     UserName = users.FirstOrDefault(u => u.Id == r.UserId.ToString())?.UserName
                 }).ToList();
 
@@ -57,6 +57,38 @@ namespace QuestionnaireStudioPro.Controllers
             {
                 return Json(new { success = false });
             }
+        }
+
+        [Authorize]
+        [HttpGet("/api/new-bi/fileitems")]
+        public async Task<JsonResult> GetFileManagerItems(string target, [FromQuery] string path, [FromQuery] string parentId, [FromQuery] string questionnaireId)
+        {
+            var user = await userManager.GetUserAsync(HttpContext.User);
+
+            if (string.IsNullOrEmpty(questionnaireId))
+            {
+                var sharedReports = await GetSharedReports(user, parentId, questionnaireId);
+                return Json(sharedReports);
+            }
+
+            var folders = _context.Folders.Where(x => x.QuestionnaireId == Guid.Parse(questionnaireId)).ToList().Where(x => x.ParentId == Guid.Parse(parentId)).Select(f => f.ToFileManagerItem(user.Id, stringLocalizer, true)).ToList();
+            foreach (var folder in folders)
+            {
+                var children = _context.Folders.Where(f => f.ParentId == Guid.Parse(folder.Id)).ToList();
+                folder.HasChildren = children.Any();
+            }
+            var reports = _context.Reports.Where(x => x.QuestionnaireId == Guid.Parse(questionnaireId)).ToList().Where(x => x.ParentId == Guid.Parse(parentId)).Select(r => r.ToFileManagerItem(null, null)).ToList();
+
+            foreach (var report in reports)
+            {
+                report.IsShared = report.RightsList.Any(x => x.user == UserId.ToString());
+            }
+
+
+            var result = new List<FileManagerItem>();
+            result.AddRange(folders);
+            result.AddRange(reports);
+            return Json(result);
         }
     }
 }

@@ -109,6 +109,18 @@ namespace QuestionnaireStudioPro.Models.AnaliyticsViewModels
 	    [JsonProperty("modified")]
 	    public DateTime Modified { get; set; }
 
+	    [JsonProperty("updateDate")]
+	    public string UpdateDate { get; set; }
+
+	    [JsonProperty("isFolder")]
+	    public bool IsFolder { get; set; }
+
+	    [JsonProperty("typeOfSource")]
+	    public TypeOfSource TypeOfSource { get; set; }
+
+	    [JsonProperty("rightsList")]
+	    public List<dynamic> RightsList { get; set; } = new List<dynamic>();
+
 		/// <summary>
 		/// Can be null, because nothing here sets it.
 		/// </summary>
@@ -122,6 +134,11 @@ namespace QuestionnaireStudioPro.Models.AnaliyticsViewModels
 		[JsonProperty("items")]
 	    public List<FileManagerItem> Items { get; set; } = new List<FileManagerItem>();
     }
+
+	public enum TypeOfSource
+	{
+		Report
+	}
 
 	/// <summary>
 	/// Each flag is independent, so CanUpdate does not imply CanRead and CanAdminUpdate does not
