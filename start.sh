@@ -17,7 +17,7 @@ if [ "$($psql -d $database -c "SELECT count(*) FROM information_schema.tables WH
     $psql -d $database -f "$root/002_QuestionnaireStudioPro/Database/Setup.sql" >/dev/null
 fi
 bash "$root/.ci/slapd.sh"
-for standin in AiChatService VersionService DaDataSuggestService; do
+for standin in AiChatService VersionService DaDataSuggestService SmtpReceiver SmscService; do
     dotnet build -v q "$root/stubs/$standin" >/dev/null
     (cd "$root/stubs/$standin" && nohup dotnet run --no-build > "/tmp/$standin.log" 2>&1 &)
 done

@@ -1,4 +1,4 @@
-// Stand-in for the SMSC HTTP service: answers send.php, balance.php and wait_call.php on a loopback port and keeps what it was asked to do.
+// Stand-in for the SMSC HTTP service: answers send.php, balance.php and wait_call.php on a loopback port and keeps and prints what it was asked to do.
 using System.Collections.Concurrent;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
@@ -27,7 +27,8 @@ namespace SmscService
         private readonly object _balanceLock = new();
         private int _lastId;
 
-        public SmscService(string login, string password, decimal balance, string callNumber)
+        /// <param name="url">The address to listen on; port 0 takes a free port.</param>
+        public SmscService(string login, string password, decimal balance, string callNumber, string url = "http://127.0.0.1:0")
         {
             Login = login;
             Password = password;
@@ -36,7 +37,7 @@ namespace SmscService
 
             var builder = WebApplication.CreateSlimBuilder();
             builder.Logging.ClearProviders();
-            builder.WebHost.UseUrls("http://127.0.0.1:0");
+            builder.WebHost.UseUrls(url);
             _app = builder.Build();
             _app.MapGet("/sys/send.php", Send);
             _app.MapGet("/sys/balance.php", GetBalance);
@@ -95,6 +96,7 @@ namespace SmscService
             foreach (var phone in phones)
             {
                 _sent.Enqueue(new SentSms(phone, request.Query["mes"], request.Query["sender"]));
+                Console.WriteLine($"SMS to {phone} from {request.Query["sender"]}: {request.Query["mes"]}");
             }
             return Results.Text($"{Interlocked.Increment(ref _lastId)},{phones.Length}");
         }
@@ -116,6 +118,7 @@ namespace SmscService
                 return Results.Json(new Dictionary<string, object> { ["error"] = "authorise error", ["errorCode"] = InvalidLoginOrPasswordCode });
             }
             _waitCalls.Enqueue(request.Query["phone"]);
+            Console.WriteLine($"Waiting for a call from {request.Query["phone"]} to {CallNumber}");
             return Results.Json(new Dictionary<string, object> { ["phone"] = CallNumber, ["phoneNumbers"] = new[] { CallNumber } });
         }
     }

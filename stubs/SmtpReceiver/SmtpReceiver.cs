@@ -1,4 +1,4 @@
-// Stand-in for the SMTP server the application mails through: accepts SMTP sessions on a loopback port and keeps every message it receives.
+// Stand-in for the SMTP server the application mails through: accepts SMTP sessions on a loopback port and keeps and prints every message it receives.
 using System.Collections.Concurrent;
 using System.Net;
 using System.Net.Sockets;
@@ -134,6 +134,7 @@ namespace SmtpReceiver
                                     To = to.ToArray(),
                                     Message = MimeMessage.Load(new MemoryStream(Encoding.UTF8.GetBytes(data)))
                                 });
+                                Console.WriteLine($"Mail from {from} (login {login}) to {string.Join(", ", to)}:{Environment.NewLine}{data}");
                                 await writer.WriteLineAsync("250 OK: queued");
                                 break;
                             case "RSET":
