@@ -23,8 +23,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Services {
             this.SMTPLogin = settings.FirstOrDefault(s => s.SettingName == "SMTPLogin")?.SettingValue ?? "";
             this.SMTPServer = settings.FirstOrDefault(s => s.SettingName == "SMTPServer")?.SettingValue ?? "";
             this.SMTPPassword = settings.FirstOrDefault(s => s.SettingName == "SMTPPassword")?.SettingValue ?? "";
-            // Any non-empty setting value enables SSL, including text such as "false".
-            this.SMTPSsl = !string.IsNullOrEmpty(settings.FirstOrDefault(s => s.SettingName == "SMTPSsl")?.SettingValue);
+            // The settings page stores the SSL flag as "1" or "0".
+            this.SMTPSsl = settings.FirstOrDefault(s => s.SettingName == "SMTPSsl")?.SettingValue == "1";
             string port = settings.FirstOrDefault(s => s.SettingName == "SMTPPort")?.SettingValue ?? "25";
             // A missing port row falls back to 25; a non-numeric value makes int.Parse throw, so
             // construction fails.
