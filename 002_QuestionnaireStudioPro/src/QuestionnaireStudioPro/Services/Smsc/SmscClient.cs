@@ -28,8 +28,8 @@ namespace QuestionnaireStudioPro.Services.Smsc
 
         public async Task<WaitCallbackResponse> WaitCallback(string phoneNumber)
         {
-            var login = _appSettingsService.TryGetApplicationSetting("CallAuthenticatorUsername").SettingValue;
-            var password = _appSettingsService.TryGetApplicationSetting("CallAuthenticatorPassword").SettingValue;
+            var login = _appSettingsService.TryGetApplicationSetting("smscLogin").SettingValue;
+            var password = _appSettingsService.TryGetApplicationSetting("smscPassword").SettingValue;
 
             // Values are escaped, so a "+" of the phone number or a reserved character in the
             // login or password reaches the service as written.

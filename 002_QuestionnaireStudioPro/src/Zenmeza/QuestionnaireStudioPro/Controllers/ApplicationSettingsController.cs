@@ -1052,7 +1052,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         }
 
         [HttpPost("/api/appsettings/savesmsc")]
-        public async Task<IActionResult> SaveSMSC(string SMSCLogin, string SMSCPassword, string SMSCSenderId, string SMSCSecret)
+        public async Task<IActionResult> SaveSMSC(string SMSCLogin, string SMSCPassword, string SMSCSenderId, string SMSCSecret, string SMSCHost)
         {            
             try
             {
@@ -1064,6 +1064,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 AddOrUpdateSetting(Constants.SMSCPassword, SMSCPassword); 
                 AddOrUpdateSetting(Constants.SMSCSenderId, SMSCSenderId);
                 AddOrUpdateSetting(Constants.SMSCSecret, SMSCSecret);
+                AddOrUpdateSetting(Constants.SMSCHost, SMSCHost);
 
                 _context.SaveChanges();
             }
