@@ -155,6 +155,13 @@ ALTER TABLE "Reports" ADD COLUMN "ProjectId" uuid, ADD COLUMN "IsDeleted" boolea
 INSERT INTO "AspNetRoles" ("Id", "Discriminator", "Name", "NormalizedName", "ConcurrencyStamp", "IsAutoAssignable")
 SELECT gen_random_uuid()::text, 'ApplicationRole', r, upper(r), gen_random_uuid()::text, false
 FROM unnest(ARRAY['Administrator', 'Companion', 'HelpDesk', 'Author', 'Bookkeeper', 'Accountant', 'Director', 'Economist', 'Admin', 'RoleAdmin', 'TasksManagers', 'Guest']) AS r;
+-- The administrators hold the privilege the user administration actions ask for (SecuredOperation).
+INSERT INTO "AspNetRoleClaims" ("RoleId", "ClaimType", "ClaimValue")
+SELECT "Id", 'Privilege', '$MANAGE_$QUESTIONNAIRE' FROM "AspNetRoles" WHERE "Name" = 'Administrator';
+
+-- The application's name, which the account mails put in their subject and text.
+INSERT INTO "ApplicationSettings" ("SettingName", "SettingValue", "LastModifiedByUserId", "LastModifiedDate")
+VALUES ('AppName', 'Questionnaire Studio', '00000000-0000-0000-0000-000000000000', now());
 
 -- Startup reads the external login providers ("{Provider}IsActive", "{Provider}Id",
 -- "{Provider}Secret") by name from "Settings"; the portal settings page stores them as rows of

@@ -115,7 +115,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 // генерируем код авторизации
                 string authorizeCode = _passwordGenerator.Generate();
                 // смотрим за сколько минут кончается время жизни кода авторизации
-                int authorizeCodeLifeTimeInMinutes = int.Parse(this.ViewData["authorizeCodeLifeTimeInMinutes"]?.ToString() ?? "");
+                int authorizeCodeLifeTimeInMinutes = int.Parse(_settingsService.TryGetApplicationSetting("TimeLiveAuthCode")?.SettingValue ?? "");
                 // говорим когда кончается время жизни кода авторизации
                 DateTime codeLifeTime = DateTime.Now;
                 codeLifeTime = codeLifeTime.AddMinutes(authorizeCodeLifeTimeInMinutes);

@@ -133,6 +133,12 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 return View(nameof(Login), model);
             }
 
+            var user = await _userManager.FindByNameAsync(model.UserName);
+            if (user != null && !user.IsEnabled)
+            {
+                return RedirectToAction("UserDisabled");
+            }
+
             var result = await _signInManager.PasswordSignInAsync(model.UserName, model.Password, model.RememberMe, lockoutOnFailure: true);
             if (result.Succeeded)
             {
