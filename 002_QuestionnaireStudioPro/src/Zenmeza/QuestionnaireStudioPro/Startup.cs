@@ -1320,6 +1320,9 @@ namespace Zenmeza.QuestionnaireStudioPro
 
                 routes.MapRoute("default", "{controller=Home}/{action=Index}/{id?}");
 
+                routes.MapRoute("profile", "profile/{UserId}",
+                    defaults: new { controller = "Manage", action = "Index" });
+
                 routes.MapRoute("halyk/success", "halyk/success",
                     defaults: new { controller = "Pays", action = "Success" });
 

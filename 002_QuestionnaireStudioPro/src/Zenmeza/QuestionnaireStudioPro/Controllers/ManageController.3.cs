@@ -49,6 +49,93 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             }
         }
 
+        // The administrator's copy, for the user whose id is given: reached by GET, while a POST to
+        // the same address reaches the signed-in user's own copy in ManageController.cs.
+        [SecuredOperation(Privilege = "$MANAGE_$QUESTIONNAIRE")]
+        [ActionName("DisableTwoFactorAuthentication")]
+        public async Task<IActionResult> DisableTwoFactorAuthenticationOfUser(string id)
+        {
+            try
+            {
+                ApplicationUser user;
+
+                // "current" is a reserved value meaning the signed-in user; any other value is
+                // looked up as a user id, including null.
+                if (id != "current")
+                {
+                    user = userManager.Users.FirstOrDefault(u => u.Id == id);
+                }
+                else
+                {
+                    user = await GetCurrentUserAsync();
+                }
+
+                // An unknown id changes nothing but still redirects with the success message.
+                if (user != null)
+                {
+                    await userManager.SetTwoFactorEnabledAsync(user, false);
+
+                    // Refreshing the sign-in rebuilds the caller's cookie so their own session
+                    // reflects the new two-factor setting. Names are compared rather than ids, so
+                    // this also applies when an explicit id happens to name the caller.
+                    if (HttpContext.User.Identity.Name == user.UserName)
+                    {
+                        // Non-persistent, so the refreshed cookie lasts only for the browser
+                        // session.
+                        await signInManager.SignInAsync(user, isPersistent: false);
+                    }
+                }
+
+                // The id goes back unchanged, so "current" carries through to the management page.
+                return RedirectToAction("UserManagement", "Manage", new { id, Message = ManageMessageId.SetTwoFactorSuccess });
+            }
+            catch (Exception ex)
+            {
+                Log.Error(ex, ex.Message);
+                Response.StatusCode = (int)HttpStatusCode.InternalServerError;
+                return new EmptyResult();
+            }
+        }
+
+        [SecuredOperation(Privilege = "$MANAGE_$QUESTIONNAIRE")]
+        [ActionName("EnableTwoFactorAuthentication")]
+        public async Task<IActionResult> EnableTwoFactorAuthenticationOfUser(string id)
+        {
+            try
+            {
+                ApplicationUser user;
+
+                if (id != "current")
+                {
+                    user = userManager.Users.FirstOrDefault(u => u.Id == id);
+                }
+                else
+                {
+                    user = await GetCurrentUserAsync();
+                }
+
+                if (user != null)
+                {
+                    await userManager.SetTwoFactorEnabledAsync(user, true);
+
+                    // Same refresh as in DisableTwoFactorAuthentication; other users' sessions are
+                    // not touched here.
+                    if (HttpContext.User.Identity.Name == user.UserName)
+                    {
+                        await signInManager.SignInAsync(user, isPersistent: false);
+                    }
+                }
+
+                return RedirectToAction("UserManagement", "Manage", new { id, Message = ManageMessageId.SetTwoFactorSuccess });
+            }
+            catch (Exception ex)
+            {
+                Log.Error(ex, ex.Message);
+                Response.StatusCode = (int)HttpStatusCode.InternalServerError;
+                return new EmptyResult();
+            }
+        }
+
         [SecuredOperation(Privilege = "$MANAGE_$QUESTIONNAIRE")]
         public async Task<IActionResult> DisableUserAccount(string id)
         {
@@ -85,7 +172,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                 if (user != null)
                 {
-                    user.EmailConfirmed = true;
+                    user.IsEnabled = true;
 
                     _context.Users.Update(user);
                     await _context.SaveChangesAsync();
