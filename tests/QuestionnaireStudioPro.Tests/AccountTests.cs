@@ -45,7 +45,7 @@ namespace QuestionnaireStudioPro.Tests
         [Fact]
         public async Task RegisterCreatesTheAccountAndMailsTheConfirmation()
         {
-            UseSmtp();
+            await UseSmtpAsync();
             var name = NewName();
 
             var response = await Client().PostAsync("/Account/Register", Form(
@@ -94,8 +94,8 @@ namespace QuestionnaireStudioPro.Tests
             SetSetting("PhoneProvider", "smsc");
             SetSetting("SMS_API", "set");
             SetSetting("SMS_API_0", "set");
-            SetSetting("CallAuthenticatorUsername", smsc.Login);
-            SetSetting("CallAuthenticatorPassword", smsc.Password);
+            SetSetting("smscLogin", smsc.Login);
+            SetSetting("smscPassword", smsc.Password);
             using var program = WithSmsc(smsc);
             var client = program.CreateClient(new WebApplicationFactoryClientOptions { AllowAutoRedirect = false });
             var name = NewName();
@@ -137,8 +137,9 @@ namespace QuestionnaireStudioPro.Tests
         [Fact]
         public async Task LoginWithoutPasswordMailsACodeToANewAccount()
         {
-            UseSmtp();
-            SetSetting("authorizeCodeLifeTimeInMinutes", "10");
+            await UseSmtpAsync();
+            await (await AdministratorAsync()).PostAsync("/api/appsettings/saveloginbyauthorizationcodesettings", Form(("minutes", "10")));
+            _settings.Add("TimeLiveAuthCode");
             var email = NewName() + "@example.org";
             var client = Client();
             var token = await TokenAsync(client, "/Account/Login");
@@ -167,7 +168,7 @@ namespace QuestionnaireStudioPro.Tests
         [Fact]
         public async Task SecondFactorCodeIsMailedAfterThePassword()
         {
-            UseSmtp();
+            await UseSmtpAsync();
             SetSetting("smtpEmailTwoFactorEnabled", "true");
             SetSetting("smtpGmailLogin", "noreply@example.org");
             SetSetting("smtpGmailPassword", "mailpass");
@@ -193,7 +194,7 @@ namespace QuestionnaireStudioPro.Tests
         public async Task SecondFactorCodeGoesBySmsWhenChosen()
         {
             await using var smsc = new SmscService.SmscService("smsclogin", "smscpass", 100m, "79990000000");
-            UseSmsc(smsc);
+            await UseSmscAsync(smsc);
             SetSetting("smscTwoFactorSmsEnabled", "true");
             SetSetting("smscRoute", "route");
             SetSetting("smscNumber", "79990000000");
@@ -216,8 +217,8 @@ namespace QuestionnaireStudioPro.Tests
         public async Task SecondFactorByCallWaitsForTheCallFromTheUsersPhone()
         {
             await using var smsc = new SmscService.SmscService("calllogin", "callpass", 0m, "79990001122");
-            SetSetting("CallAuthenticatorUsername", smsc.Login);
-            SetSetting("CallAuthenticatorPassword", smsc.Password);
+            SetSetting("smscLogin", smsc.Login);
+            SetSetting("smscPassword", smsc.Password);
             var name = NewName();
             var phone = NewPhone();
             await CreateUserAsync(name, u => { u.TwoFactorEnabled = true; u.PhoneNumber = phone; });
@@ -287,7 +288,7 @@ namespace QuestionnaireStudioPro.Tests
         public async Task ProfileKeepsTheCountryRegionAndCity()
         {
             var name = NewName();
-            await CreateUserAsync(name);
+            var user = await CreateUserAsync(name);
             var country = (int)_program.Sql("INSERT INTO \"Countries\" (\"Name\", \"IsFederation\") VALUES (@name, false) RETURNING \"Id\"", ("@name", "Country " + name));
             var region = (int)_program.Sql("INSERT INTO \"Regions\" (\"Name\", \"IsFederalCity\", \"CountryId\") VALUES ('Region', false, @country) RETURNING \"Id\"", ("@country", country));
             var city = (int)_program.Sql("INSERT INTO \"Cities\" (\"Name\", \"IsCapital\", \"RegionId\") VALUES ('City', false, @region) RETURNING \"Id\"", ("@region", region));
@@ -298,7 +299,7 @@ namespace QuestionnaireStudioPro.Tests
                 ("Email", name + "@example.org"), ("FirstName", "Ann"), ("LastName", "Lee"),
                 ("CountryId", country.ToString()), ("RegionId", region.ToString()), ("CityId", city.ToString())));
             var regions = await client.GetStringAsync("/Manage/GetRegionsIds?countryId=" + country);
-            var profile = await client.GetStringAsync("/Manage/Index");
+            var profile = await client.GetStringAsync("/profile/" + user.Id);
 
             Assert.Equal(HttpStatusCode.OK, saved.StatusCode);
             Assert.Equal(city, _program.Sql("SELECT \"CityId\" FROM \"AspNetUsers\" WHERE \"UserName\" = @name", ("@name", name)));
@@ -330,7 +331,7 @@ namespace QuestionnaireStudioPro.Tests
         public async Task PhoneIsAddedByTheTextedCodeAndRemoved()
         {
             await using var smsc = new SmscService.SmscService("smsclogin", "smscpass", 100m, "79990000000");
-            UseSmsc(smsc);
+            await UseSmscAsync(smsc);
             var name = NewName();
             await CreateUserAsync(name);
             var number = NewPhone().Substring(5);
@@ -425,23 +426,23 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
-        public async Task DisablingAnAccountNeedsTheManagePrivilege()
+        public async Task AdministratorDisablesAnAccountAndTurnsOnItsSecondFactor()
         {
-            var admin = NewName();
-            var adminUser = await CreateUserAsync(admin);
-            var user = await CreateUserAsync(NewName());
-            var withoutPrivilege = await SignedInAsync(admin);
+            var name = NewName();
+            var user = await CreateUserAsync(name);
+            var admin = await AdministratorAsync();
 
-            var refused = await withoutPrivilege.GetAsync("/Manage/DisableUserAccount?id=" + user.Id);
-            _program.Sql("INSERT INTO \"AspNetUserClaims\" (\"UserId\", \"ClaimType\", \"ClaimValue\") VALUES (@id, 'Privilege', '$MANAGE_$QUESTIONNAIRE')", ("@id", adminUser.Id));
-            var withPrivilege = await SignedInAsync(admin);
-            var refusedEnabled = _program.Sql("SELECT \"IsEnabled\" FROM \"AspNetUsers\" WHERE \"Id\" = @id", ("@id", user.Id));
-            var done = await withPrivilege.GetAsync("/Manage/DisableUserAccount?id=" + user.Id);
+            await admin.GetAsync("/Manage/EnableTwoFactorAuthentication/" + user.Id);
+            var disabled = await admin.GetAsync("/Manage/DisableUserAccount?id=" + user.Id);
+            var client = Client();
+            var token = await TokenAsync(client, "/General/Account/Login");
+            var refused = await client.PostAsync("/General/Account/Login", Form(("__RequestVerificationToken", token), ("UserName", name), ("Password", Password)));
+            await admin.GetAsync("/Manage/EnableUserAccount?id=" + user.Id);
 
-            Assert.Equal("/Home/Authorize", refused.Headers.Location?.AbsolutePath);
-            Assert.Equal(true, refusedEnabled);
-            Assert.Equal("/Manage/UserAccountManager", done.Headers.Location?.OriginalString);
-            Assert.Equal(false, _program.Sql("SELECT \"IsEnabled\" FROM \"AspNetUsers\" WHERE \"Id\" = @id", ("@id", user.Id)));
+            Assert.Equal(true, _program.Sql("SELECT \"TwoFactorEnabled\" FROM \"AspNetUsers\" WHERE \"Id\" = @id", ("@id", user.Id)));
+            Assert.Equal("/Manage/UserAccountManager", disabled.Headers.Location?.OriginalString);
+            Assert.Equal("/Account/UserDisabled", refused.Headers.Location?.OriginalString);
+            Assert.Equal(true, _program.Sql("SELECT \"IsEnabled\" FROM \"AspNetUsers\" WHERE \"Id\" = @id", ("@id", user.Id)));
         }
 
         private HttpClient Client()
@@ -468,11 +469,14 @@ namespace QuestionnaireStudioPro.Tests
             return "+7999" + Random.Shared.Next(1000000, 9999999);
         }
 
-        private void UseSmsc(SmscService.SmscService smsc)
+        /// <summary>
+        /// Saves the SMSC account and address on the settings page, as an administrator.
+        /// </summary>
+        private async Task UseSmscAsync(SmscService.SmscService smsc)
         {
-            SetSetting("smscHost", smsc.BaseAddress);
-            SetSetting("smscLogin", smsc.Login);
-            SetSetting("smscPassword", smsc.Password);
+            await (await AdministratorAsync()).PostAsync("/api/appsettings/savesmsc", Form(("SMSCLogin", smsc.Login),
+                ("SMSCPassword", smsc.Password), ("SMSCSenderId", "QS"), ("SMSCSecret", "secret"), ("SMSCHost", smsc.BaseAddress)));
+            _settings.AddRange(new[] { "smscLogin", "smscPassword", "smscSenderId", "smscSecret", "smscHost" });
         }
 
         private static FormUrlEncodedContent Form(params (string Name, string Value)[] fields)
@@ -502,13 +506,14 @@ namespace QuestionnaireStudioPro.Tests
             cache.Remove(name);
         }
 
-        private void UseSmtp()
+        /// <summary>
+        /// Saves the mail server on the settings page (SSL unticked), as an administrator.
+        /// </summary>
+        private async Task UseSmtpAsync()
         {
-            SetSetting("SMTPServer", "127.0.0.1");
-            SetSetting("SMTPPort", _smtp.Port.ToString());
-            SetSetting("SMTPLogin", "noreply@example.org");
-            SetSetting("SMTPPassword", "mailpass");
-            SetSetting("AppName", "Questionnaire Studio");
+            await (await AdministratorAsync()).PostAsync("/api/appsettings/savesmtp", Form(("SMTPServer", "127.0.0.1"),
+                ("SMTPPort", _smtp.Port.ToString()), ("SMTPLogin", "noreply@example.org"), ("SMTPPassword", "mailpass")));
+            _settings.AddRange(new[] { "SMTPServer", "SMTPPort", "SMTPLogin", "SMTPPassword", "SMTPSsl" });
         }
 
         private void UseDirectory()
@@ -535,6 +540,17 @@ namespace QuestionnaireStudioPro.Tests
             var result = await userManager.CreateAsync(user, Password);
             Assert.True(result.Succeeded, string.Join(", ", result.Errors.Select(e => e.Description)));
             return user;
+        }
+
+        /// <summary>
+        /// A client signed in as a new user with the Administrator role.
+        /// </summary>
+        private async Task<HttpClient> AdministratorAsync()
+        {
+            var name = NewName();
+            var user = await CreateUserAsync(name);
+            _program.Sql("INSERT INTO \"AspNetUserRoles\" (\"UserId\", \"RoleId\") SELECT @id, \"Id\" FROM \"AspNetRoles\" WHERE \"Name\" = 'Administrator'", ("@id", user.Id));
+            return await SignedInAsync(name);
         }
 
         /// <summary>
