@@ -12,7 +12,7 @@ namespace SmscService
         {
             await using var service = new SmscService(args.Length > 0 ? args[0] : "smsc", args.Length > 1 ? args[1] : "smscpass", 100m, "79990000000", DefaultUrl);
             Console.WriteLine($"SMSC on {service.BaseAddress} for login {service.Login}");
-            await Task.Delay(Timeout.Infinite);
+            await service.WaitForShutdownAsync();
         }
     }
 }

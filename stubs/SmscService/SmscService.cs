@@ -6,6 +6,7 @@ using Microsoft.AspNetCore.Hosting.Server;
 using Microsoft.AspNetCore.Hosting.Server.Features;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
 
 namespace SmscService
@@ -63,6 +64,11 @@ namespace SmscService
         /// The phone numbers a confirmation call was awaited from, oldest first.
         /// </summary>
         public IReadOnlyList<string> WaitCalls => _waitCalls.ToArray();
+
+        /// <summary>
+        /// Completes once the service is asked to stop (Ctrl+C or a termination signal).
+        /// </summary>
+        public Task WaitForShutdownAsync() => _app.WaitForShutdownAsync();
 
         public async ValueTask DisposeAsync()
         {
