@@ -48,7 +48,7 @@ namespace QuestionnaireStudioPro.Data.UserTasks
         public async Task<UserTask> GetUserTask(int id)
         {
             await using var context = contextFactory.CreateDbContext(null);
-            return await context.UserTasks.Include(x => x.User).FirstOrDefaultAsync(x => x.Id == id);
+            return await context.UserTasks.FirstOrDefaultAsync(x => x.Id == id);
         }
 
         public async Task<List<UserTask>> GetChildren(int parentId)

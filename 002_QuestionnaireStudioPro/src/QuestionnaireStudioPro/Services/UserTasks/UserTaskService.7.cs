@@ -159,25 +159,25 @@ namespace QuestionnaireStudioPro.Services.UserTasks
                 case UserTaskEditEvents.ChangeTask:
                     break;
                 case UserTaskEditEvents.ChangeTaskRoles:
-                    await ChangeTaskRoles(oldTask.Id, task, assignments);
+                    await ReplaceRoleTasks(oldTask.Id, task, assignments);
                     break;
                 case UserTaskEditEvents.ChangeTaskUsersToRoles:
-                    await ChangeUsersToRoles(oldTask.Id, task, assignments);
+                    await UpdateRoles(oldTask.Id, task, assignments);
                     break;
                 case UserTaskEditEvents.AddRoles:
                     await AddRoles(task, assignments);
                     break;
                 case UserTaskEditEvents.ChangeTaskUsers:
-                    await ChangeUsers(oldTask.Id, task, assignments);
+                    await UpdateChildRoles(oldTask.Id, assignments, task);
                     break;
                 case UserTaskEditEvents.ChangeTaskRolesToUsers:
-                    await ChangeRolesToUsers(oldTask.Id, task, assignments);
+                    await ResetUserTasks(oldTask.Id, task, assignments);
                     break;
                 case UserTaskEditEvents.AddUsers:
                     await AddUsers(task, assignments);
                     break;
                 case UserTaskEditEvents.RemoveTaskChildrens:
-                    await RemoveTaskChildrens(oldTask.Id);
+                    await DeleteUserTasks(oldTask.Id);
                     break;
                 // Any event value not handled above fails the edit after the task has already been
                 // saved.
