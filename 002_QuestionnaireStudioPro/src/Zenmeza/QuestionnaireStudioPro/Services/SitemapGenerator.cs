@@ -100,7 +100,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Services
     }
 
     /// <summary>
-    /// Serves custom page metadata from the memory cache with a 10-minute sliding expiry, and
+    /// Serves custom page metadata from the memory cache with a 10-minute expiry, and
     /// decides page access for a user.
     /// </summary>
     public class CustomPagesInfoProvider
@@ -147,7 +147,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Services
                         IsInMenu = cp.IsInMenu,
                         IsInSiteMap=cp.IsInSiteMap
                     }).ToArray();
-                    _Cache.Set(_pageMetaCacheKey, metaArray, new MemoryCacheEntryOptions().SetSlidingExpiration(TimeSpan.FromMinutes(10)));
+                    _Cache.Set(_pageMetaCacheKey, metaArray, new MemoryCacheEntryOptions().SetAbsoluteExpiration(TimeSpan.FromMinutes(10)));
                 }
 
                 // onlySiteMapPages takes precedence: when true, isInMenu is ignored.
@@ -189,12 +189,12 @@ namespace Zenmeza.QuestionnaireStudioPro.Services
         public string[] GetCustomPagesUrls()
         {
             var urls = _Cache.Get(_CustomPagesUrlsCacheKey) as string[];
-            if (urls == null)
+            if (urls == null || urls.Length == 0)
             {
                 // Built from the unfiltered published-page metadata, so it covers menu and
                 // non-menu pages alike.
                 urls = GetCustomPagesMeta().Select(cp => cp.Url).ToArray();
-                _Cache.Set(_CustomPagesUrlsCacheKey, urls, new MemoryCacheEntryOptions().SetSlidingExpiration(TimeSpan.FromMinutes(10)));
+                _Cache.Set(_CustomPagesUrlsCacheKey, urls, new MemoryCacheEntryOptions().SetAbsoluteExpiration(TimeSpan.FromMinutes(10)));
             }
             return urls;
         }
