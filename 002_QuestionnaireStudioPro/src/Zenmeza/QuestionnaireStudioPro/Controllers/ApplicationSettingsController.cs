@@ -776,7 +776,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                     if (fileValidator.IsBasePathRoot())
                     {
-                        System.IO.File.Delete(Path.Combine(fullPath, settings[type]));
+                        System.IO.File.Delete(logoFile);
                     }
                 }
 
