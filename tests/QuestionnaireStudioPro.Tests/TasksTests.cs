@@ -1,6 +1,7 @@
 using System.Net;
 using System.Net.Http.Headers;
 using System.Text;
+using System.Text.RegularExpressions;
 using Microsoft.AspNetCore.Authentication;
 using Microsoft.AspNetCore.Authentication.Cookies;
 using Microsoft.AspNetCore.Builder;
@@ -108,6 +109,29 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
+        public async Task ChangingATasksAssigneesBetweenUsersAndRolesKeepsTheTask()
+        {
+            var (client, _) = await SignedInWithId("task-assigner");
+            var (_, workerId) = await SignedInWithId("task-economist", "Economist");
+            var economists = (string)_program.Sql("SELECT \"Id\" FROM \"AspNetRoles\" WHERE \"Name\" = 'Economist'");
+            await client.PostAsync("/api/user-tasks/create", Form(
+                ("Title", "Count the costs"), ("StartDate", "2030-04-01T09:00"), ("EndDate", "2030-04-02T09:00"), ("Assignment", "1")));
+            var taskId = Convert.ToInt32(_program.Sql("SELECT \"Id\" FROM \"UserTasks\" WHERE \"Title\" = 'Count the costs'"));
+
+            foreach (var (assignment, id) in new[] { ("2", workerId), ("3", economists), ("2", workerId) })
+            {
+                var changed = await client.PostAsync("/api/user-tasks/update", Form(("Id", taskId.ToString()), ("Title", "Count the costs"),
+                    ("StartDate", "2030-04-01T09:00"), ("EndDate", "2030-04-02T09:00"), ("Assignment", assignment), ("AssignmentIds", id)));
+                Assert.Equal(HttpStatusCode.OK, changed.StatusCode);
+
+                var task = JObject.Parse(await client.GetStringAsync("/api/user-tasks/task?taskId=" + taskId));
+                Assert.Equal(int.Parse(assignment), (int)task["Assignment"]);
+                Assert.Equal("task-economist", (string)Assert.Single(task["UserNames"]));
+                Assert.Equal(DBNull.Value, _program.Sql("SELECT \"UserId\" FROM \"UserTasks\" WHERE \"Id\" = @id", ("id", taskId)));
+            }
+        }
+
+        [Fact]
         public async Task AUserCannotDeleteAnotherUsersTask()
         {
             var (owner, _) = await SignedInWithId("task-keeper");
@@ -182,6 +206,20 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
+        public async Task AdminDeletesTheUploadedLogo()
+        {
+            var admin = await SignedIn("settings-admin", "Administrator");
+            await admin.PostAsync("/api/ApplicationSettings/UploadLogo", new MultipartFormDataContent { { new StringContent("<svg/>"), "logo", "brand.svg" } });
+            var logo = Path.Combine(_program.Services.GetRequiredService<IWebHostEnvironment>().WebRootPath, "files", "logo", "ApplicationLogoFilePath.svg");
+            Assert.True(File.Exists(logo));
+
+            await admin.PostAsync("/ApplicationSettings/DeleteLogo", Form(("type", "ApplicationLogoFilePath")));
+
+            Assert.False(File.Exists(logo));
+            Assert.Equal("", _program.Sql("SELECT \"SettingValue\" FROM \"ApplicationSettings\" WHERE \"SettingName\" = 'ApplicationLogoFilePath'"));
+        }
+
+        [Fact]
         public async Task OAuthKeysAreStoredUnderTheNamesTheStartReads()
         {
             var admin = await SignedIn("settings-admin", "Administrator");
@@ -229,7 +267,8 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Contains(forms, f => (string)f["Url"] == "first.example/register");
         }
 
-        // J44 (the host page itself stops at its own SQL, which asks pg_settings for a column it has not)
+        // J44 and the dashboard's check form (J41); the host page itself stops at its own SQL, which
+        // asks pg_settings for a column it has not
         [Fact]
         public async Task AdminChecksForAnUpdateAgainstTheVersionService()
         {
@@ -238,7 +277,8 @@ namespace QuestionnaireStudioPro.Tests
             await admin.PostAsync("/api/appsettings/SaveVersionApiUrl", Form(("versionApiUrl", versions.Urls.First() + "/version")));
             _program.Services.GetRequiredService<IMemoryCache>().Remove("actualVersion");
 
-            var check = JObject.Parse(await admin.GetStringAsync("/admin/checkupdate"));
+            var form = Regex.Match(await admin.GetStringAsync("/admin/dashboard"), "<form method=\"get\" action=\"([^\"]+)\">\\s*<input type=\"text\" name=\"version\"");
+            var check = JObject.Parse(await admin.GetStringAsync(form.Groups[1].Value + "?version="));
             Assert.Equal("999.0.0.0", (string)check["repVersion"]);
             Assert.True((bool)check["needUpdate"]);
         }
@@ -252,6 +292,28 @@ namespace QuestionnaireStudioPro.Tests
             var jobs = Convert.ToInt64(_program.Sql("SELECT count(*) FROM \"CronJobs\" WHERE \"SystemJob\" AND \"TypeName\" = ANY(@names)",
                 ("names", new[] { typeof(ClearCacheCronJob).FullName, typeof(SaveLastUserActivityCronJob).FullName, typeof(NameUrlsDestroyCronJob).FullName, typeof(RefreshAnalyticsDataCronJob).FullName })));
             Assert.Equal(4L, jobs);
+        }
+
+        [Fact]
+        public async Task RefreshAnalyticsDataJobRefreshesTheAnalyticsViews()
+        {
+            _program.Sql("CREATE MATERIALIZED VIEW result_table_news AS SELECT count(*) AS news FROM \"News\"");
+            AddNews("Counted news", true);
+
+            using (var scope = _program.Services.CreateScope())
+            {
+                var jobs = scope.ServiceProvider.GetRequiredService<JobsManager>();
+                await jobs.TriggerJobAsync(jobs.GetJobs().Single(j => j.TypeName == typeof(RefreshAnalyticsDataCronJob).FullName));
+            }
+
+            var news = (long)_program.Sql("SELECT count(*) FROM \"News\"");
+            var counted = 0L;
+            for (var i = 0; i < 60 && counted != news; i++)
+            {
+                await Task.Delay(500);
+                counted = (long)_program.Sql("SELECT news FROM result_table_news");
+            }
+            Assert.Equal(news, counted);
         }
 
         [Fact]
@@ -318,11 +380,14 @@ namespace QuestionnaireStudioPro.Tests
 
         // J47
         [Fact]
-        public async Task VisitorOpensACustomPageByItsAddress()
+        public async Task VisitorOpensACustomPageStoredWhileTheSiteRuns()
         {
-            AddCustomPage("Contacts", "contacts-of-the-office", 0, "<p>Call us</p>");
+            _program.Sql("UPDATE \"CustomPages\" SET \"IsPublished\" = false");
+            using (var scope = _program.Services.CreateScope()) scope.ServiceProvider.GetRequiredService<CustomPagesInfoProvider>().ClearPagesMetaCache();
             var client = _program.CreateClient(new WebApplicationFactoryClientOptions { AllowAutoRedirect = false });
+            await client.GetAsync("/Contacts-Of-The-Office/");
 
+            StoreCustomPage("Contacts", "contacts-of-the-office", 0, "<p>Call us</p>");
             var page = await client.GetAsync("/Contacts-Of-The-Office/");
 
             Assert.Equal(HttpStatusCode.OK, page.StatusCode);
@@ -351,12 +416,17 @@ namespace QuestionnaireStudioPro.Tests
 
         private void AddCustomPage(string name, string url, int access, string content)
         {
+            StoreCustomPage(name, url, access, content);
+            using var scope = _program.Services.CreateScope();
+            scope.ServiceProvider.GetRequiredService<CustomPagesInfoProvider>().ClearPagesMetaCache();
+        }
+
+        private void StoreCustomPage(string name, string url, int access, string content)
+        {
             _program.Sql(
                 "INSERT INTO \"CustomPages\" (\"Name\", \"Title\", \"Url\", \"Content\", \"IsPublished\", \"IsInSiteMap\", \"IsInMenu\", \"OrderId\", \"LinkType\", \"Access\", \"CreationDate\", \"ModificationDate\") " +
                 "VALUES (@name, @name, @url, @content, true, false, true, 0, 0, @access, now(), now())",
                 ("name", name), ("url", url), ("content", content), ("access", access));
-            using var scope = _program.Services.CreateScope();
-            scope.ServiceProvider.GetRequiredService<CustomPagesInfoProvider>().ClearPagesMetaCache();
         }
 
         private async Task<HttpClient> SignedIn(string userName, params string[] roles)
