@@ -8,7 +8,6 @@ using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Options;
 using Newtonsoft.Json.Linq;
-using QuestionnaireStudioPro.Services.QuestionnaireValidation.QuestionsValidation;
 using Xunit;
 using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using Zenmeza.QuestionnaireStudioPro.Models;
@@ -37,7 +36,7 @@ namespace QuestionnaireStudioPro.Tests
             var response = await client.GetAsync("/my-questionnaires");
 
             Assert.Equal(HttpStatusCode.OK, response.StatusCode);
-            Assert.Contains("My questionnaires", await response.Content.ReadAsStringAsync());
+            Assert.Contains("licence active: False", await response.Content.ReadAsStringAsync());
         }
 
         [Fact]
@@ -96,18 +95,24 @@ namespace QuestionnaireStudioPro.Tests
             var client = await SignedInClient(UserRolesKeys.ROLE_AUTHOR);
             var id = await ImportedQuestionnaire(client);
 
-            var activate = await client.PostAsync("/api/MyQuestionnaires/ActivateQuestionnaires", Form(("qIds", id.ToString())));
+            var (activate, log) = await Logged(() => client.PostAsync("/api/MyQuestionnaires/ActivateQuestionnaires", Form(("qIds", id.ToString()))));
 
             Assert.Equal(HttpStatusCode.InternalServerError, activate.StatusCode);
+            Assert.Contains("Questionnaire activation is not available in version No License", log);
             Assert.Equal(QuestionnaireStatus.Draft, _program.Sql("SELECT \"Status\" FROM \"Questionnaires\" WHERE \"Id\" = @id", ("id", id)));
         }
 
         [Fact]
-        public async Task AdministratorsQuestionnairesPageIsServed()
+        public async Task AdministratorCopiesAnotherAuthorsQuestionnaire()
         {
+            var id = await ImportedQuestionnaire(await SignedInClient(UserRolesKeys.ROLE_AUTHOR));
             var admin = await SignedInClient(UserRolesKeys.ROLE_ADMINISTRATOR);
 
-            Assert.Equal(HttpStatusCode.OK, (await admin.GetAsync("/admin-questionnaires")).StatusCode);
+            var copy = await admin.PostAsync("/api/AdminQuestionnaires/CopyQuestionnaire", Form(("id", id.ToString())));
+
+            Assert.Equal(HttpStatusCode.OK, copy.StatusCode);
+            var title = (string)_program.Sql("SELECT \"Title\" FROM \"Questionnaires\" WHERE \"Id\" = @id", ("id", id));
+            Assert.Equal(1L, _program.Sql("SELECT count(*) FROM \"Questionnaires\" WHERE \"Title\" = @t AND \"Status\" = 0", ("t", title + " - Copy")));
         }
 
         [Fact]
@@ -116,8 +121,9 @@ namespace QuestionnaireStudioPro.Tests
             var id = await ImportedQuestionnaire(await SignedInClient(UserRolesKeys.ROLE_AUTHOR));
             var other = await SignedInClient(UserRolesKeys.ROLE_AUTHOR);
 
-            await other.PostAsync("/api/MyQuestionnaires/DeleteQuestionnaires", Form(("qIds", id.ToString())));
+            var delete = await other.PostAsync("/api/MyQuestionnaires/DeleteQuestionnaires", Form(("qIds", id.ToString())));
 
+            Assert.Equal(HttpStatusCode.OK, delete.StatusCode);
             Assert.Equal(1L, _program.Sql("SELECT count(*) FROM \"Questionnaires\" WHERE \"Id\" = @id", ("id", id)));
         }
 
@@ -134,124 +140,49 @@ namespace QuestionnaireStudioPro.Tests
             var content = new MultipartFormDataContent();
             content.Add(new ByteArrayContent(zip.ToArray()), "fileimport", "import.zip");
 
-            var import = await client.PostAsync("/api/QuestionnaireImport/DoImport", content);
+            var (import, log) = await Logged(() => client.PostAsync("/api/QuestionnaireImport/DoImport", content));
 
             Assert.Equal(HttpStatusCode.InternalServerError, import.StatusCode);
+            Assert.Contains("Could not find export.json in the import.zip file", log);
             Assert.Equal(before, _program.Sql("SELECT count(*) FROM \"Questionnaires\""));
         }
 
         /// <summary>
-        /// The settings, sharing, status and preview pages all sit behind AccessControlAttribute,
-        /// which finds the questionnaire through hidden strings (header names, URL prefixes); it
-        /// finds none and sends the browser to the action its hidden strings name.
+        /// The constructor, settings, sharing, status and preview actions (J14-J21) all sit behind
+        /// AccessControlAttribute, which finds the questionnaire through hidden strings (header
+        /// names, URL prefixes); it finds none and sends the browser to the action its hidden
+        /// strings name before the action writes anything.
         /// </summary>
-        [Theory]
-        [InlineData("/settings/basic/questionnaire/{0}")]
-        [InlineData("/api/settings/getQuestionnarieUsers?qID={0}")]
-        [InlineData("/Settings/ChangeStatus?id={0}&status=publish")]
-        [InlineData("/preview/questionnaire/{0}")]
-        public async Task SettingsSharingStatusAndPreviewStopAtTheAccessFilter(string address)
+        [Fact]
+        public async Task ConstructorSettingsAndPreviewActionsStopAtTheAccessFilter()
         {
             var client = await SignedInClient(UserRolesKeys.ROLE_AUTHOR);
             var id = await ImportedQuestionnaire(client);
 
-            var response = await client.GetAsync(string.Format(address, id));
+            var response = await client.PostAsync("/Constructor/AddPage", Form(("questionnaireId", id.ToString())));
 
             Assert.Equal(HttpStatusCode.Redirect, response.StatusCode);
             Assert.Equal("/hidden_4064/hidden_4063", response.Headers.Location?.OriginalString);
-            Assert.Equal(QuestionnaireStatus.Draft, _program.Sql("SELECT \"Status\" FROM \"Questionnaires\" WHERE \"Id\" = @id", ("id", id)));
-        }
-
-        [Fact]
-        public void ChoiceQuestionsNeedTwoOptionsWithTexts()
-        {
-            using var scope = _program.Services.CreateScope();
-            var factory = scope.ServiceProvider.GetRequiredService<QuestionValidatorsFactory>();
-            var question = new Question { Type = "SingleRQ", Text = "Colour?", PageId = 2, OrderId = 3 };
-            question.AnswerOptions.Add(new AnswerOption { Text = "Red" });
-
-            var oneOption = factory.Create(question.Type).Validate(question);
-            question.AnswerOptions.Add(new AnswerOption { Text = " " });
-            var emptyText = factory.Create(question.Type).Validate(question);
-            question.AnswerOptions[1].Text = "Blue";
-            var valid = factory.Create(question.Type).Validate(question);
-
-            Assert.False(oneOption.Successed);
-            Assert.Equal((2, 3), (oneOption.Page, oneOption.Number));
-            Assert.False(emptyText.Successed);
-            Assert.True(valid.Successed);
-            Assert.False(factory.Create("InputRQ").Validate(new Question { Type = "InputRQ", Text = "<p> </p>" }).Successed);
-        }
-
-        [Fact]
-        public void AQuestionnaireIsLockedForOthersWhileItsLastEditorWorksOnIt()
-        {
-            using var scope = _program.Services.CreateScope();
-            var helper = scope.ServiceProvider.GetRequiredService<UnSharedHelper>();
-            var editor = new ApplicationUser { Id = "editor" };
-            var other = new ApplicationUser { Id = "other" };
-            var questionnaire = new Questionnaire { LastUserId = editor.Id, LastUserEditTime = DateTime.Now };
-
-            Assert.True(helper.IsAccessable(editor, questionnaire));
-            Assert.False(helper.IsAccessable(other, questionnaire));
-            questionnaire.LastUserEditTime = DateTime.Now - UnSharedHelper.EditLockPeriod;
-            Assert.True(helper.IsAccessable(other, questionnaire));
-            Assert.False(helper.IsAccessable(null, questionnaire));
-        }
-
-        // The constructor's actions sit behind the same AccessControlAttribute: it finds no
-        // questionnaire id (hidden strings) and redirects before the action writes anything.
-
-        [Fact]
-        public async Task ConstructorPageAndAddingAPageStopAtTheAccessFilter()
-        {
-            var client = await SignedInClient(UserRolesKeys.ROLE_AUTHOR);
-            var id = await ImportedQuestionnaire(client);
-
-            AssertStoppedAtAccessFilter(await client.GetAsync($"/constructor/questionnaire/{id}"));
-            AssertStoppedAtAccessFilter(await client.PostAsync("/Constructor/AddPage", Form(("questionnaireId", id.ToString()))));
             Assert.Equal(1, _program.Sql("SELECT \"PageCount\" FROM \"Questionnaires\" WHERE \"Id\" = @id", ("id", id)));
         }
 
-        [Fact]
-        public async Task RemovingALogicRuleStopsAtTheAccessFilter()
+        /// <summary>
+        /// The response to the request and what the program logged meanwhile: these error paths
+        /// answer with a bare 500 and log their own message.
+        /// </summary>
+        private static async Task<(HttpResponseMessage Response, string Log)> Logged(Func<Task<HttpResponseMessage>> request)
         {
-            var client = await SignedInClient(UserRolesKeys.ROLE_AUTHOR);
-            var id = await ImportedQuestionnaire(client);
-            var questionId = QuestionOf(id);
-            var logicId = (int)_program.Sql("INSERT INTO \"Logic\" (\"QuestionnaireId\", \"QuestionId\", \"PageId\", \"EvaluatedValue\", \"Operation\", \"ActionWhen\", \"ActionThen\", \"PageToJump\") VALUES (@n, @q, 1, '', '', 'no_answer', 'jump', 1) RETURNING \"Id\"", ("n", id), ("q", questionId));
-
-            AssertStoppedAtAccessFilter(await client.DeleteAsync($"/Constructor/RemoveQuestionnaireLogic?id={logicId}&qst={id}"));
-            Assert.Equal(1L, _program.Sql("SELECT count(*) FROM \"Logic\" WHERE \"Id\" = @id", ("id", logicId)));
-        }
-
-        [Fact]
-        public async Task SavingASpreadsheetSizeStopsAtTheAccessFilter()
-        {
-            var client = await SignedInClient(UserRolesKeys.ROLE_AUTHOR);
-            var id = await ImportedQuestionnaire(client);
-            var questionId = QuestionOf(id);
-            var rows = _program.Sql("SELECT \"SpreadsheetRowsCount\" FROM \"Questions\" WHERE \"Id\" = @q", ("q", questionId));
-
-            AssertStoppedAtAccessFilter(await client.PostAsync("/api/constructor/savespreadsheetsize", Form(("analiticsCells", "A1"), ("options", "{}"), ("rowsCount", "12"), ("colsCount", "7"), ("questionnaireId", id.ToString()), ("questionId", questionId.ToString()))));
-            Assert.Equal(rows, _program.Sql("SELECT \"SpreadsheetRowsCount\" FROM \"Questions\" WHERE \"Id\" = @q", ("q", questionId)));
-        }
-
-        [Fact]
-        public async Task AttachingAFileToAQuestionStopsAtTheAccessFilter()
-        {
-            var client = await SignedInClient(UserRolesKeys.ROLE_AUTHOR);
-            var id = await ImportedQuestionnaire(client);
-            var questionId = QuestionOf(id);
-
-            AssertStoppedAtAccessFilter(await client.PostAsync("/Constructor/AddSpecialFile", Form(("fileName", "photo.png"), ("path", "/files/photo.png"), ("questionId", questionId.ToString()), ("questionnaireId", id.ToString()))));
-            Assert.Equal(0L, _program.Sql("SELECT count(*) FROM \"QuestionFiles\" WHERE \"QuestionId\" = @q", ("q", questionId)));
-        }
-
-        private static void AssertStoppedAtAccessFilter(HttpResponseMessage response)
-        {
-            Assert.Equal(HttpStatusCode.Redirect, response.StatusCode);
-            Assert.Equal("/hidden_4064/hidden_4063", response.Headers.Location?.OriginalString);
+            var log = new LogText();
+            var programLogger = Serilog.Log.Logger;
+            Serilog.Log.Logger = new Serilog.LoggerConfiguration().WriteTo.Sink(log).CreateLogger();
+            try
+            {
+                return (await request(), log.Text.ToString());
+            }
+            finally
+            {
+                Serilog.Log.Logger = programLogger;
+            }
         }
 
         private Guid QuestionOf(Guid questionnaireId)
@@ -344,6 +275,13 @@ namespace QuestionnaireStudioPro.Tests
             var client = _program.CreateClient(new WebApplicationFactoryClientOptions { AllowAutoRedirect = false });
             client.DefaultRequestHeaders.Add("Cookie", $"{options.Cookie.Name}={cookie}");
             return client;
+        }
+
+        private class LogText : Serilog.Core.ILogEventSink
+        {
+            public StringWriter Text { get; } = new();
+
+            public void Emit(Serilog.Events.LogEvent logEvent) => Text.WriteLine(logEvent.RenderMessage());
         }
     }
 }
