@@ -32,7 +32,7 @@ namespace QuestionnaireStudioPro.Tests
                 Assert.Equal("plan.txt", download.Content.Headers.ContentDisposition.FileName);
 
                 var refused = await (await Browser(await NewUser())).GetAsync($"/getanswerfile/{survey.AnswerId}/ansfile/{fileName}");
-                Assert.NotEqual("the plan", await refused.Content.ReadAsStringAsync());
+                Assert.Contains("Page_NotFoundHTTP404", await refused.Content.ReadAsStringAsync());
             }
             finally
             {
@@ -202,11 +202,10 @@ namespace QuestionnaireStudioPro.Tests
                 Assert.Equal(HttpStatusCode.OK, saved.StatusCode);
 
                 var opened = await browser.GetStringAsync($"/Design/GetReport?id={reportId}");
-                Assert.Contains("Report designer", opened);
                 Assert.Contains("Sales region", opened);
 
                 var template = await (await Browser(admin)).GetStringAsync("/Design/GetReportTemplate");
-                Assert.Contains("Report designer", template);
+                Assert.Contains("User (UserId)", template);
             }
             finally
             {

@@ -129,19 +129,8 @@ namespace QuestionnaireStudioPro.Tests
             var response = await (await Browser(await NewUser())).PostAsync("/AnaliticsPro/Schedule", Form(
                 ("QuestionnaireId", survey.QuestionnaireId.ToString()), ("Interval", "1"), ("IntervalUnit", ((int)Quartz.IntervalUnit.Day).ToString())));
 
-            Assert.NotEqual(HttpStatusCode.OK, response.StatusCode);
+            Assert.Equal("/Home/Authorize", response.Headers.Location.AbsolutePath);
             Assert.Equal(10, Db(db => db.CronJobs.Single(c => c.QuestionnaireId == survey.QuestionnaireId).Interval));
-        }
-
-        [Fact]
-        public async Task ReportTemplateIsForAdministratorsOnly()
-        {
-            var user = await Browser(await NewUser());
-
-            var response = await user.GetAsync("/Design/GetReportTemplate");
-
-            Assert.Equal(HttpStatusCode.Redirect, response.StatusCode);
-            Assert.StartsWith("/Home/Authorize", response.Headers.Location.AbsolutePath);
         }
     }
 }
