@@ -14,6 +14,7 @@ using Microsoft.AspNetCore.SignalR.Client;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Options;
 using Microsoft.IdentityModel.Tokens;
+using Newtonsoft.Json.Linq;
 using Xunit;
 using AuthOptions = QuestionnaireStudioPro.Infrastructure.AuthOptions;
 
@@ -134,7 +135,7 @@ namespace QuestionnaireStudioPro.Tests
 
             var response = await Client().GetAsync($"/Passing/Run?id={id}");
 
-            Assert.Equal(HttpStatusCode.Redirect, response.StatusCode);
+            Assert.Equal($"/Passing/Close/{id}", response.Headers.Location?.OriginalString);
             Assert.Equal(0L, _program.Sql("SELECT count(*) FROM \"Respondents\" WHERE \"QuestionnaireId\" = @q", ("q", id)));
         }
 
@@ -147,10 +148,10 @@ namespace QuestionnaireStudioPro.Tests
             await Administrator().PostAsync("/api/appsettings/savesDaData", new FormUrlEncodedContent(new Dictionary<string, string> { ["daDataApiKey"] = "key", ["daDataSecretKey"] = "secret" }));
 
             await using var service = await SuggestionService.Start();
-            var text = await Client().GetStringAsync($"/api/dadataSuggestions/getsuggestions?questionId={question}&input=Иванов");
+            var suggestion = Assert.Single(JArray.Parse(await Client().GetStringAsync($"/api/dadataSuggestions/getsuggestions?questionId={question}&input=Иванов%20Иван")));
 
-            Assert.Contains("Иванов Иван Иванович", text);
-            Assert.DoesNotContain("Пётр", text);
+            Assert.Equal("Иванов Иван Иванович", (string)suggestion["Suggestion"]);
+            Assert.Equal("Иванов", (string)JObject.Parse((string)suggestion["JsonSuggestion"])["data"]["surname"]);
         }
 
         [Fact]
@@ -222,6 +223,7 @@ namespace QuestionnaireStudioPro.Tests
             var finish = new Dictionary<string, string> { ["questionnaireId"] = id.ToString(), ["respondentId"] = RespondentOf(page).ToString() };
 
             var refused = await client.PostAsync("/Passing/FinishQuestionnaire", new FormUrlEncodedContent(finish));
+            Assert.Equal(HttpStatusCode.OK, refused.StatusCode);
             Assert.Equal("", await refused.Content.ReadAsStringAsync());
 
             await Answer(client, page, question, right.ToString());
