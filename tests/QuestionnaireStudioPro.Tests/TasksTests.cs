@@ -400,7 +400,7 @@ namespace QuestionnaireStudioPro.Tests
             AddCustomPage("Staff", "staff-only", 1, "<p>Staff news</p>");
 
             var visitor = await _program.CreateClient(new WebApplicationFactoryClientOptions { AllowAutoRedirect = false }).GetAsync("/staff-only");
-            Assert.Equal(HttpStatusCode.Redirect, visitor.StatusCode);
+            Assert.Equal("/", visitor.Headers.Location?.OriginalString);
 
             var user = await (await SignedIn("page-reader")).GetStringAsync("/staff-only");
             Assert.Contains("Staff news", user);
