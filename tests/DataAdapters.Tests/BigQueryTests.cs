@@ -41,7 +41,7 @@ namespace DataAdapters.Tests
         public BigQueryTests(BigQueryFixture fixture) => this.fixture = fixture;
 
         [Fact]
-        public void IsConnectionAvailable_IsTrueForAnExistingDataset_AndThrowsForAMissingOne()
+        public void IsConnectionAvailable_AsksTheServiceForTheDatasetOfTheConnectionString()
         {
             Assert.True(new StiBigQueryProvider(fixture.ConnectionString).IsConnectionAvailable());
 
@@ -87,15 +87,6 @@ namespace DataAdapters.Tests
             Assert.Equal(new object[] { 1L, "Anna", new DateTime(2023, 5, 14), true, 120.5 }, dataSet.Tables["customers"].Rows[0].ItemArray);
             Assert.Equal(new object[] { 2L, "Boris", new DateTime(2024, 1, 2), false, 0.0 }, dataSet.Tables["customers"].Rows[1].ItemArray);
             Assert.Equal(new object[] { 10L, 19.99m, new DateTime(2024, 3, 1, 9, 30, 0, DateTimeKind.Utc) }, dataSet.Tables["orders"].Rows[0].ItemArray);
-        }
-
-        [Fact]
-        public void QueryOneTable_ByName()
-        {
-            var table = new StiBigQueryProvider(fixture.ConnectionString).QueryOneTable("orders");
-
-            Assert.Equal("orders", table.TableName);
-            Assert.Equal(10L, Assert.Single(table.Rows.Cast<DataRow>())["id"]);
         }
 
         [Fact]

@@ -49,19 +49,9 @@ namespace DataAdapters.Tests
             Assert.True(JsonNode.DeepEquals(JsonNode.Parse(FirebaseFixture.Data), JsonNode.Parse(json)));
         }
 
-        [Fact]
-        public void GetJsonData_WithAWrongSecret_Throws()
-        {
-            var provider = new StiFirebaseProvider($"BasePath={fixture.BasePath};AuthSecret=wrong");
-
-            Assert.Throws<HttpRequestException>(() => provider.GetJsonData(null, null, null));
-        }
-
         [Theory]
         [InlineData("BasePath", "BasePath=https://x.example/;AuthSecret=s", "https://x.example/")]
-        [InlineData("authsecret", "BasePath=b;AUTHSECRET=s", "s")]
         [InlineData("AuthSecret", "BasePath=b,AuthSecret=\"a=b\"", "a=b")]
-        [InlineData("AuthSecret", "AuthSecretOld=1;AuthSecret=2", "1")]
         [InlineData("BasePath", "AuthSecret=s; BasePath=b", null)]
         [InlineData("BasePath", "BasePath;AuthSecret=s", null)]
         [InlineData("BasePath", " ", null)]

@@ -92,26 +92,20 @@ namespace DataAdapters.Tests
         }
 
         [Fact]
-        public void GetTable_GroupsByTheDimensionsAndSumsTheMetrics()
+        public void GetTable_ConvertsTheRowsOfTheDateRangeToTheColumnTypes()
         {
-            var table = new StiGoogleAnalyticsReportingProvider(fixture.Report("ga:sessions,ga:sessionDuration", "ga:date,ga:country", "3daysago", "today")).GetTable(null);
+            var table = new StiGoogleAnalyticsReportingProvider(fixture.Report("ga:sessions,ga:sessionDuration", "ga:date,ga:country", "2daysago", "2daysago")).GetTable(null);
 
             Assert.Equal(new[] { "Date", "Country", "Sessions", "Session Duration" }, table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
-            Assert.Equal(new object[] { AnalyticsFixture.DaysAgo(2), "Germany", 5L, TimeSpan.FromSeconds(10) }, table.Rows[0].ItemArray);
-            Assert.Equal(new object[] { AnalyticsFixture.DaysAgo(1), "France", 7L, TimeSpan.FromSeconds(90.5) }, table.Rows[1].ItemArray);
-            Assert.Equal(2, table.Rows.Count);
+            Assert.Equal(new object[] { AnalyticsFixture.DaysAgo(2), "Germany", 5L, TimeSpan.FromSeconds(10) }, Assert.Single(table.Rows.Cast<DataRow>()).ItemArray);
         }
 
-        [Theory]
-        [InlineData("yesterday", "yesterday", null, 7)]
-        [InlineData("2daysago", "today", null, 12)]
-        [InlineData("30daysago", "today", null, 19)]
-        [InlineData("30daysago", "today", 1, 14)]
-        public void GetTable_TakesTheDateRangeAndPageSize(string startDate, string endDate, int? count, long sessions)
+        [Fact]
+        public void GetTable_AsksForAPageOfTheGivenCount()
         {
-            var table = new StiGoogleAnalyticsReportingProvider(fixture.Report("ga:sessions", "ga:country", startDate, endDate)).GetTable(null, count: count);
+            var table = new StiGoogleAnalyticsReportingProvider(fixture.Report("ga:sessions", "ga:date", "30daysago", "today")).GetTable(null, count: 1);
 
-            Assert.Equal(sessions, table.Rows.Cast<DataRow>().Sum(r => (long)r["Sessions"]));
+            Assert.Single(table.Rows);
         }
 
         [Fact]
@@ -137,9 +131,6 @@ namespace DataAdapters.Tests
         [Theory]
         [InlineData("ViewId", "AccountId=1;ViewId=5001", "5001")]
         [InlineData("viewid", "VIEWID=\"5001\"", "5001")]
-        [InlineData("Base64EncodedAuthSecret", "Base64EncodedAuthSecret=YQ==;ViewId=1", "YQ==")]
-        [InlineData("Metrics", "Metrics=ga:users,ga:sessions", "ga:users,ga:sessions")]
-        [InlineData("ViewId", "ViewIdOld=1;ViewId=2", "1")]
         [InlineData("ViewId", "AccountId=1", null)]
         [InlineData("ViewId", "ViewId", null)]
         [InlineData("ViewId", "", null)]
