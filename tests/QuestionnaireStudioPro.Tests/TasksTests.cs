@@ -150,10 +150,12 @@ namespace QuestionnaireStudioPro.Tests
         public async Task AdminSeesDashboardCountersAndClearsCaches()
         {
             var admin = await SignedIn("dashboard-admin", "Administrator");
+            _program.Services.GetRequiredService<IMemoryCache>().Remove("CountNews");
 
             var dashboard = await admin.GetAsync("/admin/dashboard");
+            var news = (long)_program.Sql("SELECT count(*) FROM \"News\" WHERE \"IsPublished\"");
             Assert.Equal(HttpStatusCode.OK, dashboard.StatusCode);
-            Assert.Contains("Published news", await dashboard.Content.ReadAsStringAsync());
+            Assert.Contains($"<dt>Published news</dt><dd>{news}</dd>", await dashboard.Content.ReadAsStringAsync());
 
             var cleared = await admin.GetAsync("/admin/ClearCache");
             Assert.Equal(HttpStatusCode.Redirect, cleared.StatusCode);
