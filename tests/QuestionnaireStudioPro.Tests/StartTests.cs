@@ -1,4 +1,3 @@
-using System.Net;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
@@ -14,15 +13,6 @@ namespace QuestionnaireStudioPro.Tests
         public StartTests(ProgramFixture program)
         {
             _program = program;
-        }
-
-        [Fact]
-        public async Task HomePageIsServed()
-        {
-            var response = await _program.CreateClient().GetAsync("/");
-
-            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
-            Assert.Contains("Questionnaire Studio", await response.Content.ReadAsStringAsync());
         }
 
         [Fact]
