@@ -132,6 +132,23 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
+        public async Task NarrowingATasksDatesMovesItsKeptSubtaskInside()
+        {
+            var admin = await SignedIn("task-narrower", "Administrator");
+            var (_, workerId) = await SignedInWithId("task-narrowed");
+            await admin.PostAsync("/api/user-tasks/create", Form(("Title", "Narrowed task"),
+                ("StartDate", "2030-01-02T00:00"), ("EndDate", "2030-01-20T00:00"), ("Assignment", "2"), ("AssignmentIds", workerId)));
+            var parentId = Convert.ToInt32(_program.Sql("SELECT \"Id\" FROM \"UserTasks\" WHERE \"Title\" = 'Narrowed task' AND \"ParentId\" IS NULL"));
+
+            var changed = await admin.PostAsync("/api/user-tasks/update", Form(("Id", parentId.ToString()), ("Title", "Narrowed task"),
+                ("StartDate", "2030-01-05T00:00"), ("EndDate", "2030-01-15T00:00"), ("Assignment", "2"), ("AssignmentIds", workerId)));
+
+            Assert.Equal(HttpStatusCode.OK, changed.StatusCode);
+            Assert.Equal(new DateTime(2030, 1, 5), _program.Sql("SELECT \"StartDate\" FROM \"UserTasks\" WHERE \"ParentId\" = @id", ("id", parentId)));
+            Assert.Equal(new DateTime(2030, 1, 15), _program.Sql("SELECT \"EndDate\" FROM \"UserTasks\" WHERE \"ParentId\" = @id", ("id", parentId)));
+        }
+
+        [Fact]
         public async Task AUserCannotDeleteAnotherUsersTask()
         {
             var (owner, _) = await SignedInWithId("task-keeper");

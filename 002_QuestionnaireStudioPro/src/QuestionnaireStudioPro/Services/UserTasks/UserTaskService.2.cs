@@ -109,7 +109,7 @@ public partial class UserTaskService
             }
 
             if (toUpdate.Contains(child.UserId))
-                await UpdateChildTask(ut, child);
+                await userTaskDataManager.Update(await UpdateChildTask(ut, child));
         }
 
         // New tasks are created only after the loop, so users in toCheck never get an
