@@ -43,18 +43,22 @@ namespace QuestionnaireStudioPro.Tests
 
         // J01
         [Fact]
-        public async Task RegisterCreatesTheAccountAndMailsTheConfirmation()
+        public async Task RegisterMailsTheLinkThatConfirmsTheAccount()
         {
             await UseSmtpAsync();
             var name = NewName();
 
             var response = await Client().PostAsync("/Account/Register", Form(
                 ("UserName", name), ("Email", name + "@example.org"), ("Password", Password), ("ConfirmPassword", Password)));
+            var unconfirmed = _program.Sql("SELECT \"EmailConfirmed\" FROM \"AspNetUsers\" WHERE \"UserName\" = @name", ("@name", name));
+            var link = Regex.Match(_smtp.MessagesTo(name + "@example.org").Single().Body, @"http\S+/Account/ConfirmEmail\S+").Value;
+            var confirmed = await Client().GetStringAsync(link);
 
             Assert.Equal(HttpStatusCode.OK, response.StatusCode);
             Assert.Contains("Confirm your registration", await response.Content.ReadAsStringAsync());
-            Assert.Equal(false, _program.Sql("SELECT \"EmailConfirmed\" FROM \"AspNetUsers\" WHERE \"UserName\" = @name", ("@name", name)));
-            Assert.Single(_smtp.MessagesTo(name + "@example.org"));
+            Assert.Equal(false, unconfirmed);
+            Assert.Contains("E-mail confirmed", confirmed);
+            Assert.Equal(true, _program.Sql("SELECT \"EmailConfirmed\" FROM \"AspNetUsers\" WHERE \"UserName\" = @name", ("@name", name)));
         }
 
         [Fact]
@@ -135,7 +139,7 @@ namespace QuestionnaireStudioPro.Tests
 
         // J03
         [Fact]
-        public async Task LoginWithoutPasswordMailsACodeToANewAccount()
+        public async Task LoginWithoutPasswordMailsTheLinkThatSignsInANewAccount()
         {
             await UseSmtpAsync();
             await (await AdministratorAsync()).PostAsync("/api/appsettings/saveloginbyauthorizationcodesettings", Form(("minutes", "10")));
@@ -145,11 +149,13 @@ namespace QuestionnaireStudioPro.Tests
             var token = await TokenAsync(client, "/Account/Login");
 
             var response = await client.PostAsync("/Account/LoginWithoutPassword", Form(("__RequestVerificationToken", token), ("Email", email)));
+            var signIn = await client.GetAsync(Regex.Match(_smtp.MessagesTo(email).Single().Body, @"http\S+/Account/LoginByLink\S+").Value);
 
             Assert.StartsWith("/Account/GoToToConfirmPage", response.Headers.Location?.OriginalString);
-            Assert.Single(_smtp.MessagesTo(email));
             var code = (string)_program.Sql("SELECT \"AuthorizeCode\" FROM \"AspNetUsers\" WHERE \"Email\" = @email", ("@email", email));
             Assert.Equal(6, code.Length);
+            Assert.Equal("/", signIn.Headers.Location?.OriginalString);
+            Assert.Equal(HttpStatusCode.OK, (await client.GetAsync("/Manage/Index")).StatusCode);
         }
 
         [Fact]
@@ -166,7 +172,7 @@ namespace QuestionnaireStudioPro.Tests
 
         // J04
         [Fact]
-        public async Task SecondFactorCodeIsMailedAfterThePassword()
+        public async Task SecondFactorCodeIsMailedAfterThePasswordAndSignsIn()
         {
             await UseSmtpAsync();
             SetSetting("smtpEmailTwoFactorEnabled", "true");
@@ -182,12 +188,17 @@ namespace QuestionnaireStudioPro.Tests
             var login = await client.PostAsync("/General/Account/Login", Form(("__RequestVerificationToken", token), ("UserName", name), ("Password", Password)));
             var page = await (await client.GetAsync(login.Headers.Location)).Content.ReadAsStringAsync();
             var sent = await client.PostAsync("/Account/SendCode", Form(("SelectedProvider", "Email"), ("RememberMe", "false")));
+            var code = Regex.Match(_smtp.MessagesTo(user.Email).Single().Body, @"code: (\S+)").Groups[1].Value;
+            token = await TokenAsync(client, sent.Headers.Location.OriginalString);
+            var wrongCode = await client.PostAsync("/Account/VerifyCode", Form(("__RequestVerificationToken", token), ("Provider", "Email"), ("Code", "wrong")));
+            var verified = await client.PostAsync("/Account/VerifyCode", Form(("__RequestVerificationToken", token), ("Provider", "Email"), ("Code", code)));
 
             Assert.StartsWith("/Account/SendCode", login.Headers.Location?.OriginalString);
             Assert.Contains("value=\"Email\"", page);
             Assert.StartsWith("/Account/VerifyCode", sent.Headers.Location?.OriginalString);
-            Assert.Single(_smtp.MessagesTo(user.Email));
-            Assert.Equal(1L, _program.Sql("SELECT count(*) FROM \"TwoFactorAuthenticationCodes\" WHERE \"UserId\" = @id", ("@id", user.Id)));
+            Assert.Contains("LOGON_ERROR", await wrongCode.Content.ReadAsStringAsync());
+            Assert.Equal("/", verified.Headers.Location?.OriginalString);
+            Assert.Equal(HttpStatusCode.OK, (await client.GetAsync("/Manage/Index")).StatusCode);
         }
 
         [Fact]
@@ -439,6 +450,17 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal("/Manage/UserAccountManager", disabled.Headers.Location?.OriginalString);
             Assert.Equal(false, enabledAfterDisabling);
             Assert.Equal(true, _program.Sql("SELECT \"IsEnabled\" FROM \"AspNetUsers\" WHERE \"Id\" = @id", ("@id", user.Id)));
+        }
+
+        [Fact]
+        public async Task AdministratorTurnsOnTheSecondFactorOfAUser()
+        {
+            var user = await CreateUserAsync(NewName());
+
+            var response = await (await AdministratorAsync()).GetAsync("/Manage/EnableUserTwoFactorAuthentication?id=" + user.Id);
+
+            Assert.Equal("/Manage/UserAccountManager", response.Headers.Location?.OriginalString);
+            Assert.Equal(true, _program.Sql("SELECT \"TwoFactorEnabled\" AND \"EmailConfirmed\" FROM \"AspNetUsers\" WHERE \"Id\" = @id", ("@id", user.Id)));
         }
 
         private HttpClient Client()

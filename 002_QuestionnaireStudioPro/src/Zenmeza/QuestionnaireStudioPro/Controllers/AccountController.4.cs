@@ -142,6 +142,68 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             }
         }
 
+        [AllowAnonymous]
+        public IActionResult VerifyCode(string provider, string returnUrl = null, bool rememberMe = false)
+        {
+            _applicationSettingsHelper.SetApplicationSettings(this);
+            return View(new VerifyCodeViewModel { Provider = provider, ReturnUrl = returnUrl, RememberMe = rememberMe });
+        }
+
+        /// <summary>
+        /// Signs in the user of the two-factor cookie when the code is one SendCode issued to that user.
+        /// </summary>
+        [HttpPost]
+        [AllowAnonymous]
+        [ValidateAntiForgeryToken]
+        public async Task<IActionResult> VerifyCode(VerifyCodeViewModel model)
+        {
+            _applicationSettingsHelper.SetApplicationSettings(this);
+            ApplicationUser user = await _signInManager.GetTwoFactorAuthenticationUserAsync();
+            TwoFactorAuthenticationCode code = user == null ? null : _context.TwoFactorAuthenticationCodes.FirstOrDefault(x => x.UserId == user.Id && x.Code == model.Code);
+            if (code == null)
+            {
+                ModelState.AddModelError(string.Empty, _captions["LOGON_ERROR"]);
+                return View(model);
+            }
+            _context.TwoFactorAuthenticationCodes.Remove(code);
+            await _context.SaveChangesAsync();
+            await _signInManager.SignInAsync(user, model.RememberMe);
+            return RedirectToLocal(model.ReturnUrl);
+        }
+
+        [AllowAnonymous]
+        public IActionResult GoToToConfirmPage(LoginWithoutPasswordViewModel model)
+        {
+            _applicationSettingsHelper.SetApplicationSettings(this);
+            return View(model);
+        }
+
+        /// <summary>
+        /// Signs in the user of the link LoginWithoutPassword mailed while its code is the user's and still alive.
+        /// </summary>
+        [AllowAnonymous]
+        public async Task<IActionResult> LoginByLink(string data)
+        {
+            _applicationSettingsHelper.SetApplicationSettings(this);
+            var model = JsonConvert.DeserializeObject<LoginWithoutPasswordViewModel>(new ZenmezaEncryptor(_configuration["EncryptorKey"]).Decrypt(data));
+            ApplicationUser user = model == null ? null : await _userManager.FindByIdAsync(model.UserId);
+            if (user == null || user.AuthorizeCode != model.Code || user.AuthorizeCodeLifeTime < DateTime.Now)
+            {
+                ModelState.AddModelError(string.Empty, _captions["LOGON_ERROR"]);
+                return View(nameof(Login));
+            }
+            await _signInManager.SignInAsync(user, false);
+            return RedirectToAction(nameof(HomeController.Index), "Home");
+        }
+
+        [AllowAnonymous]
+        public async Task<IActionResult> ConfirmEmail(string userId, string code)
+        {
+            _applicationSettingsHelper.SetApplicationSettings(this);
+            ApplicationUser user = userId == null ? null : await _userManager.FindByIdAsync(userId);
+            return View(user != null && code != null && (await _userManager.ConfirmEmailAsync(user, code)).Succeeded ? "ConfirmEmail" : "Error");
+        }
+
         async Task SendEmailConfirmationTokenAsync(string userId, IEmailSender emailSender)
         {
             _applicationSettingsHelper.SetApplicationSettings(this);

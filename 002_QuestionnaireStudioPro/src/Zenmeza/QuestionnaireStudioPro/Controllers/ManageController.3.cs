@@ -31,7 +31,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                 if (user != null)
                 {
-                    user.EmailConfirmed = false;
+                    user.TwoFactorEnabled = true;
 
                     _context.Users.Update(user);
                     await _context.SaveChangesAsync();
