@@ -188,6 +188,16 @@ SELECT "Id" AS id, "RecordId" AS record_id, "ExtendedQuestionId" AS extended_que
        "AnswerValue" AS answer_value, "AnswerId" AS answer_id, "Date" AS date
 FROM "RespondentExtendedAnswers";
 
+-- The answers of a respondent's extended records and the extended questions, as the run page's getter
+-- of an extended question reads them (QuestionsInfoGetter.GetExtendedQuestion).
+CREATE VIEW respondents_records AS
+SELECT a."Id" AS id, a."AnswerValue" AS answer_value, a."ExtendedQuestionId" AS question_id, r."RespondentId" AS respondent_id
+FROM "RespondentExtendedAnswers" a
+JOIN "RespondentExtendedRecords" r ON r."Id" = a."RecordId";
+
+CREATE VIEW questionnaires_extended_questions AS
+SELECT "Id" AS id FROM "ExtendedQuestions";
+
 -- The view the analytics of every questionnaire read, one row an answer (/AnaliticsPro/RecreateView
 -- makes it again from App_Data/create_views.sql).
 CREATE OR REPLACE VIEW survey_responses_flat AS

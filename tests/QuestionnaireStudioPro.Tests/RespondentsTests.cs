@@ -182,31 +182,30 @@ namespace QuestionnaireStudioPro.Tests
         // ---------------------------------------------------------------- J26
 
         [Fact]
-        public async Task J26_ExtendedRecordIsCreatedSavedAndRemoved()
+        public async Task J26_RunPageAddsFillsAndRemovesExtendedRecords()
         {
-            var id = NewQuestionnaire("poll", status: 1, title: "Family poll");
-            var question = NewQuestion(id, "ExtendedRQ", weight: 0);
+            var id = NewQuestionnaire("poll", status: 1, title: "Children poll");
+            var question = NewQuestion(id, "extended", weight: 0);
             var child = Guid.NewGuid();
             _program.Sql("INSERT INTO \"ExtendedQuestions\" (\"Id\", \"ParentQuestionId\", \"OrderId\", \"Text\") VALUES (@id, @p, 1, 'Name')", ("id", child), ("p", question));
-            var respondentId = NewRespondent(id, timeoutAt: DateTime.MinValue);
             var client = Client(NewUser());
+            var page = await client.GetStringAsync($"/Passing/Run?id={id}");
+            var respondentId = RespondentOf(page);
+            var add = new Dictionary<string, string> { ["rid"] = respondentId.ToString(), ["pid"] = Regex.Match(page, "name=\"pid\" value=\"([^\"]+)\"").Groups[1].Value };
+            await client.PostAsync("/Passing/SaveRespondentExtendedRecord", new FormUrlEncodedContent(add));
+            await client.PostAsync("/Passing/SaveRespondentExtendedRecord", new FormUrlEncodedContent(add));
 
-            var created = await client.PostAsync($"/Passing/SaveRespondentExtendedRecord?rid={respondentId}&pid={question}", null);
-            var recordId = int.Parse(await created.Content.ReadAsStringAsync());
-            var second = await client.PostAsync($"/Passing/SaveRespondentExtendedRecord?rid={respondentId}&pid={question}", null);
-            Assert.Equal("2", (string)_program.Sql("SELECT \"Name\" FROM \"RespondentExtendedRecords\" WHERE \"Id\" = @r", ("r", int.Parse(await second.Content.ReadAsStringAsync()))));
+            page = await client.GetStringAsync($"/Passing/Run?id={id}");
+            var saves = Regex.Matches(page, "action=\"(/Passing/SaveRecordData[^\"]+)\"");
+            var field = Regex.Match(page, $"name=\"({child}:[^\"]+)\"").Groups[1].Value;
+            await client.PostAsync(saves[0].Groups[1].Value, new FormUrlEncodedContent(new Dictionary<string, string> { [field] = "Anna" }));
+            await client.PostAsync(saves[1].Groups[1].Value, new FormUrlEncodedContent(new Dictionary<string, string> { [field] = "Boris" }));
+            var first = Regex.Match(page, "name=\"recordId\" value=\"(\\d+)\"").Groups[1].Value;
+            await client.PostAsync("/api/run/removerecord", new FormUrlEncodedContent(new Dictionary<string, string> { ["respondentId"] = respondentId.ToString(), ["recordId"] = first }));
 
-            var saved = await client.PostAsync($"/Passing/SaveRecordData?respondentId={respondentId}&recordId={recordId}", new FormUrlEncodedContent(new Dictionary<string, string>
-            {
-                [$"{child}:Text:new"] = "Anna"
-            }));
-
-            Assert.Equal(HttpStatusCode.OK, saved.StatusCode);
-            Assert.Equal("Anna", (string)_program.Sql("SELECT \"AnswerValue\" FROM \"RespondentExtendedAnswers\" WHERE \"RecordId\" = @r", ("r", recordId)));
-
-            await client.PostAsync($"/api/run/removerecord?respondentId={respondentId}&recordId={recordId}", null);
             Assert.Equal(1L, _program.Sql("SELECT count(*) FROM \"RespondentExtendedRecords\" WHERE \"RespondentId\" = @r", ("r", respondentId)));
-            Assert.Equal(0L, _program.Sql("SELECT count(*) FROM \"RespondentExtendedAnswers\" WHERE \"RecordId\" = @r", ("r", recordId)));
+            Assert.Equal("Boris", (string)_program.Sql(@"SELECT string_agg(a.""AnswerValue"", ',') FROM ""RespondentExtendedAnswers"" a
+                JOIN ""RespondentExtendedRecords"" r ON r.""Id"" = a.""RecordId"" WHERE r.""RespondentId"" = @r", ("r", respondentId)));
         }
 
         // ---------------------------------------------------------------- J27
@@ -231,6 +230,21 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal("moreExpert", await finished.Content.ReadAsStringAsync());
 
             Assert.Contains("You scored 2 points", await client.GetStringAsync($"/Passing/Finish?id={id}"));
+        }
+
+        [Fact]
+        public async Task J27_ResultPageListsTheGivenAnswerWithItsPoints()
+        {
+            var id = NewQuestionnaire("education", status: 1, title: "Rivers test");
+            var question = NewQuestion(id, "tCheckbox", weight: 0);
+            var right = NewOption(question, "Nile", weight: 2, isTrue: true);
+            _program.Sql("UPDATE \"QuestionnairePresentationSettings\" SET \"ShowTotalResultOnFinish\" = true, \"ShowAnswersOnFinish\" = true, \"TestResultText\" = 'Done' WHERE \"Id\" = @q", ("q", id));
+            var client = Client(NewUser());
+            var page = await client.GetStringAsync($"/Passing/Run?id={id}");
+            await Answer(client, page, question, right.ToString());
+            await client.PostAsync("/Passing/FinishQuestionnaire", new FormUrlEncodedContent(new Dictionary<string, string> { ["questionnaireId"] = id.ToString(), ["respondentId"] = RespondentOf(page).ToString() }));
+
+            Assert.Matches(@"Nile\s+2 points \(given\)", await client.GetStringAsync($"/Passing/Finish?id={id}"));
         }
 
         // ---------------------------------------------------------------- J28

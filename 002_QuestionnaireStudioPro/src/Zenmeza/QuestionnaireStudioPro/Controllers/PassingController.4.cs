@@ -158,6 +158,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 switch (question.Type)
                 {
                     case QuestionType.Matrix:
+                    case QuestionType.TestMatrix:
                         {
                             foreach (var option in options)
                             {
@@ -178,6 +179,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                             break;
                         }
                     case QuestionType.OpenQuestion:
+                    case QuestionType.TestOpenQuestion:
                         {
                             var hasOption = false;
                             foreach (var option in options)
@@ -209,6 +211,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         }
                     case QuestionType.SingleChoice:
                     case QuestionType.MultipleChoice:
+                    case QuestionType.TestSingleChoice:
+                    case QuestionType.TestMultipleChoice:
                         {
                             foreach (var option in options)
                             {

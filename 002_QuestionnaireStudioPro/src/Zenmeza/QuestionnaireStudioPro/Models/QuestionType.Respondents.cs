@@ -25,12 +25,16 @@ namespace Zenmeza.QuestionnaireStudioPro.Models
         public const string PickFromGrid = "PickFromGrid";
         public const string SingleSelectTable = "SingleSelectTable";
 
-        // Stored Question.Type names (QuestionnaireQuestionTypes) that the test result lists by kind;
-        // TextOnly and ImageChoice have no stored kind of their own.
-        public const string Matrix = "MatrixRQ";
-        public const string OpenQuestion = "InputRQ";
-        public const string SingleChoice = "SingleRQ";
-        public const string MultipleChoice = "MultyRQ";
+        // Question.Type names that the test result lists by kind: the kinds the run page shows
+        // (QuestionsInfoGetter) and their test twins; TextOnly and ImageChoice have no stored kind of their own.
+        public const string Matrix = "matrix";
+        public const string OpenQuestion = "text";
+        public const string SingleChoice = "radio";
+        public const string MultipleChoice = "checkbox";
+        public const string TestMatrix = "tTable";
+        public const string TestOpenQuestion = "tText";
+        public const string TestSingleChoice = "tRadio";
+        public const string TestMultipleChoice = "tCheckbox";
         public const string DropdownList = "DropdownRQ";
         public const string TextOnly = "TextOnly";
         public const string ImageChoice = "ImageChoice";
