@@ -236,7 +236,7 @@ namespace QuestionnaireStudioPro.Tests
         public async Task J27_ResultPageListsTheGivenAnswerWithItsPoints()
         {
             var id = NewQuestionnaire("education", status: 1, title: "Rivers test");
-            var question = NewQuestion(id, "tCheckbox", weight: 0);
+            var question = NewQuestion(id, "tRadio", weight: 0);
             var right = NewOption(question, "Nile", weight: 2, isTrue: true);
             _program.Sql("UPDATE \"QuestionnairePresentationSettings\" SET \"ShowTotalResultOnFinish\" = true, \"ShowAnswersOnFinish\" = true, \"TestResultText\" = 'Done' WHERE \"Id\" = @q", ("q", id));
             var client = Client(NewUser());
