@@ -15,6 +15,7 @@ fi
 if [ "$($psql -d $database -c "SELECT count(*) FROM information_schema.tables WHERE table_schema = 'public'")" = "0" ]; then
     $psql -d $database -f "$root/002_QuestionnaireStudioPro/Database/Schema.sql" >/dev/null
     $psql -d $database -f "$root/002_QuestionnaireStudioPro/Database/Setup.sql" >/dev/null
+    $psql -d $database -f "$root/002_QuestionnaireStudioPro/App_Data/create_views.sql" >/dev/null
 fi
 bash "$root/.ci/slapd.sh"
 for standin in AiChatService DaDataSuggestService SmtpReceiver SmscService; do

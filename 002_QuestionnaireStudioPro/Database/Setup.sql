@@ -198,22 +198,6 @@ JOIN "RespondentExtendedRecords" r ON r."Id" = a."RecordId";
 CREATE VIEW questionnaires_extended_questions AS
 SELECT "Id" AS id FROM "ExtendedQuestions";
 
--- The view the analytics of every questionnaire read, one row an answer (/AnaliticsPro/RecreateView
--- makes it again from App_Data/create_views.sql).
-CREATE OR REPLACE VIEW survey_responses_flat AS
-SELECT r."QuestionnaireId",
-       r."Id" AS "ResponseId",
-       a."QuestionId",
-       r."EndDate" > r."StartDate" AS "Completed",
-       r."EndDate" AS "DateOfCompletion",
-       a."Date" AS "SubmitDate",
-       COALESCE(a."AnswerId", a."AnswerValue") AS "AnswerValue",
-       o."Id"::text AS "OptionValue",
-       o."Text" AS "AnswerText"
-FROM "RespondentAnswers" a
-JOIN "Respondents" r ON r."Id" = a."RespondentId"
-LEFT JOIN "AnswerOptions" o ON o."Id"::text = a."AnswerId";
-
 -- The migrations in src/QuestionnaireStudioPro/Migrations are not used to build the schema: every
 -- migration id in the build is recorded as applied, so Database.Migrate() at start finds nothing
 -- pending. Keep this list in step with the migrations that compile.

@@ -8,8 +8,8 @@ namespace QuestionnaireStudioPro.Tests
 {
     /// <summary>
     /// Starts the real program through its own Program.CreateHostBuilder and Startup against a new
-    /// PostgreSQL database made from Database/Schema.sql and Database/Setup.sql, as the start
-    /// script makes it. The server is PostgreSQL on 127.0.0.1:5432 (QSP_TEST_SERVER overrides).
+    /// PostgreSQL database made from Database/Schema.sql, Database/Setup.sql and
+    /// App_Data/create_views.sql, as the start script makes it. The server is PostgreSQL on 127.0.0.1:5432 (QSP_TEST_SERVER overrides).
     /// </summary>
     public class ProgramFixture : WebApplicationFactory<Startup>
     {
@@ -36,9 +36,9 @@ namespace QuestionnaireStudioPro.Tests
             using (var database = new NpgsqlConnection(ConnectionString))
             {
                 database.Open();
-                foreach (var file in new[] { "Schema.sql", "Setup.sql" })
+                foreach (var file in new[] { "Database/Schema.sql", "Database/Setup.sql", "App_Data/create_views.sql" })
                 {
-                    using var apply = new NpgsqlCommand(File.ReadAllText(Path.Combine(ProjectDirectory, "Database", file)), database);
+                    using var apply = new NpgsqlCommand(File.ReadAllText(Path.Combine(ProjectDirectory, file)), database);
                     apply.ExecuteNonQuery();
                 }
             }
