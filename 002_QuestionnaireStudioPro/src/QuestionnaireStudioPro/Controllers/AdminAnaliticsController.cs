@@ -162,7 +162,7 @@ namespace QuestionnaireStudioPro.Controllers
                         {
                             // A user stays in the tree only if at least one of their folders holds
                             // a report, whether or not a filter is set.
-                            tree.RemoveAll(x => x.Id == userTree.Id);
+                            tree.RemoveAll(x => x.Id == userTree.Id || x.ParentId == userTree.Id);
                         }
                     }
                 }
@@ -240,7 +240,7 @@ namespace QuestionnaireStudioPro.Controllers
 
                 // The file is deleted only after the database change is saved. A failure here is
                 // logged inside DeleteReportFile and does not undo the deletion.
-                DeleteReportFile(id , UserId);
+                DeleteReportFile(id , report.UserId);
 
                 return Json(new { success = true, message = "Отчёт успешно удалён", reportId = id });
             }
