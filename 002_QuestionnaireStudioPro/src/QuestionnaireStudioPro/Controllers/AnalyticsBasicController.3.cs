@@ -56,8 +56,17 @@ namespace QuestionnaireStudioPro.Controllers
 
                 // Include all Ancestors Folder ids of the those reports . If we had given access rights of a report then we need to show also all of their ancestors folders.
                 List<Guid> folderIdsOfExplicitReportAccessRights = reports.Where(x => explicitAccessRightOfReport.Contains(x.Id)).Select(x => x.FolderId).ToList();
-                // A folder is kept when it is granted directly or when it holds a granted report.
-                // Only the direct parent is added, not higher ancestors. The inner joins drop any
+                var folderParents = _context.Folders.AsNoTracking().ToDictionary(x => x.Id, x => x.ParentId);
+                for (int i = 0; i < folderIdsOfExplicitReportAccessRights.Count; i++)
+                {
+                    if (folderParents.TryGetValue(folderIdsOfExplicitReportAccessRights[i], out var parentFolderId)
+                        && parentFolderId != Guid.Empty && !folderIdsOfExplicitReportAccessRights.Contains(parentFolderId))
+                    {
+                        folderIdsOfExplicitReportAccessRights.Add(parentFolderId);
+                    }
+                }
+                // A folder is kept when it is granted directly or when it holds a granted report,
+                // together with all its ancestors. The inner joins drop any
                 // folder whose UserId has no matching user.
                 var folders = _context.Folders.ToList()
                                 // Filter out Folders without access
