@@ -127,6 +127,7 @@ namespace QuestionnaireStudioPro.Controllers
 
         [Authorize]
         [HttpPost]
+        [ValidateAntiForgeryToken]
         public JsonResult CreateAccessRight(AccessRight obj)
         {
             try
@@ -184,6 +185,7 @@ namespace QuestionnaireStudioPro.Controllers
 
         [Authorize]
         [HttpPost]
+        [ValidateAntiForgeryToken]
         public JsonResult UpdateAccessRight(AccessRight obj)
         {
             try
@@ -242,6 +244,7 @@ namespace QuestionnaireStudioPro.Controllers
 
         [Authorize]
         [HttpPost]
+        [ValidateAntiForgeryToken]
         public JsonResult DeleteAccessRight(AccessRight obj)
         {
             try
