@@ -48,7 +48,7 @@ namespace QuestionnaireStudioPro.Controllers
                         .ToList();
 
                 var allData
-                   = usersList.Where(x => !accessRights.Any(y => y.RoleId.ToString() == x.Id))
+                   = usersList.Where(x => !accessRights.Any(y => y.UserId.ToString() == x.Id))
                    .ToList();
 
                 return allData;
