@@ -78,6 +78,7 @@ namespace QuestionnaireStudioPro.Controllers
 					{
 						Report reportFromDB = ReportController.GetReport(ss._context.Reports, report.Id);
 						report.FolderId = reportFromDB.FolderId;
+						report.UserId = reportFromDB.UserId;
 						report.UpdateDate = DateTime.Now;
 						report.CreationDate = reportFromDB.CreationDate;
 						report.VirtualPath = reportFromDB.VirtualPath;
