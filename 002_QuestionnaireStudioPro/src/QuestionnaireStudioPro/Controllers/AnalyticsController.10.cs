@@ -116,13 +116,12 @@ namespace QuestionnaireStudioPro.Controllers
 						IsOwner = r.UserId.ToString() == currentUser.Id,
 						CreationDate = r.CreationDate,
 						Modified = r.UpdateDate,
-						ReportAccessRights = allAccessRightsOfCurrentUser.Where(a => a.ObjectId == r.Id)
-							.Select(a => new QuestionnaireStudioPro.Models.AnaliyticsViewModels.ReportAccessRights
+						ReportAccessRights = new QuestionnaireStudioPro.Models.AnaliyticsViewModels.ReportAccessRights
 							{
-								CanRead = a.CanRead,
-								CanUpdate = a.CanUpdate,
-								CanDelete = a.CanDelete
-							}).First()
+								CanRead = allAccessRightsOfCurrentUser.Any(a => a.ObjectId == r.Id && a.CanRead == true),
+								CanUpdate = allAccessRightsOfCurrentUser.Any(a => a.ObjectId == r.Id && a.CanUpdate == true),
+								CanDelete = allAccessRightsOfCurrentUser.Any(a => a.ObjectId == r.Id && a.CanDelete == true)
+							}
 					}).OrderBy(r => r.Name).ToList();
 			}
 		}
