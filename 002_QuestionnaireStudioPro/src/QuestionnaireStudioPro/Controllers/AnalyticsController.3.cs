@@ -43,6 +43,9 @@ public partial class AnalyticsController : Controller
             var focusedFolder = folders.FirstOrDefault();
             var focusedReport = report.FirstOrDefault();
             var userId = focusedFolder != null && focusedFolder.UserId != Guid.Empty ? focusedFolder.UserId : focusedReport.UserId;
+            if ((userId != UserId && !User.IsInRole(UserRolesKeys.ROLE_ADMINISTRATOR))
+                || folders.Any(x => x.UserId != Guid.Empty && x.UserId != userId)
+                || report.Any(x => x.UserId != userId)) return Forbid();
             var isUserExist = _context.Users.AsNoTracking().Any(x => x.Id == target.ToString() && x.Id != userId.ToString());
             if (!(!isUserExist && (targetFolder == null || targetFolder.UserId == userId || userId == target))) return BadRequest("User not connected to this folder.");
             var questionnaireId = targetFolder?.QuestionnaireId ?? Guid.Empty;
@@ -70,7 +73,7 @@ public partial class AnalyticsController : Controller
         catch  (Exception ex)
         {
             Log.Error(ex, ex.Message);
-            return new EmptyResult();
+            return StatusCode(500);
         }
     }
 }
