@@ -57,7 +57,7 @@ namespace QuestionnaireStudioPro.Controllers
                     {
                         success = false,
                         message = "You do not have permissions to delete this report",
-                        data = displayedReport
+                        data = displayedReport.CanRead ? displayedReport : null
                     });
                 }
 
