@@ -31,6 +31,8 @@ namespace QuestionnaireStudioPro.Controllers
         {
             Folder parentFolder = _context.Folders.FirstOrDefault(q => q.Id == Guid.Parse(newReport.ParentId));
 
+            if (parentFolder == null) return BadRequest("Parent folder not found");
+
             if (string.IsNullOrEmpty(newReport.Name)) return BadRequest("Report name is required");
 
             if (ReportWithNameIsExists(parentFolder.Id, Guid.Empty, newReport.Name, parentFolder.UserId))
