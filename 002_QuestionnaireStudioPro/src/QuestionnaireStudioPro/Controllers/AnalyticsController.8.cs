@@ -53,7 +53,30 @@ namespace QuestionnaireStudioPro.Controllers
                     IsOwner = file.UserId == user.Id,
                     IsShared = false,
                     IsVirtualFolder = false
-                });
+                }).ToList();
+
+                files.AddRange(reports.Where(e => e.FolderId == folderId).Select(file => new FileManagerItem
+                {
+                    Id = file.Id,
+                    Path = file.Path,
+                    Name = file.Name,
+                    Description =
+                        "",
+                    NameUrl =
+                        file.NameUrl,
+                    ParentId = file.FolderId,
+                    IsDirectory = false,
+                    HasChildren = false,
+                    UserId = file.UserId,
+                    LastModifiedByUserId =
+                        "",
+                    Type = "reports",
+                    IsUserFolder = false,
+                    IsOwner = file.UserId == user.Id,
+                    IsShared = false,
+                    IsVirtualFolder = false,
+                    ReportId = file.ReportId
+                }).ToList());
 
                 return Json(files.OrderBy(x => x.Name));
             }
