@@ -58,7 +58,7 @@ namespace QuestionnaireStudioPro.Controllers
 
                     var reportItems = reportsQuery
                             .Where(report => report.UserId == UserId && report.FolderId == Guid.Parse(parentId)
-                                            || (questionnaireId != null && report.FolderId == Guid.Parse(parentId)))
+                                            || (questionnaireId != Guid.Empty.ToString() && report.FolderId == Guid.Parse(parentId)))
                             .Select(report => new FileManagerItem
                             {
                                 Id = report.Id.ToString(),
