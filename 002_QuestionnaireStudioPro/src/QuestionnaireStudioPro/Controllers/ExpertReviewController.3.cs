@@ -251,12 +251,12 @@ namespace QuestionnaireStudioPro.Controllers
                                         case "input-pie":
                                             List<string> asnswerVals = new List<string>();
 
-                                            string[] answerPies = answer.AnswerId.TrimEnd(';').Split(';');
+                                            string[] answerPies = string.IsNullOrEmpty(answer.AnswerId) ? new string[0] : answer.AnswerId.TrimEnd(';').Split(';');
                                             foreach (var answerVal in answerPies)
                                             {
                                                 string[] pieAnsID = answerVal.Split('=');
-                                                string textAPie1 = questions.Where(q => q.Id == answer.QuestionId).FirstOrDefault().AnswerOptions.Where(ao => ao.Id.ToString() == pieAnsID[0]).FirstOrDefault().TextA;
-                                                string textAPie2 = questions.Where(q => q.Id == answer.QuestionId).FirstOrDefault().AnswerOptions.Where(ao => ao.Id.ToString() == pieAnsID[1]).FirstOrDefault().TextB;
+                                                string textAPie1 = questions.Where(q => q.Id == answer.QuestionId).FirstOrDefault().AnswerOptions.Where(ao => ao.Id.ToString() == pieAnsID[0]).FirstOrDefault()?.TextA ?? "";
+                                                string textAPie2 = questions.Where(q => q.Id == answer.QuestionId).FirstOrDefault().AnswerOptions.Where(ao => ao.Id.ToString() == pieAnsID[1]).FirstOrDefault()?.TextB ?? "";
                                                 asnswerVals.Add(textAPie1 + " = " + textAPie2);
                                             }
                                             answer.AnswerValue = string.Join(", ", asnswerVals);
@@ -318,7 +318,7 @@ namespace QuestionnaireStudioPro.Controllers
                                     {
                                         case "input-multiple":
                                             List<string> asnswerVal = new List<string>();
-                                            string[] answerIds = innerAns.AnswerId.TrimEnd(',').Split(',');
+                                            string[] answerIds = (innerAns.AnswerId ?? "").TrimEnd(',').Split(',');
                                             foreach (var answerV in answerIds)
                                             {
                                                 string text = extendedQuestion.ExtendedAnswerOptions.Where(ao => ao.Id.ToString() == answerV).FirstOrDefault()?.Text ?? "";
