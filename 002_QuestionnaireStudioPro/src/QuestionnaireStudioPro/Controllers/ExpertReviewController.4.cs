@@ -28,7 +28,7 @@ public partial class ExpertReviewController : Controller
         var CurrentUser = await GetCurrentUserAsync();
 
         var questionnaireAuthors = _context.QuestionnaireAuthors.ToList();
-        var accessesLevels = questionnaireAuthors.Where(x => x.QuestionnaireId.ToString() == questionnaireId).Select(x => x.AccessLevel).ToArray();
+        var accessesLevels = questionnaireAuthors.Where(x => x.QuestionnaireId.ToString() == questionnaireId && x.UserId == CurrentUser.Id).Select(x => x.AccessLevel).ToArray();
 
         var pageAccess = "";
 
