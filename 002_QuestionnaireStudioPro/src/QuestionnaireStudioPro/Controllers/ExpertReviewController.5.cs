@@ -63,7 +63,7 @@ public partial class ExpertReviewController : Controller
                 {
                     for (int i = 0; i < points.Length; i++)
                     {
-                        if (int.Parse(points[i]) < 0 || int.Parse(points[i]) > int.Parse(maximumPoints[i]))
+                        if (Convert.ToDouble(points[i].Replace('.', ',')) < 0 || Convert.ToDouble(points[i].Replace('.', ',')) > Convert.ToDouble(maximumPoints[i].Replace('.', ',')))
                         {
                             return StatusCode(500, bcce.Gmessage1947396);
                         }
@@ -117,6 +117,7 @@ public partial class ExpertReviewController : Controller
                         Infrastructure.QuestionnaireTableViewsHelper.TableViewsRefresher
                             tableViewsRefresher = new();
 
+                        await this._context.SaveChangesAsync();
                         string refreshScript = tableViewsRefresher.GetRefreshScript(respondent.QuestionnaireId.ToString());
                         await this._context.Database.ExecuteSqlRawAsync(refreshScript);
                     }
