@@ -367,7 +367,7 @@ namespace QuestionnaireStudioPro.Controllers
                     if (!string.IsNullOrEmpty(array.presentation_settings.BackgroundImgFileName))
                     {
                         string bgSourceFolder = Path.Combine(tempFolder, source_id, QuestionnaireFiles.BackgroundImages);
-                        string bgTargetFolder = Path.Combine(wwwroot, UploadedFilesFolder.Images);
+                        string bgTargetFolder = Path.Combine(wwwroot, _settingsService.ApplicationSettingsFolder, UploadedFilesFolder.Images);
                         string oldBgImgFromTemp = Path.Combine(bgSourceFolder, ps.BackgroundImgFileName);
                         string oldBgImgToRoot = Path.Combine(bgTargetFolder, ps.BackgroundImgFileName);
                         if (Exist(oldBgImgFromTemp) && IsWithinFolder(bgSourceFolder, oldBgImgFromTemp) && IsWithinFolder(bgTargetFolder, oldBgImgToRoot))
@@ -380,7 +380,7 @@ namespace QuestionnaireStudioPro.Controllers
                     if (!string.IsNullOrEmpty(array.presentation_settings.WatermarkImgFileName))
                     {
                         string wmSourceFolder = Path.Combine(tempFolder, source_id, QuestionnaireFiles.BackgroundImages);
-                        string wmTargetFolder = Path.Combine(wwwroot, UploadedFilesFolder.Watermark);
+                        string wmTargetFolder = Path.Combine(wwwroot, _settingsService.ApplicationSettingsFolder, UploadedFilesFolder.Watermark);
                         string oldBgImgFromTemp = Path.Combine(wmSourceFolder, ps.WatermarkImgFileName);
                         string oldBgImgToRoot = Path.Combine(wmTargetFolder, ps.WatermarkImgFileName);
                         if (Exist(oldBgImgFromTemp) && IsWithinFolder(wmSourceFolder, oldBgImgFromTemp) && IsWithinFolder(wmTargetFolder, oldBgImgToRoot))
@@ -883,7 +883,7 @@ namespace QuestionnaireStudioPro.Controllers
 
                         var img_path = Path.Combine(he.WebRootPath, atributes.Value);
 
-                        if (Exist(img_path))
+                        if (Exist(img_path) && IsWithinFolder(he.WebRootPath, img_path))
                         {
                             if (!Exist(Path.Combine(html_string, QuestionnaireFiles.Files, Path.GetFileName(atributes.Value))))
                             {
@@ -1037,9 +1037,9 @@ namespace QuestionnaireStudioPro.Controllers
 
                     var respondentsId = respondents.Select(x => x.Id).ToList();
                     var respondentAnswers = _context.RespondentAnswers.AsNoTracking().ToList().Where(x => respondentsId.Contains(x.RespondentId)).ToList();
-                    var respondentExtendedRecords = _context.RespondentExtendedRecords.AsNoTracking().ToList().Where(x => respondentAnswers.Select(y => y.RespondentId).Contains(x.RespondentId)).ToList();
+                    var respondentExtendedRecords = _context.RespondentExtendedRecords.AsNoTracking().ToList().Where(x => respondentsId.Contains(x.RespondentId)).ToList();
                     var respondentExtendedAnswers = _context.RespondentExtendedAnswers.AsNoTracking().ToList().Where(x => respondentExtendedRecords.Select(y => y.Id).Contains(x.RecordId)).ToList();
-                    var respondentMatrixAnswers = _context.RespondentMatrixAnswers.AsNoTracking().ToList().Where(x => respondentAnswers.Select(y => y.RespondentId).Contains(x.RespondentId)).ToList();
+                    var respondentMatrixAnswers = _context.RespondentMatrixAnswers.AsNoTracking().ToList().Where(x => respondentsId.Contains(x.RespondentId)).ToList();
 
                     all.respondents = respondents;
                     all.RespondentExtendedAnswers = respondentExtendedAnswers;
