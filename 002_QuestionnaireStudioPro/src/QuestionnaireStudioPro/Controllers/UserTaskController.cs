@@ -264,7 +264,7 @@ namespace QuestionnaireStudioPro.Controllers
             catch (System.UnauthorizedAccessException fail)
             {
                 Log.Error(fail, fail.Message);
-                return Forbid(fail.Message);
+                return StatusCode(403);
             }
             catch (System.Exception fail)
             {
@@ -285,7 +285,7 @@ namespace QuestionnaireStudioPro.Controllers
             catch (System.UnauthorizedAccessException fail)
             {
                 Log.Error(fail, fail.Message);
-                return Forbid(fail.Message);
+                return StatusCode(403);
             }
             catch (System.Exception fail)
             {
