@@ -17,8 +17,14 @@ namespace QuestionnaireStudioPro.Data.PostgreSql
             using (var context = _context.CreateDbContext(null))
             {
                 // Dropping first makes a repeat call replace the role and its password rather than
-                // fail, but the drop fails if the role still owns objects or holds rights.
+                // fail; the CONNECT grant is revoked beforehand, but the drop still fails if the
+                // role owns objects or holds other rights.
                 var sql = $@"
+DO $$ BEGIN
+IF EXISTS (SELECT 1 FROM pg_roles WHERE rolname = '{EscapeLiteral(userName)}') THEN
+REVOKE CONNECT ON DATABASE {QuoteIdentifier(context.Database.GetDbConnection().Database)} FROM {QuoteIdentifier(userName)};
+END IF;
+END $$;
 DROP ROLE IF EXISTS {QuoteIdentifier(userName)};
 CREATE ROLE {QuoteIdentifier(userName)} LOGIN PASSWORD '{EscapeLiteral(password)}';";
 
