@@ -29,6 +29,7 @@ namespace QuestionnaireStudioPro.Infrastructure
                     entry.OriginalValues.SetValues(proposedValues);
                 }
                 Log.Error(ex, ex.Message, ex.Message + ex.StackTrace + ex.InnerException?.Message + "Without invalid respondent", true);
+                await context.SaveChangesAsync();
             } 
             catch (DbUpdateException ex)
             {
@@ -54,6 +55,7 @@ namespace QuestionnaireStudioPro.Infrastructure
                     entry.OriginalValues.SetValues(proposedValues);
                 }
                 Log.Error(ex, ex.Message, ex.Message + ex.StackTrace + ex.InnerException?.Message + "Without invalid respondent", true);
+                await context.SaveChangesAsync();
             }
             catch (Exception ex)
             {
@@ -90,11 +92,15 @@ namespace QuestionnaireStudioPro.Infrastructure
                     int openIndex = detail.LastIndexOf('(');
                     int closeIndex = detail.LastIndexOf(')');
                     string[] invalidData = detail.Substring(openIndex + 1, closeIndex - openIndex - 1).Split(',');
-                    string invalidRespondentId = invalidData[1];
-                    string invalidQuestionId = invalidData[0];
-                    context.Database.ExecuteSqlRaw("DELETE FROM \"RespondentAnswers\" WHERE \"RespondentId\" = {0} and \"QuestionId\"={1}",
+                    string invalidRespondentId = invalidData[1].Trim();
+                    string invalidQuestionId = invalidData[0].Trim();
+                    int deleted = context.Database.ExecuteSqlRaw("DELETE FROM \"RespondentAnswers\" WHERE \"RespondentId\" = {0} and \"QuestionId\"={1}",
                         new NpgsqlParameter { Value = invalidRespondentId, NpgsqlDbType = NpgsqlDbType.Unknown },
                         new NpgsqlParameter { Value = invalidQuestionId, NpgsqlDbType = NpgsqlDbType.Unknown });
+                    if (deleted == 0)
+                    {
+                        throw;
+                    }
 
                     foreach (var entry in ex.Entries)
                     {
@@ -108,6 +114,7 @@ namespace QuestionnaireStudioPro.Infrastructure
                 catch (Exception ex)
                 {
                     Log.Error(ex, ex.Message);
+                    throw;
                 }                
             }
             context.Dispose();
