@@ -17,6 +17,9 @@ namespace QuestionnaireStudioPro.Infrastructure.Extensions
 			// Removes only the opening and closing tags; the text between script tags is kept.
 			string pattern = "<[/]{0,1}(script|style[^><]*)[^><]*>";
 			var result = Regex.Replace(current, pattern, string.Empty, RegexOptions.IgnoreCase);
+			// Removes event-handler attributes and script URLs inside the remaining tags.
+			result = Regex.Replace(result, "(?<=<[^<>]*)\\s+on\\w+\\s*=\\s*(\"[^\"]*\"|'[^']*'|[^\\s>]*)", string.Empty, RegexOptions.IgnoreCase);
+			result = Regex.Replace(result, "(?<=<[^<>]*)(java|vb)script\\s*:", string.Empty, RegexOptions.IgnoreCase);
 
 			return result;
 		}
