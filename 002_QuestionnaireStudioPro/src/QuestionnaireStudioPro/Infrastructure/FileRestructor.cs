@@ -32,7 +32,7 @@ namespace QuestionnaireStudioPro.Infrastructure
 
         private void RaiseFilesDirectory(string currentDirectory)
         {
-            int indexFileFolder = currentDirectory.IndexOf(@"files");
+            int indexFileFolder = currentDirectory.IndexOf(@"files", Path.Combine(_wwwrootPath, "qsmaster").Length);
             var newCurrentDirectoryPath = Path.Combine(_wwwrootPath, currentDirectory.Substring(indexFileFolder));
             if(!Directory.Exists(newCurrentDirectoryPath))
             {
@@ -42,7 +42,7 @@ namespace QuestionnaireStudioPro.Infrastructure
             string[] directories = Directory.GetDirectories(currentDirectory);
             foreach(var file in files)
             {
-                int indexFileFilePath = file.IndexOf(@"files");
+                int indexFileFilePath = file.IndexOf(@"files", Path.Combine(_wwwrootPath, "qsmaster").Length);
                 var newFilePath = Path.Combine(_wwwrootPath, file.Substring(indexFileFilePath));
                 File.Copy(file, newFilePath, true);
             }
@@ -73,7 +73,12 @@ namespace QuestionnaireStudioPro.Infrastructure
                 {
                     string fileName = Path.GetFileName(file);
                     string destFile = Path.Combine(destPath, fileName);
-                    if (!File.Exists(destFile))
+                    if (Directory.Exists(file))
+                    {
+                        Directory.CreateDirectory(destFile);
+                        Transfer(file, destFile);
+                    }
+                    else if (!File.Exists(destFile))
                     {
                         File.Copy(file, destFile);
                     }
