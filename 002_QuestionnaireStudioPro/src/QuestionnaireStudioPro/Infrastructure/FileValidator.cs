@@ -28,7 +28,11 @@ namespace QuestionnaireStudioPro.Infrastructure
 
         public bool IsBasePathRoot()
         {
-            return filePath.StartsWith(rootPath);
+            char[] separators = { Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar };
+            string fullFilePath = Path.GetFullPath(filePath);
+            string fullRootPath = Path.GetFullPath(rootPath).TrimEnd(separators);
+            return string.Equals(fullFilePath.TrimEnd(separators), fullRootPath, StringComparison.Ordinal)
+                || fullFilePath.StartsWith(fullRootPath + Path.DirectorySeparatorChar, StringComparison.Ordinal);
         }
     }
 }
