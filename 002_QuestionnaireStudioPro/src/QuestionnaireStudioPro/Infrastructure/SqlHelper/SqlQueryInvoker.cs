@@ -7,6 +7,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 namespace QuestionnaireStudioPro.Infrastructure.SqlHelper;
 
@@ -87,7 +88,7 @@ public class SqlQueryInvoker
 		string[] array2 = array;
 		foreach (string value in array2)
 		{
-			if (sql.ToUpperInvariant().Contains(value))
+			if (Regex.IsMatch(sql.ToUpperInvariant(), "\\b" + value + "\\b", RegexOptions.CultureInvariant))
 			{
 				return false;
 			}
