@@ -209,8 +209,7 @@ namespace QuestionnaireStudioPro.Infrastructure.Taxonomy.Algorithms
         public List<Taxon> GetTaxonsByForelOne_Zagoruiko(int size_n, int size_m, double[,] matrix, List<string> Identies, double r)
         {
             // Each column is scaled to 0..1 by its min and max, e.g. values 2, 4, 6 become 0, 0.5,
-            // 1; a column whose values are all equal divides by zero and yields NaN, and NaN
-            // distances never pass the "< R" test.
+            // 1; a column whose values are all equal is scaled to 0 for every row.
             double[,] normedMatrix = new double[size_n, size_m];
             double R = r;
             for (int i = 0; i < size_n; i++)
@@ -221,7 +220,7 @@ namespace QuestionnaireStudioPro.Infrastructure.Taxonomy.Algorithms
                     // size_n * size_m * 2 * size_n reads.
                     var maxInJ = getMaxOfJ(matrix, j, size_n);
                     var minInJ = getMinOfJ(matrix, j, size_n);
-                    normedMatrix[i, j] = (matrix[i, j] - minInJ) / (maxInJ - minInJ);
+                    normedMatrix[i, j] = maxInJ == minInJ ? 0 : (matrix[i, j] - minInJ) / (maxInJ - minInJ);
                 }
             }
 
@@ -415,7 +414,7 @@ namespace QuestionnaireStudioPro.Infrastructure.Taxonomy.Algorithms
         /// Finds n taxa by adjusting R. It starts at 0.9 * sqrt(size_m), just under the largest
         /// possible distance sqrt(size_m) in the unit cube; it shrinks by the step when too few
         /// taxa form and halves the step and grows R when too many form. Returns null once R drops
-        /// to zero or below.
+        /// to zero or below, or once the step no longer changes R.
         /// </summary>
         public List<Taxon> GetTaxonsByForelTwo(int size_n, int size_m, double[,] matrix, int n, List<string> Identies, int index)
         {
@@ -451,16 +450,16 @@ namespace QuestionnaireStudioPro.Infrastructure.Taxonomy.Algorithms
             double shag = 0.5 * Math.Sqrt(size_m);
 
             bool flag = false;
-            // If no radius produces exactly n taxa, this loop may keep halving the step without
-            // ending.
+            // If no radius produces exactly n taxa, the method returns null once the halved step
+            // no longer changes R.
             while (Taxons.Count != n)
             {
                 while (Points.Find(x => x.IsInTaxon == false) != null)
                 {
                     Taxon taxon = new Taxon();
                     Taxon newTaxon = new Taxon();
-                    // flag stays true after the first pass, so after a restart only the
-                    // first-unassigned rule seeds spheres and index is not used again.
+                    // flag is reset on every restart, so each pass seeds its first sphere at
+                    // index and later spheres by the first-unassigned rule.
                     if (flag == false)
                     {
                         flag = true;
@@ -542,11 +541,13 @@ namespace QuestionnaireStudioPro.Infrastructure.Taxonomy.Algorithms
                         p.IsInTaxon = false;
                     }
                     Taxons.Clear();
+                    flag = false;
                 }
 
                 else
                 {
                     shag = shag / 2;
+                    if (R + shag == R) return null;
                     R = R + shag;
                     if (R <= 0) return null;
                     foreach (Point p in Points)
@@ -554,6 +555,7 @@ namespace QuestionnaireStudioPro.Infrastructure.Taxonomy.Algorithms
                         p.IsInTaxon = false;
                     }
                     Taxons.Clear();
+                    flag = false;
                 }
             }
             return Taxons;
@@ -610,8 +612,8 @@ namespace QuestionnaireStudioPro.Infrastructure.Taxonomy.Algorithms
             for (int i = 1; i < size_n; i++)
             {
                 var TaxonSetK = GetTaxonsByForelTwo(size_n, size_m, matrix, k, Identies, i);
-                // GetTaxonsByForelTwo can return null, in which case this Count access throws.
-                if (TaxonSet.Count != TaxonSetK.Count) return false;
+                // GetTaxonsByForelTwo can return null, which counts as a different result.
+                if (TaxonSetK == null || TaxonSet.Count != TaxonSetK.Count) return false;
                 for (int j = 0; j < TaxonSet.Count; j++)
                 {
                     var diffA_B = ((from a in TaxonSet[j].InnerPoints
