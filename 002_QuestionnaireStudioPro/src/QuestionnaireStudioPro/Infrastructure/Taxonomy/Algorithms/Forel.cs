@@ -91,9 +91,8 @@ namespace QuestionnaireStudioPro.Infrastructure.Taxonomy.Algorithms
             {
                 for (int i = 0; i < size_m; i++)
                 {
-                    // Divides by max - min without a guard, so a constant column gives NaN and all
-                    // distances through it become NaN.
-                    B[j, i] = (A[j, i] - getMinOfJ(A, i, size_n)) / (getMaxOfJ(A, i, size_n) - getMinOfJ(A, i, size_n));
+                    // Divides by max - min; a constant column, where that is 0, is set to 0.
+                    B[j, i] = getMaxOfJ(A, i, size_n) - getMinOfJ(A, i, size_n) != 0 ? (A[j, i] - getMinOfJ(A, i, size_n)) / (getMaxOfJ(A, i, size_n) - getMinOfJ(A, i, size_n)) : 0;
                 }
             }
 
@@ -120,13 +119,12 @@ namespace QuestionnaireStudioPro.Infrastructure.Taxonomy.Algorithms
 
             //нахождение l(i,j)
             double[] max_array = new double[size_n];
-            // Loops over size_m but indexes C by column i, which is row-by-row sized size_n; each
-            // j keeps only the value from the last i.
-            for (int i = 0; i < size_m; i++)
+            // Loops over the columns i of C, sized size_n; each j keeps the largest C[j, i].
+            for (int i = 0; i < size_n; i++)
             {
                 for (int j = 0; j < size_n; j++)
                 {
-                    max_array[j] = double.MinValue;
+                    if (i == 0) max_array[j] = double.MinValue;
                     if (max_array[j] < C[j, i])
                     {
                         max_array[j] = C[j, i];
@@ -334,8 +332,8 @@ namespace QuestionnaireStudioPro.Infrastructure.Taxonomy.Algorithms
             List<Taxon> taxons = new List<Taxon>();
 
             double change = Math.Sqrt(size_m) * 0.5;
-            // The outer loop only stops when exactly n taxa come out, so it may never end if no
-            // radius gives n.
+            // The outer loop stops when exactly n taxa come out, or returns null once the radius
+            // can no longer move.
             while (taxons.Count != n)
             {
                 while(points.Find(x => x.IsInTaxon == false) != null)
@@ -416,6 +414,10 @@ namespace QuestionnaireStudioPro.Infrastructure.Taxonomy.Algorithms
                 {
                     if (taxons.Count < n)
                     {
+                        if (D - change == D)
+                        {
+                            return null;
+                        }
                         D -= change;
                         if (D <= 0)
                         {
@@ -434,6 +436,10 @@ namespace QuestionnaireStudioPro.Infrastructure.Taxonomy.Algorithms
                         // Halving the step before growing again narrows around the boundary, as in
                         // a bisection.
                         change /= 2;
+                        if (D + change == D)
+                        {
+                            return null;
+                        }
                         D += change;
                         if (D <= 0)
                         {
@@ -483,7 +489,7 @@ namespace QuestionnaireStudioPro.Infrastructure.Taxonomy.Algorithms
             {
                 for (int i = 0; i < size_m; i++)
                 {
-                    B[j, i] = (A[j, i] - getMinOfJ(A, i, size_n)) / (getMaxOfJ(A, i, size_n) - getMinOfJ(A, i, size_n));
+                    B[j, i] = getMaxOfJ(A, i, size_n) - getMinOfJ(A, i, size_n) != 0 ? (A[j, i] - getMinOfJ(A, i, size_n)) / (getMaxOfJ(A, i, size_n) - getMinOfJ(A, i, size_n)) : 0;
                 }
             }
 
@@ -512,11 +518,11 @@ namespace QuestionnaireStudioPro.Infrastructure.Taxonomy.Algorithms
 
             //нахождение l(i,j)
             double[] max_array = new double[size_n];
-            for (int i = 0; i < size_m; i++)
+            for (int i = 0; i < size_n; i++)
             {
                 for (int j = 0; j < size_n; j++)
                 {
-                    max_array[j] = double.MinValue;
+                    if (i == 0) max_array[j] = double.MinValue;
                     if (max_array[j] < C[j, i])
                     {
                         max_array[j] = C[j, i];
@@ -560,17 +566,25 @@ namespace QuestionnaireStudioPro.Infrastructure.Taxonomy.Algorithms
                     }
                 }
             }
-            // Too few groups lowers R by D; too many halves D and raises R by it; loops forever if
-            // no R gives n.
+            // Too few groups lowers R by D; too many halves D and raises R by it; returns null once
+            // R can no longer move or every record already stands apart.
             while (count_taxon != n)
             {
                 if (count_taxon < n)
                 {
+                    if (count_taxon == size_n || R - D == R)
+                    {
+                        return null;
+                    }
                     R -= D;
                 }
                 else
                 {
                     D /= 2;
+                    if (R + D == R)
+                    {
+                        return null;
+                    }
                     R += D;
                 }
                 for (int j = 0; j < size_n; j++)
@@ -646,7 +660,7 @@ namespace QuestionnaireStudioPro.Infrastructure.Taxonomy.Algorithms
             {
                 for (int i = 0; i < size_m; i++)
                 {
-                    B[j, i] = (A[j, i] - getMinOfJ(A, i, size_n)) / (getMaxOfJ(A, i, size_n) - getMinOfJ(A, i, size_n));
+                    B[j, i] = getMaxOfJ(A, i, size_n) - getMinOfJ(A, i, size_n) != 0 ? (A[j, i] - getMinOfJ(A, i, size_n)) / (getMaxOfJ(A, i, size_n) - getMinOfJ(A, i, size_n)) : 0;
                 }
             }
 
@@ -673,11 +687,11 @@ namespace QuestionnaireStudioPro.Infrastructure.Taxonomy.Algorithms
 
             //нахождение l(i,j)
             max_array = new double[size_n];
-            for (int i = 0; i < size_m; i++)
+            for (int i = 0; i < size_n; i++)
             {
                 for (int j = 0; j < size_n; j++)
                 {
-                    max_array[j] = double.MinValue;
+                    if (i == 0) max_array[j] = double.MinValue;
                     if (max_array[j] < C[j, i])
                     {
                         max_array[j] = C[j, i];
