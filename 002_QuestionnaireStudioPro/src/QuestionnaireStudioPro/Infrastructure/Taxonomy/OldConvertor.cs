@@ -656,7 +656,7 @@ namespace QuestionnaireStudioPro.Infrastructure.Taxonomy
                 distMatrix.Add(new List<double>());
                 for (int j = 0; j < ListOfObj.Count; j++)
                 {
-                    distMatrix[i].Add(0);
+                    distMatrix[i].Add(-1);
                 }
             }
             foreach (var item in data)
@@ -693,7 +693,7 @@ namespace QuestionnaireStudioPro.Infrastructure.Taxonomy
                                 // already placed by previous passes.
                                 for (int k1 = j + 1; k1 < ListOfObj.Count; k1++)
                                 {
-                                    if (distMatrix[Convert.ToInt32(List1[i][z]) - 1][k1] != 0 && !BooleanArrray[k1])
+                                    if (distMatrix[Convert.ToInt32(List1[i][z]) - 1][k1] >= 0 && !BooleanArrray[k1])
                                     {
                                         List1[i].Add(Idlist[k1]);
                                         BooleanArrray[k1] = true;
@@ -962,7 +962,7 @@ namespace QuestionnaireStudioPro.Infrastructure.Taxonomy
                 distMatrix.Add(new List<double>());
                 for (int j = 0; j < result.Count; j++)
                 {
-                    distMatrix[i].Add(0);
+                    distMatrix[i].Add(-1);
                 }
             }
             foreach (var item in data)
@@ -997,7 +997,7 @@ namespace QuestionnaireStudioPro.Infrastructure.Taxonomy
                                 for (int k1 = j + 1; k1 < result.Count; k1++)
                                 {
                                     int l = result.Select((item2, index) => new { item2, index }).FirstOrDefault(x => x.item2.Center.Id == List1[i][z]).index;
-                                    if (distMatrix[l][k1] != 0 && !BooleanArrray[k1])
+                                    if (distMatrix[l][k1] >= 0 && !BooleanArrray[k1])
                                     {
                                         List1[i].Add(result[k1].Center.Id);
                                         BooleanArrray[k1] = true;
@@ -1123,8 +1123,8 @@ namespace QuestionnaireStudioPro.Infrastructure.Taxonomy
                 rad = Math.Sqrt(numberOfFields) * 0.9;
             }
             double valueofstep = 0.01 * Math.Sqrt(numberOfFields);
-            // The loop exits only once the count exceeds k. There is no null return when the
-            // radius reaches 0.
+            // The loop exits once the count exceeds k, or returns null when the radius reaches
+            // 0.
             while (result.Count <= k)
             {
                 result.Clear();
@@ -1134,7 +1134,8 @@ namespace QuestionnaireStudioPro.Infrastructure.Taxonomy
                 }
                 while (BooleanArrray.Select((item, index) => new { item, index }).FirstOrDefault(x => !x.item) != null)
                 {
-
+                    if (rad <= 0)
+                    { return null; }
                     List<Dictionary<string, object>> toRemove = new List<Dictionary<string, object>>();
                     var checking = BooleanArrray.Select((item, index) => new { item, index }).Where(x => !x.item).ToList();
                     foreach (var item in checking)
