@@ -32,12 +32,9 @@ namespace QuestionnaireStudioPro.Migrations
 
         protected override void Down(MigrationBuilder migrationBuilder)
         {
-            migrationBuilder.DropTable(
-                name: "data_nfc_microsite_follow_questionnaire");
-
             migrationBuilder.DropColumn(
-                name: "imageUrl",
-                table: "data_nfc_microsite");
+                name: "communityCategory",
+                table: "data_survey_categories");
         }
 
         /// <summary>
