@@ -12,7 +12,7 @@ namespace QuestionnaireStudioPro.Migrations
         /// so the columns must already exist in the builder it is given.
         /// </summary>
         [Serializable]
-        private sealed class TableConfigurations
+        private sealed partial class TableConfigurations
         {
             internal void DefineTable(CreateTableBuilder<RespondentAnswer<ColumnBuilder, ColumnBuilder, ColumnBuilder, ColumnBuilder, ColumnBuilder, ColumnBuilder, ColumnBuilder>> table)
             {
