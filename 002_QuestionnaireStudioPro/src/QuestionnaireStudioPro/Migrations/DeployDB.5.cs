@@ -6,7 +6,7 @@ namespace QuestionnaireStudioPro.Migrations
 {
     public partial class DeployDB : Migration {
         [System.Serializable]
-        private sealed class TableConfigurations {
+        private sealed partial class TableConfigurations {
             /// <summary>
             /// Each method receives the builder for one table and must run inside its CreateTable
             /// call.
