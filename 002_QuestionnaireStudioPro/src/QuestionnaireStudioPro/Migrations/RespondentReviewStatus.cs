@@ -102,6 +102,9 @@ namespace QuestionnaireStudioPro.Migrations
                     b.Property<string>("RespondentID")
                         .HasColumnType("character varying(255)");
 
+                    b.Property<int>("ReviewStatus")
+                        .HasColumnType("integer");
+
                     b.Property<Guid>("SessionPageQuestionID")
                         .HasColumnType("uuid");
 
