@@ -19,10 +19,6 @@ namespace QuestionnaireStudioPro.Migrations
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // Raw SQL runs as written, so the table and column names must match the database's
-            // real identifier casing. ON DELETE SET NULL means deleting a row in Orgs clears OrgId
-            // on the users that pointed to it, and leaves those user rows in place.
-            migrationBuilder.Sql("ALTER TABLE Users ADD CONSTRAINT Users_OrgId_Fkey Foreign Key (OrgId) REFERENCES Orgs(Id) ON DELETE SET NULL");
             // Each AddColumn becomes one ALTER TABLE statement on Users. An added column with
             // nullable: true and no default leaves NULL in every existing row.
             migrationBuilder.AddColumn<string>(
@@ -31,15 +27,10 @@ namespace QuestionnaireStudioPro.Migrations
                 type: "varchar(10)",
                 nullable: true);
 
-            // With nullable: false, existing rows need a value when the column is created. The
-            // defaultValue of 0 supplies it, so a table that already holds rows does not reject
-            // the change.
-            migrationBuilder.AddColumn<int>(
-                name: "OrgId",
-                table: "Users",
-                type: "int4",
-                nullable: false,
-                defaultValue: 0);
+            // Raw SQL runs as written, so the table and column names must match the database's
+            // real identifier casing. ON DELETE SET NULL means deleting a row in Orgs clears OrgId
+            // on the users that pointed to it, and leaves those user rows in place.
+            migrationBuilder.Sql("ALTER TABLE \"Users\" ADD CONSTRAINT Users_OrgId_Fkey Foreign Key (\"OrgId\") REFERENCES \"Orgs\"(\"Id\") ON DELETE SET NULL");
 
             // This column is nullable, so existing users start with no organization linked through
             // it.
@@ -111,10 +102,6 @@ namespace QuestionnaireStudioPro.Migrations
 
             // Dropping a column discards its data. Rolling back loses any organization links
             // stored since Up ran.
-            migrationBuilder.DropColumn(
-                name: "OrgId",
-                table: "Users");
-
             migrationBuilder.DropColumn(
                 name: "OrgId",
                 table: "Users");
