@@ -7,8 +7,6 @@ using Zenmeza.QuestionnaireStudioPro.Data;
 
 namespace QuestionnaireStudioPro.Migrations
 {
-    [DbContext(typeof(ApplicationDbContext))]
-    [Migration("20241220105320_addCascadeDelForQAccssesRolesAndQRoleAssigment")]
     public partial class addCascadeDelForQAccssesRolesAndQRoleAssigment : Migration
     {
     }
