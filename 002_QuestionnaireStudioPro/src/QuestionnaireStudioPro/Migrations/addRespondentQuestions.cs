@@ -26,7 +26,10 @@ namespace QuestionnaireStudioPro.Migrations
                     ProtocolId = table.Column<int>(StringTable.bcoh(570880), nullable: false),
                     IsAnswered = table.Column<bool>(StringTable.bcoh(570207), nullable: false)
                 },
-                constraints: (table) => { });
+                constraints: (table) =>
+                {
+                    table.PrimaryKey("PK_" + StringTable.bcoh(463790), (x) => x.Id);
+                });
 
             // The first of two single-column indexes on the new table.
             migrationBuilder.CreateIndex(
