@@ -68,6 +68,10 @@ namespace QuestionnaireStudioPro.Migrations
                         .Annotation(StringTable.bcoh(1289868), NpgsqlValueGenerationStrategy.IdentityByDefaultColumn),
                     UserId = table.Column<int>(type: StringTable.bcoh(1289903), nullable: true),
                     Type = table.Column<string>(type: StringTable.bcoh(1288490), nullable: true)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_" + StringTable.bcoh(1629436), x => x.id);
                 });
 
             migrationBuilder.CreateIndex(
