@@ -16,7 +16,7 @@ namespace QuestionnaireStudioPro.Migrations
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            var path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data\\Migrations_SqlScripts", "RespondentMatrixAnswerDataCleaning.sql");
+            var path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Migrations_SqlScripts", "RespondentMatrixAnswerDataCleaning.sql");
 
             // Execute the SQL file
             migrationBuilder.Sql(File.ReadAllText(path));
