@@ -20,17 +20,13 @@ namespace QuestionnaireStudioPro.Migrations
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // These statements run directly on this connection when Up is called, not as migration
-            // operations.
-            var con = new ApplicationDbContextFactory().CreateDbContext(null).Database.GetDbConnection();
+            // These statements are emitted as migration operations, so they run on the migrated
+            // database within the migration.
             // Cases without a questionnaire_case_2p9d row are skipped, since the q_age IS NOT NULL
-            // filter rejects them. The query is buffered, so all ids are read before any delete
+            // filter rejects them. The ids are selected in full before any delete
             // runs.
-            IEnumerable<Guid> caseIds = con.Query<Guid>("SELECT cl.id FROM public.case_list cl LEFT JOIN public.questionnaire_case_2p9d cl2 ON cl2.id = cl.id WHERE cl.questionnaire_id = '7f229fd3-68bd-40dd-8422-79c49cec4b33' AND cl2.q_age != -5 AND cl2.q_age != -7 AND cl2.q_age IS NOT NULL", null, null, true, null, null);
-            foreach(Guid id in caseIds) {
-                // The case_id is compared as text against the Guid's string form.
-                con.Execute("delete from public.answer_list where case_id::text = @caseId", new { caseId = id.ToString() }, null, null, null);
-            }
+            // The case_id is compared as text against the id's text form.
+            migrationBuilder.Sql("delete from public.answer_list where case_id::text IN (SELECT cl.id::text FROM public.case_list cl LEFT JOIN public.questionnaire_case_2p9d cl2 ON cl2.id = cl.id WHERE cl.questionnaire_id = '7f229fd3-68bd-40dd-8422-79c49cec4b33' AND cl2.q_age != -5 AND cl2.q_age != -7 AND cl2.q_age IS NOT NULL)");
         }
 
         /// <inheritdoc />
