@@ -14,9 +14,9 @@ namespace QuestionnaireStudioPro.Migrations
         protected override void Up(MigrationBuilder migrationBuilder)
         {			
 			string basePath = AppDomain.CurrentDomain.BaseDirectory;
-			// The path uses backslash separators, which Path.Combine does not convert, so on
-			// non-Windows hosts the file lookup depends on a name containing literal backslashes.
-			string filePath = Path.Combine(basePath, "Resources\\SqlScript\\uspSecurityUserAccessRight.sql");
+			// Each path segment is passed separately, so Path.Combine joins them with the
+			// host's own directory separator.
+			string filePath = Path.Combine(basePath, "Resources", "SqlScript", "uspSecurityUserAccessRight.sql");
 			migrationBuilder.Sql(File.ReadAllText(filePath));
         }
 
