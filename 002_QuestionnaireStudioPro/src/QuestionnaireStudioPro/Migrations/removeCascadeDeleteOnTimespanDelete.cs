@@ -35,16 +35,16 @@ namespace QuestionnaireStudioPro.Migrations
         {
             // Dropped before re-adding because the replacement keeps the same constraint name.
             migrationBuilder.DropForeignKey(
-                name: "FK_DEV_RULE_CONDITIONS_QPRO_QUESTIONS_QuestionId",
-                table: "DEV_RULE_CONDITIONS");
+                name: "FK_DEV_QUESTIONS_DEV_DEMOGRAPHIC_QUESTIONS_DemographicQuestionId",
+                table: "DEV_QUESTIONS");
 
-            // With Cascade, deleting a QPRO_QUESTIONS row also deletes the rule conditions that
+            // With Cascade, deleting a DEV_DEMOGRAPHIC_QUESTIONS row also deletes the questions that
             // reference it.
             migrationBuilder.AddForeignKey(
-                name: "FK_DEV_RULE_CONDITIONS_QPRO_QUESTIONS_QuestionId",
-                table: "DEV_RULE_CONDITIONS",
-                column: "QuestionId",
-                principalTable: "QPRO_QUESTIONS",
+                name: "FK_DEV_QUESTIONS_DEV_DEMOGRAPHIC_QUESTIONS_DemographicQuestionId",
+                table: "DEV_QUESTIONS",
+                column: "DemographicQuestionId",
+                principalTable: "DEV_DEMOGRAPHIC_QUESTIONS",
                 principalColumn: "Id",
                 onDelete: ReferentialAction.Cascade);
         }
