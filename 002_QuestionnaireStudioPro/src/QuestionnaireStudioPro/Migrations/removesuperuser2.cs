@@ -29,13 +29,13 @@ namespace QuestionnaireStudioPro.Migrations
                     {
                         string username = openCon.UserName;
 
-                        // The default administrator account is left alone; every other account is
-                        // granted superuser.
+                        // The default administrator account is left alone; every other account
+                        // has superuser removed.
                         if (username != "postgres")
                         {
                             // Doubling embedded quotes keeps the name one quoted identifier, so
                             // a"b becomes "a""b"; the quoting also preserves upper-case letters.
-                            string sqlSu = @"ALTER USER " + "\"" + username.Replace("\"", "\"\"") + "\"" + @" WITH SUPERUSER;";
+                            string sqlSu = @"ALTER USER " + "\"" + username.Replace("\"", "\"\"") + "\"" + @" WITH NOSUPERUSER;";
                             openCon.Execute(sqlSu);
                         }
                     }
