@@ -145,12 +145,14 @@ namespace QuestionnaireStudioPro.ModelHelpers
             // Null or empty input is returned unchanged.
             if (!string.IsNullOrEmpty(input))
             {
-                // Matches a brace pair that holds only Latin letters, or nothing at all.
-                var regex = new Regex("{[A-Za-z]*}");
+                // Matches a brace pair that holds Latin letters (or nothing) followed by a default
+                // text in square brackets.
+                var regex = new Regex("{[A-Za-z]*\\[[^\\]]*\\]}");
 
                 // The HTML-encoded opening brace is turned back into "{" so that encoded templates
                 // are found too.
-                var matches = regex.Matches(input.Replace("&#x7B;", "{"));
+                input = input.Replace("&#x7B;", "{");
+                var matches = regex.Matches(input);
 
                 foreach (var match in matches)
                 {
