@@ -367,7 +367,7 @@ namespace QuestionnaireStudioPro.ModelHelpers
             string subq = "";
             foreach (ExtendedQuestion extendedQuestion in extendedQuestions)
             {
-                subq += $@" <div class=""npslabels""> <span>{WebUtility.HtmlEncode(extendedQuestion.Text?.Trim())} </span> </div>";
+                subq += $@" <div class=""btns_mat""> <div class=""npslabels""> <span>{WebUtility.HtmlEncode(extendedQuestion.Text?.Trim())} </span> </div>";
                 // Each sub-question row gets one "O" button per answer column, so the rows line up
                 // with the header built from the same options.
                 for (int i = 0; i < answerOptions.Count; i++)
@@ -378,7 +378,7 @@ namespace QuestionnaireStudioPro.ModelHelpers
             }
 
             html += strs1 + subq;
-            html += "</div></div>";
+            html += "</div>";
 
 
             return new HtmlString("" + html);
