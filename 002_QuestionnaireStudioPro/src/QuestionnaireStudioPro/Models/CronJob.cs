@@ -41,7 +41,7 @@ namespace QuestionnaireStudioPro.Models
         [NotMapped] public DateTime NextStart => LastStart == DateTime.MinValue && !IsEnabled ? DateTime.MinValue : GetStartDate();
 
         /// <summary>
-        /// Computed in 32-bit int arithmetic without checked, so large values wrap: 25 days is
+        /// Day and longer units are computed in 64-bit arithmetic and capped at int.MaxValue: 25 days is
         /// 2,160,000,000 ms, above int.MaxValue. Month is taken as 30 days and year as 365.
         /// </summary>
         private int GetIntervalInMilliseconds()
@@ -57,13 +57,13 @@ namespace QuestionnaireStudioPro.Models
                 case IntervalUnit.Hour:
                     return Interval * 1000 * 60 * 60;
                 case IntervalUnit.Day:
-                    return Interval * 1000 * 60 * 60 * 24;
+                    return (int)Math.Min(Interval * 1000L * 60 * 60 * 24, int.MaxValue);
                 case IntervalUnit.Week:
-                    return Interval * 1000 * 60 * 60 * 24 * 7;
+                    return (int)Math.Min(Interval * 1000L * 60 * 60 * 24 * 7, int.MaxValue);
                 case IntervalUnit.Month:
-                    return Interval * 1000 * 60 * 60 * 24 * 30;
+                    return (int)Math.Min(Interval * 1000L * 60 * 60 * 24 * 30, int.MaxValue);
                 case IntervalUnit.Year:
-                    return Interval * 1000 * 60 * 60 * 24 * 365;
+                    return (int)Math.Min(Interval * 1000L * 60 * 60 * 24 * 365, int.MaxValue);
                 // Unlisted units such as Quartz's IntervalUnit values outside this switch throw
                 // here.
                 default:
