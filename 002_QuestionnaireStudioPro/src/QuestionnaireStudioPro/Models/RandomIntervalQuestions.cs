@@ -9,10 +9,10 @@ namespace QuestionnaireStudioPro.Models
         public Guid Id { get; set; }
 
         /// <summary>
-        /// The attribute names QuestionnairePresentationSettings while the navigation is
-        /// PresentationSetting, so EF Core must resolve the key by that name.
+        /// The attribute names the PresentationSetting navigation, so EF Core
+        /// resolves the key through that navigation.
         /// </summary>
-        [ForeignKey("QuestionnairePresentationSettings")]
+        [ForeignKey(nameof(PresentationSetting))]
         public Guid PresentationSettingId { get; set; }
 
         public virtual QuestionnairePresentationSettings? PresentationSetting { get; set; }
