@@ -123,9 +123,9 @@ namespace QuestionnaireStudioPro.Services.AppSettings
                     JProperty jObject1 = new JProperty(str, new JObject());
 					var value = jObject1.Value;
 					((JObject)value).Add(jProperty);
-					// With more than one child under "Data", the second Add of "DefaultConnection"
-					// throws, because a JObject cannot hold a duplicate name.
-					jObject.Add(jObject1);
+					// With more than one child under "Data", the last child's "DefaultConnection"
+					// is kept, because a JObject cannot hold a duplicate name.
+					jObject[str] = jObject1.Value;
                 }
 
                 // include the rest keys that are not related to "Data" section
