@@ -143,11 +143,11 @@ namespace QuestionnaireStudioPro.Services
                     double longitude;
 
                     // Expects the latitude and longitude as two tokens split by a single space,
-                    // for example "55,75 37,61". With no space, the index [1] on the next line
-                    // throws IndexOutOfRangeException. A token that fails to parse leaves its
+                    // for example "55,75 37,61". With no space, the second token is missing and
+                    // is treated as unparsed. A token that fails to parse leaves its
                     // coordinate at 0, and the lookup still runs with that zero.
                     Double.TryParse(inputedValue.Split(' ')[0], out latitude);
-                    Double.TryParse(inputedValue.Split(' ')[1], out longitude);
+                    Double.TryParse(inputedValue.Split(' ').ElementAtOrDefault(1), out longitude);
 
                     // Searches within a 100 metre radius of the point and returns at most
                     // suggestionCount addresses.
