@@ -196,6 +196,7 @@ namespace QuestionnaireStudioPro.Services
                                 Rows.""OriginalRecordId"" as ""$OriginalRecordId$"",
                                 Rows.""IntegrationSourceName"" as ""$IntegrationSourceName$"",
                                 Rows.""MigratedFromOnlineResearch"" as ""$MigratedFromOnlineResearch$""
+                                from ""{isolation.DbSchema}"".""Rows"" as Rows
                                 Where
                                 Rows.""ParentId"" = '{report.Id}'"
                 };
@@ -234,13 +235,13 @@ namespace QuestionnaireStudioPro.Services
                     }
                     int i2 = 1;
                     // i2 is captured by the lambda and advanced as String.Join enumerates, so the
-                    // aliases count up in row order. For three row questions this gives "Answer"
-                    // as "1", "Answer" as "2", "Answer" as "3". The texts collected in
+                    // aliases count up in row order. For a grid q5 with three row questions this
+                    // gives "Answer" as "q5_r1", "Answer" as "q5_r2", "Answer" as "q5_r3". The texts collected in
                     // fieldsRowGridQuestions only set how many aliases there are; their content is
                     // never used.
-                    fieldString = String.Join(", ", fieldsRowGridQuestions.Select(y => $"\"Answer\" as \"{i2++}\""));
+                    fieldString = String.Join(", ", fieldsRowGridQuestions.Select(y => $"\"Answer\" as \"{item.SqlFieldName}_r{i2++}\""));
 
-                    string sqlCommand = $@"select ""$ID$"", AnswerID, {fieldString} 
+                    string sqlCommand = $@"select ""$ID$"", ""AnswerID"", {fieldString} 
 from
 (select 
     rows.""Id"" as ""$ID$"", 
@@ -439,7 +440,7 @@ group by ""RowId"", ""Question"", ""Answer"" "
                     inner join 
                         ""{isolation.DbSchema}"".""Rows"" as r ON r.""QuestionId"" = q.""Id""
                     where
-                        Type = 'NumericsQuestion'
+                        q.""Type"" = 'NumericsQuestion'
                     group by
                         q.""SqlFieldName"", r.""Id"", q.""RawText"", r.""Numerics"""
                 };
@@ -462,7 +463,7 @@ group by ""RowId"", ""Question"", ""Answer"" "
                     inner join 
                         ""{isolation.DbSchema}"".""Rows"" as r ON r.""QuestionId"" = q.""Id""
                     where
-                        Type = 'DateQuestion'
+                        q.""Type"" = 'DateQuestion'
                     group by
                         q.""SqlFieldName"", r.""Id"", q.""RawText"", r.""DateTimes"""
                 };
