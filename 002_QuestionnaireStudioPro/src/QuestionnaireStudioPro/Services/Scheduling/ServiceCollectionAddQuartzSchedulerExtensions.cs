@@ -29,9 +29,9 @@ namespace QuestionnaireStudioPro.Services.Scheduling
             var assembly = Assembly.GetExecutingAssembly();
             var types = assembly.GetTypes();
             var targetType = typeof(ZenmezaCronJob);
-            // Every concrete or abstract subclass of ZenmezaCronJob in this assembly counts,
-            // including QuestionnaireJob.
-            var jobTypes = types.Where(t => targetType.IsAssignableFrom(t) && t != targetType).ToList();
+            // Every concrete subclass of ZenmezaCronJob in this assembly counts; QuestionnaireJob
+            // is not one.
+            var jobTypes = types.Where(t => targetType.IsAssignableFrom(t) && t != targetType && !t.IsAbstract).ToList();
 
 
             // Stored system jobs are matched by full type name, so renaming a job class adds a new
