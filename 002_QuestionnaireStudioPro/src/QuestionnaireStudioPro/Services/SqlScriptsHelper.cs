@@ -25,8 +25,8 @@ select extract('year' from age(date, birth_date)) as birthday, date, user_id
 from answer_maps a
 left outer join users u on u.id = a.user_id " + (twoSlidersScale ? @"LEFT OUTER JOIN list_row_minicards l ON l.id = a.list_row_minicard_id" : "") + @"
 where question_id = '" + questionId.ToString() + "'" + filter + @"
-) select user_id as RespId, birthday, date as EditDate from answer_maps 
-inner join res on res.user_id = answer_maps.user_id and res.date = answer_maps.date ORDER BY birthday;" + (twoSlidersScale ? " ,list_row_minicard_id as LeftRow, (CAST(answer_maps.settings_json::json->>'leftSlider' as int) + CAST(answer_maps.settings_json::json->>'width' as int)) as RightRow" : "");
+) select user_id as RespId, birthday, date as EditDate" + (twoSlidersScale ? " ,list_row_minicard_id as LeftRow, (CAST(answer_maps.settings_json::json->>'leftSlider' as int) + CAST(answer_maps.settings_json::json->>'width' as int)) as RightRow" : "") + @" from answer_maps 
+inner join res on res.user_id = answer_maps.user_id and res.date = answer_maps.date ORDER BY birthday;";
                 return _context.CollectionFromSql<RespondentAnswers>(qeury);
             }
             catch (Exception ex)
@@ -134,7 +134,7 @@ where w.questionnaire_id = '" + qId.ToString() + "'" + filter;
                 else { answers[0] = ""; };
                 if (questions.Count > 0 && questions[0] != "0" && questions[0] != null && questions[0] != "null" && !string.IsNullOrEmpty(questions[0]))
                 {
-                    filter += string.Format(" and {0} ", isForRespondents ? " w.user_id IN " : " answer_maps.user_id IN ");
+                    filter += string.Format(" and {0} ", isForRespondents ? " w.user_id IN " : " a.user_id IN ");
                     filter += "( ";
                     for (int i = 0; i < answers.Count; i++)
                     {
@@ -155,7 +155,7 @@ where w.questionnaire_id = '" + qId.ToString() + "'" + filter;
                 }
                 if (start != DateTime.MinValue && end != DateTime.MinValue)
                 {
-                    filter += $" and ({(isForRespondents ? "w.date" : "answer_maps.date")} >= '{start.ToString("yyyy-MM-dd")}' and {(isForRespondents ? "w.date" : "answer_maps.date")} <= '{end.ToString("yyyy-MM-dd")}')";
+                    filter += $" and ({(isForRespondents ? "w.date" : "a.date")} >= '{start.ToString("yyyy-MM-dd")}' and {(isForRespondents ? "w.date" : "a.date")} <= '{end.ToString("yyyy-MM-dd")}')";
                 }
                 return filter;
             }
