@@ -623,10 +623,17 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 if (!ApplicationSettings.CheckSMTPSettings())
                     user.EmailConfirmed = true;
 
+                IdentityResult result = null;
                 try
                 {
                     // добавляем пользователя                
-                    IdentityResult result = await _userManager.CreateAsync(user, newUser.Password);
+                    result = await _userManager.CreateAsync(user, newUser.Password);
+                    if (!result.Succeeded)
+                    {
+                        foreach (var createError in result.Errors)
+                            ModelState.AddModelError(string.Empty, createError.Description);
+                        return View(newUser);
+                    }
 
                     // Добавлем автоназначаемые роли
                     await _userManager.AddToRolesAsync(user, _dbContext.Roles.Where(ar => ar.IsAutoAssignable).Select(p => p.Name).ToList());
@@ -635,6 +642,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 catch (Exception catchException)
                 {
                     Serilog.Log.Logger.Error(catchException, user.UserName + " " + catchException.Message);
+                    if (result == null)
+                        return RedirectToAction("Status");
                 }
 
                 if (custRegForm != null)
