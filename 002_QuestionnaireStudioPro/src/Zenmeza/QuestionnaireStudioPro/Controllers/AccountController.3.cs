@@ -292,7 +292,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     PhoneNumber = codeValue,
                     WaitCallTime = TimeSpan.FromMinutes(15).TotalMilliseconds,
                     EncryptedPassword = encryptedPassword,
-                    ReturnUrl = HttpUtility.UrlEncode(this._configuration["ReturnUrlEncryptorKey"])
+                    ReturnUrl = HttpUtility.UrlEncode(Url.Content("~/"))
                 };
                 return View("AuthorizationWaitCallView", authorizationWaitCallModel);
             }
