@@ -195,6 +195,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
         [AllowAnonymous]
         [HttpGet]
+        [HttpPost]
         public async Task<IActionResult> Login(LoginViewModel model, [FromServices] IEmailSender emailSender, string returnUrl = null)
         {
             try
