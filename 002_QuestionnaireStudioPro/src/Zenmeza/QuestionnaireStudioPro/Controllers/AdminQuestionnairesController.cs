@@ -487,21 +487,21 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     {
                         // A failed isolation drop is only logged, so the job, files and reports
                         // are still removed.
-                        await _isolationService.DropIsolationAsync(questionnaire.Id);
+                        await _isolationService.DropIsolationAsync(qId);
                     }
                     catch (Exception exc)
                     {
                         Log.Error(exc, exc.Message);
                     }
 
-                    var job = _jobsManager.GetQuestionnaireJob(questionnaire.Id);
+                    var job = _jobsManager.GetQuestionnaireJob(qId);
 
                     if (job != null)
                     {
                         await _jobsManager.DeleteJobAsync(job);
                     }
 
-                    if (questionnaire.LogoFileName != null)
+                    if (questionnaire != null && questionnaire.LogoFileName != null)
                     {
                         var path = Path.Combine(_env.WebRootPath, QsSystemDefinitions.Folder_Uploads, QsSystemDefinitions.Folder_PresentationLogos, questionnaire.LogoFileName);
                         // The logo is deleted only when it exists and its path resolves inside the
