@@ -140,7 +140,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         entity.UserName = GetUserName(entity.UserId);
                         entity.CreationDate = DateTime.SpecifyKind(entity.CreationDate, DateTimeKind.Local);
                         entity.UpdateDate = DateTime.SpecifyKind(entity.UpdateDate, DateTimeKind.Local);
-                        return Json(new { success = false, message = localizer["You are not authorized to delete report."]?.ToString(), data = entity });
+                        return Json(new { success = false, message = localizer["You are not authorized to delete report."]?.ToString(), data = entity.CanRead ? entity : null });
                     }
                 }
 
