@@ -96,7 +96,10 @@ public partial class AnaliticsProController : Controller
             var _newFile = Path.Combine(hostingEnvironment.WebRootPath, Helper.FILES_FOLDER, user.Folder, Helper.MATERIALS_FOLDER, report.Id.ToString() + ".png");
             // File.Copy does not overwrite; the target name comes from the new Guid, so a clash is
             // not expected.
-            System.IO.File.Copy(_oldFile, _newFile);
+            if (System.IO.File.Exists(_oldFile))
+            {
+                System.IO.File.Copy(_oldFile, _newFile);
+            }
 
             // User names are set after saving and only fill in the returned JSON.
             report.UserName = UserName;
