@@ -68,6 +68,7 @@ public partial class AnaliticsProController : Controller
 
     [Authorize]
     [HttpPost]
+    [ValidateAntiForgeryToken]
     public JsonResult CreateAccessRight(AccessRight obj)
     {
         try
@@ -126,6 +127,7 @@ public partial class AnaliticsProController : Controller
 
     [Authorize]
     [HttpPost]
+    [ValidateAntiForgeryToken]
     public JsonResult UpdateAccessRight(AccessRight obj)
     {
         try
@@ -192,6 +194,7 @@ public partial class AnaliticsProController : Controller
 
     [Authorize]
     [HttpPost]
+    [ValidateAntiForgeryToken]
     public JsonResult DeleteAccessRight(AccessRight obj)
     {
         try
