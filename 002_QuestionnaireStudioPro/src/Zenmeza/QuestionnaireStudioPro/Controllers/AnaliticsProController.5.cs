@@ -95,9 +95,16 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 				var rights = AccessRightsController.GetAccessRights(_context.AccessRights, objectId);
 				var query = HttpContext.Request.Query["q"].ToString().ToUpper();
 				if (string.IsNullOrEmpty(query))
-					return userManager.Users.AsEnumerable().Where(x => x.Id != UserId.ToString()).ToList();
+					return userManager.Users.AsEnumerable().Where(x => x.Id != UserId.ToString()).Select(user => new ApplicationUser
+					{
+						Email = user.Email,
+						UserName = user.UserName,
+						DisplayName = user.DisplayName,
+						Id = user.Id,
+					}).ToList();
 
-				var x1 = userManager.Users.AsEnumerable().Where(x => x.Id != UserId.ToString() && rights.All(r => r.UserId.ToString() != x.Id)).Select(user => new ApplicationUser
+				var x1 = userManager.Users.AsEnumerable().Where(x => x.Id != UserId.ToString() && rights.All(r => r.UserId.ToString() != x.Id)
+					&& ((x.UserName ?? "").ToUpper().Contains(query) || (x.DisplayName ?? "").ToUpper().Contains(query) || (x.Email ?? "").ToUpper().Contains(query))).Select(user => new ApplicationUser
 				{
 					Email = user.Email,
 					UserName = user.UserName,
