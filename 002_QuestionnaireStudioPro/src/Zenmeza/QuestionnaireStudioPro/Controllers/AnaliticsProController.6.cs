@@ -61,6 +61,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                      Key = SecretKeyGenerator.Generate()
                   };
                   _context.QuestionnaireSecretKeys.Add(key);
+                  _context.SaveChanges();
                   sb.AppendLine("Ключ для опроса создан");
                   List<Folder> folders = _context.Folders.Where(f => f.QuestionnaireId == questionnaires[i].Id)
                      .ToList();
@@ -72,7 +73,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         var author =
                            _context.QuestionnaireAuthors.FirstOrDefault(qa =>
                               qa.QuestionnaireId == questionnaires[i].Id && qa.AccessLevel == QuestionnaireAccessLevel.Full);
-                        var user = _context.Users.FirstOrDefault(u => u.Id == author.UserId);
+                        var user = author is null ? null : _context.Users.FirstOrDefault(u => u.Id == author.UserId);
+                        if (user is null)
+                        {
+                           continue;
+                        }
                         string path = Path.Combine(hostingEnvironment.WebRootPath, "Schemas", user.Folder, "", report.Id + ".json");
                         string json = System.IO.File.ReadAllText(path);
                         string searchText = $"SecretKey_{questionnaires[i].Id}";
