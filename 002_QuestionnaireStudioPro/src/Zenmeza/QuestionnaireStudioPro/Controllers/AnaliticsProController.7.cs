@@ -28,6 +28,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
     public partial class AnaliticsProController : Controller
     {
         [HttpGet]
+        [Authorize]
         public async Task<IActionResult> GetStudioCS(string id)
         {
             try
@@ -60,8 +61,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     {
                         var res = "SELECT * FROM pspdf_json.\"" + ((string)Id).Replace("\"", "\"\"") + "\"";
                         var result = _context.CollectionFromSql<LocalJson>(res).ToList();
-                        var urlWith = $@"{Request.Scheme}://{Request.Host.Host.ToString() + ":" + Request.Host.Port.ToString()}";
-                        return @"<div class='price-head'>" + (string.IsNullOrEmpty(result[0].LocalData) ? " " : string.IsNullOrEmpty(result[0].LocalData.Replace("href=\"", urlWith + "href=\"")) ? " " : result[0].LocalData.Replace("href=\"", urlWith + "href=\"")) + "</div>";
+                        var urlWith = $@"{Request.Scheme}://{Request.Host.ToString()}";
+                        return @"<div class='price-head'>" + (string.IsNullOrEmpty(result[0].LocalData) ? " " : string.IsNullOrEmpty(result[0].LocalData.Replace("href=\"", "href=\"" + urlWith)) ? " " : result[0].LocalData.Replace("href=\"", "href=\"" + urlWith)) + "</div>";
                     }
                     catch (Exception ex)
                     {
