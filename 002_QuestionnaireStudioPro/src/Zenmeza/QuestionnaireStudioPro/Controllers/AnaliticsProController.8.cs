@@ -124,12 +124,15 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 await _context.SaveChangesAsync();
 
                 var scheduleJob = jobsManager.GetQuestionnaireJob(questionnaire.Id);
-                scheduleJob.Interval = viewModel.Interval;
-                // The cast relies on the view model's unit numbers matching Quartz IntervalUnit
-                // values.
-                scheduleJob.IntervalUnit = (IntervalUnit)viewModel.IntervalUnit;
+                if (scheduleJob != null)
+                {
+                    scheduleJob.Interval = viewModel.Interval;
+                    // The cast relies on the view model's unit numbers matching Quartz IntervalUnit
+                    // values.
+                    scheduleJob.IntervalUnit = (IntervalUnit)viewModel.IntervalUnit;
 
-                await jobsManager.UpdateJobAsync(scheduleJob);
+                    await jobsManager.UpdateJobAsync(scheduleJob);
+                }
 
                 return Ok();
             }
