@@ -312,7 +312,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                 AddOrUpdateSetting(Constants.UserAccountsLogin, model.UserAccountsLogin.ToString());
                 AddOrUpdateSetting(Constants.LoginByAuthorizationCode, model.LoginByAuthorizationCode.ToString());
-                AddOrUpdateSetting(Constants.SocailLogin, model.SocailLoginOAuth.ToString());
+                AddOrUpdateSetting(Constants.SocailLogin, model.SocailLogin.ToString());
                 AddOrUpdateSetting(Constants.ActiveDirectoryLogin, model.ActiveDirectoryLogin.ToString());
                 AddOrUpdateSetting(Constants.SocailLoginOAuth, model.SocailLoginOAuth.ToString());
                 AddOrUpdateSetting(Constants.EmailCodeLogin, model.EmailCodeLogin.ToString());
