@@ -116,5 +116,14 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 return null;
             }
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                _dbContext?.Dispose();
+            }
+            base.Dispose(disposing);
+        }
     }
 }
