@@ -19,7 +19,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
     {
         private async Task<int> GetMaxOrderIdForNewQuestion(string questionnaireId)
         {
-            return await _context.Questions.CountAsync(x => x.QuestionnaireId.ToString() == questionnaireId);
+            return await _context.Questions.Where(x => x.QuestionnaireId.ToString() == questionnaireId).MaxAsync(x => (int?)x.OrderId) ?? 0;
         }
 
         private async Task<(int NewOrderId, List<Question> AffectedQuestions)> GetOrderIdForForwardMove(Question question, int newOrderId, bool isForwardMove)
