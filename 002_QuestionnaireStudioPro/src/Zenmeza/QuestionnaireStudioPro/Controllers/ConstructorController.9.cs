@@ -119,7 +119,7 @@ public partial class ConstructorController : Controller {
         int endRowIndex = int.Parse(selectionRef["end"]["rowIndex"].ToString());
 
 
-        for (int y = startColumnIndex; y <= endColumnIndex; y++)
+        for (int y = startRowIndex; y <= endRowIndex; y++)
         {
             //in the "rows" array, get the row with the current index
             //if rows doesn't contain the current row index, add a new row with index y and empty cells
@@ -133,12 +133,12 @@ public partial class ConstructorController : Controller {
                 };
                 rows.Add(rowData);
             }
-            if (rowData["cells"] == null)
+            if (rowData != null)
             {
                 //get the cells as jarray
-                var cellsArray = rowData["cells"] as JArray ?? new JArray();
+                var cellsArray = rowData["cells"] as JArray ?? (JArray)(rowData["cells"] = new JArray());
 
-                for (int x = startRowIndex; x <= endRowIndex; x++)
+                for (int x = startColumnIndex; x <= endColumnIndex; x++)
                 {
                     var column = columns.FirstOrDefault(col => (int)col["index"] == x) as JObject;
 
@@ -178,7 +178,7 @@ public partial class ConstructorController : Controller {
     private string TryGetSpreadsheetAnaliticsCells(string currentConfiguration)
     {
         var obj = TryParseJObject(currentConfiguration);
-        var rows = obj["rows"] as JArray ?? new JArray();
+        var rows = obj?["rows"] as JArray ?? new JArray();
         var stringBuilder = new StringBuilder();
         int y = 0;
         int j = 0;
@@ -211,7 +211,7 @@ public partial class ConstructorController : Controller {
         }
 
         var created = stringBuilder.ToString();
-        return created.Remove(created.Length - 1);
+        return created.Length > 0 ? created.Remove(created.Length - 1) : created;
     }
     #endregion ChangeSpreadSheetTable
     #region Helpers
