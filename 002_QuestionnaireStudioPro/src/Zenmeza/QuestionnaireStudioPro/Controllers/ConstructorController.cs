@@ -251,7 +251,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     return $"{localizer["is_greater_or_equal"]} ";
 
                 case "equ_lt":
-                    return $"{localizer["is_more_or_equal"]} ";
+                    return $"{localizer["is_less_or_equal"]} ";
 
                 default:
                     return string.Empty;
