@@ -83,8 +83,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             catch (Exception ex)
             {
                 Serilog.Log.Error(ex, ex.Message);
-                // Errors are logged and an empty response is returned with no error view.
-                return new EmptyResult();
+                // Errors are logged and the error page is returned with a 500 status.
+                Response.StatusCode = 500;
+                return View("ErrorPage");
             }
 
         }
