@@ -400,6 +400,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 {
                     _context.RespondedRandomOrderQuestions.Remove(randomQuestionsList);
                 }
+                _context.SaveChanges();
 
 
                 StiCacheCleaner.Clean(null);
