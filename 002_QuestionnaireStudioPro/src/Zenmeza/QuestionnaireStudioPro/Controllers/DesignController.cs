@@ -167,6 +167,16 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
 				var folder = _context.Folders.FirstOrDefault(f => f.Id == report.FolderId);
 
+				var userId = UserId;
+				if (!_context.QuestionnaireAuthors.Any(qa => qa.QuestionnaireId == folder.QuestionnaireId &&
+					qa.UserId == userId.ToString() && (qa.AccessLevel == QuestionnaireAccessLevel.Author || qa.AccessLevel == QuestionnaireAccessLevel.Full || qa.AccessLevel == QuestionnaireAccessLevel.Analytic))
+						&& report.UserId != userId && !User.IsInRole("SysAdmins"))
+				{
+					var accessRights = AccessRightsController.GetGrouppedAccessRights(_context.AccessRights, report.Id, userId);
+					if (accessRights is null || accessRights.CanUpdate is false)
+						return StatusCode(403);
+				}
+
 				// Получаем номер версии
 				Guid? versionId = null;
 				if (Guid.TryParse(Request.Query["vId"], out guid))
@@ -367,6 +377,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 			}
 		}
 
+		[Authorize("Admins")]
 		public async Task<IActionResult> SaveReportTemplate()
 		{
 			try
