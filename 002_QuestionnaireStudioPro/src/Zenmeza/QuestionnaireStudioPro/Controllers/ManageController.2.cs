@@ -98,6 +98,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     if (user.RegistrationType == global::QuestionnaireStudioPro.Helpers.Constants.RegistrationTypes.ActiveDirectory)
                     {
                         ModelState.TryAddModelError("changepassworderror", stringLocalizer["ad_acc_cant_change_password"]);
+                        appSettingsService.SetApplicationSettings(this);
+                        return View(model);
                     }
 
                     var passwordValidator = new PasswordValidator<ApplicationUser>();
