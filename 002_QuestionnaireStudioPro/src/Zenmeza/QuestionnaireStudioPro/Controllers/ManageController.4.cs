@@ -9,6 +9,7 @@ using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Mvc.Rendering;
 using Microsoft.EntityFrameworkCore;
+using Zenmeza.QuestionnaireStudioPro.Filters;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Zenmeza.QuestionnaireStudioPro.Models.ManageViewModels;
 using Serilog;
@@ -169,6 +170,9 @@ public partial class ManageController : Controller
         }
     }
 
+    [HttpPost]
+    [SecuredOperation(Privilege = "$MANAGE_$QUESTIONNAIRE")]
+    [ValidateAntiForgeryToken]
     public async Task<IActionResult> ManageLockUser(string UserId)
     {
         try
