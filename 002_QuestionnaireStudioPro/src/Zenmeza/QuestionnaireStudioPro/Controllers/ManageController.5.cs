@@ -27,13 +27,16 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         {
             try
             {
-                var user = await GetCurrentUserAsync();
+                var user = !string.IsNullOrEmpty(userId) && User.IsInRole("SuperAdmin")
+                    ? await userManager.FindByIdAsync(userId)
+                    : await GetCurrentUserAsync();
                 if (user != null)
                 {
                     var changePhoneNumberResult = await userManager.SetPhoneNumberAsync(user, null);
                     if (changePhoneNumberResult.Succeeded)
                     {
-                        await signInManager.SignInAsync(user, isPersistent: false);
+                        if (user.Id == userManager.GetUserId(User))
+                            await signInManager.SignInAsync(user, isPersistent: false);
                         return RedirectToAction(nameof(Index), new { Message = ManageMessageId.RemovePhoneSuccess});
                     }
                 }
@@ -57,7 +60,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             {
                 ViewData["ViewMode"] = viewMode;
                 ApplicationUser user = _context.Users.FirstOrDefault(x => x.Id == userId);
-                if (user == null || string.IsNullOrEmpty(model.Id))
+                if (user == null || string.IsNullOrEmpty(model.Id) ||
+                    (user.Id != userManager.GetUserId(User) && !User.IsInRole("SuperAdmin")))
                 {
                     user = await GetCurrentUserAsync();
                     model.Id = user.Id;
@@ -88,6 +92,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     user.SecondName = model.SecondName;
                     user.LastName = model.LastName;
                     user.UserName = model.Login;
+                    await userManager.UpdateNormalizedUserNameAsync(user);
                     user.Email = model.Email;
                     user.NormalizedEmail = model.Email.ToUpper();
                     var result = _context.Users.Update(user);
@@ -154,6 +159,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
         // Разблокировать пользователя
         [HttpPost]
+        [ValidateAntiForgeryToken]
+        [SecuredOperation(Privilege = "$MANAGE_$QUESTIONNAIRE")]
         public async Task<IActionResult> UnlockUser(string userId)
         {
             try
