@@ -111,7 +111,12 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         {
             try
             {
-                var questionnaire = _context.Questionnaires.FirstOrDefault(x => x.Id == id);
+                if (!IsAuthor(User.Identity.Name, id))
+                {
+                    Response.StatusCode = 403;
+                    return Json(new { Success = false, ResultMessage = "" });
+                }
+                var questionnaire = _context.Questionnaires.AsNoTracking().FirstOrDefault(x => x.Id == id);
                 int statusCode = 200;
                 if (questionnaire != null)
                 {
@@ -424,8 +429,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         string script = System.IO.File.ReadAllText(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Infrastructure", "DVScripts", "SQLServerDropView.sql"));
                         await _context.Database.ExecuteSqlRawAsync(script);
                         var viewsCreator = new QuestionnaireTableViewsHelper.TableViewsCreator();
-                        var sqlScript = viewsCreator.GetCreateSQL(questionnaire.Id.ToString()) + "\n" + "GO" + "\n" + new QuestionnaireTableViewsHelper.TableViewsRefresher().GetRefreshScript(questionnaire.Id.ToString());
+                        var sqlScript = viewsCreator.GetCreateSQL(questionnaire.Id.ToString());
                         await _context.Database.ExecuteSqlRawAsync(sqlScript);
+                        await _context.Database.ExecuteSqlRawAsync(new QuestionnaireTableViewsHelper.TableViewsRefresher().GetRefreshScript(questionnaire.Id.ToString()));
                         var jobId = _jobsManager.GetQuestionnaireJob(questionnaire.Id);
                         await _jobsManager.DeactivateAsync(jobId);
                     }
