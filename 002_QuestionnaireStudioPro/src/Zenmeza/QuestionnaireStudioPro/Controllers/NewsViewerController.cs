@@ -42,6 +42,15 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             }
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                _context?.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         private int GetSetting()
         {
             try
@@ -287,11 +296,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 // add to the counter, and unpublished items are rejected before counting.
                 newsItem.ViewsCount += 1;
 
-                // The item was loaded with AsNoTracking, so it must be attached with Update before
-                // SaveChanges will write the new count; this writes every column of the entity,
-                // not just ViewsCount.
-                _context.News.Update(newsItem);
-                _context.SaveChanges();
+                // The counter is raised by one in the database itself, so concurrent visits all
+                // count and no other column or related row is written.
+                _context.News.Where(a => a.Id == id).ExecuteUpdate(s => s.SetProperty(a => a.ViewsCount, a => a.ViewsCount + 1));
 
                 _appSettings.SetApplicationSettings(this);
                 return View(newsItem);
