@@ -109,7 +109,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         .Select(ra => new QuestionnaireRoleAssigment
                         {
                             Id = ra.Id,
-                            ApplicationRoleName = ra.ApplicationRole.Name!
+                            ApplicationRoleName = ra.ApplicationRole.Name!,
+                            Action = ra.Action
                         })
                         .ToList();
 
