@@ -307,9 +307,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                     foreach (var row in questionAnswerOptions)
                                     {
                                         // A row is correct when the raw answer contains
-                                        // "rowId_PublicBId". The report lookup dict[row.Id] throws
-                                        // if the respondent left that row unanswered, which loses
-                                        // the entries for this field.
+                                        // "rowId_PublicBId". The report lookup gives null when
+                                        // the respondent left that row unanswered.
                                         if (answerValue.Contains(row.Id + "_" + row.PublicBId))
                                         {
                                             resultWeightSum += row.Weight;
@@ -318,7 +317,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                                 {
                                                     questionId = arrKey[0],
                                                     tableAnswerOptionId = row.Id,
-                                                    tableAnswerValue = dict[row.Id.ToString()],
+                                                    tableAnswerValue = dict.GetValueOrDefault(row.Id.ToString()),
                                                     message = row.Message,
                                                     isTrue = true,
                                                     type = arrKey[1]
@@ -330,7 +329,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                             {
                                                 questionId = arrKey[0],
                                                 tableAnswerOptionId = row.Id,
-                                                tableAnswerValue = dict[row.Id.ToString()],
+                                                tableAnswerValue = dict.GetValueOrDefault(row.Id.ToString()),
                                                 message = row.TableWrongMessage,
                                                 isTrue = false,
                                                 type = arrKey[1]
