@@ -183,7 +183,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                 var answers = respondentRecord.RespondentExtendedAnswers;
 
-                await this._context.Database.ExecuteSqlInterpolatedAsync($"DELETE FROM \"RespondentExtendedAnswerFiles\" WHERE \"RespondentExtendedAnswerId\" = {respondentRecord.Id}");
+                foreach (var answer in answers)
+                {
+                    await this._context.Database.ExecuteSqlInterpolatedAsync($"DELETE FROM \"RespondentExtendedAnswerFiles\" WHERE \"RespondentExtendedAnswerId\" = {answer.Id}");
+                }
 
                 foreach (var answer in answers)
                 {
