@@ -47,7 +47,7 @@ public partial class PassingController : Controller
 			if (questionnaireRestrictionsSettings != null)
 				questionnaire.QuestionnaireRestrictionsSettings = questionnaireRestrictionsSettings;
 			else
-				_context.QuestionnaireRestrictionsSettings.FirstOrDefault(q => q.Id == questionnaire.Id);
+				questionnaireRestrictionsSettings = _context.QuestionnaireRestrictionsSettings.FirstOrDefault(q => q.Id == questionnaire.Id);
 
 			if (questionnaire.Status != (int)QuestionnaireStatus.Published && questionnaire.Status != (int)QuestionnaireStatus.Scheduled)
 				return RedirectToAction("Close", new { id });
@@ -108,7 +108,7 @@ public partial class PassingController : Controller
 					respondentId = 0;
 				}
 			}
-			else
+			if (respondent == null || respondentId == 0)
 			{
 				DateTime timeoutAt = DateTime.MinValue;
 				if (questionnaire.Type == QUESTIONNAIREENUMTYPE.INTERVIEW)
