@@ -108,7 +108,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         if (key.Length == 4 && key[3] == "banner")
                         {
                             RespondentAnswers bannerSelectAnswer = _context.RespondentAnswers
-                                .FirstOrDefault(pr => pr.Id.ToString() == key[2]);
+                                .FirstOrDefault(pr => pr.Id.ToString() == key[2] && pr.RespondentId == respondent.Id);
 
                             if (key[1] == "FileUpload")
                             {
@@ -243,11 +243,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                         var currentSpreadsheet = spreadsheets[int.Parse(cellRow.Replace("spreadsheetSheet-", ""))] as JObject;
                                         var rows = currentSpreadsheet["data"]?.Children<JObject>();
                                         var currentSpreadsheetRow = rows.HasValue ? rows.Value.FirstOrDefault(r => (int)r["index"] == row) : null;
-                                        var cellProperties = currentSpreadsheetRow["cells"]?.Children<JObject>();
+                                        var cellProperties = currentSpreadsheetRow?["cells"]?.Children<JObject>();
                                         var currentSpreadsheetCell = cellProperties.HasValue ? cellProperties.Value.FirstOrDefault(r => (int)r["columnIndex"] == col) : null;
 
-                                        string cellValue = currentSpreadsheetCell["value"] != null ? currentSpreadsheetCell["value"].ToString() : "";
-                                        string cellComment = currentSpreadsheetCell["comment"] != null ? currentSpreadsheetCell["comment"].ToString() : "";
+                                        string cellValue = currentSpreadsheetCell?["value"] != null ? currentSpreadsheetCell["value"].ToString() : "";
+                                        string cellComment = currentSpreadsheetCell?["comment"] != null ? currentSpreadsheetCell["comment"].ToString() : "";
 
                                         var spreadsheetAnswer = new RespondentSpreadsheetAnswer
                                         {
@@ -260,6 +260,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                                         spreadsheetAnswers.Add(spreadsheetAnswer);
                                     }
+                                    var spreadsheetQuestionId = Guid.Parse(key[0]);
+                                    var previousSpreadsheetAnswers = await _context.RespondentSpreadsheetAnswers
+                                        .Where(pr => pr.QuestionId == spreadsheetQuestionId && pr.RespondentId == respondent.Id)
+                                        .ToListAsync();
+                                    _context.RespondentSpreadsheetAnswers.RemoveRange(previousSpreadsheetAnswers);
                                     await _context.RespondentSpreadsheetAnswers.AddRangeAsync(spreadsheetAnswers);
                                     await _context.SaveChangesAsync();
 
@@ -382,7 +387,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         var respondentId = int.Parse(respondentIdText);
 
                         var respondentQuestion = await _context.RespondentAnswers
-                                .FirstOrDefaultAsync(pr => pr.Id.ToString() == answerRecordId);
+                                .FirstOrDefaultAsync(pr => pr.Id.ToString() == answerRecordId && pr.RespondentId == respondentId);
 
                         if (respondentQuestion == null)
                         {
