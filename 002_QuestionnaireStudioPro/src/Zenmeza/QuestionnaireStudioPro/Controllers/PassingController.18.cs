@@ -43,6 +43,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
 
             List<object> message = new List<object>();
+            double requestTotalPoints = 0;
 
 
             var isVerification = bool.Parse(Request.Form[PQKeys.IsVerification]);
@@ -66,8 +67,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                     if (arr.Length == 4 && arr[3]==PQKeys.QuestionResetAnswer) 
                     {
-                        var answers = _context.RespondentAnswers.FirstOrDefault(x => x.Id.ToString() == arr[2]);
-                        _context.RespondentAnswers.Remove(answers);
+                        var answers = _context.RespondentAnswers.FirstOrDefault(x => x.Id.ToString() == arr[2] && x.RespondentId == model.Id);
+                        if (answers != null)
+                        {
+                            _context.RespondentAnswers.Remove(answers);
+                        }
                         continue;
                     }
 
@@ -190,7 +194,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     RespondentID = int.Parse(Request.Form[PQKeys.RespondentId]);
 
 
-                    var answer = await _context.RespondentAnswers.FirstOrDefaultAsync(x => x.Id.ToString() == RespondentId);
+                    var answer = await _context.RespondentAnswers.FirstOrDefaultAsync(x => x.Id.ToString() == RespondentId && x.RespondentId == RespondentID);
                     if (answer == null)
                     {
                         answer = await _context.RespondentAnswers.FirstOrDefaultAsync(x => x.QuestionId == QuestionId && x.RespondentId == RespondentID);
@@ -218,7 +222,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                         await respondentAnswersDataManager.Create(model5);
                     }
-                    model.TotalPoints = TotalPoint;
+                    requestTotalPoints = requestTotalPoints + TotalPoint;
+                    model.TotalPoints = requestTotalPoints;
                     await respondentsDataManager.UpdateAsync(model);
                 }
                 catch (Exception e)
