@@ -168,7 +168,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 var isAllowByRole = false;
 
                 var roles = _context.QuestionnaireAccessRoles.Include(x => x.IdentityRole).Where(y => y.QuestionnaireId == questionnaire.Id).ToList();
-                var anonymous = _context.QuestionnaireAccessRoles.Include(x => x.IdentityRole).FirstOrDefault(r => r.IdentityRole.Name == ResourceStrings.bcoh(191_356) || r.IdentityRole.Name == ResourceStrings.bcoh(136_301));
+                var anonymous = roles.FirstOrDefault(r => r.IdentityRole.Name == ResourceStrings.bcoh(191_356) || r.IdentityRole.Name == ResourceStrings.bcoh(136_301));
 
                 // Access is open when the survey lists no roles, or when the anonymous access-role
                 // entry found above is among its roles. Otherwise a signed-in user must belong to
