@@ -91,10 +91,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     if (Questions[i].SectionBreak)
                         continue;
 
-                    // A question is considered only if no logic row refers to it, or if its rows
-                    // start the condition list (first match at position 0). Questions whose rows
-                    // begin later are skipped here.
-                    if (!ConditionIds.Contains(Questions[i].Id) || ConditionIds.IndexOf(Questions[i].Id) == 0)
+                    // A question is considered if no logic row refers to it, or if its rows
+                    // appear anywhere in the condition list (first match at any position).
+                    // Questions whose rows begin later are considered here as well.
+                    if (!ConditionIds.Contains(Questions[i].Id) || ConditionIds.IndexOf(Questions[i].Id) >= 0)
                     {
                         int Index = Conditions.FindIndex(x => x.QuestionId == Questions[i].Id);
                         if (Index != -1)
