@@ -274,14 +274,16 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 var query = _context
                     .Questions
                     .Where(m => m.QuestionnaireId.ToString() == questionnaireId)
-                    .OrderBy(m =>
-                        presentation.RandomOrderOfQuestions == 2 ?
-                        random.Next() :
-                        m.OrderId);
+                    .OrderBy(m => m.OrderId);
 
                 var questionsInPage = await query
                     .Select(x => x.Id)
                     .ToArrayAsync();
+
+                if (presentation.RandomOrderOfQuestions == 2)
+                {
+                    questionsInPage = questionsInPage.OrderBy(x => random.Next()).ToArray();
+                }
 
                 return new ObjectResult(questionsInPage);
             }
