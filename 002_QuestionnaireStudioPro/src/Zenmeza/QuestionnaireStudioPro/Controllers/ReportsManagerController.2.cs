@@ -40,12 +40,13 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         Select = "AND (";
                         for (int i = 0; i < questions.Count; i++)
                         {
-                            Select = Select + "(RespondentAnswer.selected = 1 AND RespondentAnswer.QuestionId = '" + EscapeSqlLiteral(questions[i]) + "' AND RespondentAnswer.AnswerId = '" + EscapeSqlLiteral(answers[i]) + "')";
+                            Select = Select + "(RespondentAnswer.RespondentId IN (SELECT ra.RespondentId FROM RespondentAnswer ra WHERE ra.selected = 1 AND ra.QuestionId = '" + EscapeSqlLiteral(questions[i]) + "' AND ra.AnswerId = '" + EscapeSqlLiteral(answers[i]) + "'))";
                             if (i < questions.Count - 1)
                             {
                                 Select += " AND ";
                             }
                         }
+                        Select += ")";
                     }
                 }
 
@@ -53,7 +54,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 collection = EFHelper.CollectionFromSql<Respondent>(_context, @"Select DISTINCT Respondent.* from RespondentAnswer
                                                                                 left join Respondent on RespondentAnswer.RespondentId = Respondent.Id
                                                                                 left join Question on RespondentAnswer.QuestionId = Question.Id
-                                                                                WHERE Question.QuestionnaireId = '" + qId + "' " + Select + ")").ToList();
+                                                                                WHERE Question.QuestionnaireId = '" + qId + "' " + Select).ToList();
 
                 List<Respondent> filterCollection = Filtering.GetFilteredItems(collection, this.Request.Query).ToList();
 
@@ -62,7 +63,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     string[] s = starts.Split('.');
                     string[] e = ends.Split('.');
                     DateTime start = new DateTime(Convert.ToInt32(s[2]), Convert.ToInt32(s[1]), Convert.ToInt32(s[0]));
-                    DateTime end = new DateTime(Convert.ToInt32(e[2]), Convert.ToInt32(e[1]), Convert.ToInt32(e[0]));
+                    DateTime end = new DateTime(Convert.ToInt32(e[2]), Convert.ToInt32(e[1]), Convert.ToInt32(e[0])).AddDays(1).AddTicks(-1);
 
                     var filtered_collection = filterCollection.Where(a => Convert.ToDateTime(a.StartDate) >= start).Where(a => Convert.ToDateTime(a.StartDate) <= end).ToList();
 
@@ -247,13 +248,13 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 string Select = "";
                 if (questions.Count > 0)
                 {
-                    if (questions[0] != "null" && questions[0] != null && questions[0] != "undefined")
+                    if (questions[0] != "null" && questions[0] != null && questions[0] != "undefined" && questions[0] != string.Empty)
                     {
                         Select = "AND (";
                         for (int i = 0; i < questions.Count; i++)
                         {
                             
-                            Select = Select + "(RespondentAnswer.selected = 1 AND RespondentAnswer.QuestionId = '" + questions[i] + "' AND RespondentAnswer.AnswerId = '" + answers[i] + "')";
+                            Select = Select + "(RespondentAnswer.RespondentId IN (SELECT ra.RespondentId FROM RespondentAnswer ra WHERE ra.selected = 1 AND ra.QuestionId = '" + EscapeSqlLiteral(questions[i]) + "' AND ra.AnswerId = '" + EscapeSqlLiteral(answers[i]) + "'))";
                             if (i < questions.Count - 1)
                             {
                                 Select += " AND ";
@@ -267,12 +268,15 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 collection = EFHelper.CollectionFromSql<RespondentAnswers>(_context, @"Select RespondentAnswer.* from RespondentAnswer
                                                                                 left join Respondent on RespondentAnswer.RespondentId = Respondent.Id
                                                                                 left join Question on RespondentAnswer.QuestionId = Question.Id
-                                                                                WHERE Question.QuestionnaireId = '" + qId + "' ").ToList();
+                                                                                WHERE Question.QuestionnaireId = '" + qId + "' " + Select + (Select.Length > 0 ? ")" : "")).ToList();
 
-                string[] st = start.Split('.');
-                string[] en = end.Split('.');
-                s = new DateTime(Convert.ToInt32(st[2]), Convert.ToInt32(st[1]), Convert.ToInt32(st[0]));
-                e = new DateTime(Convert.ToInt32(en[2]), Convert.ToInt32(en[1]), Convert.ToInt32(en[0]));
+                if (!string.IsNullOrEmpty(start) && !string.IsNullOrEmpty(end))
+                {
+                    string[] st = start.Split('.');
+                    string[] en = end.Split('.');
+                    s = new DateTime(Convert.ToInt32(st[2]), Convert.ToInt32(st[1]), Convert.ToInt32(st[0]));
+                    e = new DateTime(Convert.ToInt32(en[2]), Convert.ToInt32(en[1]), Convert.ToInt32(en[0]));
+                }
 
                 List<RespondentAnswers> filtered_collection = new List<RespondentAnswers>();
                 if (s == DateTime.MinValue && e == DateTime.MinValue)
