@@ -54,7 +54,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                             " WHERE QuestionId = '" + questionId + "'" +
                             " UNION SELECT '1' As [Order], Id, '' As QuestionId, Text as Text from QuestionOptions" +
                             " WHERE QuestionId = '" + questionId + "'" +
-                            "ORDER BY '0'";
+                            " ORDER BY [Order]";
                 }
                 else if (questionType == "QuestionnaireStudioPro.Models.QuestionTypes.CheckBoxQuestionType")
                 {
@@ -181,8 +181,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     {
                         // Matching ignores case and surrounding spaces, and every option whose
                         // text matches adds its weight, so duplicate texts add up; a null
-                        // AnswerValue throws on Trim.
-                        if (tmpOption.Text != null && tmpAnswerValue.Trim().ToLower() == tmpOption.Text.Trim().ToLower())
+                        // AnswerValue scores 0.
+                        if (tmpOption.Text != null && tmpAnswerValue != null && tmpAnswerValue.Trim().ToLower() == tmpOption.Text.Trim().ToLower())
                             responses += tmpOption.Weight;
                     }
                     break;
@@ -201,7 +201,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         // Containment on the raw AnswerId string: each option whose Id text
                         // appears anywhere in it adds its Weight, so two ticked options of weight
                         // 1 and 2 give 3.
-                        if (tmpAnswerId.Contains(tmpOption.Id.ToString()))
+                        if (tmpAnswerId != null && tmpAnswerId.Contains(tmpOption.Id.ToString()))
                             responses += tmpOption.Weight;
                     }
                     break;
