@@ -34,6 +34,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 // sums or searches them.
                 var question = _context.Questions
                     .Include(x => x.AnswerOptions)
+                    .Include(x => x.RespondentAnswers)
                     .FirstOrDefault(x => x.Id == qId);
 
                 int weight = 0;
