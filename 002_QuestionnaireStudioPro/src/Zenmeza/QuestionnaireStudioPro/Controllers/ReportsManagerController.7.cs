@@ -76,7 +76,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         respondentId = 0;
                     }
                 }
-                var relatedquestion = _context.QuestionnaireAuthors.Where(p => p.QuestionnaireId == questionnaire.Id && p.UserId == user.Id.ToString()).Select(p => p.AccessLevel).ToArray();
+                var currentUserId = user?.Id.ToString();
+                var relatedquestion = _context.QuestionnaireAuthors.Where(p => currentUserId != null && p.QuestionnaireId == questionnaire.Id && p.UserId == currentUserId).Select(p => p.AccessLevel).ToArray();
                 string accessLevelList = "";
                 // Access levels are joined with no separator, so levels 1 and 3 give "13".
                 foreach (var item in relatedquestion)
