@@ -49,11 +49,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                     if (!string.IsNullOrEmpty(sortName))
                     {
-                        PropertyInfo prop = new RespondentGridViewModel().GetType().GetProperty(sortName);
+                        PropertyInfo prop = typeof(Respondent).GetProperty(sortName);
                         if (prop != null)
                         {
                             // The sort key is read by reflection from a property name in the
-                            // query. If RespondentGridViewModel has no property with that name,
+                            // query. If Respondent has no property with that name,
                             // the order is left unchanged. Any direction other than "asc" sorts
                             // descending.
                             items = sortDirection == "asc" ? items.OrderBy(p => prop.GetGetMethod().Invoke(p, null)).ToList() : items.OrderByDescending(p => prop.GetGetMethod().Invoke(p, null)).ToList();
@@ -141,7 +141,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                         if (!string.IsNullOrEmpty(sortName1))
                         {
-                            PropertyInfo prop = new RespondentGridViewModel().GetType().GetProperty(sortName1);
+                            PropertyInfo prop = typeof(Respondent).GetProperty(sortName1);
                             if (prop != null)
                             {
                                 respInTime = sortDirection1 == "asc" ? respInTime.OrderBy(p => prop.GetGetMethod().Invoke(p, null)).ToList() : respInTime.OrderByDescending(p => prop.GetGetMethod().Invoke(p, null)).ToList();
@@ -170,7 +170,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                     if (!string.IsNullOrEmpty(sortName1))
                     {
-                        PropertyInfo prop = new RespondentGridViewModel().GetType().GetProperty(sortName1);
+                        PropertyInfo prop = typeof(Respondent).GetProperty(sortName1);
                         if (prop != null)
                         {
                             respondents = sortDirection1 == "asc" ? respondents.OrderBy(p => prop.GetGetMethod().Invoke(p, null)).ToList() : respondents.OrderByDescending(p => prop.GetGetMethod().Invoke(p, null)).ToList();
