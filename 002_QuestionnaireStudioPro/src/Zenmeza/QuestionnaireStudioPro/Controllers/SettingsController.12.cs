@@ -70,7 +70,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             {
                 Response.StatusCode = 500;
                 Log.Error(ex, ex.Message);
-                return new ObjectResult(ex);
+                return new EmptyResult();
             }
         }
 
