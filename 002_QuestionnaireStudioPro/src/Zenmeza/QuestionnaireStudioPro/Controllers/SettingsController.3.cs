@@ -73,13 +73,13 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 var qn = _context.Questionnaires.FirstOrDefault(t => t.Id == qID);
 
                 urls.Add("publicview", $"{this.Request.Scheme}://{this.Request.Host.Value}/response/renderquestion/{qn.Id.ToString()}");
-                urls.Add("historyview", $"position_8 <cc>{this.Request.Scheme}://{this.Request.Host.Value}/response/renderquestion/{qn.Id.ToString()}?responseId={qn.Title}&hd=y\">" + $"{this.Request.Scheme}://{this.Request.Host.Value}/response/renderquestion/{qn.Id.ToString()}?responseId={qn.Title}&hd=y</a> ");
-                urls.Add("adminview", $"position_8 <div class=\"input-group input-group-fscustom\">{this.Request.Scheme}://{this.Request.Host.Value}/response/renderquestion/{qn.Id.ToString()}/0/{qn.Title}</a></div>");
+                urls.Add("historyview", $"position_8 <cc>{this.Request.Scheme}://{this.Request.Host.Value}/response/renderquestion/{qn.Id.ToString()}?responseId={System.Net.WebUtility.HtmlEncode(qn.Title)}&hd=y\">" + $"{this.Request.Scheme}://{this.Request.Host.Value}/response/renderquestion/{qn.Id.ToString()}?responseId={System.Net.WebUtility.HtmlEncode(qn.Title)}&hd=y</a> ");
+                urls.Add("adminview", $"position_8 <div class=\"input-group input-group-fscustom\">{this.Request.Scheme}://{this.Request.Host.Value}/response/renderquestion/{qn.Id.ToString()}/0/{System.Net.WebUtility.HtmlEncode(qn.Title)}</a></div>");
                 urls.Add("editquestionnaire", $"{this.Request.Scheme}://{this.Request.Host.Value}/response/renderquestion/{qn.Id.ToString()}");
                 urls.Add("emptyemail", $"{qn.LogoFileName}");
                 urls.Add("emptyemaillink", $"{this.Request.Scheme}://{this.Request.Host.Value}/response/renderquestion/{qn.Id.ToString()}");
-                urls.Add("editheader", $"position_8 <div class=\"input-group\">{qn.Title}</div>");
-                urls.Add("editdescription", $"position_8 <div class=\"input-group\">{qn.Description}</div>");
+                urls.Add("editheader", $"position_8 <div class=\"input-group\">{System.Net.WebUtility.HtmlEncode(qn.Title)}</div>");
+                urls.Add("editdescription", $"position_8 <div class=\"input-group\">{System.Net.WebUtility.HtmlEncode(qn.Description)}</div>");
             }
             catch (Exception ex)
             {
@@ -104,10 +104,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                     DateTime parsedDate;
 
-                    DateTime.TryParseExact(dateJson.publishDate.ToString(), "dd.MM.yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out parsedDate);
+                    bool dateParsed = DateTime.TryParseExact(dateJson.publishDate.ToString(), "dd.MM.yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out parsedDate);
 
                     questionnaire.Status = dateJson.status;
-                    questionnaire.PublishedDate = parsedDate;
+                    if (dateParsed)
+                        questionnaire.PublishedDate = parsedDate;
                     questionnaire.LimitationViewing = dateJson.limitationViewing;
                     questionnaire.LimitationCount = dateJson.limitationCount;
                     questionnaire.RefreshType = dateJson.refreshType;
@@ -131,7 +132,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     {
                         Id = questionnaire.Id,
                         Status = questionnaire.Status,
-                        PublishedDate = questionnaire.PublishedDate.HasValue ? questionnaire.PublishedDate.Value.ToString("dd.MM.yyyy hh:mm:ss") : "",
+                        PublishedDate = questionnaire.PublishedDate.HasValue ? questionnaire.PublishedDate.Value.ToString("dd.MM.yyyy HH:mm:ss") : "",
                         LimitationViewing = questionnaire.LimitationViewing,
                         LimitationCount = questionnaire.LimitationCount,
                         RefreshType = questionnaire.RefreshType,
@@ -190,8 +191,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                     if (!string.IsNullOrEmpty(Request.Form["roleIds"]))
                     {
-                        foreach (var id in ids)
+                        foreach (var id in ids.Distinct())
                         {
+                            var selectedRole = _context.Roles.AsEnumerable().FirstOrDefault(r => r.Id.ToString() == id);
+                            if (selectedRole == null || _context.QuestionnaireAccessRoles.Any(a => a.QuestionnaireId == qId && a.IdentityRoleId == selectedRole.Id))
+                                continue;
                             QuestionnaireAccessRoles access = new QuestionnaireAccessRoles()
                             {
                                 AllAccess = false,
@@ -199,7 +203,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                 CanEdit = false,
                                 CanExport = false,
                                 CanViewAnswer = false,
-                                IdentityRoleId = _context.Roles.FirstOrDefault(r => r.Name == "Generic_Respondents").Id,
+                                IdentityRoleId = selectedRole.Id,
                             };
                             _context.QuestionnaireAccessRoles.Add(access);
                         }
@@ -218,9 +222,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         _context.QuestionnaireAccessRoles.Add(refreshAccess);
                     }
 
-                    if (_context.Roles.FirstOrDefault(t => t.Name == "Questionnaire_{QID}_(Respondents)") != null)
+                    if (_context.Roles.FirstOrDefault(t => t.Name == $"Questionnaire_{qId}_(Respondents)") != null)
                     {
-                        var roleid = _context.Roles.FirstOrDefault(t => t.Name == "Questionnaire_{QID}_(Respondents)").Id;
+                        var roleid = _context.Roles.FirstOrDefault(t => t.Name == $"Questionnaire_{qId}_(Respondents)").Id;
                         var access = await _context.QuestionnaireAccessRoles.FirstOrDefaultAsync(x => x.QuestionnaireId == qId && x.IdentityRoleId == roleid);
                         if (access != null)
                             _context.QuestionnaireAccessRoles.Remove(access);
@@ -254,6 +258,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         }
 
         [HttpPost]
+        [ValidateAntiForgeryToken]
         public async Task<IActionResult> ChangeStatus(string questionnaireId, string status, [FromServices] QuestionnaireProvider questionnaireProvider, [FromServices] QuestionnaireValidator questionnaireValidator)
         {
             try
