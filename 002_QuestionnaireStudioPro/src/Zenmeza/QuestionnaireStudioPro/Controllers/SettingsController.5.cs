@@ -155,6 +155,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         for (int i = 1; i <= maxPageInQuestion; i++)
                         {
                             var OrdersAndPageIds = QuestionsList.Where(x => x.PageId == i);
+                            if (!OrdersAndPageIds.Any())
+                            {
+                                continue;
+                            }
                             var FirstQuestionOrder = OrdersAndPageIds.FirstOrDefault().OrderId;
                             var LastQuestionOrder = OrdersAndPageIds.LastOrDefault().OrderId;
                             // value4 false marks ranges derived from the questions, while saved
