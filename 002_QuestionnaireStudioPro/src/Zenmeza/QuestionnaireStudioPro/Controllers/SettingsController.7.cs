@@ -45,7 +45,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
 
         [HttpPost]
-        [AllowAnonymous]
+        [Authorize]
         [Tags("AllowAnonymous")]
         public QuestionnaireRoleAssigment CreateQuestionnaireRoleAssigment(QuestionnaireRoleAssigment assigment)
         {
@@ -57,7 +57,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         }
 
         [HttpPost]
-        [AllowAnonymous]
+        [Authorize]
         [Tags("AllowAnonymous")]
         public QuestionnaireRoleAssigment UpdateQuestionnaireRoleAssigment(QuestionnaireRoleAssigment assigment)
         {
@@ -76,7 +76,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
 
         [HttpPost]
-        [AllowAnonymous]
+        [Authorize]
         [Tags("AllowAnonymous")]
         public QuestionnaireRoleAssigment DeleteQuestionnaireRoleAssigment(QuestionnaireRoleAssigment assigment)
         {
