@@ -21,7 +21,13 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                     foreach (var role in rolesArr)
                     {
-                        var currentRole = _context.Roles.FirstOrDefault(x=>x.Name == role);
+                        var roleName = role.Trim();
+                        var currentRole = _context.Roles.FirstOrDefault(x=>x.Name == roleName);
+
+                        if (currentRole == null)
+                        {
+                            continue;
+                        }
 
                         var existingQuestionnaireAccessRole = _context.QuestionnaireAccessRoles.FirstOrDefault(x=> x.IdentityRoleId == currentRole.Id && x.QuestionnaireId == questionnaire.Id);
 
