@@ -94,7 +94,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     }
                 }
                 var currentFolder = _context.Folders.FirstOrDefault(m => m.Id == report.FolderId);
-                var isAuthor = await _context.QuestionnaireAuthors.AnyAsync(m => m.QuestionnaireId == currentFolder.QuestionnaireId && m.UserId == userid.ToString() && m.AccessLevel == 0 || (int)m.AccessLevel == 1);
+                var isAuthor = await _context.QuestionnaireAuthors.AnyAsync(m => m.QuestionnaireId == currentFolder.QuestionnaireId && m.UserId == userid.ToString() && (m.AccessLevel == 0 || (int)m.AccessLevel == 1));
                 var canEdit = isAuthor || report.UserId == UserId;
                 ViewData["REPORT_EDIT_KEY"] = canEdit;
                 if (!canEdit && !User.IsInRole("ADMIN_ROLE"))
@@ -310,6 +310,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
         #region Adapter
         [HttpPost]
+        [Authorize]
         [Route("/view/adapter")]
         public Result Adapter()
         {
