@@ -22,11 +22,11 @@ public class AccessControlOriginAttribute : ActionFilterAttribute
     {
         HttpContext httpContext = context.HttpContext;
         string enableDomains = _brileraIntegration.GetEnabledDomains();
-        // The Referer header, not Origin, is matched, and the full Referer value is echoed back.
+        // The Referer header, not Origin, is matched, and its scheme, host and port are echoed back.
         string? currentHost = httpContext.Request.Headers.Referer.FirstOrDefault();
         if (!string.IsNullOrEmpty(enableDomains) && !string.IsNullOrEmpty(currentHost) && IsEnabledOrigin(enableDomains, currentHost))
         {
-            httpContext.Response.Headers.Add("Access-Control-Allow-Origin", currentHost);
+            httpContext.Response.Headers.Add("Access-Control-Allow-Origin", new Uri(currentHost).GetLeftPart(UriPartial.Authority));
         }
     }
 
