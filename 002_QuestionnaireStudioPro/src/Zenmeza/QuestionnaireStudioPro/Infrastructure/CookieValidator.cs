@@ -1,4 +1,5 @@
 using Zenmeza.QuestionnaireStudioPro.Models;
+using Microsoft.AspNetCore.Authentication;
 using Microsoft.AspNetCore.Authentication.Cookies;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Identity;
@@ -51,6 +52,13 @@ public class CookieValidator
                     IUserClaimsPrincipalFactory<ApplicationUser> claimsFactory = services.GetRequiredService<IUserClaimsPrincipalFactory<ApplicationUser>>();
 
                     ApplicationUser user = await manager.GetUserAsync(principal);
+
+                    if (user == null)
+                    {
+                        context.RejectPrincipal();
+                        await context.HttpContext.SignOutAsync(context.Scheme.Name);
+                        return;
+                    }
 
                     // Rebuilding from the stored user picks up role and claim changes made since
                     // sign-in; ShouldRenew then reissues the auth cookie.
