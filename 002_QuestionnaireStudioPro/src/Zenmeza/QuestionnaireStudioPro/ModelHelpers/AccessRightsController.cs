@@ -119,7 +119,9 @@ ORDER BY
 		{
             // At most one right is removed here, the first by Position for this object and user.
             var data = GetAccessRights(dbSet, objectId, userId);
-            dbSet.Remove(data.FirstOrDefault(x => x.ObjectId == objectId && x.UserId == userId));
+            var right = data.FirstOrDefault(x => x.ObjectId == objectId && x.UserId == userId);
+            if (right != null)
+                dbSet.Remove(right);
         }
 	}
 }
