@@ -29,7 +29,8 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
 
         public static List<Questionnaire> GetCompletedQuestionnaires(this DbSet<Questionnaire> dbSet, Guid userId, int[] accessLevel, int statusId)
         {
-            string sql = $"SELECT questionnaire.* FROM Questionnaire questionnaire INNER JOIN Folder folder ON questionnaire.QuestionnaireFolderId = folder.Id AND questionnaire.OwnerId = '{userId.ToString()}' WHERE questionnaire.[status] = 2;";
+            string sql = $"SELECT questionnaire.* FROM Questionnaire questionnaire INNER JOIN Folder folder ON questionnaire.QuestionnaireFolderId = folder.Id AND questionnaire.OwnerId = '{userId.ToString()}' WHERE questionnaire.[StatusId] = {statusId}" +
+                (accessLevel.Length == 0 ? "" : $" AND questionnaire.[AccessLevel] IN ({string.Join(",", accessLevel)})") + ";";
             
             return dbSet.CollectionFromSql(sql).ToList();
         }
@@ -40,7 +41,8 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
         {            
             string sql = $"SELECT [Id], [Name],  [Description],  [Comments],  [Acknowledgement], [QuestionnaireFolderId]," +
                 $"[TemplateId], [OwnerId], [CreatedBy], [CreatedDate], [AccessLevel], [IsActive], [StatusId], " +
-                $"[ModifiedBy], [ModifiedDate], [PublishedBy], [PublishedDate] FROM [Questionnaire] WHERE [OwnerId] = '{authorId.ToString()}'";
+                $"[ModifiedBy], [ModifiedDate], [PublishedBy], [PublishedDate] FROM [Questionnaire] WHERE [OwnerId] = '{authorId.ToString()}'" +
+                (statusId == -1 ? "" : " AND [StatusId] = " + statusId);
 
             return dbSet.CollectionFromSql(sql).ToList();
         }
@@ -88,10 +90,10 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
 
         public static string GetFilteredQuestionnaires(this DbSet<Questionnaire> dbSet, int categoryId, string tagName)
         {
-            string sql = "WHERE ";
+            string sql = "";
             if (categoryId != 0 || !string.IsNullOrEmpty(tagName))
             {
-                sql = sql + "AND ";
+                sql = sql + "WHERE ";
             }
 
             if (categoryId != 0)
@@ -100,7 +102,7 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
 
                 if (!string.IsNullOrEmpty(tagName))
                 {
-                    sql = sql + "AND ";
+                    sql = sql + " AND ";
                 }
             }
 
