@@ -40,9 +40,10 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
 
                     // This list is filled from the TextA side of the option, so the "columnNames"
                     // list holds what the method's names call rows, and the reverse.
+                    if (!ansopt.Any(ao => ao.Id.ToString() == currentRowAnsoptIds[0])) continue;
                     string rowName = ansopt.Where(ao => ao.Id.ToString() == currentRowAnsoptIds[0]).Select(ao => ao.TextA).FirstOrDefault();
-                    // FirstOrDefault() is dereferenced directly. An Id in the answer that no
-                    // longer matches any option makes this throw NullReferenceException.
+                    // An Id in the answer that no longer matches any option is skipped above, so
+                    // FirstOrDefault() below always finds an option.
                     columnNames.Add(new AnswerOption4<string, string, List<AnswerOptionFile>>(
                         currentRowAnsoptIds[0],
                         rowName,
