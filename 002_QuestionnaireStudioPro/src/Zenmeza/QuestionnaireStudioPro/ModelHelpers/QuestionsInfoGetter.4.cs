@@ -34,7 +34,7 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
                         {
                         AnswerOptionId = answer[0],
                         Text = textB,
-                        AnswerOptionFiles = answerOptions.Where(ao => ao.Id == Guid.Parse(answer[0])).FirstOrDefault().AnswerOptionFiles
+                        AnswerOptionFiles = answerOptions.Where(ao => ao.Id == Guid.Parse(answer[0])).FirstOrDefault()?.AnswerOptionFiles
                     });
                     
                     // The second column is matched by PublicBId, not Id, and shows TextB, so a
