@@ -53,7 +53,7 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
             //hide the answer option if Hide_Answer_Option_When_Textbox_Empty = true and the value empty : end
             if (presentationOrder == 1 && !HasLogic(questions))
             {
-                var temp_list = new List<Question>();
+                var temp_list = new List<Question>(questions);
                 var randomIntervalQuestions = _context.RandomIntervalQuestions.Where(x => x.PresentationSettingId == questionnaireId).OrderBy(x => x.OrderId).ToList();
                 foreach (var randomIntervalQuestion in randomIntervalQuestions)
                 {
@@ -61,12 +61,13 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
                     int endInterval = Convert.ToInt32(randomIntervalQuestion.EndInterval);
                     // Each range is 1-based and inclusive. For example, BeginInterval 3 and
                     // EndInterval 6 skips 2 and takes 4, so questions 3 to 6 are shuffled among
-                    // themselves. Only questions that fall inside a configured range are kept in
+                    // themselves. Questions outside every configured range keep their place in
                     // the new list.
-                    questions.Skip(beginInterval).Take(endInterval - beginInterval).OrderBy(_ => random.Next(Convert.ToInt32(randomIntervalQuestion.BeginInterval), Convert.ToInt32(randomIntervalQuestion.EndInterval))).ToList().ForEach(item =>
+                    var shuffled = temp_list.Skip(beginInterval).Take(endInterval - beginInterval).OrderBy(_ => random.Next(Convert.ToInt32(randomIntervalQuestion.BeginInterval), Convert.ToInt32(randomIntervalQuestion.EndInterval))).ToList();
+                    for (int k = 0; k < shuffled.Count; k++)
                     {
-                        temp_list.Add(item);
-                    });
+                        temp_list[Math.Max(beginInterval, 0) + k] = shuffled[k];
+                    }
                 }
                 questions = temp_list;
             }
