@@ -38,13 +38,13 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
 		{
 			// Only reports whose folder belongs to userId are returned; a report with no matching
 			// folder row is dropped by the inner join.
-			var items = EFHelper.CollectionFromSql(dbSet, $"SELECT * FROM \"{nameof(Report)}s\" INNER JOIN \"{nameof(Folder)}s\" ON (\"{nameof(Folder)}s\"." + nameof(Folder.Id) + " = \"" + nameof(Report) + "s\"." + nameof(Folder.Id) + $") WHERE \"{nameof(Folder)}s\"" + "." + nameof(Folder.UserId) + $" = '{userId}' AND \"" + nameof(Report) + "s\"." + nameof(Report.QuestionnaireId) + $"='{questionnaireId}'").ToList();
+			var items = EFHelper.CollectionFromSql(dbSet, $"SELECT * FROM \"{nameof(Report)}s\" INNER JOIN \"{nameof(Folder)}s\" ON (\"{nameof(Folder)}s\"." + nameof(Folder.Id) + " = \"" + nameof(Report) + "s\"." + nameof(Report.FolderId) + $") WHERE \"{nameof(Folder)}s\"" + "." + nameof(Folder.UserId) + $" = '{userId}' AND \"" + nameof(Report) + "s\"." + nameof(Report.QuestionnaireId) + $"='{questionnaireId}'").ToList();
 			return items;
 		}
 
 		public static List<Report> GetReports(this DbSet<Report> dbSet, Guid userId, Guid questionnaireId, Guid folderId)
 		{
-			var items = EFHelper.CollectionFromSql(dbSet, $"SELECT * FROM \"{nameof(Report)}s\" INNER JOIN \"{nameof(Folder)}s\" ON (\"{nameof(Folder)}s\"." + nameof(Folder.Id) + " = \"" + nameof(Report) + "s\"." + nameof(Folder.Id) + $") WHERE \"{nameof(Folder)}s\"" + "." + nameof(Folder.UserId) + $" = '{userId}' AND \"" + nameof(Report) + "s\"." + nameof(Report.QuestionnaireId) + $"='{questionnaireId}' AND \"" + nameof(Report) + "s\"." + $"{nameof(Report.FolderId)}" + $" ='{folderId}'").ToList();
+			var items = EFHelper.CollectionFromSql(dbSet, $"SELECT * FROM \"{nameof(Report)}s\" INNER JOIN \"{nameof(Folder)}s\" ON (\"{nameof(Folder)}s\"." + nameof(Folder.Id) + " = \"" + nameof(Report) + "s\"." + nameof(Report.FolderId) + $") WHERE \"{nameof(Folder)}s\"" + "." + nameof(Folder.UserId) + $" = '{userId}' AND \"" + nameof(Report) + "s\"." + nameof(Report.QuestionnaireId) + $"='{questionnaireId}' AND \"" + nameof(Report) + "s\"." + $"{nameof(Report.FolderId)}" + $" ='{folderId}'").ToList();
 			return items;
 		}
 
