@@ -152,8 +152,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Services
         public void UpdateUser(ApplicationUser user)
         {
             _context.Users.Update(user);
-            // The save task is not awaited, so this method returns before the update is written.
-            _context.SaveChangesAsync();
+            // The save runs synchronously, so the update is written before this method returns.
+            _context.SaveChanges();
             
         }
     }
