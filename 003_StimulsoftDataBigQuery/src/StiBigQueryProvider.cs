@@ -155,7 +155,8 @@ namespace Stimulsoft.Data.BigQuery
                         // Every column that is not a string type was wrapped in TO_JSON_STRING by
                         // the composed query, so its value arrives as JSON text and has to be
                         // parsed back into the column's .NET type, e.g. "42" becomes long 42.
-                        dataRow[dataColumn] = JsonConvert.DeserializeObject(row[dataColumn.ColumnName] as string, dataColumn.DataType);
+                        var jsonValue = row[dataColumn.ColumnName] as string;
+                        dataRow[dataColumn] = jsonValue == null || jsonValue == "null" ? DBNull.Value : JsonConvert.DeserializeObject(jsonValue, dataColumn.DataType) ?? DBNull.Value;
                     }
                     else
                     {
