@@ -88,7 +88,7 @@ namespace Stimulsoft.Data.GoogleAnalytics
                             // values, matching the column order CreateEmptyDataTable builds, so
                             // the two orders must stay in step.
                             var index1 = 0;
-                            foreach (var val in reportRow.Dimensions)
+                            foreach (var val in reportRow.Dimensions ?? new List<string>())
                             {
                                 row[index1] = GetValue(val, dataTable.Columns[index1]);
                                 index1++;
