@@ -127,7 +127,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                 {
                                     case "sa-extended-multi-answer":
                                         List<string> optionTexts = new List<string>();
-                                        foreach (var ansId in innerAnswer.AnswerId.TrimEnd(',').Split(','))
+                                        foreach (var ansId in (innerAnswer.AnswerId ?? "").TrimEnd(',').Split(','))
                                         {
                                             optionTexts.Add(extendedQuestion.ExtendedAnswerOptions.FirstOrDefault(x => x.Id.ToString() == ansId)?.Text ?? "");
                                         }
@@ -347,15 +347,15 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                 case "sa-multi-answer-grid":
                                 case "sa-matching":
                                     List<string> asd = new List<string>();
-                                    string[] d = r.AnswerId.TrimEnd(';').Split(';');
+                                    string[] d = string.IsNullOrEmpty(r.AnswerId) ? new string[0] : r.AnswerId.TrimEnd(';').Split(';');
 
                                     foreach (string s in d)
                                     {
                                         string[] temp = s.Split('=');
 
 
-                                        string ansmA = inner.AnswerOptions.FirstOrDefault(x => x.Id.ToString() == temp[0]).TextA;
-                                        string ansmB = inner.AnswerOptions.FirstOrDefault(x => x.Id.ToString() == temp[1]).TextB;
+                                        string ansmA = inner.AnswerOptions.FirstOrDefault(x => x.Id.ToString() == temp[0])?.TextA ?? "";
+                                        string ansmB = inner.AnswerOptions.FirstOrDefault(x => x.Id.ToString() == temp[1])?.TextB ?? "";
 
                                         asd.Add(ansmA + " - " + ansmB);
                                     }
