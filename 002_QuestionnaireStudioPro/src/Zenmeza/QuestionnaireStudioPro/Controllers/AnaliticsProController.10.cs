@@ -73,6 +73,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 else
                 {
                     report.FolderId = preReport.FolderId;
+                    report.UserId = preReport.UserId;
                     report.UpdateDate = DateTime.Now;
                     report.CreationDate = preReport.CreationDate;
                     report.VirtualPath = preReport.VirtualPath;
