@@ -44,6 +44,7 @@ namespace QuestionnaireStudioPro.Controllers
         [Route("api/new-bi/CreateAccessRight")]
         [Authorize]
         [HttpPost]
+        [ValidateAntiForgeryToken]
         public JsonResult CreateAccessRight(AccessRight obj)
         {
             try
@@ -86,6 +87,7 @@ namespace QuestionnaireStudioPro.Controllers
         [Route("api/new-bi/UpdateAccessRight")]
         [Authorize]
         [HttpPost]
+        [ValidateAntiForgeryToken]
         public JsonResult UpdateAccessRight(AccessRight obj)
         {
             try
@@ -131,6 +133,7 @@ namespace QuestionnaireStudioPro.Controllers
         [Route("api/new-bi/DeleteAccessRight")]
         [Authorize]
         [HttpPost]
+        [ValidateAntiForgeryToken]
         public JsonResult DeleteAccessRight(AccessRight obj)
         {
             try
