@@ -94,6 +94,23 @@ namespace QuestionnaireStudioPro.Tests
             });
         }
 
+        // J32: an expert gives fractional points; they go to the answer and the review.
+        [Fact]
+        public async Task ExpertEvaluationTakesFractionalPoints()
+        {
+            var author = await NewUser();
+            var survey = NewSurvey(author);
+
+            var response = await (await Browser(author)).PostAsync("/ExpertReview/RegisterRespondentAnswersExpertEvaluation", Form(
+                ("respondentId", survey.RespondentId.ToString()), ("respondentAnswerIds", survey.AnswerId.ToString()),
+                ("pointsValues", "2.5"), ("maximumPointsValues", "3"), ("expertComments", "nearly"),
+                ("answerStatus", "1"), ("expertResolution", "accepted"), ("reviewStatus", "2")));
+
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            Assert.Equal(2.5, Db(db => db.RespondentAnswers.Single(a => a.Id == survey.AnswerId).Points));
+            Assert.Equal(2.5, Db(db => db.RespondentAnswerExpertReviews.Single(r => r.RespondentAnswerId == survey.AnswerId).Points));
+        }
+
         // J33: the analytics page of a questionnaire with no answers opens over the shared view the
         // schema makes, and makes the questionnaire's result view.
         [Fact]
@@ -164,6 +181,51 @@ namespace QuestionnaireStudioPro.Tests
             }
         }
 
+        // J34: a user the report is shared with for update saves it; the report keeps its owner.
+        [Fact]
+        public async Task ReportSavedByAUserWhoMayUpdateItKeepsItsOwner()
+        {
+            var author = await NewUser();
+            var editor = await NewUser();
+            var browser = await Browser(author);
+            try
+            {
+                var reportId = await NewReport(browser, author, NewSurvey(author));
+                Db(db =>
+                {
+                    db.AccessRights.Add(new AccessRight { ObjectId = Guid.Parse(reportId), ObjectType = RightsType.Report, UserId = Guid.Parse(editor.Id), CanRead = true, CanUpdate = true });
+                    return db.SaveChanges();
+                });
+
+                var saved = JObject.Parse(await (await (await Browser(editor)).PostAsync("/AnalyticsBasic/SaveReport", Form(
+                    ("Id", reportId), ("UserId", editor.Id), ("Name", "Overview by region")))).Content.ReadAsStringAsync());
+
+                Assert.True((bool)saved["Success"]);
+                var report = Db(db => db.Reports.Single(r => r.Id == Guid.Parse(reportId)));
+                Assert.Equal("Overview by region", report.Name);
+                Assert.Equal(Guid.Parse(author.Id), report.UserId);
+            }
+            finally
+            {
+                RemoveFiles(author);
+            }
+        }
+
+        // J34: the administrators' reports tree leaves out a user whose folders hold no report,
+        // together with those folders.
+        [Fact]
+        public async Task AdministratorsReportsTreeLeavesOutAUserWithoutReportsAndTheirFolders()
+        {
+            var owner = await NewUser();
+            var folder = new Folder { Id = Guid.NewGuid(), Name = "Empty", UserId = Guid.Parse(owner.Id), CreationDate = DateTime.Now, UpdateDate = DateTime.Now };
+            Db(db => { db.Folders.Add(folder); return db.SaveChanges(); });
+
+            var tree = await (await Browser(await NewUser("Administrator"))).GetStringAsync("/api/adminanalitics/getreports");
+
+            Assert.DoesNotContain(owner.Id, tree);
+            Assert.DoesNotContain(folder.Id.ToString(), tree);
+        }
+
         // J34: the file manager lists the reports of a folder and finds a report by its name.
         [Fact]
         public async Task FileManagerListsAFoldersReportsAndFindsThemByName()
@@ -181,6 +243,24 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal(report.Id.ToString(), (string)items.Single()["id"]);
             Assert.Equal(report.Id.ToString(), (string)found.Single()["id"]);
             Assert.Equal(author.UserName, (string)found.Single()["userName"]);
+        }
+
+        // J34: a folder of the personal workspace lists the caller's reports, not those other
+        // users keep in it.
+        [Fact]
+        public async Task PersonalWorkspaceFolderListsOnlyTheCallersReports()
+        {
+            var author = await NewUser();
+            var other = await NewUser();
+            var folder = new Folder { Id = Guid.NewGuid(), Name = "Mine", UserId = Guid.Parse(author.Id), QuestionnaireId = Guid.Empty, CreationDate = DateTime.Now, UpdateDate = DateTime.Now };
+            var own = new Report { Id = Guid.NewGuid(), Name = "Own", UserId = folder.UserId, FolderId = folder.Id, CreationDate = DateTime.Now, UpdateDate = DateTime.Now };
+            var foreign = new Report { Id = Guid.NewGuid(), Name = "Foreign", UserId = Guid.Parse(other.Id), FolderId = folder.Id, CreationDate = DateTime.Now, UpdateDate = DateTime.Now };
+            Db(db => { db.Folders.Add(folder); db.Reports.AddRange(own, foreign); return db.SaveChanges(); });
+
+            var items = await (await Browser(author)).GetStringAsync($"/Analytics/GetFoldersAndReports?questionnaireId={Guid.Empty}&parentId={folder.Id}");
+
+            Assert.Contains(own.Id.ToString(), items);
+            Assert.DoesNotContain(foreign.Id.ToString(), items);
         }
 
         // J35: the owner saves a report from the designer and opens it again; the administrator
