@@ -324,7 +324,7 @@ namespace QuestionnaireStudioPro.Infrastructure.Taxonomy.Algorithms
                 {
                     var maxInJ = getMaxOfJ(matrix, j, size_n);
                     var minInJ = getMinOfJ(matrix, j, size_n);
-                    normedMatrix[i, j] = (matrix[i, j] - minInJ) / (maxInJ - minInJ);
+                    normedMatrix[i, j] = maxInJ == minInJ ? 0 : (matrix[i, j] - minInJ) / (maxInJ - minInJ);
                 }
             }
 
@@ -427,7 +427,7 @@ namespace QuestionnaireStudioPro.Infrastructure.Taxonomy.Algorithms
                 {
                     var maxInJ = getMaxOfJ(matrix, j, size_n);
                     var minInJ = getMinOfJ(matrix, j, size_n);
-                    normedMatrix[i, j] = (matrix[i, j] - minInJ) / (maxInJ - minInJ);
+                    normedMatrix[i, j] = maxInJ == minInJ ? 0 : (matrix[i, j] - minInJ) / (maxInJ - minInJ);
                 }
             }
 
