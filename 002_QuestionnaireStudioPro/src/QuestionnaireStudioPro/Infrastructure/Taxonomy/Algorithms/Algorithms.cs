@@ -613,7 +613,7 @@ namespace QuestionnaireStudioPro.Infrastructure.Taxonomy.Algorithms
             {
                 var TaxonSetK = GetTaxonsByForelTwo(size_n, size_m, matrix, k, Identies, i);
                 // GetTaxonsByForelTwo can return null, which counts as a different result.
-                if (TaxonSetK == null || TaxonSet.Count != TaxonSetK.Count) return false;
+                if (TaxonSet == null || TaxonSetK == null || TaxonSet.Count != TaxonSetK.Count) return false;
                 for (int j = 0; j < TaxonSet.Count; j++)
                 {
                     var diffA_B = ((from a in TaxonSet[j].InnerPoints
