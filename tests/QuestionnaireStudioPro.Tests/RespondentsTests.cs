@@ -111,6 +111,19 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
+        public async Task J25_RunPageFillsAPlaceholderInTheQuestionText()
+        {
+            var id = NewQuestionnaire("poll", status: 1, title: "Greeting poll");
+            var question = NewQuestion(id, "radio", weight: 0);
+            NewOption(question, "Paris", weight: 0, isTrue: false);
+            _program.Sql("UPDATE \"Questions\" SET \"Text\" = 'Dear {FirstName[guest]}, which is the capital?' WHERE \"Id\" = @q", ("q", question));
+
+            var page = await Client(NewUser()).GetStringAsync($"/Passing/Run?id={id}");
+
+            Assert.Contains("Dear guest, which is the capital?", page);
+        }
+
+        [Fact]
         public async Task J25_AnswersAfterTheTimeLimitAreRefused()
         {
             var id = NewQuestionnaire("interview", status: 1, title: "Expired interview");

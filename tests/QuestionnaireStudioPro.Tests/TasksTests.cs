@@ -210,6 +210,47 @@ namespace QuestionnaireStudioPro.Tests
             }
         }
 
+        [Fact]
+        public void FileRestructuringMovesAnswerFilesKeptInSubfolders()
+        {
+            var webRoot = Directory.CreateTempSubdirectory("webroot").FullName;
+            try
+            {
+                Directory.CreateDirectory(Path.Combine(webRoot, "answer", "42"));
+                File.WriteAllText(Path.Combine(webRoot, "answer", "42", "scan.pdf"), "pdf");
+
+                new FileRestructor(new WebRoot(webRoot)).Restructurate();
+
+                Assert.Equal("pdf", File.ReadAllText(Path.Combine(webRoot, "qsmaster", "files", "answer", "42", "scan.pdf")));
+                Assert.False(Directory.Exists(Path.Combine(webRoot, "answer")));
+            }
+            finally
+            {
+                Directory.Delete(webRoot, true);
+            }
+        }
+
+        [Fact]
+        public void RaisingTheFilesFolderWorksUnderAFolderNamedFiles()
+        {
+            var site = Directory.CreateTempSubdirectory("files").FullName;
+            var webRoot = Path.Combine(site, "wwwroot");
+            try
+            {
+                Directory.CreateDirectory(Path.Combine(webRoot, "qsmaster", "files", "upload"));
+                File.WriteAllText(Path.Combine(webRoot, "qsmaster", "files", "upload", "logo.png"), "png");
+
+                new FileRestructor(new WebRoot(webRoot)).RaiseFilesDirectoryLevel();
+
+                Assert.Equal("png", File.ReadAllText(Path.Combine(webRoot, "files", "upload", "logo.png")));
+                Assert.False(Directory.Exists(Path.Combine(webRoot, "qsmaster", "files")));
+            }
+            finally
+            {
+                Directory.Delete(site, true);
+            }
+        }
+
         // J43
         [Fact]
         public async Task AdminSavesSeoSettingsAndSeesThem()
