@@ -93,7 +93,7 @@ namespace QuestionnaireStudioPro.Migrations
         /// migration creates only ArchivedSurveyPlanes.
         /// </summary>
         [Serializable]
-        private sealed class TableConfigurations
+        private sealed partial class TableConfigurations
         {
             /// <summary>
             /// Gives the answer option link table its primary key on Id and a foreign key from
