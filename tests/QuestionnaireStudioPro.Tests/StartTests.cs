@@ -1,5 +1,9 @@
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Migrations.Operations;
 using Microsoft.Extensions.DependencyInjection;
+using Npgsql;
 using Xunit;
 using Zenmeza.QuestionnaireStudioPro.Data;
 
@@ -23,6 +27,46 @@ namespace QuestionnaireStudioPro.Tests
 
             Assert.NotEmpty(context.Database.GetMigrations());
             Assert.Empty(context.Database.GetPendingMigrations());
+        }
+
+        [Fact]
+        public void UpdatedUserTaskAddsOrgIdOnceBeforeItsForeignKey()
+        {
+            using var scope = _program.Services.CreateScope();
+            var context = scope.ServiceProvider.GetRequiredService<ApplicationDbContext>();
+            var commands = context.GetService<IMigrationsSqlGenerator>().Generate(new QuestionnaireStudioPro.Migrations.UpdatedUserTask().UpOperations);
+
+            using var connection = new NpgsqlConnection(_program.ConnectionString);
+            connection.Open();
+            using var transaction = connection.BeginTransaction();
+            var setup = "CREATE TABLE \"Orgs\" (\"Id\" varchar(10) PRIMARY KEY); CREATE TABLE \"Users\" (\"Id\" serial PRIMARY KEY); INSERT INTO \"Users\" DEFAULT VALUES;";
+            foreach (var sql in commands.Select(command => command.CommandText).Prepend(setup))
+            {
+                using var run = new NpgsqlCommand(sql, connection, transaction);
+                run.ExecuteNonQuery();
+            }
+
+            using var check = new NpgsqlCommand("SELECT count(*) FROM information_schema.columns WHERE table_name = 'Users' AND column_name = 'OrgId' AND is_nullable = 'YES'", connection, transaction);
+            Assert.Equal(1L, check.ExecuteScalar());
+        }
+
+        [Fact]
+        public void DropFlatTableQueuesItsDeleteAsAMigrationStep()
+        {
+            // Reading the operations is what scripting the migration does; nothing may run yet.
+            var operations = new QuestionnaireStudioPro.Migrations.dropFlatTable().UpOperations;
+
+            var delete = Assert.IsType<SqlOperation>(Assert.Single(operations));
+            Assert.StartsWith("delete from public.answer_list", delete.Sql);
+        }
+
+        [Fact]
+        public void AlterCategoryRollbackDropsOnlyTheColumnItAdded()
+        {
+            var operations = new QuestionnaireStudioPro.Migrations.AlterCategory().DownOperations;
+
+            var drop = Assert.IsType<DropColumnOperation>(Assert.Single(operations));
+            Assert.Equal(("communityCategory", "data_survey_categories"), (drop.Name, drop.Table));
         }
 
         [Fact]
