@@ -125,6 +125,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         }
 
         [HttpPost]
+        [SecuredOperation(Privilege = "$MANAGE_$QUESTIONNAIRE")]
+        [ValidateAntiForgeryToken]
         public async Task<IActionResult> LockUser(string Id)
         {
             var appUser = await userManager.FindByIdAsync(Id);
@@ -446,6 +448,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         }
 
         [HttpPost]
+        [SecuredOperation(Privilege = "$MANAGE_$QUESTIONNAIRE")]
+        [ValidateAntiForgeryToken]
         public async Task<IActionResult> EnableUser(string Id)
         {
             var appUser = await userManager.FindByIdAsync(Id);
@@ -462,6 +466,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             }
         }
 
+        [HttpPost]
+        [SecuredOperation(Privilege = "$MANAGE_$QUESTIONNAIRE")]
+        [ValidateAntiForgeryToken]
         public async Task<IActionResult> DisableUser(string Id)
         {
             var appUser = await userManager.FindByIdAsync(Id);
