@@ -225,7 +225,7 @@ public partial class SettingsController : Controller
         {
             Response.StatusCode = 500;
             Log.Error(ex, ex.Message);
-            return new ObjectResult(ex);
+            return new ObjectResult(new { fail = "An error occurred while saving settings." });
         }
     }
     #endregion
