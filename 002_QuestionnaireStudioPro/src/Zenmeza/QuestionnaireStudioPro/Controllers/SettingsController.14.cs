@@ -36,7 +36,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 			{
 				Response.StatusCode = StatusCodes.Status500InternalServerError;
 				Log.Error(ex, ex.Message);
-				return new ObjectResult(ex);
+				return new EmptyResult();
 			}
 		}
 
@@ -83,7 +83,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 			{
 				Response.StatusCode = StatusCodes.Status500InternalServerError;
 				Log.Error(ex, ex.Message);
-				return new ObjectResult(ex);
+				return new EmptyResult();
 			}
 		}
 
