@@ -808,5 +808,14 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 return Json(new { });
             }
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                _context?.Dispose();
+            }
+            base.Dispose(disposing);
+        }
     }
 }
