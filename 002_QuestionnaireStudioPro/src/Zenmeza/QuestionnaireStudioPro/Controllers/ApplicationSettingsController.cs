@@ -1767,5 +1767,14 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 ViewData[item] = item;
             }
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                _context?.Dispose();
+            }
+            base.Dispose(disposing);
+        }
     }
 }
