@@ -588,5 +588,14 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             }
             return View("Error");
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                _context?.Dispose();
+            }
+            base.Dispose(disposing);
+        }
     }
 }
