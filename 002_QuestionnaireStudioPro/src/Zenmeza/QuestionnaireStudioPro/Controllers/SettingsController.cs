@@ -222,5 +222,14 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             }
             return model;
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                _context?.Dispose();
+            }
+            base.Dispose(disposing);
+        }
     }
 }
