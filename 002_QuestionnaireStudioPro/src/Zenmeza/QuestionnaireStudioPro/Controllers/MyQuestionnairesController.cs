@@ -403,7 +403,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                             script += $"DROP VIEW IF EXISTS \"V_{qId.ToString()}\";\n";
                     }
                 }
-                var dbContext = new Data.ApplicationDbContextFactory().CreateDbContext(null);
+                using var dbContext = new Data.ApplicationDbContextFactory().CreateDbContext(null);
                 if (!string.IsNullOrEmpty(script)) dbContext.Database.ExecuteSqlRaw(script);
                 _context.SaveChanges();
             }
@@ -597,6 +597,15 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             var author = _context.QuestionnaireAuthors.AsNoTracking().Where(x => x.UserId == user.Id && x.QuestionnaireId == qId &&
             (x.IsCreator == true || (int)x.AccessLevel == (int)QuestionnaireAccessLevel.Author));
             return author.Count() != 0;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                _context?.Dispose();
+            }
+            base.Dispose(disposing);
         }
     }
 }
