@@ -318,6 +318,22 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Contains("Country " + name, profile);
         }
 
+        [Fact]
+        public async Task ProfileLoginChangeSignsInByTheNewName()
+        {
+            var name = NewName();
+            var user = await CreateUserAsync(name);
+            var client = await SignedInAsync(name);
+            var token = await TokenAsync(client, "/Manage/Index");
+            var newName = NewName();
+
+            var saved = await client.PostAsync("/Manage/Index?userId=" + user.Id, Form(("__RequestVerificationToken", token), ("Id", user.Id),
+                ("Login", newName), ("Email", user.Email), ("LastName", "Lee"), ("FirstName", "Ann")));
+
+            Assert.Equal(HttpStatusCode.Redirect, saved.StatusCode);
+            await SignedInAsync(newName);
+        }
+
         // J08
         [Fact]
         public async Task ChangePasswordNeedsTheCurrentPassword()
@@ -403,16 +419,15 @@ namespace QuestionnaireStudioPro.Tests
         [Fact]
         public async Task AdministratorLocksAndUnlocksAUser()
         {
-            var admin = NewName();
-            await CreateUserAsync(admin);
             var name = NewName();
             var user = await CreateUserAsync(name);
             var userClient = await SignedInAsync(name);
-            var client = await SignedInAsync(admin);
+            var client = await AdministratorAsync();
+            var token = await TokenAsync(client, "/Manage/Index");
 
-            var locked = await client.PostAsync("/Manage/ManageLockUser?UserId=" + user.Id, Form());
+            var locked = await client.PostAsync("/Manage/ManageLockUser?UserId=" + user.Id, Form(("__RequestVerificationToken", token)));
             var lockedOut = await userClient.GetAsync("/Manage/Index");
-            var unlocked = await client.PostAsync("/Manage/UnlockUser", Form(("userId", user.Id)));
+            var unlocked = await client.PostAsync("/Manage/UnlockUser", Form(("__RequestVerificationToken", token), ("userId", user.Id)));
             var afterUnlock = await userClient.GetAsync("/Manage/Index");
 
             Assert.Equal(HttpStatusCode.Redirect, locked.StatusCode);

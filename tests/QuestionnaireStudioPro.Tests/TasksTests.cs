@@ -314,6 +314,24 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
+        public async Task SocialLoginIsStoredAsPosted()
+        {
+            var admin = await SignedIn("settings-admin", "Administrator");
+
+            try
+            {
+                await admin.PostAsync("/api/appsettings/saveslogintypes", Form(("UserAccountsLogin", "true"), ("SocailLogin", "true"), ("SocailLoginOAuth", "false")));
+
+                Assert.Equal("True", _program.Sql("SELECT \"SettingValue\" FROM \"ApplicationSettings\" WHERE \"SettingName\" = 'SocailLogin'"));
+                Assert.Equal("False", _program.Sql("SELECT \"SettingValue\" FROM \"ApplicationSettings\" WHERE \"SettingName\" = 'SocailLoginOAuth'"));
+            }
+            finally
+            {
+                _program.Sql("DELETE FROM \"ApplicationSettings\" WHERE \"SettingName\" IN ('UserAccountsLogin', 'LoginByAuthorizationCode', 'SocailLogin', 'ActiveDirectoryLogin', 'SocailLoginOAuth', 'EmailCodeLogin')");
+            }
+        }
+
+        [Fact]
         public async Task OnlyOneRegistrationFormStaysPrimary()
         {
             var admin = await SignedIn("settings-admin", "Administrator");
