@@ -81,7 +81,7 @@ namespace QuestionnaireStudioPro.Controllers
 
                     report.CreationDate = DateTime.SpecifyKind(report.CreationDate, DateTimeKind.Local);
                     report.UpdateDate = DateTime.SpecifyKind(report.UpdateDate, DateTimeKind.Local);
-                    return Json(new { success = false, message = Localizer["You cannot delete this item."]?.ToString(), entity = report });
+                    return Json(new { success = false, message = Localizer["You cannot delete this item."]?.ToString(), entity = report.CanRead ? report : null });
                 }
 
                 ReportFiles.DeleteReportFile(id, report.UserId);
