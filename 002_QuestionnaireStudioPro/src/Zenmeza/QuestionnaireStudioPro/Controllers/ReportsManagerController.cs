@@ -127,10 +127,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     // 3, year 2024. A string with fewer than three parts, or with non-numeric
                     // parts, throws, and the catch turns that into a 500 response.
                     var start = new DateTime(Convert.ToInt32(startSplit[2]), Convert.ToInt32(startSplit[1]), Convert.ToInt32(startSplit[0])); ;
-                    var end = new DateTime(Convert.ToInt32(endSplit[2]), Convert.ToInt32(endSplit[1]), Convert.ToInt32(endSplit[0]));
+                    var end = new DateTime(Convert.ToInt32(endSplit[2]), Convert.ToInt32(endSplit[1]), Convert.ToInt32(endSplit[0])).AddDays(1);
 
-                    // The start is inclusive and the end is exclusive. Both are midnight, so
-                    // nothing created on the end day itself is included.
+                    // The start is inclusive and the end is exclusive. The end is the midnight
+                    // after the end day, so respondents created on the end day are included.
                     var respInTime = items.Where(respondent => respondent.StartDate >= start).Where(respondent => respondent.StartDate < end).ToList();
 
                     if (Request.Query != null)
