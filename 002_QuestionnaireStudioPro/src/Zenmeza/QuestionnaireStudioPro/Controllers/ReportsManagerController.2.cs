@@ -275,7 +275,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     string[] st = start.Split('.');
                     string[] en = end.Split('.');
                     s = new DateTime(Convert.ToInt32(st[2]), Convert.ToInt32(st[1]), Convert.ToInt32(st[0]));
-                    e = new DateTime(Convert.ToInt32(en[2]), Convert.ToInt32(en[1]), Convert.ToInt32(en[0]));
+                    e = new DateTime(Convert.ToInt32(en[2]), Convert.ToInt32(en[1]), Convert.ToInt32(en[0])).AddDays(1).AddTicks(-1);
                 }
 
                 List<RespondentAnswers> filtered_collection = new List<RespondentAnswers>();
