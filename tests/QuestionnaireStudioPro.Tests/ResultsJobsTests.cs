@@ -60,6 +60,20 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal(3, (int)table["data"][0]["MaxWeight"]);
         }
 
+        // J31: the answers page gives a rating question the weight of the option the respondent
+        // chose as its maximum.
+        [Fact]
+        public async Task AnswersPageGivesTheMaximumOfARatingQuestion()
+        {
+            var author = await NewUser();
+            var survey = NewSurvey(author);
+            Db(db => { db.Questions.Single(q => q.Id == survey.QuestionId).Type = "Star Rating - Level"; return db.SaveChanges(); });
+
+            var html = await (await Browser(author)).GetStringAsync($"/ReportsManager/Index?bsn={survey.QuestionnaireId}&respondentId={survey.RespondentId}");
+
+            Assert.Matches("<td>Blue</td><td>[^<]*</td><td>2</td>", html);
+        }
+
         // J32: the author and the administrator open the expert review page; the expert scores an
         // answer; the points go to the answer and the respondent.
         [Fact]
@@ -322,7 +336,7 @@ namespace QuestionnaireStudioPro.Tests
                 Assert.Equal(HttpStatusCode.Forbidden, (await (await Browser()).GetAsync($"/View/GetReport?id={reportId}")).StatusCode);
 
                 var query = new JObject { ["Database"] = "PostgreSql", ["QueryString"] = "SELECT \"Name\" FROM \"Reports\" WHERE \"Id\" = @id", ["Parameters"] = new JArray(new JObject { ["Name"] = "id", ["Value"] = reportId }) };
-                var data = await (await Browser()).PostAsync("/view/adapter", Json(query.ToString()));
+                var data = await browser.PostAsync("/view/adapter", Json(query.ToString()));
                 Assert.Equal("Overview", (string)JObject.Parse(await data.Content.ReadAsStringAsync())["Rows"][0][0]);
             }
             finally
@@ -382,6 +396,20 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal(Quartz.IntervalUnit.Hour, job.IntervalUnit);
             Assert.Equal(2, Db(db => db.Questionnaires.Single(q => q.Id == survey.QuestionnaireId).Interval));
             Assert.Equal("\"success\"", await (await browser.PostAsync("/AnaliticsPro/RefreshViewData", Form(("id", survey.QuestionnaireId.ToString())))).Content.ReadAsStringAsync());
+        }
+
+        // J38: the refresh interval is saved for a questionnaire that has no refresh job yet.
+        [Fact]
+        public async Task ScheduleIsSavedBeforeTheRefreshJobIsMade()
+        {
+            var author = await NewUser();
+            var survey = NewSurvey(author);
+
+            var scheduled = await (await Browser(author)).PostAsync("/AnaliticsPro/Schedule", Form(
+                ("QuestionnaireId", survey.QuestionnaireId.ToString()), ("Interval", "2"), ("IntervalUnit", ((int)Quartz.IntervalUnit.Hour).ToString())));
+
+            Assert.Equal(HttpStatusCode.OK, scheduled.StatusCode);
+            Assert.Equal(2, Db(db => db.Questionnaires.Single(q => q.Id == survey.QuestionnaireId).Interval));
         }
 
         /// <summary>
