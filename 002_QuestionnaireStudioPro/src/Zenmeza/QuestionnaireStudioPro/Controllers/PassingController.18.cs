@@ -250,7 +250,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     var answerId = keys[2];
                     var respondentId = int.Parse(Request.Form[PQKeys.RespondentId]);
 
-                    var p = await _context.RespondentAnswers.FirstOrDefaultAsync(x => x.Id.ToString() == answerId);
+                    var p = await _context.RespondentAnswers.FirstOrDefaultAsync(x => x.Id.ToString() == answerId && x.RespondentId == respondentId);
                     if (p == null)
                     {
                         p = await _context.RespondentAnswers.FirstOrDefaultAsync(x => x.QuestionId == questionId && x.RespondentId == respondentId);
