@@ -31,7 +31,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 					return new EmptyResult();
 				}
 
-				RespondentExtendedRecord respondentExtendedRecord = _context.RespondentExtendedRecords.FirstOrDefault(_ => _.Id == recordId);
+				RespondentExtendedRecord respondentExtendedRecord = _context.RespondentExtendedRecords.FirstOrDefault(_ => _.Id == recordId && _.RespondentId == respondentId);
 
 				if (respondentExtendedRecord == null)
 				{
@@ -57,7 +57,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
 					if (values.Length == 4 && values[3] == "TextFromSelect")
 					{
-						var questionAnswer = _context.RespondentExtendedAnswers.FirstOrDefault(_ => _.Id.ToString() == values[2]);
+						var questionAnswer = _context.RespondentExtendedAnswers.FirstOrDefault(_ => _.Id.ToString() == values[2] && _.RecordId == respondentExtendedRecord.Id);
 						if (questionAnswer != null)
 						{
 							await respondentExtendedAnswersDataManager.Destroy(questionAnswer.Id);
@@ -83,7 +83,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
 					string houseworkFood = values[2];
 
-					var questionAnswers = _context.RespondentExtendedAnswers.FirstOrDefault(_ => _.Id.ToString() == houseworkFood);
+					var questionAnswers = _context.RespondentExtendedAnswers.FirstOrDefault(_ => _.Id.ToString() == houseworkFood && _.RecordId == respondentExtendedRecord.Id);
 
 					if (questionAnswers != null)
 					{
@@ -151,7 +151,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 							continue;
 						}
 
-						var questionAnswer = _context.RespondentExtendedAnswers.FirstOrDefault(_ => _.Id.ToString() == houseworkFood);
+						var questionAnswer = _context.RespondentExtendedAnswers.FirstOrDefault(_ => _.Id.ToString() == houseworkFood && _.RecordId == respondentExtendedRecord.Id);
 
 						if (questionAnswer != null)
 						{
