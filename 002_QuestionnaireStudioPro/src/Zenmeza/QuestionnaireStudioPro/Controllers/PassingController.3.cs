@@ -206,7 +206,7 @@ public partial class PassingController : Controller
     [Tags("AllowAnonymous")]
     public async Task<IActionResult> RemoveRecordData(int respondentId, int recordId)
     {
-        await _context.RespondentExtendedRecords.Where(record => record.Id == recordId).ExecuteDeleteAsync();
+        await _context.RespondentExtendedRecords.Where(record => record.Id == recordId && record.RespondentId == respondentId).ExecuteDeleteAsync();
         await _context.SaveChangesAsync();
         return new EmptyResult();
     }
