@@ -124,6 +124,25 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
+        public async Task J25_AnswersToSeveralQuestionsInOneRequestAddUpInTheRespondentTotal()
+        {
+            var id = NewQuestionnaire("poll", status: 1, title: "Two capitals poll");
+            var first = NewQuestion(id, "radio", weight: 0);
+            var paris = NewOption(first, "Paris", weight: 3, isTrue: true);
+            var second = NewQuestion(id, "radio", weight: 0);
+            var rome = NewOption(second, "Rome", weight: 2, isTrue: true);
+            var client = Client(NewUser());
+            var page = await client.GetStringAsync($"/Passing/Run?id={id}");
+
+            var form = new MultipartFormDataContent { { new StringContent(RespondentOf(page).ToString()), "respondentId" }, { new StringContent("false"), "isVerification" } };
+            form.Add(new StringContent(paris.ToString()), Regex.Match(page, $"name=\"({first}:[^\"]+)\"").Groups[1].Value);
+            form.Add(new StringContent(rome.ToString()), Regex.Match(page, $"name=\"({second}:[^\"]+)\"").Groups[1].Value);
+            Assert.Equal("Answering success", await (await client.PostAsync("/Passing/AnsweringBySequenceQuestions", form)).Content.ReadAsStringAsync());
+
+            Assert.Equal(5.0, Convert.ToDouble(_program.Sql("SELECT \"TotalPoints\" FROM \"Respondents\" WHERE \"Id\" = @r", ("r", RespondentOf(page)))));
+        }
+
+        [Fact]
         public async Task J25_AnswersAfterTheTimeLimitAreRefused()
         {
             var id = NewQuestionnaire("interview", status: 1, title: "Expired interview");
@@ -258,6 +277,21 @@ namespace QuestionnaireStudioPro.Tests
             await client.PostAsync("/Passing/FinishQuestionnaire", new FormUrlEncodedContent(new Dictionary<string, string> { ["questionnaireId"] = id.ToString(), ["respondentId"] = RespondentOf(page).ToString() }));
 
             Assert.Matches(@"Nile\s+2 points \(given\)", await client.GetStringAsync($"/Passing/Finish?id={id}"));
+        }
+
+        [Fact]
+        public async Task J27_RunAfterFinishingStartsANewAttempt()
+        {
+            var id = NewQuestionnaire("poll", status: 1, title: "Repeated poll");
+            NewOption(NewQuestion(id, "radio", weight: 0), "Paris", weight: 0, isTrue: true);
+            var client = Client(NewUser());
+            var first = RespondentOf(await client.GetStringAsync($"/Passing/Run?id={id}"));
+            await client.PostAsync("/Passing/FinishQuestionnaire", new FormUrlEncodedContent(new Dictionary<string, string> { ["questionnaireId"] = id.ToString(), ["respondentId"] = first.ToString() }));
+
+            var second = RespondentOf(await client.GetStringAsync($"/Passing/Run?id={id}"));
+
+            Assert.NotEqual(0, second);
+            Assert.NotEqual(first, second);
         }
 
         // ---------------------------------------------------------------- J28

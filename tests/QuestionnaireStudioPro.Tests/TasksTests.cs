@@ -180,6 +180,22 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
+        public async Task ClearingTheCachesRemovesTheStoredRandomQuestionOrders()
+        {
+            var questionnaire = Guid.NewGuid();
+            _program.Sql(@"INSERT INTO ""Questionnaires"" (""Id"", ""Title"", ""Type"", ""Description"", ""PageCount"", ""LastUserEditTime"", ""PublishedDate"", ""Status"", ""RoleAssigmentMoment"",
+                ""CreationDate"", ""PhoneSignature"", ""EmailSignature"", ""OrganizationId"", ""IsOriginal"") VALUES (@id, 'Shuffled poll', 'poll', '', 1, now(), now(), 1, 0, now(), false, false, 0, true)", ("id", questionnaire));
+            var respondent = (int)_program.Sql(@"INSERT INTO ""Respondents"" (""UserId"", ""QuestionnaireId"", ""StartDate"", ""EndDate"", ""IP"", ""TotalPoints"", ""FinalType"", ""TimeoutAt"", ""IsSigned"",
+                ""SignDate"", ""CountAttempt"", ""ReviewStatus"") VALUES ('', @q, now(), '0001-01-01', '203.0.113.20', 0, 'inProgress', '0001-01-01', false, '0001-01-01', 0, 0) RETURNING ""Id""", ("q", questionnaire));
+            _program.Sql(@"INSERT INTO ""RespondedRandomOrderQuestions"" (""RespondentId"", ""QuestionsOrder"") VALUES (@r, '2;1')", ("r", respondent));
+
+            var cleared = await (await SignedIn("cache-admin", "Administrator")).GetAsync("/admin/ClearCache");
+
+            Assert.Equal(HttpStatusCode.Redirect, cleared.StatusCode);
+            Assert.Equal(0L, _program.Sql(@"SELECT count(*) FROM ""RespondedRandomOrderQuestions"" WHERE ""RespondentId"" = @r", ("r", respondent)));
+        }
+
+        [Fact]
         public async Task DashboardIsForAdminsOnly()
         {
             var response = await (await SignedIn("dashboard-user")).GetAsync("/admin/dashboard");
