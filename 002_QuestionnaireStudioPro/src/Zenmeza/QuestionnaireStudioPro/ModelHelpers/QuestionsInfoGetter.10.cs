@@ -51,20 +51,25 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
 				if(presentationSettings.RandomOrderOfQuestions == 1 && !HasLogic(questions))
 				{
 					Random random = new Random();
-					List<Question> randomOrderedQuestions = new List<Question>();
+					List<Question> randomOrderedQuestions = new List<Question>(questions);
 					foreach (RandomIntervalQuestions randomIntervalQuestion in randomIntervalQuestions)
 					{
-						// A lone question is added once per interval, without any range check.
+						// A lone question keeps its place.
 						if (questions.Count == 1)
 						{
-							randomOrderedQuestions.Add(questions[0]);
+							continue;
 						}
 						else
 						{
-							// Intervals are matched against the OrderIds adjusted above. Only
-							// questions inside some interval are kept, a question in two intervals
-							// is added twice, and no intervals at all gives an empty list.
-							randomOrderedQuestions.AddRange(questions.Where(x => x.OrderId >= randomIntervalQuestion.BeginInterval && x.OrderId <= randomIntervalQuestion.EndInterval).OrderBy(x => random.Next()));
+							// Intervals are matched against the OrderIds adjusted above. The
+							// questions inside an interval are shuffled among the places they hold;
+							// questions outside every interval keep their place.
+							List<int> places = Enumerable.Range(0, randomOrderedQuestions.Count).Where(i => randomOrderedQuestions[i].OrderId >= randomIntervalQuestion.BeginInterval && randomOrderedQuestions[i].OrderId <= randomIntervalQuestion.EndInterval).ToList();
+							List<Question> shuffled = places.Select(i => randomOrderedQuestions[i]).OrderBy(x => random.Next()).ToList();
+							for (int k = 0; k < places.Count; k++)
+							{
+								randomOrderedQuestions[places[k]] = shuffled[k];
+							}
 						}
 					}
 					// After the shuffle, OrderIds are renumbered 1..n in the new order.
