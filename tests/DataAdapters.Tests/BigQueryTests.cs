@@ -101,6 +101,16 @@ namespace DataAdapters.Tests
             Assert.Equal(new object[] { "Anna", 241.0 }, Assert.Single(table.Rows.Cast<DataRow>()).ItemArray);
         }
 
+        [Fact]
+        public void QueryOneTable_GivesDBNullForNullValues()
+        {
+            var table = new StiBigQueryProvider(fixture.ConnectionString)
+                .QueryOneTable("next", "select c.id, n.name, n.balance from customers c left join customers n on n.id = c.id + 1 order by c.id");
+
+            Assert.Equal(new object[] { 1L, "Boris", 0.0 }, table.Rows[0].ItemArray);
+            Assert.Equal(new object[] { 2L, DBNull.Value, DBNull.Value }, table.Rows[1].ItemArray);
+        }
+
         [Theory]
         [InlineData(BigQueryDbType.Int64, typeof(long))]
         [InlineData(BigQueryDbType.Date, typeof(DateTime))]

@@ -56,6 +56,25 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
+        public async Task J23_TestListApiAllowsTheOriginOfAnEnabledReferer()
+        {
+            SetSetting("EnabledDomains", "https://portal.example");
+            try
+            {
+                var request = new HttpRequestMessage(HttpMethod.Get, "/api/gettests?type=education");
+                request.Headers.Referrer = new Uri("https://portal.example/courses/tests?page=2");
+
+                var response = await Client().SendAsync(request);
+
+                Assert.Equal("https://portal.example", Assert.Single(response.Headers.GetValues("Access-Control-Allow-Origin")));
+            }
+            finally
+            {
+                _program.Sql("DELETE FROM \"ApplicationSettings\" WHERE \"SettingName\" = 'EnabledDomains'");
+            }
+        }
+
+        [Fact]
         public async Task J23_CategoryListShowsCategories()
         {
             _program.Sql("INSERT INTO \"Categories\" (\"Name\", \"ShowInHomePage\", \"IsHidden\") VALUES (@n, true, false)", ("n", "Geography"));
@@ -140,6 +159,21 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal("Answering success", await (await client.PostAsync("/Passing/AnsweringBySequenceQuestions", form)).Content.ReadAsStringAsync());
 
             Assert.Equal(5.0, Convert.ToDouble(_program.Sql("SELECT \"TotalPoints\" FROM \"Respondents\" WHERE \"Id\" = @r", ("r", RespondentOf(page)))));
+        }
+
+        [Fact]
+        public async Task J25_RunPageInIntervalOrderKeepsTheQuestionsOutsideEveryInterval()
+        {
+            var id = NewQuestionnaire("poll", status: 1, title: "Interval poll");
+            NewQuestion(id, "radio", weight: 0);
+            NewQuestion(id, "radio", weight: 0);
+            _program.Sql("UPDATE \"QuestionnairePresentationSettings\" SET \"RandomOrderOfQuestions\" = 1 WHERE \"Id\" = @q", ("q", id));
+            _program.Sql(@"INSERT INTO ""RandomIntervalQuestions"" (""Id"", ""PresentationSettingId"", ""BeginInterval"", ""EndInterval"", ""RandomSort"", ""PageId"", ""OrderId"")
+                VALUES (gen_random_uuid(), @q, 1, 1, true, 1, 1)", ("q", id));
+
+            var page = await Client(NewUser()).GetStringAsync($"/Passing/Run?id={id}");
+
+            Assert.Equal(2L, _program.Sql("SELECT count(*) FROM \"RespondentQuestions\" WHERE \"RespondentId\" = @r", ("r", RespondentOf(page))));
         }
 
         [Fact]
