@@ -209,20 +209,20 @@ namespace Stimulsoft.Data.BigQuery
             // Matches the first item that starts with the key, case-insensitively, so
             // "projectid=x" is found for "ProjectId". Items are split on both ';' and ',', so a
             // value cannot contain either character.
-            var value = items.FirstOrDefault(s => s.ToLowerInvariant().StartsWith(key.ToLowerInvariant()));
-            if (value == null)
+            var pair = items.FirstOrDefault(s => s.ToLowerInvariant().StartsWith(key.ToLowerInvariant()));
+            if (pair == null)
             {
                 return null;
             }
-            var indexOfEquals = value.IndexOf('=');
-            var splitStrings = value.Split('=');
+            var indexOfEquals = pair.IndexOf('=');
+            var splitStrings = pair.Split('=');
             //invalid key-value pair format
             if (splitStrings.Length < 2)
             {
                 return null;
             }
             // Keeps everything after the first '=', so "Key=a=b" yields "a=b".
-            var extractedValue = value.Substring(indexOfEquals + 1, value.Length - indexOfEquals - 1);
+            var extractedValue = pair.Substring(indexOfEquals + 1, pair.Length - indexOfEquals - 1);
             //format valueA<whitespaces>="value A"
             if (extractedValue.Length >= 2 && extractedValue.StartsWith("\"") && extractedValue.EndsWith("\""))
             {

@@ -56,8 +56,8 @@ namespace Stimulsoft.Data.GoogleAnalytics
         public List<KeyValuePair<string, string>> GetProperties(string accountId)
         {
             var analyticsService = this.GetAnalyticsService();
-            Webproperties accounts = analyticsService.Management.Webproperties.List(accountId).Execute();
-            return accounts.Items.Select(i => new KeyValuePair<string, string>(i.Id, i.Name)).ToList();
+            Webproperties properties = analyticsService.Management.Webproperties.List(accountId).Execute();
+            return properties.Items.Select(i => new KeyValuePair<string, string>(i.Id, i.Name)).ToList();
         }
 
         public List<KeyValuePair<string, string>> GetViews(string accountId, string propertyId)

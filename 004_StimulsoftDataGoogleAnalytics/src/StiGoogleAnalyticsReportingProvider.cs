@@ -67,8 +67,8 @@ namespace Stimulsoft.Data.GoogleAnalytics
         {
             var dataTable = CreateEmptyDataTable();
             // count becomes the page size; tableName, query and index do not affect the result.
-            var report = GetReport(count);
-            foreach (Google.Apis.AnalyticsReporting.v4.Data.Report reportItem in report.Reports)
+            var response = GetReport(count);
+            foreach (Google.Apis.AnalyticsReporting.v4.Data.Report reportItem in response.Reports)
             {
                 var rows = reportItem.Data.Rows;
                 if (rows != null)
@@ -87,18 +87,18 @@ namespace Stimulsoft.Data.GoogleAnalytics
                             // Values are written by position: dimensions first, then metric
                             // values, matching the column order CreateEmptyDataTable builds, so
                             // the two orders must stay in step.
-                            var index1 = 0;
+                            var columnIndex = 0;
                             foreach (var val in reportRow.Dimensions ?? new List<string>())
                             {
-                                row[index1] = GetValue(val, dataTable.Columns[index1]);
-                                index1++;
+                                row[columnIndex] = GetValue(val, dataTable.Columns[columnIndex]);
+                                columnIndex++;
                             }
                             foreach (var metric in reportRow.Metrics)
                             {
                                 foreach (var val in metric.Values)
                                 {
-                                    row[index1] = GetValue(val, dataTable.Columns[index1]);
-                                    index1++;
+                                    row[columnIndex] = GetValue(val, dataTable.Columns[columnIndex]);
+                                    columnIndex++;
                                 }
                             }
                             dataTable.Rows.Add(row);
@@ -310,7 +310,7 @@ namespace Stimulsoft.Data.GoogleAnalytics
 
         public DataSet GetEmptyDatasetOfSameSchema()
         {
-            var res = new DataSet(this.accountId);
+            var dataSet = new DataSet(this.accountId);
             
             // A page size of zero asks only for headers, from which the column schema is built.
             var response = GetReport(0);
@@ -338,9 +338,9 @@ namespace Stimulsoft.Data.GoogleAnalytics
                         dataTable.Columns.Add(column);
                     }
                 }
-                res.Tables.Add(dataTable);
+                dataSet.Tables.Add(dataTable);
             }
-            return res;
+            return dataSet;
         }
 
         public StiGoogleAnalyticsReportingProvider(string connectionString)
