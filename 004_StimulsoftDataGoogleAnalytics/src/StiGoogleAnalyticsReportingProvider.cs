@@ -163,8 +163,7 @@ namespace Stimulsoft.Data.GoogleAnalytics
                     name = item.Attributes["uiName"];
                 }
             }
-            var dataColumn = new DataColumn(name, type);
-            return dataColumn;
+            return new DataColumn(name, type);
         }
 
 
@@ -304,8 +303,7 @@ namespace Stimulsoft.Data.GoogleAnalytics
 
             // Call the batchGet method.
             var analyticsReportingService = this.GetAnalyticsReportingService();
-            var response = analyticsReportingService.Reports.BatchGet(getReport).Execute();
-            return response;
+            return analyticsReportingService.Reports.BatchGet(getReport).Execute();
         }
 
         public DataSet GetEmptyDatasetOfSameSchema()
