@@ -14,7 +14,7 @@ using Zenmeza.QuestionnaireStudioPro.Models;
 namespace QuestionnaireStudioPro.Tests
 {
     /// <summary>
-    /// The account and profile jobs (J01–J12) through the running program, with the SMTP and SMSC
+    /// The account and profile jobs through the running program, with the SMTP and SMSC
     /// stand-ins on loopback ports and the directory of .ci/slapd.sh.
     /// </summary>
     [Collection("program")]
@@ -41,7 +41,6 @@ namespace QuestionnaireStudioPro.Tests
             _smtp.Dispose();
         }
 
-        // J01
         [Fact]
         public async Task RegisterMailsTheLinkThatConfirmsTheAccount()
         {
@@ -118,7 +117,6 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal(0L, _program.Sql("SELECT count(*) FROM \"AspNetUsers\" WHERE \"UserName\" = @name", ("@name", name)));
         }
 
-        // J02
         [Fact]
         public async Task DomainLoginCreatesTheLocalUserFromTheDirectory()
         {
@@ -137,7 +135,6 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal(HttpStatusCode.OK, (await client.GetAsync("/Manage/Index")).StatusCode);
         }
 
-        // J03
         [Fact]
         public async Task LoginWithoutPasswordMailsTheLinkThatSignsInANewAccount()
         {
@@ -170,7 +167,6 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal(0L, _program.Sql("SELECT count(*) FROM \"AspNetUsers\" WHERE \"Email\" = 'not-an-address'"));
         }
 
-        // J04
         [Fact]
         public async Task SecondFactorCodeIsMailedAfterThePasswordAndSignsIn()
         {
@@ -245,7 +241,6 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Contains(smsc.CallNumber, await response.Content.ReadAsStringAsync());
         }
 
-        // J05
         [Fact]
         public async Task ResetPasswordTakesTheResetCode()
         {
@@ -270,7 +265,6 @@ namespace QuestionnaireStudioPro.Tests
             await SignedInAsync(name, "secret22");
         }
 
-        // J06
         [Fact]
         public async Task StartupRegistersTheExternalLoginsOfTheSettingsRows()
         {
@@ -294,7 +288,6 @@ namespace QuestionnaireStudioPro.Tests
             }
         }
 
-        // J07
         [Fact]
         public async Task ProfileKeepsTheCountryRegionAndCity()
         {
@@ -334,7 +327,6 @@ namespace QuestionnaireStudioPro.Tests
             await SignedInAsync(newName);
         }
 
-        // J08
         [Fact]
         public async Task ChangePasswordNeedsTheCurrentPassword()
         {
@@ -353,7 +345,6 @@ namespace QuestionnaireStudioPro.Tests
             await SignedInAsync(name, "secret33");
         }
 
-        // J09
         [Fact]
         public async Task PhoneIsAddedByTheTextedCodeAndRemoved()
         {
@@ -382,7 +373,6 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal(DBNull.Value, _program.Sql("SELECT \"PhoneNumber\" FROM \"AspNetUsers\" WHERE \"UserName\" = @name", ("@name", name)) ?? DBNull.Value);
         }
 
-        // J10
         [Fact]
         public async Task OwnSecondFactorIsTurnedOnAndOff()
         {
@@ -400,7 +390,6 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal(false, _program.Sql("SELECT \"TwoFactorEnabled\" FROM \"AspNetUsers\" WHERE \"Id\" = @id", ("@id", user.Id)));
         }
 
-        // J11
         [Fact]
         public async Task OwnAccountIsDeleted()
         {
@@ -415,7 +404,6 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal(0L, _program.Sql("SELECT count(*) FROM \"AspNetUsers\" WHERE \"Id\" = @id", ("@id", user.Id)));
         }
 
-        // J12
         [Fact]
         public async Task AdministratorLocksAndUnlocksAUser()
         {

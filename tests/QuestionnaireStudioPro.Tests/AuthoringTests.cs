@@ -148,7 +148,7 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         /// <summary>
-        /// The constructor, settings, sharing, status and preview actions (J14-J21) all sit behind
+        /// The constructor, settings, sharing, status and preview actions all sit behind
         /// AccessControlAttribute, which finds the questionnaire through hidden strings (header
         /// names, URL prefixes); it finds none and sends the browser to the action its hidden
         /// strings name before the action writes anything.

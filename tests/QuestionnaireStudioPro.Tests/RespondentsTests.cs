@@ -21,7 +21,7 @@ using AuthOptions = QuestionnaireStudioPro.Infrastructure.AuthOptions;
 namespace QuestionnaireStudioPro.Tests
 {
     /// <summary>
-    /// Jobs J23-J29: finding, opening, passing and finishing questionnaires. The program runs
+    /// Finding, opening, passing and finishing questionnaires. The program runs
     /// behind a test host that gives each request the remote address a browser would have.
     /// Questionnaires are active only through their rows (as an import of existing data would make
     /// them): with no licence the program itself activates none.
@@ -39,7 +39,7 @@ namespace QuestionnaireStudioPro.Tests
                 builder.ConfigureServices(services => services.AddSingleton<IStartupFilter>(new RemoteAddressFilter())));
         }
 
-        // ---------------------------------------------------------------- J23
+        // ---------------------------------------------------------------- Finding questionnaires: the test list API and the categories
 
         [Fact]
         public async Task J23_TestListApiListsActiveTestsOfAType()
@@ -84,7 +84,7 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Contains("Geography", text);
         }
 
-        // ---------------------------------------------------------------- J24
+        // ---------------------------------------------------------------- Opening a questionnaire: the start page
 
         [Fact]
         public async Task J24_StartPageNeedsASignedInUserAndShowsTheQuestionnaire()
@@ -100,7 +100,7 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Contains("No active licence.", page);
         }
 
-        // ---------------------------------------------------------------- J25
+        // ---------------------------------------------------------------- Passing: the run page and the answers given on it
 
         [Fact]
         public async Task J25_RunPageShowsTheQuestionsAndStoresTheAnswersGivenOnIt()
@@ -245,7 +245,7 @@ namespace QuestionnaireStudioPro.Tests
             await connection.DisposeAsync();
         }
 
-        // ---------------------------------------------------------------- J26
+        // ---------------------------------------------------------------- Extended records on the run page
 
         [Fact]
         public async Task J26_RunPageAddsFillsAndRemovesExtendedRecords()
@@ -274,7 +274,7 @@ namespace QuestionnaireStudioPro.Tests
                 JOIN ""RespondentExtendedRecords"" r ON r.""Id"" = a.""RecordId"" WHERE r.""RespondentId"" = @r", ("r", respondentId)));
         }
 
-        // ---------------------------------------------------------------- J27
+        // ---------------------------------------------------------------- Finishing and the result page
 
         [Fact]
         public async Task J27_FinishIsRefusedUntilTheRequiredQuestionIsAnsweredThenShowsTheScore()
@@ -328,7 +328,7 @@ namespace QuestionnaireStudioPro.Tests
             Assert.NotEqual(first, second);
         }
 
-        // ---------------------------------------------------------------- J28
+        // ---------------------------------------------------------------- Results signed with a code sent by mail
 
         [Fact]
         public async Task J28_ResultsAreSignedWithTheCodeSentByMail()
@@ -370,7 +370,7 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal("disauth", (string)_program.Sql("SELECT \"FinalType\" FROM \"Respondents\" WHERE \"Id\" = @r", ("r", respondentId)));
         }
 
-        // ---------------------------------------------------------------- J29
+        // ---------------------------------------------------------------- Starting an embedded questionnaire
 
         [Fact]
         public async Task J29_EmbeddedStartIsRefusedWithoutALicenceForEmbeddedLinks()

@@ -9,7 +9,7 @@ namespace QuestionnaireStudioPro.Tests
 {
     public partial class ResultsTests
     {
-        // J30: the author downloads the file a respondent uploaded; another user does not get it.
+        // The author downloads the file a respondent uploaded; another user does not get it.
         [Fact]
         public async Task AuthorDownloadsTheFileARespondentUploaded()
         {
@@ -40,7 +40,7 @@ namespace QuestionnaireStudioPro.Tests
             }
         }
 
-        // J31: the author opens the answers of a respondent and the answer table of the page.
+        // The author opens the answers of a respondent and the answer table of the page.
         [Fact]
         public async Task AuthorSeesTheAnswersOfARespondent()
         {
@@ -60,7 +60,7 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal(3, (int)table["data"][0]["MaxWeight"]);
         }
 
-        // J31: the answers page gives a rating question the weight of the option the respondent
+        // The answers page gives a rating question the weight of the option the respondent
         // chose as its maximum.
         [Fact]
         public async Task AnswersPageGivesTheMaximumOfARatingQuestion()
@@ -74,7 +74,7 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Matches("<td>Blue</td><td>[^<]*</td><td>2</td>", html);
         }
 
-        // J32: the author and the administrator open the expert review page; the expert scores an
+        // The author and the administrator open the expert review page; the expert scores an
         // answer; the points go to the answer and the respondent.
         [Fact]
         public async Task ExpertEvaluationScoresTheAnswer()
@@ -108,7 +108,7 @@ namespace QuestionnaireStudioPro.Tests
             });
         }
 
-        // J32: an expert gives fractional points; they go to the answer and the review.
+        // An expert gives fractional points; they go to the answer and the review.
         [Fact]
         public async Task ExpertEvaluationTakesFractionalPoints()
         {
@@ -125,7 +125,7 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal(2.5, Db(db => db.RespondentAnswerExpertReviews.Single(r => r.RespondentAnswerId == survey.AnswerId).Points));
         }
 
-        // J33: the analytics page of a questionnaire with no answers opens over the shared view the
+        // The analytics page of a questionnaire with no answers opens over the shared view the
         // schema makes, and makes the questionnaire's result view.
         [Fact]
         public async Task AnalyticsPageOpensOverTheSharedViews()
@@ -141,7 +141,7 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal(1L, _program.Sql("SELECT count(*) FROM pg_matviews WHERE matviewname = @n", ("n", "result_table_" + survey.QuestionnaireId.ToString()[..6])));
         }
 
-        // J34: folders and a report are made; the report is moved, renamed through its edit form
+        // Folders and a report are made; the report is moved, renamed through its edit form
         // (which keeps what the form does not post), given share links and listed to a user it is
         // shared with; the reports tree's limit link answers.
         [Fact]
@@ -195,7 +195,7 @@ namespace QuestionnaireStudioPro.Tests
             }
         }
 
-        // J34: a user the report is shared with for update saves it; the report keeps its owner.
+        // A user the report is shared with for update saves it; the report keeps its owner.
         [Fact]
         public async Task ReportSavedByAUserWhoMayUpdateItKeepsItsOwner()
         {
@@ -225,7 +225,7 @@ namespace QuestionnaireStudioPro.Tests
             }
         }
 
-        // J34: the administrators' reports tree leaves out a user whose folders hold no report,
+        // The administrators' reports tree leaves out a user whose folders hold no report,
         // together with those folders.
         [Fact]
         public async Task AdministratorsReportsTreeLeavesOutAUserWithoutReportsAndTheirFolders()
@@ -240,7 +240,7 @@ namespace QuestionnaireStudioPro.Tests
             Assert.DoesNotContain(folder.Id.ToString(), tree);
         }
 
-        // J34: the file manager lists the reports of a folder and finds a report by its name.
+        // The file manager lists the reports of a folder and finds a report by its name.
         [Fact]
         public async Task FileManagerListsAFoldersReportsAndFindsThemByName()
         {
@@ -259,7 +259,7 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal(author.UserName, (string)found.Single()["userName"]);
         }
 
-        // J34: a folder of the personal workspace lists the caller's reports, not those other
+        // A folder of the personal workspace lists the caller's reports, not those other
         // users keep in it.
         [Fact]
         public async Task PersonalWorkspaceFolderListsOnlyTheCallersReports()
@@ -277,7 +277,7 @@ namespace QuestionnaireStudioPro.Tests
             Assert.DoesNotContain(foreign.Id.ToString(), items);
         }
 
-        // J35: the owner saves a report from the designer and opens it again; the administrator
+        // The owner saves a report from the designer and opens it again; the administrator
         // opens the report template.
         [Fact]
         public async Task ReportIsDesignedAndSaved()
@@ -307,7 +307,7 @@ namespace QuestionnaireStudioPro.Tests
             }
         }
 
-        // J36: the report page and the viewer show the report to its owner, with the viewer's
+        // The report page and the viewer show the report to its owner, with the viewer's
         // variables set, to a user it is shared with, and to nobody else; the viewer's data
         // adapter answers queries on the questionnaire database.
         [Fact]
@@ -345,7 +345,7 @@ namespace QuestionnaireStudioPro.Tests
             }
         }
 
-        // J37: a version of a report is made, renamed, applied and deleted.
+        // A version of a report is made, renamed, applied and deleted.
         [Fact]
         public async Task ReportVersionsAreKept()
         {
@@ -376,7 +376,7 @@ namespace QuestionnaireStudioPro.Tests
             }
         }
 
-        // J38: the author sets the refresh interval of the analytic views and refreshes them.
+        // The author sets the refresh interval of the analytic views and refreshes them.
         [Fact]
         public async Task RefreshOfTheAnalyticViewsIsScheduled()
         {
@@ -398,7 +398,7 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal("\"success\"", await (await browser.PostAsync("/AnaliticsPro/RefreshViewData", Form(("id", survey.QuestionnaireId.ToString())))).Content.ReadAsStringAsync());
         }
 
-        // J38: the refresh interval is saved for a questionnaire that has no refresh job yet.
+        // The refresh interval is saved for a questionnaire that has no refresh job yet.
         [Fact]
         public async Task ScheduleIsSavedBeforeTheRefreshJobIsMade()
         {

@@ -13,7 +13,7 @@ using Zenmeza.QuestionnaireStudioPro.Models;
 namespace QuestionnaireStudioPro.Tests
 {
     /// <summary>
-    /// Results and analytics (J31-J38) through the running program: answers and statistics of a
+    /// Results and analytics through the running program: answers and statistics of a
     /// questionnaire, expert review, the analytics page, BI reports and folders, the designer and
     /// viewer of a report, report versions and the refresh of the analytic views.
     /// </summary>

@@ -37,7 +37,6 @@ namespace QuestionnaireStudioPro.Tests
             _program = program;
         }
 
-        // J39
         [Fact]
         public async Task AiAssistantAnswersFromTheChatService()
         {
@@ -62,7 +61,6 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Contains("No user message", await response.Content.ReadAsStringAsync());
         }
 
-        // J40
         [Fact]
         public async Task UserCreatesChangesAndDeletesOwnTask()
         {
@@ -162,7 +160,6 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal(1L, _program.Sql("SELECT count(*) FROM \"UserTasks\" WHERE \"Id\" = @id", ("id", taskId)));
         }
 
-        // J41
         [Fact]
         public async Task AdminSeesDashboardCountersAndClearsCaches()
         {
@@ -267,7 +264,6 @@ namespace QuestionnaireStudioPro.Tests
             }
         }
 
-        // J43
         [Fact]
         public async Task AdminSavesSeoSettingsAndSeesThem()
         {
@@ -361,7 +357,7 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Contains(forms, f => (string)f["Url"] == "first.example/register");
         }
 
-        // J44 and the dashboard's check form (J41); the host page itself stops at its own SQL, which
+        // The version check, through the dashboard's check form; the host page itself stops at its own SQL, which
         // asks pg_settings for a column it has not
         [Fact]
         public async Task AdminChecksForAnUpdateAgainstTheVersionService()
@@ -377,7 +373,6 @@ namespace QuestionnaireStudioPro.Tests
             Assert.True((bool)check["needUpdate"]);
         }
 
-        // J45
         [Fact]
         public async Task SystemJobsAreStoredAtStart()
         {
@@ -442,7 +437,6 @@ namespace QuestionnaireStudioPro.Tests
             Assert.True(saved > DateTime.Now.AddMinutes(-5));
         }
 
-        // J46
         [Fact]
         public async Task VisitorReadsPublishedNews()
         {
@@ -472,7 +466,6 @@ namespace QuestionnaireStudioPro.Tests
             Assert.DoesNotContain(list["Data"], n => (int)n["Id"] == id);
         }
 
-        // J47
         [Fact]
         public async Task VisitorOpensACustomPageStoredWhileTheSiteRuns()
         {
