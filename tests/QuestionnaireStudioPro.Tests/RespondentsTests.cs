@@ -42,7 +42,7 @@ namespace QuestionnaireStudioPro.Tests
         // ---------------------------------------------------------------- Finding questionnaires: the test list API and the categories
 
         [Fact]
-        public async Task J23_TestListApiListsActiveTestsOfAType()
+        public async Task TestListApiListsActiveTestsOfAType()
         {
             var active = NewQuestionnaire("education", status: 1, title: "Fractions test");
             NewQuestionnaire("education", status: 0, title: "Draft fractions test");
@@ -56,7 +56,7 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
-        public async Task J23_TestListApiAllowsTheOriginOfAnEnabledReferer()
+        public async Task TestListApiAllowsTheOriginOfAnEnabledReferer()
         {
             SetSetting("EnabledDomains", "https://portal.example");
             try
@@ -75,7 +75,7 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
-        public async Task J23_CategoryListShowsCategories()
+        public async Task CategoryListShowsCategories()
         {
             _program.Sql("INSERT INTO \"Categories\" (\"Name\", \"ShowInHomePage\", \"IsHidden\") VALUES (@n, true, false)", ("n", "Geography"));
 
@@ -87,7 +87,7 @@ namespace QuestionnaireStudioPro.Tests
         // ---------------------------------------------------------------- Opening a questionnaire: the start page
 
         [Fact]
-        public async Task J24_StartPageNeedsASignedInUserAndShowsTheQuestionnaire()
+        public async Task StartPageNeedsASignedInUserAndShowsTheQuestionnaire()
         {
             var id = NewQuestionnaire("poll", status: 1, title: "Lunch poll");
 
@@ -103,7 +103,7 @@ namespace QuestionnaireStudioPro.Tests
         // ---------------------------------------------------------------- Passing: the run page and the answers given on it
 
         [Fact]
-        public async Task J25_RunPageShowsTheQuestionsAndStoresTheAnswersGivenOnIt()
+        public async Task RunPageShowsTheQuestionsAndStoresTheAnswersGivenOnIt()
         {
             var id = NewQuestionnaire("interview", status: 1, title: "Timed interview", countdown: 5);
             var question = NewQuestion(id, "radio", weight: 0);
@@ -130,7 +130,7 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
-        public async Task J25_RunPageFillsAPlaceholderInTheQuestionText()
+        public async Task RunPageFillsAPlaceholderInTheQuestionText()
         {
             var id = NewQuestionnaire("poll", status: 1, title: "Greeting poll");
             var question = NewQuestion(id, "radio", weight: 0);
@@ -143,7 +143,7 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
-        public async Task J25_AnswersToSeveralQuestionsInOneRequestAddUpInTheRespondentTotal()
+        public async Task AnswersToSeveralQuestionsInOneRequestAddUpInTheRespondentTotal()
         {
             var id = NewQuestionnaire("poll", status: 1, title: "Two capitals poll");
             var first = NewQuestion(id, "radio", weight: 0);
@@ -162,7 +162,7 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
-        public async Task J25_RunPageInIntervalOrderKeepsTheQuestionsOutsideEveryInterval()
+        public async Task RunPageInIntervalOrderKeepsTheQuestionsOutsideEveryInterval()
         {
             var id = NewQuestionnaire("poll", status: 1, title: "Interval poll");
             NewQuestion(id, "radio", weight: 0);
@@ -177,7 +177,7 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
-        public async Task J25_AnswersAfterTheTimeLimitAreRefused()
+        public async Task AnswersAfterTheTimeLimitAreRefused()
         {
             var id = NewQuestionnaire("interview", status: 1, title: "Expired interview");
             var question = NewQuestion(id, "InputRQ", weight: 1);
@@ -195,7 +195,7 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
-        public async Task J25_RunOfAnInactiveQuestionnaireIsRedirected()
+        public async Task RunOfAnInactiveQuestionnaireIsRedirected()
         {
             var id = NewQuestionnaire("poll", status: 0, title: "Closed poll");
 
@@ -206,7 +206,7 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
-        public async Task J25_NameQuestionGetsSuggestionsWithTheKeysOfTheSettingsPage()
+        public async Task NameQuestionGetsSuggestionsWithTheKeysOfTheSettingsPage()
         {
             var id = NewQuestionnaire("poll", status: 1, title: "Address poll");
             var question = NewQuestion(id, "DaDataAddressInput", weight: 0);
@@ -221,7 +221,7 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
-        public async Task J25_ActivityHubTimesOutOnlyARespondentWithoutRecentActivity()
+        public async Task ActivityHubTimesOutOnlyARespondentWithoutRecentActivity()
         {
             var connection = new HubConnectionBuilder()
                 .WithUrl(new Uri(_host.Server.BaseAddress, "/passingActivityHub"), options =>
@@ -248,7 +248,7 @@ namespace QuestionnaireStudioPro.Tests
         // ---------------------------------------------------------------- Extended records on the run page
 
         [Fact]
-        public async Task J26_RunPageAddsFillsAndRemovesExtendedRecords()
+        public async Task RunPageAddsFillsAndRemovesExtendedRecords()
         {
             var id = NewQuestionnaire("poll", status: 1, title: "Children poll");
             var question = NewQuestion(id, "extended", weight: 0);
@@ -277,7 +277,7 @@ namespace QuestionnaireStudioPro.Tests
         // ---------------------------------------------------------------- Finishing and the result page
 
         [Fact]
-        public async Task J27_FinishIsRefusedUntilTheRequiredQuestionIsAnsweredThenShowsTheScore()
+        public async Task FinishIsRefusedUntilTheRequiredQuestionIsAnsweredThenShowsTheScore()
         {
             var id = NewQuestionnaire("education", status: 1, title: "Capitals test");
             var question = NewQuestion(id, "radio", weight: 0, required: true);
@@ -299,7 +299,7 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
-        public async Task J27_ResultPageListsTheGivenAnswerWithItsPoints()
+        public async Task ResultPageListsTheGivenAnswerWithItsPoints()
         {
             var id = NewQuestionnaire("education", status: 1, title: "Rivers test");
             var question = NewQuestion(id, "tRadio", weight: 0);
@@ -314,7 +314,7 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
-        public async Task J27_RunAfterFinishingStartsANewAttempt()
+        public async Task RunAfterFinishingStartsANewAttempt()
         {
             var id = NewQuestionnaire("poll", status: 1, title: "Repeated poll");
             NewOption(NewQuestion(id, "radio", weight: 0), "Paris", weight: 0, isTrue: true);
@@ -331,7 +331,7 @@ namespace QuestionnaireStudioPro.Tests
         // ---------------------------------------------------------------- Results signed with a code sent by mail
 
         [Fact]
-        public async Task J28_ResultsAreSignedWithTheCodeSentByMail()
+        public async Task ResultsAreSignedWithTheCodeSentByMail()
         {
             var id = NewQuestionnaire("poll", status: 1, title: "Signed poll");
             var respondentId = NewRespondent(id, timeoutAt: DateTime.MinValue);
@@ -357,7 +357,7 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
-        public async Task J28_AWrongCodeAfterFiveAttemptsDisqualifiesTheRespondent()
+        public async Task AWrongCodeAfterFiveAttemptsDisqualifiesTheRespondent()
         {
             var id = NewQuestionnaire("poll", status: 1, title: "Guarded poll");
             _program.Sql("UPDATE \"QuestionnairePresentationSettings\" SET \"DisqualificationText\" = 'Too many wrong codes' WHERE \"Id\" = @q", ("q", id));
@@ -373,7 +373,7 @@ namespace QuestionnaireStudioPro.Tests
         // ---------------------------------------------------------------- Starting an embedded questionnaire
 
         [Fact]
-        public async Task J29_EmbeddedStartIsRefusedWithoutALicenceForEmbeddedLinks()
+        public async Task EmbeddedStartIsRefusedWithoutALicenceForEmbeddedLinks()
         {
             var id = NewQuestionnaire("poll", status: 1, title: "Embedded poll");
 
