@@ -1,7 +1,7 @@
 #!/bin/bash
 # Starts the application on http://127.0.0.1:${PORT:-5000}: starts PostgreSQL if it is not running,
 # creates the database and applies the schema when the database is empty, starts the directory
-# server and the stand-ins the jobs call (AI chat on :5081, version service on :5082, address
+# server and the stand-ins the application calls (AI chat on :5081, version service on :5082, address
 # suggestions on :5075), then runs the app, again each time it stops by itself (reloading the site).
 set -e
 root="$(cd "$(dirname "$0")" && pwd)"
