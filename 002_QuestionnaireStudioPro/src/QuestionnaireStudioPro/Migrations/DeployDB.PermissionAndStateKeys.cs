@@ -30,10 +30,10 @@ namespace QuestionnaireStudioPro.Migrations
             }
 
             /// <summary>
-            /// Configures the states table, despite the method name; the row type carries Id and
-            /// CountryId columns used below.
+            /// Configures the states table; the row type carries Id and CountryId columns used
+            /// below.
             /// </summary>
-            internal void ConfigureCountryTable(CreateTableBuilder<CityRow<ColumnBuilder, ColumnBuilder, ColumnBuilder, ColumnBuilder>> table)
+            internal void ConfigureStatesTable(CreateTableBuilder<CityRow<ColumnBuilder, ColumnBuilder, ColumnBuilder, ColumnBuilder>> table)
             {
                 table.PrimaryKey("PK_STStates", x => x.Id);
                 // Cascade delete: removing a row from STCountries deletes every STStates row whose

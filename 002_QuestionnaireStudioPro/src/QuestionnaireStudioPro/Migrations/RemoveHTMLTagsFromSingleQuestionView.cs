@@ -22,11 +22,11 @@ namespace QuestionnaireStudioPro.Migrations
             // The script is found next to the running assembly, not the project folder, so the
             // .sql file must be copied to the build output under SQLProcedures. If it is missing,
             // ReadAllText throws and the migration stops before any SQL is sent.
-            string x =Path.Combine(AppDomain.CurrentDomain.BaseDirectory , "SQLProcedures","Update_getQuestionView.sql");
+            string scriptPath =Path.Combine(AppDomain.CurrentDomain.BaseDirectory , "SQLProcedures","Update_getQuestionView.sql");
 
             // The whole file goes to the database as one raw SQL operation. EF Core does not parse
             // or check it, so any error in the script only shows up when the migration is applied.
-            migrationBuilder.Sql(System.IO.File.ReadAllText(x));
+            migrationBuilder.Sql(System.IO.File.ReadAllText(scriptPath));
         }
 
         /// <summary>
