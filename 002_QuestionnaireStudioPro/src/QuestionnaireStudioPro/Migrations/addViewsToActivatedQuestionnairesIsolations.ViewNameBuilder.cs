@@ -21,9 +21,7 @@ namespace QuestionnaireStudioPro.Migrations
                 var filePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Sql", sqlFileName);
                 // Every occurrence of the token "root-organization-unit-id" is replaced with the
                 // Guid in its default hyphenated form; an unset IsolationId inserts Guid.Empty.
-                var result = File.ReadAllText(filePath).Replace("root-organization-unit-id", this.IsolationId.ToString());
-
-                return result;
+                return File.ReadAllText(filePath).Replace("root-organization-unit-id", this.IsolationId.ToString());
             }
         }
     }
