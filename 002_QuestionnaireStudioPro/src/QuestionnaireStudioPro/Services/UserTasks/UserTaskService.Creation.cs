@@ -61,9 +61,9 @@ namespace QuestionnaireStudioPro.Services.UserTasks
 
         private async Task CreateUserTaskRole(int userTaskId, List<string> selectedRoleNames)
         {
-            foreach (var rol in selectedRoleNames)
+            foreach (var roleName in selectedRoleNames)
             {
-                var selectedRole = await roleManager.FindByNameAsync(rol);
+                var selectedRole = await roleManager.FindByNameAsync(roleName);
                 var userTaskRole = new UserTaskRole { UserTaskId = userTaskId, RoleId = selectedRole.Id };
 
                 await userTaskRoleDataManager.Create(userTaskRole);

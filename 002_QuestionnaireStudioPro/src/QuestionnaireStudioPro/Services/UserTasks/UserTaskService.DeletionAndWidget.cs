@@ -60,7 +60,7 @@ namespace QuestionnaireStudioPro.Services.UserTasks
             foreach (var item in tasks)
             {
                 // An unknown user leaves AssigneeUserName null.
-                var item1 = await userManager.FindByIdAsync(item.UserId);
+                var assignee = await userManager.FindByIdAsync(item.UserId);
                 UserTaskChildInfoModel model = new UserTaskChildInfoModel()
                 {
                     Id = item.Id,
@@ -68,7 +68,7 @@ namespace QuestionnaireStudioPro.Services.UserTasks
                     CreationDate = item.CreationDate,
                     StartDate = item.StartDate,
                     EndDate = item.EndDate,
-                    AssigneeUserName = item1?.DisplayName,
+                    AssigneeUserName = assignee?.DisplayName,
                 };
                 taskModelList.Add(model);
             }
@@ -109,17 +109,17 @@ namespace QuestionnaireStudioPro.Services.UserTasks
 
         public async Task<List<UserTaskCardModel>> GetForWedget(Guid pid)
         {
-            List<QuestionnaireTimespans> tasks = await questionnaireTimespansDataManager.GetQuestionnaireTimespans(pid);
+            List<QuestionnaireTimespans> timespans = await questionnaireTimespansDataManager.GetQuestionnaireTimespans(pid);
             var taskViewModels = new List<UserTaskCardModel>();
-            foreach (var item in tasks)
+            foreach (var timespan in timespans)
             {
-                List<UserTask> ut = await userTaskDataManager.GetWidgetTasksByTimespandId(item.Id);
-                if (ut == null || ut.Count == 0)
+                List<UserTask> timespanTasks = await userTaskDataManager.GetWidgetTasksByTimespandId(timespan.Id);
+                if (timespanTasks == null || timespanTasks.Count == 0)
                     continue;
 
-                foreach (var item2 in ut)
+                foreach (var userTask in timespanTasks)
                 {
-                    var modelData = await PrepareTaskCardModel(item2);
+                    var modelData = await PrepareTaskCardModel(userTask);
                     taskViewModels.Add(modelData);
                 }
             }

@@ -88,16 +88,16 @@ public partial class UserTaskService
     /// <param name="parentId">The ID of the parent user task.</param>
     /// <param name="assignedUsers">The array of assigned user IDs.</param>
     /// <param name="ut">The parent user task.</param>
-    private async Task UpdateChildRoles(int parentId, string[] assignedUsers, UserTask ut)
+    private async Task UpdateChildUsers(int parentId, string[] assignedUsers, UserTask ut)
     {
         // Children are matched to people by UserId only; if two children share a UserId, both are
         // deleted or both are updated together.
         var children    = await userTaskDataManager.GetChildren(parentId);
-        var userIds     = children.Select(ut => ut.UserId).ToList();
-        // Example: existing users {a, b}, assigned {b, c}: toDelete = {a}, toCheck = {c}, toUpdate
+        var userIds     = children.Select(child => child.UserId).ToList();
+        // Example: existing users {a, b}, assigned {b, c}: toDelete = {a}, toCreate = {c}, toUpdate
         // = {b}.
         var toDelete    = userIds.Except(assignedUsers).ToList();    // Delete these user tasks
-        var toCheck     = assignedUsers.Except(userIds).ToArray();   // Create user tasks for these users
+        var toCreate    = assignedUsers.Except(userIds).ToArray();   // Create user tasks for these users
         var toUpdate    = userIds.Intersect(assignedUsers).ToList(); // Update these user tasks
 
         foreach (var child in children)
@@ -112,10 +112,10 @@ public partial class UserTaskService
                 await userTaskDataManager.Update(await UpdateChildTask(ut, child));
         }
 
-        // New tasks are created only after the loop, so users in toCheck never get an
+        // New tasks are created only after the loop, so users in toCreate never get an
         // UpdateChildTask call.
-        if (toCheck.Length > 0)
-            await CreateUserTasksForUsers(ut, toCheck);
+        if (toCreate.Length > 0)
+            await CreateUserTasksForUsers(ut, toCreate);
     }
 
     /// <summary>

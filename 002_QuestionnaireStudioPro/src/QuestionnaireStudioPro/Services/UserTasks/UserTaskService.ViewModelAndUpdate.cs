@@ -168,7 +168,7 @@ namespace QuestionnaireStudioPro.Services.UserTasks
                     await AddRoles(task, assignments);
                     break;
                 case UserTaskEditEvents.ChangeTaskUsers:
-                    await UpdateChildRoles(oldTask.Id, assignments, task);
+                    await UpdateChildUsers(oldTask.Id, assignments, task);
                     break;
                 case UserTaskEditEvents.ChangeTaskRolesToUsers:
                     await ResetUserTasks(oldTask.Id, task, assignments);
