@@ -103,8 +103,7 @@ namespace QuestionnaireStudioPro.Services.UserTasks
             }
             // Tasks with no ParentId sort first because true orders after false. OrderByDescending
             // is stable, so tasks keep their fetched order within each group.
-            var childrenFirst = taskViewModels.OrderByDescending(x => x.ParentId == null).ToList();
-            return childrenFirst;
+            return taskViewModels.OrderByDescending(x => x.ParentId == null).ToList();
         }
 
         public async Task<List<UserTaskCardModel>> GetForWedget(Guid pid)
@@ -123,8 +122,7 @@ namespace QuestionnaireStudioPro.Services.UserTasks
                     taskViewModels.Add(modelData);
                 }
             }
-            var childrenFirst = taskViewModels.OrderByDescending(x => x.ParentId == null).ToList();
-            return childrenFirst;
+            return taskViewModels.OrderByDescending(x => x.ParentId == null).ToList();
         }
     }
 }

@@ -79,7 +79,7 @@ namespace QuestionnaireStudioPro.Services.UserTasks
             var creator = await this.userManager.FindByIdAsync(userTask.CreatedUserId);
             var questionnaire = await this.questionnaireTimespansDataManager.GetQuestionnaireByTimespan(userTask.QuestionnaireTimespansId);
 
-            var UserTaskCardModel = new UserTaskCardModel()
+            return new UserTaskCardModel()
             {
                 Id = userTask.Id,
                 ParentId = userTask.ParentId,
@@ -93,8 +93,6 @@ namespace QuestionnaireStudioPro.Services.UserTasks
                 QuestionnaireId = questionnaire?.Id,
                 QuestionnaireName = questionnaire?.Title,
             };
-
-            return UserTaskCardModel;
         }
     }
 }

@@ -107,8 +107,7 @@ public partial class UserTaskService
         // Cards are built one at a time in the order the data manager returns the tasks.
         foreach (var ut in userTasks)
         {
-            var tc = await PrepareTaskCardModel(ut);
-            taskCards.Add(tc);
+            taskCards.Add(await PrepareTaskCardModel(ut));
         }
         return taskCards;
     }
@@ -124,8 +123,7 @@ public partial class UserTaskService
     {
         var ut = await userTaskDataManager.GetUserTask(id);
         // The task is passed on even when the lookup found none.
-        var nut = await BuildUserTaskViewModel(ut);
-        return nut;
+        return await BuildUserTaskViewModel(ut);
     }
     #endregion
 
@@ -142,8 +140,7 @@ public partial class UserTaskService
         // Each child is awaited in turn, so the list keeps the order returned by GetChildren.
         foreach (var task in tasks)
         {
-            var t = await BuildUserTaskViewModel(task);
-            taskList.Add(t);
+            taskList.Add(await BuildUserTaskViewModel(task));
         }
         return taskList;
     }

@@ -107,8 +107,7 @@ namespace QuestionnaireStudioPro.Services.UserTasks
             task.EndDate = source.EndDate;
             task.QuestionnaireTimespansId = source.QuestionnaireTimespansId;
 
-            task = await userTaskDataManager.Update(task);
-            return task;
+            return await userTaskDataManager.Update(task);
         }
 
         public async Task UpdateUserTask(UserTaskUpdateModel taskUpdate)
