@@ -72,9 +72,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Infrastructure.Filters
 
                         if (user != null)
                         {
-                            var qqq = _context.QuestionnaireAuthors.ToList(); 
-                            var qqq4 = qqq.FirstOrDefault(qa => qa.QuestionnaireId.ToString() == questionnaireId.ToString() && qa.UserId.ToString() == user.Id.ToString());
-                            QuestionnaireAuthors questionnaireAuthors = qqq4;
+                            var authors = _context.QuestionnaireAuthors.ToList(); 
+                            QuestionnaireAuthors questionnaireAuthors = authors.FirstOrDefault(qa => qa.QuestionnaireId.ToString() == questionnaireId.ToString() && qa.UserId.ToString() == user.Id.ToString());
 
                             if (questionnaireAuthors != null && (!(url.StartsWith(StringTable.bcoh(4365)) || url.StartsWith(StringTable.bcoh(7058))) || questionnaireAuthors.AccessLevel != QuestionnaireAccessLevel.View))
                             {
