@@ -39,13 +39,13 @@ namespace QuestionnaireStudioPro.Infrastructure
                 string[] invalidData = detail.Substring(openIndex + 1, closeIndex - openIndex - 1).Split(',');
                 string invalidRespondentId = invalidData[1].Trim();
                 string invalidQuestionId = invalidData[0].Trim();
-                var ra = context.RespondentAnswers.FirstOrDefault(ra => ra.RespondentId.ToString() == invalidRespondentId && ra.QuestionId.ToString() == invalidQuestionId);
+                var invalidAnswer = context.RespondentAnswers.FirstOrDefault(ra => ra.RespondentId.ToString() == invalidRespondentId && ra.QuestionId.ToString() == invalidQuestionId);
                 context.Database.ExecuteSqlRaw("DELETE FROM \"RespondentAnswers\" WHERE \"RespondentId\" = {0} and \"QuestionId\"={1}",
                     new NpgsqlParameter { Value = invalidRespondentId, NpgsqlDbType = NpgsqlDbType.Unknown },
                     new NpgsqlParameter { Value = invalidQuestionId, NpgsqlDbType = NpgsqlDbType.Unknown });
-                if (ra != null)
+                if (invalidAnswer != null)
                 {
-                    context.Entry(ra).State = EntityState.Detached;
+                    context.Entry(invalidAnswer).State = EntityState.Detached;
                 }
                 foreach (var entry in ex.Entries)
                 {

@@ -75,7 +75,7 @@ public class LastPassingActivityService
     {
         string key = "Count_ActiveRespondents";
 
-        string key2 = $"Respondent_{respondentId}_LastActivity";
+        string activityKey = $"Respondent_{respondentId}_LastActivity";
 
         // The activity key is removed on both branches so a later join counts the respondent
         // afresh.
@@ -83,13 +83,13 @@ public class LastPassingActivityService
 
         if (result)
         {
-            _cache.Remove(key2);
+            _cache.Remove(activityKey);
         }
         else
         {
            await _cache.SetAsync(key, 0L);
 
-            _cache.Remove(key2);
+            _cache.Remove(activityKey);
         }
     }
 

@@ -87,21 +87,21 @@ public class QuestionnaireIsolationService
     public async Task CreateUsersAndSchemasInIsolationAsync(Guid questionnaireId)
     {
         using var ctx = _applicationDbContextFactory.CreateDbContext();
-        var questionnaire =
+        var isolation =
             ctx.QuestionnaireIsolations.FirstOrDefault(x => x.QuestionnaireId == questionnaireId);
-        if (questionnaire is null)
+        if (isolation is null)
         {
             await CreateIsolationAsync(questionnaireId);
             return;
         }
 
-        var password = new Encryptor(_configuration["QS2_ENCRYPTION_KEY"]!).Decrypt(questionnaire.DbUserPasswordHash);
+        var password = new Encryptor(_configuration["QS2_ENCRYPTION_KEY"]!).Decrypt(isolation.DbUserPasswordHash);
 
-        await _schemasManager.Create(questionnaire.DbSchema);
-        await _usersManager.Create(questionnaire.DbUser, password);
-        await _schemasManager.ProvideAccess(questionnaire.DbSchema, questionnaire.DbUser);
+        await _schemasManager.Create(isolation.DbSchema);
+        await _usersManager.Create(isolation.DbUser, password);
+        await _schemasManager.ProvideAccess(isolation.DbSchema, isolation.DbUser);
 
-        await AddViewsToIsolationAsync(questionnaire.QuestionnaireId);
+        await AddViewsToIsolationAsync(isolation.QuestionnaireId);
 
         await ctx.SaveChangesAsync();
     }
@@ -146,7 +146,7 @@ public class QuestionnaireIsolationService
     /// </summary>
     private Dictionary<string, string> GetSupportedViews(Guid questionnaireId)
     {
-        var viewDict = new Func<string, string>(sqlFileName =>
+        var readViewSql = new Func<string, string>(sqlFileName =>
         {
             var path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "PostgreSql", "Views",
                 sqlFileName);
@@ -159,16 +159,16 @@ public class QuestionnaireIsolationService
 
         var views = new Dictionary<string, string>
         {
-            { "list_of_available_user_views", viewDict("list_of_available_user_views.sql") },
-            { "list_of_available_questions", viewDict("list_of_available_questions.sql") },
-            { "questionnaire_model_properties", viewDict("questionnaire_model_properties.sql") },
-            { "answers_for_all_questions", viewDict("answers_for_all_questions.sql") },
-            { "users_invitation_status", viewDict("users_invitation_status.sql") },
-            { "question_variants_to_filter_by", viewDict("question_variants_to_filter_by.sql") },
-            { "anonymous_users_invitations", viewDict("anonymous_users_invitations.sql") },
-            { "questionnaire_schedules", viewDict("questionnaire_schedules.sql") },
-            { "metadata", viewDict("metadata.sql") },
-            { "app_message_recivied", viewDict("app_message_recivied.sql") },
+            { "list_of_available_user_views", readViewSql("list_of_available_user_views.sql") },
+            { "list_of_available_questions", readViewSql("list_of_available_questions.sql") },
+            { "questionnaire_model_properties", readViewSql("questionnaire_model_properties.sql") },
+            { "answers_for_all_questions", readViewSql("answers_for_all_questions.sql") },
+            { "users_invitation_status", readViewSql("users_invitation_status.sql") },
+            { "question_variants_to_filter_by", readViewSql("question_variants_to_filter_by.sql") },
+            { "anonymous_users_invitations", readViewSql("anonymous_users_invitations.sql") },
+            { "questionnaire_schedules", readViewSql("questionnaire_schedules.sql") },
+            { "metadata", readViewSql("metadata.sql") },
+            { "app_message_recivied", readViewSql("app_message_recivied.sql") },
         };
 
         return views;

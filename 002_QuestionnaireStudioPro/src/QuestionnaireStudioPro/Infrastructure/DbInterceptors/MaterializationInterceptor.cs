@@ -10,10 +10,10 @@ public class MaterializationInterceptor: IMaterializationInterceptor
 	{
 		if (instance is IStripJs)
 		{
-			IStripJs s = (IStripJs)instance;
-			s.StripJs();
+			IStripJs entity = (IStripJs)instance;
+			entity.StripJs();
 
-			return s;
+			return entity;
 		}
 
 		return instance;

@@ -17,14 +17,14 @@ public class SpreadsheetCrosstabGetter
 	{
 		StringBuilder stringBuilder = new StringBuilder();
 		ApplicationDbContext applicationDbContext = new ApplicationDbContextFactory().CreateDbContext(null);
-		foreach (Question item in (from q in applicationDbContext.Questions
+		foreach (Question question in (from q in applicationDbContext.Questions
 			where q.QuestionnaireId == new Guid(questionnaireId) && q.Type == "Scenario"
 			orderby q.OrderId
 			select q).ToList())
 		{
-			foreach (string item2 in item.SpreadsheetAnaliticsCells.Split('|').OrderBy((string x) => x))
+			foreach (string cell in question.SpreadsheetAnaliticsCells.Split('|').OrderBy((string x) => x))
 			{
-				stringBuilder.Append($"[{item.OrderId}_{item2.Replace("]", "")}] as [{item.OrderId}_{item2.Replace("]", "")}_],");
+				stringBuilder.Append($"[{question.OrderId}_{cell.Replace("]", "")}] as [{question.OrderId}_{cell.Replace("]", "")}_],");
 			}
 		}
 		string result = stringBuilder.ToString();
@@ -35,14 +35,14 @@ public class SpreadsheetCrosstabGetter
 	{
 		StringBuilder stringBuilder = new StringBuilder();
 		ApplicationDbContext applicationDbContext = new ApplicationDbContextFactory().CreateDbContext(null);
-		foreach (Question item in (from q in applicationDbContext.Questions.AsNoTracking()
+		foreach (Question question in (from q in applicationDbContext.Questions.AsNoTracking()
 			where q.QuestionnaireId == new Guid(questionnaireId) && q.Type == "Scenario"
 			orderby q.OrderId
 			select q).ToList())
 		{
-			foreach (string item2 in item.SpreadsheetAnaliticsCells.Split('|').OrderBy((string x) => x))
+			foreach (string cell in question.SpreadsheetAnaliticsCells.Split('|').OrderBy((string x) => x))
 			{
-				stringBuilder.Append($"[{item.OrderId}.{item2.Replace("]", "")}],");
+				stringBuilder.Append($"[{question.OrderId}.{cell.Replace("]", "")}],");
 			}
 		}
 		string result = stringBuilder.ToString();

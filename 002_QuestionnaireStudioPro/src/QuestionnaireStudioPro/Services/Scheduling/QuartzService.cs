@@ -126,7 +126,7 @@ namespace QuestionnaireStudioPro.Services.Scheduling
             if (job.QuestionnaireId != null)
                 jobDetail.JobDataMap["QuestionnaireId"] = job.QuestionnaireId.ToString()!;
 
-            var trigger1 = TriggerBuilder.Create()
+            var newTrigger = TriggerBuilder.Create()
                 .ForJob(jobKey)
                 .WithCalendarIntervalSchedule(x => x.WithInterval(job.Interval, job.IntervalUnit))
                 .StartAt(job.GetStartDate())
@@ -134,7 +134,7 @@ namespace QuestionnaireStudioPro.Services.Scheduling
 
             // ScheduleJob adds a new job; if a job with this key is still stored, Quartz rejects
             // the call rather than replacing it.
-            await scheduler.ScheduleJob(jobDetail, trigger1);
+            await scheduler.ScheduleJob(jobDetail, newTrigger);
 
             // Rethrowing through ExceptionDispatchInfo keeps the original stack trace of the
             // earlier failure instead of starting a new one here.

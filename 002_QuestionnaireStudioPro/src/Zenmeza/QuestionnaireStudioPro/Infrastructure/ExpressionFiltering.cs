@@ -144,8 +144,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Infrastructure
         private static Expression GetNumberOperation<TProp>(string operation, Expression propertyExpression, string filterValue)
         {
             Expression expr = null;
-            var pp = new[] { typeof(string), typeof(TProp).MakeByRefType() };
-            MethodInfo tryParseMethod = typeof(TProp).GetMethod("TryParse", pp);
+            var tryParseParameterTypes = new[] { typeof(string), typeof(TProp).MakeByRefType() };
+            MethodInfo tryParseMethod = typeof(TProp).GetMethod("TryParse", tryParseParameterTypes);
             TProp parsedValue = (TProp)Activator.CreateInstance(typeof(TProp));
             object[] parameters = new object[] { filterValue, parsedValue };
             tryParseMethod.Invoke(null, parameters);

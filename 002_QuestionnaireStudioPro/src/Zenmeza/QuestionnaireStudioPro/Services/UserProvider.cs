@@ -99,11 +99,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Services
             {
                 // The cache key is built from the user name, so ClearUser must be given the same
                 // name to remove the entry.
-                string username = "UserProvider_" + userClaimsPrincipal.Identity.Name;
+                string cacheKey = "UserProvider_" + userClaimsPrincipal.Identity.Name;
 
-                var user1 = _MemoryCache.Get<ApplicationUser>(username);
+                var cachedUser = _MemoryCache.Get<ApplicationUser>(cacheKey);
 
-                if (user1 == null)
+                if (cachedUser == null)
                 {
                     var user_id = _userManager.GetUserId(userClaimsPrincipal);
 
@@ -113,11 +113,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Services
 
                     // A null result is cached as well, but Get treats null as a miss, so the
                     // lookup runs again next time.
-                    _MemoryCache.Set(username, user, new MemoryCacheEntryOptions().SetSlidingExpiration(TimeSpan.FromMinutes(5)));
+                    _MemoryCache.Set(cacheKey, user, new MemoryCacheEntryOptions().SetSlidingExpiration(TimeSpan.FromMinutes(5)));
                 }
                 else
                 {
-                    user = user1;
+                    user = cachedUser;
                 }
 
                 return user;
@@ -139,12 +139,12 @@ namespace Zenmeza.QuestionnaireStudioPro.Services
         {
             // ToList loads every unread row before counting; the count is never negative, so 0 is
             // returned when nothing matches.
-            var items =  _context.SystemsNotifications.Where(x => (x.ToUserId == userId)
+            var unreadCount =  _context.SystemsNotifications.Where(x => (x.ToUserId == userId)
                                                                        && ((x.IsReaded == false))).ToList().Count;
             
-            if (items > 0)
+            if (unreadCount > 0)
             {
-                return items;
+                return unreadCount;
             }
             return 0;
         }

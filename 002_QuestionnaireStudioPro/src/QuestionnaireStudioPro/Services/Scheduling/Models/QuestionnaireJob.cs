@@ -96,10 +96,10 @@ namespace QuestionnaireStudioPro.Services.Scheduling.Models
 		{
 			var helperCreateViews = new TableViewsCreator();
 			var helperExtService = new TableViewsRefresher();
-			var A = helperCreateViews.GetCreateSQL(questionnaireId);
-			var B = "\r\n\r\n\r\n";
-			var C = helperExtService.GetRefreshScript(questionnaireId);
-			var result = A + B + C;
+			var createSql = helperCreateViews.GetCreateSQL(questionnaireId);
+			var separator = "\r\n\r\n\r\n";
+			var refreshSql = helperExtService.GetRefreshScript(questionnaireId);
+			var result = createSql + separator + refreshSql;
 			return result;
 		}
 
