@@ -27,8 +27,7 @@ public class SpreadsheetCrosstabGetter
 				stringBuilder.Append($"[{question.OrderId}_{cell.Replace("]", "")}] as [{question.OrderId}_{cell.Replace("]", "")}_],");
 			}
 		}
-		string result = stringBuilder.ToString();
-		return result;
+		return stringBuilder.ToString();
 	}
 
 	private static string GetSpreadsheetCrosstabCols(string questionnaireId)
@@ -45,7 +44,6 @@ public class SpreadsheetCrosstabGetter
 				stringBuilder.Append($"[{question.OrderId}.{cell.Replace("]", "")}],");
 			}
 		}
-		string result = stringBuilder.ToString();
-		return result;
+		return stringBuilder.ToString();
 	}
 }

@@ -99,8 +99,7 @@ namespace QuestionnaireStudioPro.Services.Scheduling.Models
 			var createSql = helperCreateViews.GetCreateSQL(questionnaireId);
 			var separator = "\r\n\r\n\r\n";
 			var refreshSql = helperExtService.GetRefreshScript(questionnaireId);
-			var result = createSql + separator + refreshSql;
-			return result;
+			return createSql + separator + refreshSql;
 		}
 
 	}
