@@ -37,7 +37,7 @@ internal sealed class InProcessHost
             {
                 // If the in-process module is not loaded the app is not hosted in-process under
                 // IIS, so the directory is left as is.
-                if (GetModuleHandle("aspnetcorev2_inprocess.dll") == nint.Zero) return;
+                if (GetModuleHandle(InProcessLibraryName) == nint.Zero) return;
                 var properties = new ConfigData();
                 // A nonzero result means the properties could not be read, and the directory is
                 // left unchanged.
