@@ -18,9 +18,9 @@ public class GlobalExceptionMiddleware
 		{
 			await _next(context);
 		}
-		catch (Exception arg)
+		catch (Exception ex)
 		{
-			Serilog.Log.Error(arg, arg.Message);
+			Serilog.Log.Error(ex, ex.Message);
 			context.Response.Redirect("/Error/GlobalErrorHandler");
 		}
 	}
