@@ -107,8 +107,7 @@ namespace QuestionnaireStudioPro.Services.UserTasks
             task.EndDate = source.EndDate;
             task.QuestionnaireTimespansId = source.QuestionnaireTimespansId;
 
-            task = await userTaskDataManager.Update(task);
-            return task;
+            return await userTaskDataManager.Update(task);
         }
 
         public async Task UpdateUserTask(UserTaskUpdateModel taskUpdate)
@@ -168,7 +167,7 @@ namespace QuestionnaireStudioPro.Services.UserTasks
                     await AddRoles(task, assignments);
                     break;
                 case UserTaskEditEvents.ChangeTaskUsers:
-                    await UpdateChildRoles(oldTask.Id, assignments, task);
+                    await UpdateChildUsers(oldTask.Id, assignments, task);
                     break;
                 case UserTaskEditEvents.ChangeTaskRolesToUsers:
                     await ResetUserTasks(oldTask.Id, task, assignments);
