@@ -17,40 +17,38 @@ namespace QuestionnaireStudioPro.Controllers
 		[HttpPost]
 		public async Task<JsonResult> SaveReport(Report report)
 		{
-			AnalyticsBasicController ss = this;
-
 			try
 			{
-				Guid userId = ss.UserId;
-				Report existingReport = ss._context.Reports.AsNoTracking().FirstOrDefault(aw => aw.Id == report.Id);
+				Guid userId = UserId;
+				Report existingReport = _context.Reports.AsNoTracking().FirstOrDefault(aw => aw.Id == report.Id);
 				bool isNewReport = existingReport == null;
 				Guid ownerId = isNewReport ? report.UserId : existingReport.UserId;
 				var folderId = isNewReport ? report.FolderId : existingReport.FolderId;
-				Folder folder = ss._context.Folders.FirstOrDefault(strComparisonText => strComparisonText.Id == folderId);
-				AccessRight access = ss._context.AccessRights.AsNoTracking().FirstOrDefault(aw => (aw.UserId == userId) && (aw.ObjectId == report.Id));
+				Folder folder = _context.Folders.FirstOrDefault(strComparisonText => strComparisonText.Id == folderId);
+				AccessRight access = _context.AccessRights.AsNoTracking().FirstOrDefault(aw => (aw.UserId == userId) && (aw.ObjectId == report.Id));
 				bool success = ((ownerId == userId) && (ownerId == folder.UserId))
 					|| ((access != null)
-					&& (access.CanUpdate)) || ss.User.IsInRole(StringTable.bcoh(1874901));
+					&& (access.CanUpdate)) || User.IsInRole(StringTable.bcoh(1874901));
 
 				if (success)
 				{
 					report.Name = report.Name.Trim();
 
-					bool isDuplicateExist = ss._context.Reports.AsNoTracking().Where(x => x.FolderId == report.FolderId && x.Id != report.Id).Any(strComparisonText => strComparisonText.Name.ToUpper() == report.Name.ToUpper());
+					bool isDuplicateExist = _context.Reports.AsNoTracking().Where(x => x.FolderId == report.FolderId && x.Id != report.Id).Any(strComparisonText => strComparisonText.Name.ToUpper() == report.Name.ToUpper());
 
 					if (isDuplicateExist)
 					{
-						ss.Response.StatusCode = 500;
-						return ss.Json(new ApiResult<bool, string>(false, ss.Localizer[StringTable.bcoh(1874851)]?.ToString()));
+						Response.StatusCode = 500;
+						return Json(new ApiResult<bool, string>(false, Localizer[StringTable.bcoh(1874851)]?.ToString()));
 					}
 
 					if (report.NameUrl != null)
 					{
-						bool isReportNameUrlExist = ss._context.Reports.Any(x => x.NameUrl == report.NameUrl && x.Id != report.Id);
+						bool isReportNameUrlExist = _context.Reports.Any(x => x.NameUrl == report.NameUrl && x.Id != report.Id);
 						if (isReportNameUrlExist)
 						{
-							ss.Response.StatusCode = 500;
-							return ss.Json(new ApiResult<bool, string>(false, ss.Localizer[StringTable.bcoh(1874829)]?.ToString()));
+							Response.StatusCode = 500;
+							return Json(new ApiResult<bool, string>(false, Localizer[StringTable.bcoh(1874829)]?.ToString()));
 						}
 					}
 
@@ -58,11 +56,11 @@ namespace QuestionnaireStudioPro.Controllers
 					if (isNewReport)
 					{
 						report.CreationDate = report.UpdateDate = DateTime.Now;
-						report.SeoTitle = ss._context.ApplicationSettings.AsNoTracking().FirstOrDefault(x => x.SettingName == StringTable.bcoh(1868405))?.SettingValue;
-						report.SeoDescription = ss._context.ApplicationSettings.AsNoTracking().FirstOrDefault(x => x.SettingName == StringTable.bcoh(1868366))?.SettingValue;
-						report.SeoKeywords = ss._context.ApplicationSettings.AsNoTracking().FirstOrDefault(x => x.SettingName == StringTable.bcoh(1868326))?.SettingValue;
-						ss._context.Reports.Add(report);
-						ss._context.AccessRights.Add(new AccessRight()
+						report.SeoTitle = _context.ApplicationSettings.AsNoTracking().FirstOrDefault(x => x.SettingName == StringTable.bcoh(1868405))?.SettingValue;
+						report.SeoDescription = _context.ApplicationSettings.AsNoTracking().FirstOrDefault(x => x.SettingName == StringTable.bcoh(1868366))?.SettingValue;
+						report.SeoKeywords = _context.ApplicationSettings.AsNoTracking().FirstOrDefault(x => x.SettingName == StringTable.bcoh(1868326))?.SettingValue;
+						_context.Reports.Add(report);
+						_context.AccessRights.Add(new AccessRight()
 						{
 							ObjectType = StringTable.bcoh(1870951),
 							UserId = userId,
@@ -76,7 +74,7 @@ namespace QuestionnaireStudioPro.Controllers
 					}
 					else
 					{
-						Report reportFromDB = ReportController.GetReport(ss._context.Reports, report.Id);
+						Report reportFromDB = ReportController.GetReport(_context.Reports, report.Id);
 						report.FolderId = reportFromDB.FolderId;
 						report.UserId = reportFromDB.UserId;
 						report.UpdateDate = DateTime.Now;
@@ -100,14 +98,14 @@ namespace QuestionnaireStudioPro.Controllers
 						{
 							report.NameUrl = reportFromDB.NameUrl;
 						}
-						ss._context.Reports.Update(report);
+						_context.Reports.Update(report);
 						report.LastModifiedByUserName = UserName;
 						report.UserName = GetUserName(report.UserId);
 					}
 
 					try
 					{
-						await ss._context.SaveChangesAsync();
+						await _context.SaveChangesAsync();
 					}
 					catch (Exception exception)
 					{
@@ -118,26 +116,26 @@ namespace QuestionnaireStudioPro.Controllers
 
 					if (isNewReport)
 					{
-						ss.ReportFiles.CreateReportFile(report.Id, userId);
-						Serilog.Log.Information(string.Format((string)ss.Localizer[StringTable.bcoh(1870939)], report.Name, folder.Name, UserName, GetQuestionnaireFullName(folder.QuestionnaireId)));
+						ReportFiles.CreateReportFile(report.Id, userId);
+						Serilog.Log.Information(string.Format((string)Localizer[StringTable.bcoh(1870939)], report.Name, folder.Name, UserName, GetQuestionnaireFullName(folder.QuestionnaireId)));
 					}
 					else
 					{
-						Serilog.Log.Information(string.Format((string)ss.Localizer[StringTable.bcoh(1870910)], report.Name, UserName, GetQuestionnaireFullName(folder.QuestionnaireId)));
+						Serilog.Log.Information(string.Format((string)Localizer[StringTable.bcoh(1870910)], report.Name, UserName, GetQuestionnaireFullName(folder.QuestionnaireId)));
 					}
 
 					report.CreationDate = DateTime.SpecifyKind(report.CreationDate, DateTimeKind.Local);
 
-					return ss.Json(new ApiResult<bool, Report>(true, report));
+					return Json(new ApiResult<bool, Report>(true, report));
 				}
 
 				Response.StatusCode = 500;
-				return ss.Json(new ApiResult<bool, string>(false, isNewReport ? ss.Localizer[StringTable.bcoh(1880101)]?.ToString() : ss.Localizer[StringTable.bcoh(1881229)]?.ToString()));
+				return Json(new ApiResult<bool, string>(false, isNewReport ? Localizer[StringTable.bcoh(1880101)]?.ToString() : Localizer[StringTable.bcoh(1881229)]?.ToString()));
 			}
 			catch (Exception exception)
 			{
 				Serilog.Log.Error(exception, exception.Message);
-				return ss.Json(new ErrorPayload<bool>(false));
+				return Json(new ErrorPayload<bool>(false));
 			}
 		}
 	}
