@@ -20,12 +20,12 @@ namespace QuestionnaireStudioPro.Controllers
 			try
 			{
 				Guid userId = UserId;
-				Report existingReport = _context.Reports.AsNoTracking().FirstOrDefault(aw => aw.Id == report.Id);
+				Report existingReport = _context.Reports.AsNoTracking().FirstOrDefault(r => r.Id == report.Id);
 				bool isNewReport = existingReport == null;
 				Guid ownerId = isNewReport ? report.UserId : existingReport.UserId;
 				var folderId = isNewReport ? report.FolderId : existingReport.FolderId;
-				Folder folder = _context.Folders.FirstOrDefault(strComparisonText => strComparisonText.Id == folderId);
-				AccessRight access = _context.AccessRights.AsNoTracking().FirstOrDefault(aw => (aw.UserId == userId) && (aw.ObjectId == report.Id));
+				Folder folder = _context.Folders.FirstOrDefault(f => f.Id == folderId);
+				AccessRight access = _context.AccessRights.AsNoTracking().FirstOrDefault(right => (right.UserId == userId) && (right.ObjectId == report.Id));
 				bool success = ((ownerId == userId) && (ownerId == folder.UserId))
 					|| ((access != null)
 					&& (access.CanUpdate)) || User.IsInRole(StringTable.bcoh(1874901));
@@ -34,7 +34,7 @@ namespace QuestionnaireStudioPro.Controllers
 				{
 					report.Name = report.Name.Trim();
 
-					bool isDuplicateExist = _context.Reports.AsNoTracking().Where(x => x.FolderId == report.FolderId && x.Id != report.Id).Any(strComparisonText => strComparisonText.Name.ToUpper() == report.Name.ToUpper());
+					bool isDuplicateExist = _context.Reports.AsNoTracking().Where(x => x.FolderId == report.FolderId && x.Id != report.Id).Any(r => r.Name.ToUpper() == report.Name.ToUpper());
 
 					if (isDuplicateExist)
 					{
