@@ -29,20 +29,20 @@ namespace QuestionnaireStudioPro.Controllers
             {
                 return _context.AccessRights.AsNoTracking()
                     .Where(x => x.ObjectId == objectId && x.UserId != Guid.Empty)
-                    .Join(_context.Users, user => user.UserId.ToString(),
-                    userRole => userRole.Id,
-                    (user, userRole) =>
+                    .Join(_context.Users, right => right.UserId.ToString(),
+                    user => user.Id,
+                    (right, user) =>
                     new AccessRight
                     {
-                        Id = user.Id,
-                        ObjectId = user.ObjectId,
-                        UserId = user.UserId,
-                        CanDelete = user.CanDelete,
-                        CanRead = user.CanRead,
-                        CanUpdate = user.CanUpdate,
-                        ObjectType = user.ObjectType,
-                        DisplayName = userRole.DisplayName,
-                        UserName = userRole.UserName
+                        Id = right.Id,
+                        ObjectId = right.ObjectId,
+                        UserId = right.UserId,
+                        CanDelete = right.CanDelete,
+                        CanRead = right.CanRead,
+                        CanUpdate = right.CanUpdate,
+                        ObjectType = right.ObjectType,
+                        DisplayName = user.DisplayName,
+                        UserName = user.UserName
                     })
                     .Where(x => x.UserId != UserId);
 
@@ -63,21 +63,21 @@ namespace QuestionnaireStudioPro.Controllers
             {
                 return _context.AccessRights.AsNoTracking()
                     .Where(x => x.ObjectId == objectId)
-                    .Join(_context.Roles, role => role.RoleId.ToString(),
-                    userRole => userRole.Id,
-                    (role, userRole) =>
+                    .Join(_context.Roles, right => right.RoleId.ToString(),
+                    role => role.Id,
+                    (right, role) =>
                     new AccessRight
                     {
-                        RoleId = role.RoleId,
-                        Id = role.Id,
-                        ObjectId = role.ObjectId,
-                        UserId = role.UserId,
-                        CanDelete = role.CanDelete,
-                        CanRead = role.CanRead,
-                        CanUpdate = role.CanUpdate,
-                        ObjectType = role.ObjectType,
-                        UserName = role.UserName,
-                        RoleName = userRole.Name
+                        RoleId = right.RoleId,
+                        Id = right.Id,
+                        ObjectId = right.ObjectId,
+                        UserId = right.UserId,
+                        CanDelete = right.CanDelete,
+                        CanRead = right.CanRead,
+                        CanUpdate = right.CanUpdate,
+                        ObjectType = right.ObjectType,
+                        UserName = right.UserName,
+                        RoleName = role.Name
                     })
                     .Where(x => x.UserId != UserId);
 

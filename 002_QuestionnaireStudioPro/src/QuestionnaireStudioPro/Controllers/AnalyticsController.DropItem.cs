@@ -35,17 +35,17 @@ public partial class AnalyticsController : Controller
         {
             if (itemsId.Contains(target)) return BadRequest("Item could not be slide to his own");
             var folders = _context.Folders.Where(x => itemsId.Contains(x.Id)).ToList();
-            var report = _context.Reports.Where(x => itemsId.Contains(x.Id)).ToList();
+            var reports = _context.Reports.Where(x => itemsId.Contains(x.Id)).ToList();
             var targetFolder = _context.Folders.AsNoTracking().SingleOrDefault(x => x.Id == target);
             var isTargetNotFound = targetFolder == null;
-            if (isTargetNotFound && report.Count > 0) return BadRequest("Items cannot drop into report");
+            if (isTargetNotFound && reports.Count > 0) return BadRequest("Items cannot drop into report");
             if (target == Guid.Empty && !isTargetNotFound) return BadRequest("Target Id was at the root but folder was not null.");
             var focusedFolder = folders.FirstOrDefault();
-            var focusedReport = report.FirstOrDefault();
+            var focusedReport = reports.FirstOrDefault();
             var userId = focusedFolder != null && focusedFolder.UserId != Guid.Empty ? focusedFolder.UserId : focusedReport.UserId;
             if ((userId != UserId && !User.IsInRole(UserRolesKeys.ROLE_ADMINISTRATOR))
                 || folders.Any(x => x.UserId != Guid.Empty && x.UserId != userId)
-                || report.Any(x => x.UserId != userId)) return Forbid();
+                || reports.Any(x => x.UserId != userId)) return Forbid();
             var isUserExist = _context.Users.AsNoTracking().Any(x => x.Id == target.ToString() && x.Id != userId.ToString());
             if (!(!isUserExist && (targetFolder == null || targetFolder.UserId == userId || userId == target))) return BadRequest("User not connected to this folder.");
             var questionnaireId = targetFolder?.QuestionnaireId ?? Guid.Empty;
@@ -59,12 +59,12 @@ public partial class AnalyticsController : Controller
                 folder.VirtualPath = targetFolder == null ? folder.Name : targetFolder.VirtualPath + "/" + folder.Name;
                 ChangeVirtualPathInFolders(folder, nameChangedFolders, nameChangedReports);
             }
-            foreach (var q in report)
+            foreach (var movedReport in reports)
             {
-                q.Name = GenerateNewReportName(q.Name, nameChangedReports.Where(x => x.Id != q.Id).ToList());
-                q.ParentId = target;
-                q.UpdateDate = DateTime.Now;
-                q.VirtualPath = targetFolder == null ? q.Name : targetFolder.VirtualPath + "/" + q.Name;
+                movedReport.Name = GenerateNewReportName(movedReport.Name, nameChangedReports.Where(x => x.Id != movedReport.Id).ToList());
+                movedReport.ParentId = target;
+                movedReport.UpdateDate = DateTime.Now;
+                movedReport.VirtualPath = targetFolder == null ? movedReport.Name : targetFolder.VirtualPath + "/" + movedReport.Name;
             }
 
             _context.SaveChanges();

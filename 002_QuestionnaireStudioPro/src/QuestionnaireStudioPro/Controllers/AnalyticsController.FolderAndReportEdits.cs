@@ -66,10 +66,10 @@ public partial class AnalyticsController : Controller
         {
             RemoveReport(report);
         }
-        foreach (Folder folder1 in innerFolders)
+        foreach (Folder innerFolder in innerFolders)
         {
-            _context.Folders.Remove(folder1);
-            RemoveChildren(folder1);
+            _context.Folders.Remove(innerFolder);
+            RemoveChildren(innerFolder);
         }
     }
 
@@ -140,11 +140,11 @@ public partial class AnalyticsController : Controller
         }
     }
 
-    private bool ReportWithNameIsExists(Guid folderId, Guid reportId, string folderName, Guid userId) =>
+    private bool ReportWithNameIsExists(Guid folderId, Guid reportId, string reportName, Guid userId) =>
         _context.Reports
             .AsNoTracking()
             .Where(r => r.FolderId == folderId && r.UserId == userId && r.Id != reportId)
-            .Any(r => r.Name == folderName);
+            .Any(r => r.Name == reportName);
 
     private bool ReportWithReportLinkIsExists(string nameUrl, Guid reportId) =>
         _context.Reports

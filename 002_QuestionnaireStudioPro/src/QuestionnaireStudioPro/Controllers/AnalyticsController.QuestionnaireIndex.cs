@@ -75,8 +75,8 @@ namespace QuestionnaireStudioPro.Controllers
                 string _questionnaireAccessLevels = "";
                 // Each access level is wrapped in its own semicolons, e.g. ";Full;;Analytic;", so
                 // the page can look for ";Name;" without matching part of another name.
-                foreach (QuestionnaireAccessLevel ai in _context.QuestionnaireAuthors.Where(x => x.QuestionnaireId == _questionnaire.Id && x.UserId == this.UserId.ToString()).Select(x => x.AccessLevel).ToArray())
-                    _questionnaireAccessLevels += $";{ai};";
+                foreach (QuestionnaireAccessLevel accessLevel in _context.QuestionnaireAuthors.Where(x => x.QuestionnaireId == _questionnaire.Id && x.UserId == this.UserId.ToString()).Select(x => x.AccessLevel).ToArray())
+                    _questionnaireAccessLevels += $";{accessLevel};";
 
                 ViewData["QuestionnaireAccessLevels"] = _questionnaireAccessLevels;
 

@@ -34,12 +34,12 @@ namespace QuestionnaireStudioPro.Controllers
 			var allRoles = _context.Roles.AsNoTracking();
 			// Maps each role name to its role id; a name with no matching role yields null, which
 			// matches no access right.
-			var onlyRoleNamesOfCurrentUser = rolesOfCurrentUser.Select(roleName => allRoles.Where(r => r.Name == roleName).Select(r => r.Id).FirstOrDefault());
+			var roleIdsOfCurrentUser = rolesOfCurrentUser.Select(roleName => allRoles.Where(r => r.Name == roleName).Select(r => r.Id).FirstOrDefault());
 
 			// A right counts if granted to the user directly or to any of the user's roles, so one
 			// report may have several rows; Distinct below keeps each object once.
 			var allAccessRightsOfCurrentUser = _context.AccessRights.AsNoTracking()
-				.Where(a => a.UserId == Guid.Parse(currentUser.Id) || onlyRoleNamesOfCurrentUser.Contains(a.RoleId.ToString()));
+				.Where(a => a.UserId == Guid.Parse(currentUser.Id) || roleIdsOfCurrentUser.Contains(a.RoleId.ToString()));
 			// get unique objects that have permissions
 			var allObjectsWithAccessRights = allAccessRightsOfCurrentUser.Select(a => a.ObjectId).Distinct(); // Reports, Folders, etc.
 

@@ -158,12 +158,12 @@ namespace QuestionnaireStudioPro.Controllers
                             $"         \"DateOfCompletion\" timestamp with time zone," +
                             $"         \"SubmitDate\" timestamp with time zone," +
                             $"         {string.Join(',', questionIds.Select(x => $"\"{x}\"text"))}))";
-                var dropCmd = new NpgsqlCommand
+                var createCmd = new NpgsqlCommand
                 {
                     Connection = (NpgsqlConnection)con,
                     CommandText = query
                 };
-                dropCmd.ExecuteNonQuery();
+                createCmd.ExecuteNonQuery();
             }
             else
             {
@@ -226,9 +226,9 @@ namespace QuestionnaireStudioPro.Controllers
             }
 
             var assignedFolders = new List<FileManagerItem>();
-            var sharedOrNot = sharedFolders.Concat(sharedReports).Select(f => f.ParentId).Distinct();
+            var parentIdsOfSharedItems = sharedFolders.Concat(sharedReports).Select(f => f.ParentId).Distinct();
 
-            foreach (var folder in _context.Folders.AsNoTracking().Where(x => sharedOrNot.Contains(x.Id.ToString())))
+            foreach (var folder in _context.Folders.AsNoTracking().Where(x => parentIdsOfSharedItems.Contains(x.Id.ToString())))
             {
                 if (folder.ParentId == Guid.Empty)
                 {

@@ -68,7 +68,7 @@ namespace QuestionnaireStudioPro.Controllers
 
                 // Candidates are only names in the same folder that begin with the source name, so
                 // "Sales" gathers "Sales (2)" and "Sales (3)" but not "Q1 Sales".
-                var otherReports = _context.Reports.Where(r => r.FolderId == report.FolderId && r.Name.StartsWith(report.Name)).OrderBy(f => f.Name).ToList();
+                var otherReports = _context.Reports.Where(r => r.FolderId == report.FolderId && r.Name.StartsWith(report.Name)).OrderBy(r => r.Name).ToList();
                 report.Name = GenerateNewReportName(report.Name, otherReports);
                 if (report.NameUrl != null)
                 {
@@ -164,7 +164,7 @@ namespace QuestionnaireStudioPro.Controllers
         {
             var newName = name;
             int i = 1;
-            while (otherReports.Any(f => f.Name == newName))
+            while (otherReports.Any(r => r.Name == newName))
             {
                 newName = $"{name} ({(++i).ToString()})";
             }
