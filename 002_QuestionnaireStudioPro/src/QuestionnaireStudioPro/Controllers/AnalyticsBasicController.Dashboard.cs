@@ -50,9 +50,9 @@ namespace QuestionnaireStudioPro.Controllers
 
                 // The create and refresh scripts are joined with a space and sent as one batch,
                 // creation first, so the refresh runs after its views are built.
-                string? ssql = new QuestionnaireStudioPro.Infrastructure.QuestionnaireTableViewsHelper.TableViewsCreator().GetCreateSQL(questionnaireId.ToString()) + " " + (new QuestionnaireStudioPro.Infrastructure.QuestionnaireTableViewsHelper.TableViewsRefresher().GetRefreshScript(questionnaireId.ToString()));
+                string? createAndRefreshSql = new QuestionnaireStudioPro.Infrastructure.QuestionnaireTableViewsHelper.TableViewsCreator().GetCreateSQL(questionnaireId.ToString()) + " " + (new QuestionnaireStudioPro.Infrastructure.QuestionnaireTableViewsHelper.TableViewsRefresher().GetRefreshScript(questionnaireId.ToString()));
 
-                await _context.Database.ExecuteSqlRawAsync(ssql);
+                await _context.Database.ExecuteSqlRawAsync(createAndRefreshSql);
 
 
 
@@ -74,8 +74,8 @@ namespace QuestionnaireStudioPro.Controllers
         /// </summary>
         private async Task createVirtTable(Questionnaire? q)
         {
-            string? ssql = new QuestionnaireStudioPro.Infrastructure.QuestionnaireTableViewsHelper.TableViewsCreator().GetCreateSQL(q.Id.ToString());
-            await _context.Database.ExecuteSqlRawAsync(ssql);
+            string? createSql = new QuestionnaireStudioPro.Infrastructure.QuestionnaireTableViewsHelper.TableViewsCreator().GetCreateSQL(q.Id.ToString());
+            await _context.Database.ExecuteSqlRawAsync(createSql);
         }
 
     }

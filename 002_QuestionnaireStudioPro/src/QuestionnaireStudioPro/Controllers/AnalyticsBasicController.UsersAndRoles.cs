@@ -22,18 +22,18 @@ namespace QuestionnaireStudioPro.Controllers
             {
                 var accessRights = AccessRightsController.GetAccessRights(_context.AccessRights, objectId);
 
-                var q = HttpContext.Request.Query["q"];
+                var search = HttpContext.Request.Query["q"];
 
-                var q_UP = q.ToString().ToUpper()?.ToString();
+                var upperSearch = search.ToString().ToUpper()?.ToString();
 
-                if (string.IsNullOrEmpty(q_UP))
+                if (string.IsNullOrEmpty(upperSearch))
                 {
                     return new List<ApplicationUser>();
                 };
 
                 var appUsersQuery
                     = _context.Users
-                        .Where(x => x.NormalizedEmail.Contains(q_UP) || x.DisplayName.ToUpper().Contains(q_UP) || x.NormalizedUserName.Contains(q_UP))
+                        .Where(x => x.NormalizedEmail.Contains(upperSearch) || x.DisplayName.ToUpper().Contains(upperSearch) || x.NormalizedUserName.Contains(upperSearch))
                         .Where(x => x.Id != UserId.ToString())
                         .Select(x => new ApplicationUser()
                         {
@@ -68,7 +68,7 @@ namespace QuestionnaireStudioPro.Controllers
         {
             try
             {
-                var q_UP = HttpContext.Request.Query["q"].ToString().ToUpper();
+                var upperSearch = HttpContext.Request.Query["q"].ToString().ToUpper();
 
                var accessRights
                     = _context.AccessRights
@@ -78,7 +78,7 @@ namespace QuestionnaireStudioPro.Controllers
                 var appRolesQuery
                     = _context.Roles
                     .Where(x => !accessRights.Contains(x.Id)
-                    && (x.NormalizedName.Contains(q_UP))
+                    && (x.NormalizedName.Contains(upperSearch))
                     ).ToList();
 
                 return appRolesQuery;
