@@ -9,7 +9,7 @@ namespace QuestionnaireStudioPro.Controllers
         /// The settings of the review pages: the settings service, and the message of the
         /// evaluation action when a score is out of range (hidden text 1947396).
         /// </summary>
-        private ReviewSettings bcce => new ReviewSettings(_appsettings);
+        private ReviewSettings reviewSettings => new ReviewSettings(_appsettings);
 
         private void SetApplicationSettings() => _appsettings.SetApplicationSettings(this);
 

@@ -49,7 +49,7 @@ public partial class ExpertReviewController : Controller
     {
         try
         {
-            bcce.SetApplicationSettings(this);
+            reviewSettings.SetApplicationSettings(this);
 
             ApplicationUser? currentUser = await GetCurrentUserAsync();
 
@@ -65,7 +65,7 @@ public partial class ExpertReviewController : Controller
                     {
                         if (Convert.ToDouble(points[i].Replace('.', ',')) < 0 || Convert.ToDouble(points[i].Replace('.', ',')) > Convert.ToDouble(maximumPoints[i].Replace('.', ',')))
                         {
-                            return StatusCode(500, bcce.Gmessage1947396);
+                            return StatusCode(500, reviewSettings.Gmessage1947396);
                         }
 
                         RespondentAnswerExpertReview respondentAnswerExpertReview = new()

@@ -23,33 +23,33 @@ namespace QuestionnaireStudioPro.Controllers
         /// <summary>
         /// Отправка уведомления пользователю
         /// </summary>
-        protected async Task Notificate(Questionnaire questionnaire, Respondent _respondent)
+        protected async Task Notificate(Questionnaire questionnaire, Respondent respondent)
         {
             // The notice is sent only when at least one question of this questionnaire needs
             // manual expert review; otherwise the respondent gets nothing.
             bool isManualExpert = _context.Questions.Any(q => q.QuestionnaireId == questionnaire.Id && q.ManualExpertise);
             // A respondent whose UserId equals the empty Guid string has no account, so neither a
             // notice nor an e-mail is produced.
-            if (_respondent.UserId != Guid.Empty.ToString()  && isManualExpert)
+            if (respondent.UserId != Guid.Empty.ToString()  && isManualExpert)
             {
                 string body = "Вам поставлена экспертная оценка по результатам ответов на анкету "
-                    + $"<a href='{Request.Scheme}://{Request.Host}/Anketirovanie/MyAnswers/{_respondent.Id}'>{localizer["ForQuestionnarieExpertization"].Value}</a>"
-                    + $".<br><br>{localizer["Подробнее"]}: <a href='{Request.Scheme}://{Request.Host}/Anketirovanie/MyAnswers/{_respondent.Id}'>{Request.Scheme}://{Request.Host}/Anketirovanie/MyAnswers/{_respondent.Id}</a>"
+                    + $"<a href='{Request.Scheme}://{Request.Host}/Anketirovanie/MyAnswers/{respondent.Id}'>{localizer["ForQuestionnarieExpertization"].Value}</a>"
+                    + $".<br><br>{localizer["Подробнее"]}: <a href='{Request.Scheme}://{Request.Host}/Anketirovanie/MyAnswers/{respondent.Id}'>{Request.Scheme}://{Request.Host}/Anketirovanie/MyAnswers/{respondent.Id}</a>"
                     + ".";
                 // FromUserId is empty because the notice comes from the system, not from a user.
-                var notification = new SystemsNotification { Body = body, Subject = localizer["ForQuestionnarieExpertization"].Value, FromUserId = "", ToUserId = _respondent.UserId,  CreationDate = DateTime.Now };
+                var notification = new SystemsNotification { Body = body, Subject = localizer["ForQuestionnarieExpertization"].Value, FromUserId = "", ToUserId = respondent.UserId,  CreationDate = DateTime.Now };
                 _context.SystemsNotifications.Add(notification);
                 // The notice is saved before the e-mail is sent, so it persists even if sending
                 // fails.
                 _context.SaveChanges();
 
-                string email = _context.Users.FirstOrDefault(u => u.Id == _respondent.UserId)?.Email;
+                string email = _context.Users.FirstOrDefault(u => u.Id == respondent.UserId)?.Email;
 
                 // An e-mail given on the respondent record takes precedence over the account's
                 // e-mail when they differ.
-                if (!string.IsNullOrEmpty(_respondent.Email) && email != _respondent.Email)
+                if (!string.IsNullOrEmpty(respondent.Email) && email != respondent.Email)
                 {
-                    email = _respondent.Email;
+                    email = respondent.Email;
                 }
 
                 // No mail is sent when neither the account nor the respondent has an e-mail.

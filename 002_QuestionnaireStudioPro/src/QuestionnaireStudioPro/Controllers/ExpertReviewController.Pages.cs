@@ -15,7 +15,7 @@ public partial class ExpertReviewController : Controller
 {
     public async Task<IActionResult> Index(string questionnaireId)
     {
-        bcce.SetApplicationSettings(this);
+        reviewSettings.SetApplicationSettings(this);
 
         var questionnaire = _context.Questionnaires.FirstOrDefault(x => x.Id.ToString() == questionnaireId);
         if (questionnaire != null && questionnaire.Status == QuestionnaireStatus.Closed)
@@ -81,7 +81,7 @@ public partial class ExpertReviewController : Controller
 
     public async Task<IActionResult> IndexResponse(string questionnaireId, int respondentId)
     {
-        bcce.SetApplicationSettings(this);
+        reviewSettings.SetApplicationSettings(this);
 
         var CurrentUser = await GetCurrentUserAsync();
 

@@ -103,7 +103,7 @@ namespace QuestionnaireStudioPro.Controllers
             List<Respondent> respondentsTable = new List<Respondent>();
 
             respondentsTable = respondentstTableRecords.AsQueryable().GetFilteredItems(this.Request.Query).ToList();
-            var respnondent = respondentsTable.First();
+            var respondent = respondentsTable.First();
 
 
             var rea = _context.RespondentExtendedAnswers.Where(x => x.Record.RespondentId == respondentId).ToList();
@@ -125,16 +125,16 @@ namespace QuestionnaireStudioPro.Controllers
 
 
             var respondentanswer = new ReportsManagerController.RespondentAnswer() { Answer = InnerAnswers.ToArray() };
-            respnondent.IsPublished = respnondent.ReviewStatus != 0;
-            var respres = new ReportsManagerController.RespondentAnswerTable()
+            respondent.IsPublished = respondent.ReviewStatus != 0;
+            var answerTable = new ReportsManagerController.RespondentAnswerTable()
             {
-                R = respnondent,
+                R = respondent,
                 Answers = respondentanswer
             };
 
             return new ResultData<RespondentAnswerTable>()
             {
-                data = new List<RespondentAnswerTable>() { respres },
+                data = new List<RespondentAnswerTable>() { answerTable },
                 total = 1
             };
         }
