@@ -56,7 +56,7 @@ namespace QuestionnaireStudioPro.Controllers
         /// <summary>
         /// Provides information about the web hosting environment for the application.
         /// </summary>
-        private readonly IHostingEnvironment he;
+        private readonly IHostingEnvironment _hostingEnvironment;
 
         /// <summary>
         /// Name of the uploaded archive to import.
@@ -124,7 +124,7 @@ namespace QuestionnaireStudioPro.Controllers
                 _context = new ApplicationDbContextFactory().CreateDbContext(null);
                 _cache = mem;
                 _userManager = userManager;
-                he = env;
+                _hostingEnvironment = env;
                 var type = typeof(QuestionnairesImportExportController);
                 var assemblyName = new AssemblyName(type.GetTypeInfo().Assembly.FullName);
                 _localizer = factory.Create("Controllers.QuestionnairesImportExportController", assemblyName.Name);
@@ -177,7 +177,7 @@ namespace QuestionnaireStudioPro.Controllers
 
                     string currentUserFolder = Path.Combine(Directory.GetCurrentDirectory(), "uploads", "users", userFolder);
                     string tempFolder = Path.Combine(Directory.GetCurrentDirectory(), "uploads", "users", userFolder, "Temp");
-                    string wwwroot = he.WebRootPath;
+                    string wwwroot = _hostingEnvironment.WebRootPath;
 
                     DirectoryTryCreate(currentUserFolder);
 
@@ -839,7 +839,7 @@ namespace QuestionnaireStudioPro.Controllers
         /// <param name="fldrusr">User folder name</param>
         private void CopyFiles(string partOfThePath, List<string> pathList, string fldrusr)
         {
-            string directory = Path.Combine(he.WebRootPath, UploadedFilesFolder.Uploads, fldrusr, partOfThePath);
+            string directory = Path.Combine(_hostingEnvironment.WebRootPath, UploadedFilesFolder.Uploads, fldrusr, partOfThePath);
            
             DirectoryTryCreate(directory);
 
@@ -862,7 +862,7 @@ namespace QuestionnaireStudioPro.Controllers
             HtmlDocument htmlDocument = new HtmlDocument();
 
             // Folder of the exported questionnaire
-            string html_string = Path.Combine(he.WebRootPath, UploadedFilesFolder.Uploads, fldrUsr, questionnaireName);
+            string html_string = Path.Combine(_hostingEnvironment.WebRootPath, UploadedFilesFolder.Uploads, fldrUsr, questionnaireName);
 
             if(ParseString != null)
             {
@@ -881,13 +881,13 @@ namespace QuestionnaireStudioPro.Controllers
                         if (atributes == null)
                             continue;
 
-                        var img_path = Path.Combine(he.WebRootPath, atributes.Value);
+                        var img_path = Path.Combine(_hostingEnvironment.WebRootPath, atributes.Value);
 
-                        if (Exist(img_path) && IsWithinFolder(he.WebRootPath, img_path))
+                        if (Exist(img_path) && IsWithinFolder(_hostingEnvironment.WebRootPath, img_path))
                         {
                             if (!Exist(Path.Combine(html_string, QuestionnaireFiles.Files, Path.GetFileName(atributes.Value))))
                             {
-                                var temp = Path.Combine(he.WebRootPath, atributes.Value);
+                                var temp = Path.Combine(_hostingEnvironment.WebRootPath, atributes.Value);
                                 var _new = Path.Combine(html_string, QuestionnaireFiles.Files, Path.GetFileName(atributes.Value));
                                 System.IO.File.Copy(temp, _new);
                             }
@@ -1067,9 +1067,9 @@ namespace QuestionnaireStudioPro.Controllers
                 string folderName = _user_folder, questionnaireId = _questionnaire.Id.ToString();
                 var folderPaths = new
                 {
-                    wwwroot = he.WebRootPath,
-                    PathToFiles = Path.Combine(he.WebRootPath, UploadedFilesFolder.Uploads),
-                    questionnaireFolderName = Path.Combine(he.WebRootPath, UploadedFilesFolder.Uploads, folderName, questionnaireId)
+                    wwwroot = _hostingEnvironment.WebRootPath,
+                    PathToFiles = Path.Combine(_hostingEnvironment.WebRootPath, UploadedFilesFolder.Uploads),
+                    questionnaireFolderName = Path.Combine(_hostingEnvironment.WebRootPath, UploadedFilesFolder.Uploads, folderName, questionnaireId)
                 };
 
                 var directories = new List<string>{ QuestionnaireFiles.BackgroundImages, QuestionnaireFiles.Files, QuestionnaireFiles.Reports, QuestionnaireFiles.Questions, QuestionnaireFiles.Answers };
@@ -1106,7 +1106,7 @@ namespace QuestionnaireStudioPro.Controllers
                 if (!string.IsNullOrEmpty(namefiles.backgroundImgFileName))
                 {
                     //поднимаемся к корню сервера и потом в частные файлы
-                    var _bgFromUpload = Path.Combine(he.WebRootPath, UploadedFilesFolder.Uploads, UploadedFilesFolder.Images, namefiles.backgroundImgFileName);
+                    var _bgFromUpload = Path.Combine(_hostingEnvironment.WebRootPath, UploadedFilesFolder.Uploads, UploadedFilesFolder.Images, namefiles.backgroundImgFileName);
                     if (Exist(_bgFromUpload))
                     {
                         var _bgToUploaded = Path.Combine(folderPaths.questionnaireFolderName, QuestionnaireFiles.BackgroundImages, newFileName.newbackgroundImgName);
@@ -1119,7 +1119,7 @@ namespace QuestionnaireStudioPro.Controllers
                 if (!string.IsNullOrEmpty(namefiles.watermarkImgFileName))
                 {
                     //поднимаемся к корню сервера и потом в частные файлы
-                    var _bgFromUpload = Path.Combine(he.WebRootPath, UploadedFilesFolder.Uploads, UploadedFilesFolder.Watermark, namefiles.watermarkImgFileName);
+                    var _bgFromUpload = Path.Combine(_hostingEnvironment.WebRootPath, UploadedFilesFolder.Uploads, UploadedFilesFolder.Watermark, namefiles.watermarkImgFileName);
                     if (Exist(_bgFromUpload))
                     {
                         var _bgToUploaded = Path.Combine(folderPaths.questionnaireFolderName, QuestionnaireFiles.BackgroundImages, newFileName.newwatermarkImgName);
@@ -1146,7 +1146,7 @@ namespace QuestionnaireStudioPro.Controllers
 
                 foreach (var _questionFile in _questionFiles)
                 {
-                    var path = string.Concat(he.WebRootPath, _questionFile.Path);
+                    var path = string.Concat(_hostingEnvironment.WebRootPath, _questionFile.Path);
 
                     if (Exist(path))
                     {
@@ -1184,7 +1184,7 @@ namespace QuestionnaireStudioPro.Controllers
                     foreach (var answerFile in _uploadedFilesPaths)
                     {
                         var _filepath = answerFile;
-                        var _path = Path.Combine(he.WebRootPath, UploadedFilesFolder.Uploads, UploadedFilesFolder.Files, _filepath);
+                        var _path = Path.Combine(_hostingEnvironment.WebRootPath, UploadedFilesFolder.Uploads, UploadedFilesFolder.Files, _filepath);
                         if (Exist(_path))
                         {
                             _filepath = _filepath.Replace("PrivateFiles", "Uploads");
@@ -1197,9 +1197,9 @@ namespace QuestionnaireStudioPro.Controllers
 
                 if (!string.IsNullOrEmpty(namefiles.logoFileName))
                 {
-                    if (Exist(Path.Combine(he.WebRootPath, UploadedFilesFolder.Uploads, UploadedFilesFolder.Images, namefiles.logoFileName)))
+                    if (Exist(Path.Combine(_hostingEnvironment.WebRootPath, UploadedFilesFolder.Uploads, UploadedFilesFolder.Images, namefiles.logoFileName)))
                     {
-                        var _logoFromUploaded = Path.Combine(he.WebRootPath, UploadedFilesFolder.Uploads, UploadedFilesFolder.Images, namefiles.logoFileName); //upload logo
+                        var _logoFromUploaded = Path.Combine(_hostingEnvironment.WebRootPath, UploadedFilesFolder.Uploads, UploadedFilesFolder.Images, namefiles.logoFileName); //upload logo
                         var _logoToExport = Path.Combine(folderPaths.questionnaireFolderName, newFileName.newlogoFileName); //export folder logo
                         System.IO.File.Copy(_logoFromUploaded, _logoToExport, true);
                     }
@@ -1207,10 +1207,10 @@ namespace QuestionnaireStudioPro.Controllers
 
                 foreach (var answerOptionFile in _answerOptionFiles)
                 {
-                    if (Exist(Path.Combine(he.WebRootPath, answerOptionFile.Path)))
+                    if (Exist(Path.Combine(_hostingEnvironment.WebRootPath, answerOptionFile.Path)))
                     {
                         answerOptionFile.Path = answerOptionFile.Path.Replace("PrivateFiles", "Uploads");
-                        var questionPath = Path.Combine(he.WebRootPath, answerOptionFile.Path);
+                        var questionPath = Path.Combine(_hostingEnvironment.WebRootPath, answerOptionFile.Path);
 
                         if (answerOptionFile.Path.Contains("Files"))
                         {
