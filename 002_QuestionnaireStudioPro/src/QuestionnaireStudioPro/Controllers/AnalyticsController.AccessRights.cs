@@ -30,8 +30,7 @@ namespace QuestionnaireStudioPro.Controllers
             {
                 var roleType = this.HttpContext.Request.Query["roleType"].ToString().ToUpper();
                 List<string> addedRoleIds = _context.AccessRights.Where(x => x.ObjectId == objectId && x.RoleId != Guid.Empty).Select(x => x.RoleId.ToString()).ToList();
-                List<ApplicationRole> appRoles = _context.Roles.Where(x => !addedRoleIds.Contains(x.Id) && x.NormalizedName.Contains(roleType)).ToList();
-                return appRoles;
+                return _context.Roles.Where(x => !addedRoleIds.Contains(x.Id) && x.NormalizedName.Contains(roleType)).ToList();
             }
             catch (Exception e)
             {

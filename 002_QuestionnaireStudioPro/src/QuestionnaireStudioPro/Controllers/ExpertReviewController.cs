@@ -90,8 +90,7 @@ namespace QuestionnaireStudioPro.Controllers
         [HttpGet("/api/expertreview/getrespondent/{id}")]
         public async Task<Respondent> GetRespondent(int id)
         {
-            var result = await _context.Respondents.FirstOrDefaultAsync(x => x.Id == id);
-            return result;
+            return await _context.Respondents.FirstOrDefaultAsync(x => x.Id == id);
         }
 
         public async Task<ResultData<RespondentAnswerTable>> GetRespondentAnswers(Guid questionnaireId, int respondentId, string start, string end, List<string> questions, List<string> answers, int take, int skip)

@@ -81,8 +81,7 @@ namespace QuestionnaireStudioPro.Controllers
         {
             try
             {
-                var model = await _userTaskService.GetUserTaskById(taskId);
-                return model;
+                return await _userTaskService.GetUserTaskById(taskId);
             }
             catch (System.Exception fail)
             {
@@ -96,8 +95,7 @@ namespace QuestionnaireStudioPro.Controllers
         {
             try
             {
-                var model = await _userTaskService.GetUserTaskInfo(taskId);
-                return model;
+                return await _userTaskService.GetUserTaskInfo(taskId);
             }
             catch (System.Exception fail)
             {
