@@ -42,7 +42,7 @@ namespace QuestionnaireStudioPro.Controllers
                 }
 
                 // Loaded a second time so the source owner's UserId is still at hand after the
-                // entity at line 45 is rewritten into the copy.
+                // first entity is rewritten into the copy.
                 var reportFrom = ReportController.GetReport(_context.Reports, id);
                 var userGuid = UserId;
                 var folderFrom = _context.Folders.FirstOrDefault(f => f.Id == report.FolderId);
@@ -58,8 +58,8 @@ namespace QuestionnaireStudioPro.Controllers
                 if (licenseValidator.IsReportsLimitReached(UserId.ToString()))
                     return Json(new { success = false, message = "Error.LicensedReportsLimitReached" });
 
-                // Changing the Id turns the loaded entity into the copy; line 76 adds it as a new
-                // row, so the original stays as stored. The original id stays in the id parameter
+                // Changing the Id turns the loaded entity into the copy; the Add below inserts it as a
+                // new row, so the original stays as stored. The original id stays in the id parameter
                 // for every later lookup.
                 report.Id = Guid.NewGuid();
                 report.CreationDate = report.UpdateDate = DateTime.Now;
@@ -118,7 +118,7 @@ namespace QuestionnaireStudioPro.Controllers
                     };
                     _context.ReportVersions.Add(newVersion);
                     // Version files are copied straight away, but version rows are written only by
-                    // SaveChanges at line 118. If a later step throws, the copied files stay on
+                    // the SaveChanges at the end. If a later step throws, the copied files stay on
                     // disk with no rows pointing to them.
                     reportFileManager.CopyVersionFile(id, versionFrom.Id, report.Id, newVersion.Id, report.UserId);
                 }
