@@ -16,10 +16,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             answerOptionFile.Name = fileNameWithId;
             answerOptionFile.Path = path;
             answerOptionFile.AnswerOptionId = Guid.Parse(answerOptId);
-            AnswerOptionFile answerOptionFile2 = answerOptionFile;
-            _context.AnswerOptionFiles.Add(answerOptionFile2);
+            _context.AnswerOptionFiles.Add(answerOptionFile);
             await _context.SaveChangesAsync();
-            return answerOptionFile2.Id;
+            return answerOptionFile.Id;
         }
     }
 }

@@ -23,7 +23,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             var user = await GetCurrentUserAsync();
             
             // Validate questionnaire status
-            if (questionnaire.Status != (int)QuestionnaireStatus.Draft)
+            if (questionnaire.Status != QuestionnaireStatus.Draft)
             {
                 Response.StatusCode = 500;
                 return new ObjectResult("このアンケートは草案ではないため、プログラムエラーです。");
@@ -83,7 +83,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             }
             
             // Validate questionnaire status
-            if (questionnaire.Status != (int)QuestionnaireStatus.Draft)
+            if (questionnaire.Status != QuestionnaireStatus.Draft)
             {
                 return StatusCode(500);
             }

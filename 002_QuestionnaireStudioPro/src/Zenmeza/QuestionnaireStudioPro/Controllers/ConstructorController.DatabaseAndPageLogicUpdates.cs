@@ -26,8 +26,7 @@ public partial class ConstructorController : Controller
         // 1024 * 1024 gives "1048576", stored as text.
         question.MaxFileSize = (1024 * 1024).ToString();
 
-        var customFileFormatsItem = await _context.CustomFileFormats.FirstOrDefaultAsync(a => a.FileFormats.Contains(".doc .docx"));
-        var customFileFormats = customFileFormatsItem;
+        var customFileFormats = await _context.CustomFileFormats.FirstOrDefaultAsync(a => a.FileFormats.Contains(".doc .docx"));
         var allowFileTypes = new AllowFileTypesInQuestion
         {
             Id = Guid.NewGuid(),

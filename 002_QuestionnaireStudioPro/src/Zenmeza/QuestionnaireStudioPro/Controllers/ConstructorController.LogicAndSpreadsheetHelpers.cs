@@ -74,8 +74,7 @@ public partial class ConstructorController : Controller {
     {
         try
         {
-            var array = JArray.Parse(json);
-            return array;
+            return JArray.Parse(json);
         }
         catch
         {
@@ -86,8 +85,7 @@ public partial class ConstructorController : Controller {
     {
         try
         {
-            var obj = JObject.Parse(json);
-            return obj;
+            return JObject.Parse(json);
         }
         catch
         {

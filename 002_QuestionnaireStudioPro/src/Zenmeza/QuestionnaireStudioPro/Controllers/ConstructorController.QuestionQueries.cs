@@ -32,7 +32,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             // questionnaire's other questions. When no question has that order id, every question
             // is returned. Sorting happens after the projection on the view model's OrderId, which
             // still translates to SQL because it maps straight to the column.
-            var model = await this._context.Questions
+            return await this._context.Questions
                 .Where(q => q.QuestionnaireId == questionnaireId
                             && q.OrderId != orderId)
                 .Select(q => new QuestionViewModel
@@ -42,8 +42,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     Text = q.Text
                 }).OrderBy(q => q.OrderId)
                 .ToListAsync();
-
-            return model;
         }
 
         public async Task<Question> Get(Guid questionId)
@@ -54,14 +52,13 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             // rows by sub-question rows in one join. The filtered Include sorts each collection by
             // OrderId so the display order comes from the database. Returns null when no question
             // has this id.
-            var question = await _context.Questions
+            return await _context.Questions
                 .AsNoTracking()
                 .AsSplitQuery()
                 .Include(q => q.AnswerOptions.OrderBy(o => o.OrderId))
                 .Include(q => q.ExtendedQuestions.OrderBy(o => o.OrderId))
                     .ThenInclude(o => o.ExtendedAnswerOptions.OrderBy(o => o.OrderId))
                 .FirstOrDefaultAsync(q => q.Id == questionId);
-            return question;
         }
 
         #endregion

@@ -83,9 +83,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
         private async Task<ApplicationUser> GetCurrentUserAsync()
         {
-            var user = await userManager.GetUserAsync(HttpContext.User);
-
-            return user;
+            return await userManager.GetUserAsync(HttpContext.User);
         }
 
         private List<object> GetLogic(List<QuestionnaireLogic> logics)
