@@ -33,12 +33,12 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 .Where(l => l.QuestionId == logic.QuestionId && l.QuestionnaireId == logic.QuestionnaireId)
                 .ToList();
 
-            var line = current.Any(line =>
+            var hasSameLogic = current.Any(line =>
                         line.QuestionId == logic.QuestionId &&
                         line.Operation == logic.Operation &&
                         line.EvaluatedValue == logic.EvaluatedValue);
 
-            return !line;
+            return !hasSameLogic;
         }
 
 

@@ -55,12 +55,12 @@ public partial class ConstructorController : Controller
 
                 // Each pair needs a separate query, and the id is matched by its string form. Ids
                 // that are not found are dropped.
-                var answerOptions = await _context.AnswerOptions.FirstOrDefaultAsync(a => a.Id.ToString() == key);
+                var answerOption = await _context.AnswerOptions.FirstOrDefaultAsync(a => a.Id.ToString() == key);
 
-                if (answerOptions != null)
+                if (answerOption != null)
                 {
-                    answerOptions.OrderId = number;
-                    sortedAnswerOptions.Add(answerOptions);
+                    answerOption.OrderId = number;
+                    sortedAnswerOptions.Add(answerOption);
                 }
             }
         }
@@ -84,9 +84,9 @@ public partial class ConstructorController : Controller
         await unSharedHelper.UpdateDatabase(_context, questionnaire, user);
     }
 
-    private async Task UpdateQuestionnaireDatabase(List<ExtendedQuestion> item, Questionnaire questionnaire, ApplicationUser user)
+    private async Task UpdateQuestionnaireDatabase(List<ExtendedQuestion> questions, Questionnaire questionnaire, ApplicationUser user)
     {
-        _context.ExtendedQuestions.UpdateRange(item);
+        _context.ExtendedQuestions.UpdateRange(questions);
         await unSharedHelper.UpdateDatabase(_context, questionnaire, user);
     }
 
@@ -94,8 +94,8 @@ public partial class ConstructorController : Controller
     {
         // Deleting numPageParentId shifts later pages down by one; page 4 becomes 3 after page 3
         // is removed. Rows that equal the deleted number are left as they are.
-        List<QuestionnaireLogic>? AllLogicForCurrentQuestionnaire = await _context.Logic.Where(i => i.QuestionnaireId.ToString() == logicParentId && (i.PageId > numPageParentId || i.PageToJump > numPageParentId)).ToListAsync();
-        foreach (var item in AllLogicForCurrentQuestionnaire)
+        List<QuestionnaireLogic>? questionnaireLogics = await _context.Logic.Where(i => i.QuestionnaireId.ToString() == logicParentId && (i.PageId > numPageParentId || i.PageToJump > numPageParentId)).ToListAsync();
+        foreach (var item in questionnaireLogics)
         {
             if (item.PageId > numPageParentId)
             {
@@ -107,7 +107,7 @@ public partial class ConstructorController : Controller
             }
         }
 
-        _context.UpdateRange(AllLogicForCurrentQuestionnaire);
+        _context.UpdateRange(questionnaireLogics);
     }
 
     /// <summary>
@@ -119,9 +119,9 @@ public partial class ConstructorController : Controller
     /// <returns></returns>
     private async Task UpdateAfterDraganddropPage(string logicParentId, int previousValue, int actualvalue, bool direction)
     {
-        List<QuestionnaireLogic>? AllLogicForCurrentQuestionnaire = await _context.Logic.Where(i => i.QuestionnaireId.ToString() == logicParentId).ToListAsync();
+        List<QuestionnaireLogic>? questionnaireLogics = await _context.Logic.Where(i => i.QuestionnaireId.ToString() == logicParentId).ToListAsync();
 
-        foreach (var item in AllLogicForCurrentQuestionnaire)
+        foreach (var item in questionnaireLogics)
         {
             if (direction)
             {
@@ -176,6 +176,6 @@ public partial class ConstructorController : Controller
 
         }
         // Only marks the rows as modified; nothing is saved here.
-        _context.Logic.UpdateRange(AllLogicForCurrentQuestionnaire);
+        _context.Logic.UpdateRange(questionnaireLogics);
     }
 }

@@ -19,10 +19,10 @@ public partial class ConstructorController : Controller
 
         _context.ExtendedQuestions.Remove(question);
 
-        Questionnaire QuestionnaireObj = GetQuestionnaire(qst);
+        Questionnaire questionnaire = GetQuestionnaire(qst);
         var user = await GetCurrentUserAsync();
 
-        await unSharedHelper.UpdateDatabase(_context, QuestionnaireObj, user);
+        await unSharedHelper.UpdateDatabase(_context, questionnaire, user);
 
         return NoContent();
     }
@@ -30,7 +30,7 @@ public partial class ConstructorController : Controller
     [HttpDelete]
     public async Task<IActionResult> RemoveQuestionnaireLogic(int id, string qst)
     {
-        Questionnaire QuestionnaireObj = GetQuestionnaire(qst);
+        Questionnaire questionnaire = GetQuestionnaire(qst);
         var user = await GetCurrentUserAsync();
 
         var questionnaireLogic = await _context.Logic.FindAsync(id);
@@ -38,7 +38,7 @@ public partial class ConstructorController : Controller
 
         _context.Logic.Remove(questionnaireLogic);
 
-        await unSharedHelper.UpdateDatabase(_context, QuestionnaireObj, user);
+        await unSharedHelper.UpdateDatabase(_context, questionnaire, user);
 
         Question? question = await _context.Questions
             .Include(q => q.QuestionnaireLogics)

@@ -179,7 +179,7 @@ public partial class ConstructorController : Controller {
         var rows = obj?["rows"] as JArray ?? new JArray();
         var stringBuilder = new StringBuilder();
         int y = 0;
-        int j = 0;
+        int answerCount = 0;
         foreach (var row in rows)
         {
             var cells = row["cells"] as JArray ?? new JArray();
@@ -196,7 +196,7 @@ public partial class ConstructorController : Controller {
                         {
                             var letter = ColumnToLetter(int.Parse(cellConfig["index"].ToString()));
                             stringBuilder.Append($"#{y}=q_{letter}{x + 1};");
-                            if (j++ > 500) //answer limit
+                            if (answerCount++ > 500) //answer limit
                             {
                                 return null;
                             }
@@ -215,13 +215,13 @@ public partial class ConstructorController : Controller {
     #region Helpers
     public static string ColumnToLetter(int column)
     {
-        string temp = "";
+        string letters = "";
         while (column >= 0)
         {
-            temp = (char)((column % 26) + 65) + temp;
+            letters = (char)((column % 26) + 65) + letters;
             column = (column / 26) - 1;
         }
-        return temp;
+        return letters;
     }
 
     private class IdOrderPair
@@ -231,9 +231,9 @@ public partial class ConstructorController : Controller {
     }
 
     private ExtendedQuestion FindExtendedQuestion(string pair) {
-        string[] p = pair.Split('=');
-        Guid id = Guid.Parse(p[0]);
-        int orderId = Int32.Parse(p[1]);
+        string[] parts = pair.Split('=');
+        Guid id = Guid.Parse(parts[0]);
+        int orderId = Int32.Parse(parts[1]);
 
         var extendedQuestion = _context.ExtendedQuestions.FirstOrDefault(extQuestion => extQuestion.Id == id);
         if (extendedQuestion != null) {
@@ -243,9 +243,9 @@ public partial class ConstructorController : Controller {
     }
 
     private ExtendedAnswerOption FindExtendedAnswerOption(string pair) {
-        string[] p = pair.Split('=');
-        Guid id = Guid.Parse(p[0]);
-        int orderId = Int32.Parse(p[1]);
+        string[] parts = pair.Split('=');
+        Guid id = Guid.Parse(parts[0]);
+        int orderId = Int32.Parse(parts[1]);
 
         var extendedAnswerOption = _context.ExtendedAnswerOptions.FirstOrDefault(extAnswerOption => extAnswerOption.Id == id);
         if (extendedAnswerOption != null) {

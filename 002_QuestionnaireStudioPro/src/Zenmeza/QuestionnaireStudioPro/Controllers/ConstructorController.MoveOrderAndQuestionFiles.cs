@@ -55,20 +55,20 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             return (newOrderId, questions);
         }
 
-        private async Task<int> GetMaxConflictingQuestionIndex(Guid questionnaireId, int orderId)
+        private async Task<int> GetMaxConflictingQuestionIndex(Guid questionnaireId, int pageId)
         {
             // Walks back from the given page to the nearest page that has questions and returns
             // its highest OrderId plus one. If page 3 is empty and page 2's highest is 7, this
-            // gives 8. It returns 1 when no page from orderId down to 1 has questions, including
-            // when orderId is zero or negative.
-            for (; orderId > 0; orderId--)
+            // gives 8. It returns 1 when no page from pageId down to 1 has questions, including
+            // when pageId is zero or negative.
+            for (; pageId > 0; pageId--)
             {
-                var question = await _context.Questions
-                    .Where(x => x.PageId == orderId && x.QuestionnaireId == questionnaireId)
+                var maxOrderId = await _context.Questions
+                    .Where(x => x.PageId == pageId && x.QuestionnaireId == questionnaireId)
                     .MaxAsync(x => (int?)x.OrderId);
 
-                if (question != null)
-                    return (int)question + 1;
+                if (maxOrderId != null)
+                    return (int)maxOrderId + 1;
             }
 
             return 1;

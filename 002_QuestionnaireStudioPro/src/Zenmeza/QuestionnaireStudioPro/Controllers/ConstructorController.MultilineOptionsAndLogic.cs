@@ -38,11 +38,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
         private async Task<QuestionnaireLogic> AddLogicToDatabase(QuestionnaireLogic logicObject)
         {
-            var logic = _context.Logic.Add(logicObject);
+            var logicEntry = _context.Logic.Add(logicObject);
             if (logicObject.ActionWhen != "&&" && logicObject.ActionWhen != "||" && !logicObject.ActionWhen.Contains(':'))
                 logicObject.EvaluatedAnswer = Guid.Empty;
             await _context.SaveChangesAsync();
-            return logic.Entity;
+            return logicEntry.Entity;
         }
     }
 }

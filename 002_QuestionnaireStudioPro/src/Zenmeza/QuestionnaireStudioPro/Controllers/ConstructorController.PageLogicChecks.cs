@@ -57,7 +57,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
             var existOnQuestion = await _context.Questions
                                     .Where(w => w.PageId == pageId && w.QuestionnaireId.ToString() == questionnaireId)
-                                    .AnyAsync(a => _context.Logic.Any(a1 => a1.QuestionId == a.Id || a1.QuestionToJump == a.Id));
+                                    .AnyAsync(question => _context.Logic.Any(logic => logic.QuestionId == question.Id || logic.QuestionToJump == question.Id));
 
             return existOnQuestion;
         }

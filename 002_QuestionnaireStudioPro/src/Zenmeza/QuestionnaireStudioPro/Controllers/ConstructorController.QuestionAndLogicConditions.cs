@@ -21,10 +21,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
         public async Task<IActionResult> GetQuestion(Guid id)
         {
-            Question question = await _context.Questions.Include(extq => extq.ExtendedQuestions)
-                                                          .ThenInclude(exta => exta.ExtendedAnswerOptions)
-                                                          .Include(qf => qf.QuestionFiles)
-                                                          .Include(ql => ql.QuestionnaireLogics)
+            Question question = await _context.Questions.Include(q => q.ExtendedQuestions)
+                                                          .ThenInclude(eq => eq.ExtendedAnswerOptions)
+                                                          .Include(q => q.QuestionFiles)
+                                                          .Include(q => q.QuestionnaireLogics)
                                                           .FirstOrDefaultAsync(q => q.Id == id);
 
             if (question == null)

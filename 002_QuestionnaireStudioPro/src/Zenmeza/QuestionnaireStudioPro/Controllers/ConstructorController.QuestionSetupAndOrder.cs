@@ -113,8 +113,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
         private async Task UpdateQuestionOrderAfterDeletion(string questionnaireId, int page)
         {
-            var questionGuid = Guid.Parse(questionnaireId);
-            var questionsInPage = await _context.Questions.Where(q => q.QuestionnaireId == questionGuid && q.PageId == page).ToListAsync();
+            var questionnaireGuid = Guid.Parse(questionnaireId);
+            var questionsInPage = await _context.Questions.Where(q => q.QuestionnaireId == questionnaireGuid && q.PageId == page).ToListAsync();
             for (int i = 0; i < questionsInPage.Count; i++)
             {
                 questionsInPage[i].OrderId = i + 1;
@@ -134,8 +134,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
         private bool IsValidPageToMoveTo(Questionnaire questionnaire, int pageToMoveTo)
         {
-            var ddl = Enumerable.Range(1, questionnaire.PageCount).ToList();
-            return ddl.Contains(pageToMoveTo);
+            var pageNumbers = Enumerable.Range(1, questionnaire.PageCount).ToList();
+            return pageNumbers.Contains(pageToMoveTo);
         }
 
         private async Task<(int newIndex, List<Question> updatedQuestions)> GetNewIndexAndQuestionsToUpdate(Question question, int pageToMoveTo, bool isForwardMove)
@@ -240,8 +240,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
         private async Task CopyAllowedFileTypes(string originalQuestionId, Guid newQuestionId)
         {
-            var AllowFileTypesInQuestions = await _context.AllowFileTypesInQuestions.Where(r => r.QuestionId == Guid.Parse(originalQuestionId)).ToListAsync();
-            foreach (var typesInQuestion in AllowFileTypesInQuestions)
+            var allowedFileTypes = await _context.AllowFileTypesInQuestions.Where(r => r.QuestionId == Guid.Parse(originalQuestionId)).ToListAsync();
+            foreach (var typesInQuestion in allowedFileTypes)
             {
                 _context.AllowFileTypesInQuestions.Add(new AllowFileTypesInQuestion
                 {

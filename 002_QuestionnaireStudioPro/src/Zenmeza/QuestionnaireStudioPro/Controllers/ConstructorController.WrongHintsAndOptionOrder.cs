@@ -25,7 +25,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         [TransactionAction]
         public async Task<IActionResult> SetOpenWrongHintAnswerOption(string value, string questionId, string questionnaireId)
         {
-            var q = GetQuestionnaire(questionnaireId);
+            var questionnaire = GetQuestionnaire(questionnaireId);
 
             var currentUser = await GetCurrentUserAsync();
 
@@ -36,7 +36,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
             question.OpenWrongMessage = value;
 
-            await unSharedHelper!.UpdateDatabase(_context!, q, currentUser);
+            await unSharedHelper!.UpdateDatabase(_context!, questionnaire, currentUser);
 
             return Ok();
         }
@@ -47,7 +47,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         [TransactionAction]
         public async Task<IActionResult> SetOpenWrongHintTableAnswerOption(string value, string answerOptionId, bool tableOpenWrong, string questionnaireId)
         {
-            var q = GetQuestionnaire(questionnaireId);
+            var questionnaire = GetQuestionnaire(questionnaireId);
 
             var currentUser = await GetCurrentUserAsync();
 
@@ -66,7 +66,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             }
 
 
-            await unSharedHelper!.UpdateDatabase(_context!, q, currentUser);
+            await unSharedHelper!.UpdateDatabase(_context!, questionnaire, currentUser);
 
             return Ok();
         }
@@ -77,20 +77,20 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         [TransactionAction]
         public async Task<IActionResult> UpdateAnswerOptionOrder(string? sortString, string questionnaireId)
         {
-            var q = GetQuestionnaire(questionnaireId);
+            var questionnaire = GetQuestionnaire(questionnaireId);
 
             var currentUser = await GetCurrentUserAsync();
 
             if (string.IsNullOrEmpty(sortString))
                 return new EmptyResult();
 
-            var aList = await UpdateAnswerOptionOrder(sortString);
+            var answerOptions = await UpdateAnswerOptionOrder(sortString);
 
-            if (aList.Any())
+            if (answerOptions.Any())
             {
-                _context!.AnswerOptions.UpdateRange(aList);
+                _context!.AnswerOptions.UpdateRange(answerOptions);
 
-                await unSharedHelper!.UpdateDatabase(_context!, q, currentUser);
+                await unSharedHelper!.UpdateDatabase(_context!, questionnaire, currentUser);
 
             }
             return new EmptyResult();
