@@ -1,12 +1,12 @@
 // ManageController actions that have a second copy of the same signature in the build, kept here
 // unchanged (this file is kept out of the build, see the project file):
 // - Index(string id) at GET /profile/{id} hands an ApplicationUser to the Manage/Index view, which
-//   takes the IndexViewModel that the built Index of ManageController.4.cs fills; that one answers
+//   takes the IndexViewModel that the built Index of ManageController.ProfilePage.cs fills; that one answers
 //   /profile/{id} too;
-// - UnlockUser(string Id), a second POST /Manage/UnlockUser beside the one of ManageController.5.cs
+// - UnlockUser(string Id), a second POST /Manage/UnlockUser beside the one of ManageController.ProfileEdits.cs
 //   that also clears the manual lock;
 // - DeletePhoto(string Id) at GET /my-account/delete-photo beside the DeletePhoto of
-//   ManageController.2.cs that the profile page links to.
+//   ManageController.PasswordAndDelete.cs that the profile page links to.
 using System;
 using System.IO;
 using System.Threading.Tasks;

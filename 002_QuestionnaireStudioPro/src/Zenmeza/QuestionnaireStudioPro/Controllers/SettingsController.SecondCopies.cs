@@ -1,7 +1,7 @@
 namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {
     // Kept out of the build (README): a second copy of the Settings action on the settings route;
-    // the built one is in SettingsController.11.cs.
+    // the built one is in SettingsController.SettingsPage.cs.
     public partial class SettingsController : Controller
     {
         [Route("/settings/{settingType}/{type}/{questionnaireId}")]
