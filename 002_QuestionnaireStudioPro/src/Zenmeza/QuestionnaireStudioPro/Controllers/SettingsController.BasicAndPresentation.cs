@@ -81,21 +81,21 @@ public partial class SettingsController : Controller
             _context.QuestionnaireTags.RemoveRange(_context.QuestionnaireTags.Where(t => t.QuestionnaireId == questionnaire.Id).ToList()); // remove old records
             if (!string.IsNullOrEmpty(Request.Form["tags"]))
             {
-                List<string> list = Request.Form["tags"].ToString().Split(',').Where(t => t != "Null" && t != "").Distinct().ToList();
-                List<string> list2 = Request.Form["tags"].ToString().ToUpper().Split(',').Where(t => t != "NULL" && t != "").Distinct().ToList();
-                List<QuestionnaireTags> list3 = new List<QuestionnaireTags>();
-                foreach (var tag in list2)
+                List<string> tagNames = Request.Form["tags"].ToString().Split(',').Where(t => t != "Null" && t != "").Distinct().ToList();
+                List<string> upperTagNames = Request.Form["tags"].ToString().ToUpper().Split(',').Where(t => t != "NULL" && t != "").Distinct().ToList();
+                List<QuestionnaireTags> questionnaireTags = new List<QuestionnaireTags>();
+                foreach (var tag in upperTagNames)
                 {
                     QuestionnaireTags qTag = new QuestionnaireTags
                     {
-                        TagName = list.FirstOrDefault(t => t.ToUpper() == tag).Trim(),
+                        TagName = tagNames.FirstOrDefault(t => t.ToUpper() == tag).Trim(),
                         QuestionnaireId = questionnaire.Id,
                         Count = 1
                     };
-                    list3.Add(qTag);
+                    questionnaireTags.Add(qTag);
                 }
 
-                _context.QuestionnaireTags.AddRange(list3);
+                _context.QuestionnaireTags.AddRange(questionnaireTags);
             }
 
             // Questionnaire Categories
@@ -103,7 +103,7 @@ public partial class SettingsController : Controller
             if (!string.IsNullOrEmpty(Request.Form["Categories"]))
             {
                 string[] categories = Request.Form["Categories"].ToString().Split(',');
-                List<QuestionnaireCategories> list = new List<QuestionnaireCategories>();
+                List<QuestionnaireCategories> questionnaireCategories = new List<QuestionnaireCategories>();
                 for (int i = 0; i < categories.Length; i++)
                 {
                     QuestionnaireCategories qc = new QuestionnaireCategories
@@ -111,10 +111,10 @@ public partial class SettingsController : Controller
                         QuestionnaireId = questionnaire.Id,
                         CategoryId = Convert.ToInt32(categories[i])
                     };
-                    list.Add(qc);
+                    questionnaireCategories.Add(qc);
                 }
 
-                _context.QuestionnaireCategories.AddRange(list);
+                _context.QuestionnaireCategories.AddRange(questionnaireCategories);
             }
             
             await unSharedHelper.UpdateDatabase(_context, questionnaire, await GetCurrentUserAsync());
@@ -211,7 +211,7 @@ public partial class SettingsController : Controller
                             BeginInterval = Convert.ToInt32(start),
                             EndInterval = Convert.ToInt32(end),
                             RandomSort = Convert.ToBoolean(order),
-                            OrderId = Convert.ToInt32(currentOrder)
+                            OrderId = currentOrder
                         });
                     }
 

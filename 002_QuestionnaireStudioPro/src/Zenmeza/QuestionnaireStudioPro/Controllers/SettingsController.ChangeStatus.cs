@@ -106,11 +106,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                             Log.Logger.Error(exp, exp.Message);
                         }
 
-                        var entity_respondents = await _context.Respondents.Where(p => p.QuestionnaireId == entity.Id).ToListAsync();
-                        var entity_folers = await _context.Folders.Where(p => p.QuestionnaireId == entity.Id).ToListAsync();
+                        var questionnaireRespondents = await _context.Respondents.Where(p => p.QuestionnaireId == entity.Id).ToListAsync();
+                        var questionnaireFolders = await _context.Folders.Where(p => p.QuestionnaireId == entity.Id).ToListAsync();
 
-                        _context.Respondents.RemoveRange(entity_respondents);
-                        _context.Folders.RemoveRange(entity_folers);
+                        _context.Respondents.RemoveRange(questionnaireRespondents);
+                        _context.Folders.RemoveRange(questionnaireFolders);
 
                         await _context.SaveChangesAsync();
 
@@ -123,11 +123,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         if (entity.Status == 1)
                         {
                             //Start CRON JOB
-                            var questionnaireDbFuncCqlScript = System.IO.File.ReadAllText(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CronJobs", "QuestionnaireReportSchedule.sql"));
+                            var reportScheduleScript = System.IO.File.ReadAllText(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CronJobs", "QuestionnaireReportSchedule.sql"));
 
                             // The schedule script is read from disk and run on every publish. It
                             // must be safe to run repeatedly.
-                            await _context.Database.ExecuteSqlRawAsync(questionnaireDbFuncCqlScript);
+                            await _context.Database.ExecuteSqlRawAsync(reportScheduleScript);
 
                             string SQLScript = new TableViewsCreator().GetCreateSQL(id) + "\n" + new TableViewsRefresher().GetRefreshScript(id);
 
@@ -174,8 +174,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                             }
 
                             // The report job is activated only after the views have been created.
-                            var timer = jobsManager.GetQuestionnaireJob(entity.Id);
-                            await jobsManager.ActivateAsync(timer);
+                            var job = jobsManager.GetQuestionnaireJob(entity.Id);
+                            await jobsManager.ActivateAsync(job);
 
                             try
                             {
@@ -190,9 +190,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         else
                         {
                             //Start CRON JOB
-                            var questionnaireDbFuncCqlScript = System.IO.File.ReadAllText(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CronJobs", "QuestionnaireReportSchedule.sql"));
+                            var reportScheduleScript = System.IO.File.ReadAllText(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CronJobs", "QuestionnaireReportSchedule.sql"));
 
-                            await _context.Database.ExecuteSqlRawAsync(questionnaireDbFuncCqlScript);
+                            await _context.Database.ExecuteSqlRawAsync(reportScheduleScript);
 
                             string SQLScript = new TableViewsCreator().GetCreateSQL(id) + "\n" + new TableViewsRefresher().GetRefreshScript(id);
 
@@ -227,21 +227,21 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                 }
                             }
 
-                            var timer = jobsManager.GetQuestionnaireJob(entity.Id);
+                            var job = jobsManager.GetQuestionnaireJob(entity.Id);
                             // In production (2) and retired (3) the views are rebuilt but the
                             // report job is stopped.
-                            await jobsManager.DeactivateAsync(timer);
+                            await jobsManager.DeactivateAsync(job);
 
                             if (entity.Status == 3)
                             {
                                 // On retirement, user tasks are detached from every timespan of
                                 // this questionnaire by nulling the link. The tasks themselves are
                                 // kept.
-                                var respondents = _context.QuestionnaireTimespans.Where(p => p.QuestionnaireId == entity.Id).ToList();
+                                var timespans = _context.QuestionnaireTimespans.Where(p => p.QuestionnaireId == entity.Id).ToList();
 
-                                foreach (var respondent in respondents)
+                                foreach (var timespan in timespans)
                                 {
-                                    var userTasks = _context.UserTasks.Where(a => a.QuestionnaireTimespansId == respondent.Id);
+                                    var userTasks = _context.UserTasks.Where(a => a.QuestionnaireTimespansId == timespan.Id);
 
                                     foreach (var userTask in userTasks)
                                         userTask.QuestionnaireTimespansId = null;

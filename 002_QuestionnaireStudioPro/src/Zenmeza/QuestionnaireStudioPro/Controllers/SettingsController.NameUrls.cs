@@ -28,7 +28,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             {
                 var presentationSettings = _context.QuestionnairePresentationSettings.FirstOrDefault(x => x.Id.ToString() == presentationSettingsId);
                 var intervalQuestionsFrom = _context.RandomIntervalQuestions.Where(x => x.PresentationSettingId.ToString() == presentationSettingsId).OrderBy(x => x.OrderId).ToList();
-                var question = _context.Questions.Where(x => x.QuestionnaireId.ToString() == presentationSettingsId).Count();
+                var questionCount = _context.Questions.Where(x => x.QuestionnaireId.ToString() == presentationSettingsId).Count();
                 var questions = _context.Questions.Where(x => x.QuestionnaireId.ToString() == presentationSettingsId).ToList();
                 if (questions.Count == 0)
                 {
@@ -42,7 +42,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     somelist.Add(new
                     {
                         Id = 1,
-                        Question = question > 0 ? question : 1,
+                        Question = questionCount > 0 ? questionCount : 1,
                         Ids = 1,
                         Checked = false,
                     });
@@ -51,7 +51,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 {
                     intervalQuestionsFrom.ForEach(interval =>
                     {
-                        var oo = new
+                        var intervalItem = new
                         {
                             Id = intervalQuestionsFrom.IndexOf(interval) + 1,
                             Question = interval.BeginInterval,
@@ -60,7 +60,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                             Ids = interval.Id,
                             Checked = false,
                         };
-                        somelist.Add(oo);
+                        somelist.Add(intervalItem);
 
                     });
                 }

@@ -27,8 +27,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 				UnSharedHelper unSharedHelper = this.unSharedHelper;
 				var _db = _context;
 				Questionnaire questionnaire = GetQuestionnaire(QuestionnaireNotificationSettings.Id.ToString());
-				ApplicationUser anyUser = await GetCurrentUserAsync();
-				await unSharedHelper.UpdateDatabase(_db, questionnaire, anyUser);
+				ApplicationUser currentUser = await GetCurrentUserAsync();
+				await unSharedHelper.UpdateDatabase(_db, questionnaire, currentUser);
 
 				return new EmptyResult();
 			}
@@ -53,10 +53,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
 				if (timespans != null)
 				{
-					List<QuestionnaireTimespanViewModel> QuestionnaireTimespansNew = JsonConvert.DeserializeObject<List<QuestionnaireTimespanViewModel>>(timespans);
-					HandleNewTimespans(QuestionnaireTimespansNew, QuestionnaireRestrictionsSettings.Id);
-					await HandleUpdatedTimespans(QuestionnaireTimespansNew);
-					HandleDeletedTimespans(QuestionnaireTimespansNew, timespansList);
+					List<QuestionnaireTimespanViewModel> receivedTimespans = JsonConvert.DeserializeObject<List<QuestionnaireTimespanViewModel>>(timespans);
+					HandleNewTimespans(receivedTimespans, QuestionnaireRestrictionsSettings.Id);
+					await HandleUpdatedTimespans(receivedTimespans);
+					HandleDeletedTimespans(receivedTimespans, timespansList);
 				}
 				else
 				{
@@ -74,8 +74,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 				UnSharedHelper unSharedHelper = this.unSharedHelper;
 				var _db = _context;
 				Questionnaire curQuestionnaire = GetQuestionnaire(QuestionnaireRestrictionsSettings.Id.ToString());
-				ApplicationUser anyUser = await GetCurrentUserAsync();
-				await unSharedHelper.UpdateDatabase(_db, curQuestionnaire, anyUser);
+				ApplicationUser currentUser = await GetCurrentUserAsync();
+				await unSharedHelper.UpdateDatabase(_db, curQuestionnaire, currentUser);
 
 				return new EmptyResult();
 			}

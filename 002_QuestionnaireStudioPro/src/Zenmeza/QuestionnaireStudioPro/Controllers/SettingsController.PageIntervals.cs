@@ -50,8 +50,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     var questionsOfPage = questions.Where(x => x.PageId == item).ToList();
                     // For example, three questions on page 1 and two on page 3 give [(1, 3), (3,
                     // 2)].
-                    var pageNbr = Convert.ToInt32(questionsOfPage.Count());
-                    var page = new Tuple<int, int>(item, pageNbr);
+                    var questionCount = questionsOfPage.Count();
+                    var page = new Tuple<int, int>(item, questionCount);
                     questionsNbrByPage.Add(page);
                 }
                 return new ObjectResult(questionsNbrByPage);
@@ -133,7 +133,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             try
             {
 
-                var questionsNumberStat = _context.RandomIntervalQuestions.Where(x => x.PresentationSettingId.ToString() == presentationSettingsId).OrderBy(x => x.OrderId).ToList();
+                var randomIntervals = _context.RandomIntervalQuestions.Where(x => x.PresentationSettingId.ToString() == presentationSettingsId).OrderBy(x => x.OrderId).ToList();
                 int questionnaireQuestionsNbr = _context.Questions.Where(x => x.QuestionnaireId.ToString() == presentationSettingsId).Count();
                 List<Question> QuestionsList = _context.Questions.Where(x => x.QuestionnaireId.ToString() == presentationSettingsId).OrderBy(x => x.OrderId).ToList();
                 if (QuestionsList.Count == 0)
@@ -148,19 +148,19 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     var result = new List<object>();
                     // Saved random intervals take precedence. Ranges are computed per page only
                     // when none are stored for this id.
-                    if (questionsNumberStat.Count == 0)
+                    if (randomIntervals.Count == 0)
                     {
                         // Pages are walked as consecutive numbers from 1 up to the highest PageId
                         // found, not by the distinct ids present.
                         for (int i = 1; i <= maxPageInQuestion; i++)
                         {
-                            var OrdersAndPageIds = QuestionsList.Where(x => x.PageId == i);
-                            if (!OrdersAndPageIds.Any())
+                            var pageQuestions = QuestionsList.Where(x => x.PageId == i);
+                            if (!pageQuestions.Any())
                             {
                                 continue;
                             }
-                            var FirstQuestionOrder = OrdersAndPageIds.FirstOrDefault().OrderId;
-                            var LastQuestionOrder = OrdersAndPageIds.LastOrDefault().OrderId;
+                            var FirstQuestionOrder = pageQuestions.FirstOrDefault().OrderId;
+                            var LastQuestionOrder = pageQuestions.LastOrDefault().OrderId;
                             // value4 false marks ranges derived from the questions, while saved
                             // random intervals below carry true, so callers can tell the two
                             // sources apart.
@@ -171,7 +171,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     {
                         // Saved intervals keep the OrderId sort from the query, and their OrderId
                         // is reported in the page slot value3.
-                        questionsNumberStat.ForEach(x =>
+                        randomIntervals.ForEach(x =>
                         {
                             result.Add(new
                             {

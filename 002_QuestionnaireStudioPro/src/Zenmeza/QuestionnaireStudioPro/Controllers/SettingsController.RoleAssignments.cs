@@ -63,12 +63,12 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         {
 
 
-            var ass = _context.QuestionnaireRoleAssigments.FirstOrDefault(a => a.Id == assigment.Id);
-            ass.ApplicationRoleId = assigment.ApplicationRoleId;
-            ass.Action = assigment.Action;
+            var storedAssignment = _context.QuestionnaireRoleAssigments.FirstOrDefault(a => a.Id == assigment.Id);
+            storedAssignment.ApplicationRoleId = assigment.ApplicationRoleId;
+            storedAssignment.Action = assigment.Action;
 
 
-            _context.QuestionnaireRoleAssigments.Update(ass);
+            _context.QuestionnaireRoleAssigments.Update(storedAssignment);
             _context.SaveChanges();
             Response.StatusCode = 200;
             return assigment;
@@ -80,9 +80,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         [Tags("AllowAnonymous")]
         public QuestionnaireRoleAssigment DeleteQuestionnaireRoleAssigment(QuestionnaireRoleAssigment assigment)
         {
-            var ass = _context.QuestionnaireRoleAssigments.FirstOrDefault(a => a.Id == assigment.Id);
+            var storedAssignment = _context.QuestionnaireRoleAssigments.FirstOrDefault(a => a.Id == assigment.Id);
 
-            _context.QuestionnaireRoleAssigments.Remove(ass);
+            _context.QuestionnaireRoleAssigments.Remove(storedAssignment);
             _context.SaveChanges();
             Response.StatusCode = 200;
             return assigment;

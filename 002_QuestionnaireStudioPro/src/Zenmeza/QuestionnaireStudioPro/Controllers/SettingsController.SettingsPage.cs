@@ -47,16 +47,16 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 }
                 // Each setting missing from ApplicationSettings is passed to the view as an empty
                 // string, never as null.
-                var notificationSettings = _context.ApplicationSettings.FirstOrDefault(x => x.SettingName == "NotificationUrl");
+                var notificationUrl = _context.ApplicationSettings.FirstOrDefault(x => x.SettingName == "NotificationUrl");
                 var assetUrl = _context.ApplicationSettings.FirstOrDefault(x => x.SettingName == "AssetUrl");
                 var mobileFacebookURL = _context.ApplicationSettings.FirstOrDefault(x => x.SettingName == "MobileFacebookURL");
                 var mobileWhatsappURL = _context.ApplicationSettings.FirstOrDefault(x => x.SettingName == "MobileWhatsappURL");
                 var mobileTwitterURL = _context.ApplicationSettings.FirstOrDefault(x => x.SettingName == "MobileTwitterURL");
-                // When the script settings are not in the cache, codein stays null and the helper
+                // When the script settings are not in the cache, pageScriptSettings stays null and the helper
                 // script value becomes empty.
-                memoryCache.TryGetValue("QuestionnairePageScriptSettings", out IConfiguration codein);
-                var mobileEncodingHelperJavascript = codein == null ? "" : codein["MobileEncodingHelperJavascript"];
-                ViewData["NotificationUrl"] = (notificationSettings != null) ? notificationSettings.SettingValue : "";
+                memoryCache.TryGetValue("QuestionnairePageScriptSettings", out IConfiguration pageScriptSettings);
+                var mobileEncodingHelperJavascript = pageScriptSettings == null ? "" : pageScriptSettings["MobileEncodingHelperJavascript"];
+                ViewData["NotificationUrl"] = (notificationUrl != null) ? notificationUrl.SettingValue : "";
                 ViewData["AssetUrl"] = (assetUrl != null) ? assetUrl.SettingValue : "";
                 ViewData["MobileFacebookURL"] = (mobileFacebookURL != null) ? mobileFacebookURL.SettingValue : "";
                 ViewData["MobileWhatsappURL"] = (mobileWhatsappURL != null) ? mobileWhatsappURL.SettingValue : "";

@@ -38,11 +38,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 {
                     roles.Add(_context.Roles.Where(ro => ro.Name == r).FirstOrDefault());
                 }
-                var qid = GetQuestionnaire(questioneId);
+                var questionnaire = GetQuestionnaire(questioneId);
 
                 foreach (var rol in roles)
                 {
-                    QuestionnaireAccessRoles access = _context.QuestionnaireAccessRoles.Where(t => t.QuestionnaireId == qid.Id && t.IdentityRoleId == rol.Id).FirstOrDefault();
+                    QuestionnaireAccessRoles access = _context.QuestionnaireAccessRoles.Where(t => t.QuestionnaireId == questionnaire.Id && t.IdentityRoleId == rol.Id).FirstOrDefault();
                     if (access != null)
                     {
                         accesses.Add(access);
@@ -95,9 +95,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         {
             try
             {
-                var _qId = GetQuestionnaireId();
+                var questionnaireId = GetQuestionnaireId();
                 var dateJson = JsonConvert.DeserializeObject<dynamic>(Request.Form["date"]);
-                var questionnaire = _context.Questionnaires.FirstOrDefault(q => q.Id == _qId);
+                var questionnaire = _context.Questionnaires.FirstOrDefault(q => q.Id == questionnaireId);
                 if (questionnaire != null)
                 {
                     List<string> _qPropertyChanged = new List<string>();
@@ -162,7 +162,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 _ = JsonConvert.DeserializeObject<dynamic>(Request.Form["roles"]);
                 var ids = Request.Form["roleIds"].ToString().Split(',');
 
-                string priv = Request.Form["privacyCondition"];
+                string privacyCondition = Request.Form["privacyCondition"];
 
                 var questionnaire = _context.Questionnaires.FirstOrDefault(q => q.Id == qId);
                 if (questionnaire != null)
@@ -230,9 +230,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                             _context.QuestionnaireAccessRoles.Remove(access);
                     }
                     
-                    var privateInt = int.Parse(priv);
+                    var privacyConditionValue = int.Parse(privacyCondition);
                     
-                    if (privateInt == 0)
+                    if (privacyConditionValue == 0)
                     {
                         var refreshAccess = await _context.QuestionnaireAccessRoles.FirstOrDefaultAsync(x => x.QuestionnaireId == qId && x.QuestionnaireEmail == null);
                         if (refreshAccess != null)
@@ -348,11 +348,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 var payload = JsonConvert.DeserializeObject<dynamic>(Request.Form["payload"]);
                 var _questionnaire = _context.Questionnaires.FirstOrDefault(q => q.Id == questionnaireId);
                 var settings = _context.QuestionnairePresentationSettings.FirstOrDefault(t => t.Id == questionnaireId);
-                var _logoEditState = int.Parse(Request.Form["logoEditState"]);
+                var logoEditState = int.Parse(Request.Form["logoEditState"]);
 
                 await ProcessLogoImg(QPS, $"{hostingEnvironment.WebRootPath}\\Static\\Logos\\");
 
-                if (_logoEditState == 1)
+                if (logoEditState == 1)
 
                 {
                     settings.LogoPreview = QPS.LogoPreview;
@@ -362,14 +362,14 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     await _context.SaveChangesAsync();
                 }
 
-                var _watermarleditstate = int.Parse(Request.Form["watermarkEditState"]);
+                var watermarkEditState = int.Parse(Request.Form["watermarkEditState"]);
 
 
                 await ProcessWatermarkImg(QPS,
                                           double.Parse(payload.WatermarkOpacity.ToString()),
                                           $"{hostingEnvironment.WebRootPath}\\Static\\Watermarks\\");
 
-                if (_watermarleditstate == 1)
+                if (watermarkEditState == 1)
                 {
                     settings.WatermarkImage = QPS.WatermarkImage;
                     settings.WatermarkImageUpload = QPS.WatermarkImageUpload;
@@ -379,11 +379,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 }
 
 
-                var protocol = _context.QuestionnaireAccessRoles.FirstOrDefault(t => t.QuestionnaireId == questionnaireId);
+                var accessRole = _context.QuestionnaireAccessRoles.FirstOrDefault(t => t.QuestionnaireId == questionnaireId);
 
-                if (protocol != null)
+                if (accessRole != null)
                 {
-                    settings.LogActions = (bool)protocol.CanViewLogs;
+                    settings.LogActions = (bool)accessRole.CanViewLogs;
                 }
                 else
                 {
@@ -540,14 +540,14 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             try
             {
 
-                var _qId = GetQuestionnaireId();
-                var entity = await _context.Questionnaires.FirstOrDefaultAsync(q => q.Id == _qId);
+                var questionnaireId = GetQuestionnaireId();
+                var entity = await _context.Questionnaires.FirstOrDefaultAsync(q => q.Id == questionnaireId);
 
                 if (entity != null)
                 {
                     var dbQRS = entity.QuestionnaireRestrictionsSettings;
                     var receivedTimespans = JsonConvert.DeserializeObject<List<QuestionnaireTimespanViewModel>>(timespansJSON);
-                    var existingTimespans = await _context.QuestionnaireTimespans.Where(t => t.QuestionnaireId == _qId).ToListAsync();
+                    var existingTimespans = await _context.QuestionnaireTimespans.Where(t => t.QuestionnaireId == questionnaireId).ToListAsync();
 
                     if (receivedTimespans.Count == 0)
                     {
@@ -555,7 +555,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     }
                     else
                     {
-                        HandleNewTimespans(receivedTimespans, _qId);
+                        HandleNewTimespans(receivedTimespans, questionnaireId);
 
                         await HandleUpdatedTimespans(receivedTimespans);
                     }
@@ -627,10 +627,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         {
             foreach (QuestionnaireTimespans timespan in existingTimespans)
             {
-                var timespans = _context.UserTasks.Where(t => t.QuestionnaireTimespansId == timespan.Id);
-                foreach (var ts in timespans)
+                var userTasks = _context.UserTasks.Where(t => t.QuestionnaireTimespansId == timespan.Id);
+                foreach (var userTask in userTasks)
                 {
-                    ts.QuestionnaireTimespansId = null;
+                    userTask.QuestionnaireTimespansId = null;
                 }
                 _context.QuestionnaireTimespans.Remove(timespan);
             }
@@ -640,12 +640,12 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         {
             var newTimespans = receivedTimespans.Where(t => t.TimespanId == null).ToList();
 
-            foreach (var ts in newTimespans)
+            foreach (var receivedTimespan in newTimespans)
             {
                 _context.QuestionnaireTimespans.Add(new QuestionnaireTimespans()
                 {
-                    StartDate = ts.StardDate,
-                    EndDate = ts.EndDate,
+                    StartDate = receivedTimespan.StardDate,
+                    EndDate = receivedTimespan.EndDate,
                     QuestionnaireId = questionnaireId
                 });
             }
@@ -665,10 +665,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             {
                 foreach (QuestionnaireTimespans timespan in identifiedForDeletion)
                 {
-                    var timespans = _context.UserTasks.Where(t => t.QuestionnaireTimespansId == timespan.Id);
-                    foreach (var ts in timespans)
+                    var userTasks = _context.UserTasks.Where(t => t.QuestionnaireTimespansId == timespan.Id);
+                    foreach (var userTask in userTasks)
                     {
-                        ts.QuestionnaireTimespansId = null;
+                        userTask.QuestionnaireTimespansId = null;
                     }
                     _context.QuestionnaireTimespans.Remove(timespan);
                 }

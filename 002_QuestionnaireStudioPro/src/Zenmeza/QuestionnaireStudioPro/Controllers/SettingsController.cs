@@ -58,8 +58,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
         public SettingsController(IApplicationLifetime appLifetime, IHostingEnvironment env, 
             UserManager<ApplicationUser> userManager, RoleManager<ApplicationRole> roleManager, 
-            UnSharedHelper unSharedHelper, LicenseValidator licenseValidator, IMemoryCache mem, 
-            IStringLocalizerFactory factory, SitemapGenerator sg, IEmailSender emailSender,
+            UnSharedHelper unSharedHelper, LicenseValidator licenseValidator, IMemoryCache memoryCache, 
+            IStringLocalizerFactory factory, SitemapGenerator sitemapGenerator, IEmailSender emailSender,
             QuestionnaireIsolationService questionnaireIsolationService, JobsManager jobsManager,
             UserTaskService userTasks)
         {
@@ -70,17 +70,17 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 // so it is not the one the DI container would dispose.
                 _context = new ApplicationDbContextFactory().CreateDbContext(null);
                 
-                memoryCache = mem;
+                this.memoryCache = memoryCache;
                 hostingEnvironment = env;
                 this.userManager = userManager;
                 this.unSharedHelper = unSharedHelper;
                 this.roleManager = roleManager;
                 this.licenseValidator = licenseValidator;
                 localizer = factory.Create("SharedResource", typeof(SettingsController).GetTypeInfo().Assembly.GetName().Name);
-                sitemapGenerator = sg;
+                this.sitemapGenerator = sitemapGenerator;
                 // The settings service is built directly over the shared memory cache rather than
                 // resolved from DI.
-                appSettingsService = new AppSettingsService(mem);
+                appSettingsService = new AppSettingsService(memoryCache);
                 this.questionnaireIsolationService = questionnaireIsolationService;
                 this.jobsManager = jobsManager;
                 userTaskService = userTasks;
@@ -215,12 +215,12 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             var accessLevels = _context.QuestionnaireAuthors.
                 Where(u => u.QuestionnaireId == questionnaireId && u.UserId == userId).
                 Select(t => t.AccessLevel).ToArray();
-            string model = "";
+            string wrappedLevels = "";
             foreach (var level in accessLevels)
             {
-                model += $"^{level}^";
+                wrappedLevels += $"^{level}^";
             }
-            return model;
+            return wrappedLevels;
         }
 
         protected override void Dispose(bool disposing)
