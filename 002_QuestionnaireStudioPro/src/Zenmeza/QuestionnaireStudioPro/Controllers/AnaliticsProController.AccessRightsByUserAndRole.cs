@@ -58,7 +58,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 		{
 			try
 			{
-				var rightsForRule =
+				var rightsForRoles =
 					from rights in _context.AccessRights.AsNoTracking()
 					where rights.ObjectId == objectId
 					join roles in _context.Roles
@@ -77,7 +77,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 						RoleName = roles.Name
 					};
 
-				return rightsForRule.Where(x => x.UserId != UserId);
+				return rightsForRoles.Where(x => x.UserId != UserId);
 			}
 			catch (Exception ex)
 			{
@@ -103,7 +103,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 						Id = user.Id,
 					}).ToList();
 
-				var x1 = userManager.Users.AsEnumerable().Where(x => x.Id != UserId.ToString() && rights.All(r => r.UserId.ToString() != x.Id)
+				var matchingUsers = userManager.Users.AsEnumerable().Where(x => x.Id != UserId.ToString() && rights.All(r => r.UserId.ToString() != x.Id)
 					&& ((x.UserName ?? "").ToUpper().Contains(query) || (x.DisplayName ?? "").ToUpper().Contains(query) || (x.Email ?? "").ToUpper().Contains(query))).Select(user => new ApplicationUser
 				{
 					Email = user.Email,
@@ -112,7 +112,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 					Id = user.Id,
 				}).ToList();
 
-				return x1;
+				return matchingUsers;
 			}
 			catch (Exception ex)
 			{

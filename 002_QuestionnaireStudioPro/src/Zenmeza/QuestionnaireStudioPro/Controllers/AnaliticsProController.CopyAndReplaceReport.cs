@@ -34,12 +34,12 @@ public partial class AnaliticsProController : Controller
             var userId = UserId;
             var folder = _context.Folders.FirstOrDefault(e => e.Id == report.FolderId);
 
-            var any = _context.QuestionnaireAuthors.Any(e =>
+            var hasAccess = _context.QuestionnaireAuthors.Any(e =>
             e.QuestionnaireId == folder.QuestionnaireId
                        && e.UserId == userId.ToString()
                        && (e.AccessLevel == QuestionnaireAccessLevel.Author || e.AccessLevel == QuestionnaireAccessLevel.Full || e.AccessLevel == QuestionnaireAccessLevel.Analytic)
                        );
-            if (!any)
+            if (!hasAccess)
             {
                 Response.StatusCode = StatusCodes.Status500InternalServerError;
                 return Json(new ApiResult<bool, string>(false, localizer["Folder_AccessDenied_Error"]?.ToString()));
@@ -92,13 +92,13 @@ public partial class AnaliticsProController : Controller
             // The preview image sits under the folder of the questionnaire owner, not of the user
             // doing the copy, so both paths are built from the owner's folder.
             var user = _context.Users.FirstOrDefault(e => e.Id == questionnaireAuthor.UserId);
-            var _oldFile = Path.Combine(hostingEnvironment.WebRootPath, Helper.FILES_FOLDER, user.Folder, Helper.MATERIALS_FOLDER, id.ToString() + ".png");
-            var _newFile = Path.Combine(hostingEnvironment.WebRootPath, Helper.FILES_FOLDER, user.Folder, Helper.MATERIALS_FOLDER, report.Id.ToString() + ".png");
+            var oldFile = Path.Combine(hostingEnvironment.WebRootPath, Helper.FILES_FOLDER, user.Folder, Helper.MATERIALS_FOLDER, id.ToString() + ".png");
+            var newFile = Path.Combine(hostingEnvironment.WebRootPath, Helper.FILES_FOLDER, user.Folder, Helper.MATERIALS_FOLDER, report.Id.ToString() + ".png");
             // File.Copy does not overwrite; the target name comes from the new Guid, so a clash is
             // not expected.
-            if (System.IO.File.Exists(_oldFile))
+            if (System.IO.File.Exists(oldFile))
             {
-                System.IO.File.Copy(_oldFile, _newFile);
+                System.IO.File.Copy(oldFile, newFile);
             }
 
             // User names are set after saving and only fill in the returned JSON.
@@ -133,13 +133,13 @@ public partial class AnaliticsProController : Controller
             }
 
             var userId = UserId;
-            var folder2 = _context.Folders.FirstOrDefault(e => e.Id == report.FolderId);
-            var any = _context.QuestionnaireAuthors.Any(e =>
-            e.QuestionnaireId == folder2.QuestionnaireId
+            var sourceFolder = _context.Folders.FirstOrDefault(e => e.Id == report.FolderId);
+            var hasAccess = _context.QuestionnaireAuthors.Any(e =>
+            e.QuestionnaireId == sourceFolder.QuestionnaireId
                         && e.UserId == userId.ToString()
                         && (e.AccessLevel == QuestionnaireAccessLevel.Author || e.AccessLevel == QuestionnaireAccessLevel.Full || e.AccessLevel == QuestionnaireAccessLevel.Analytic)
                         );
-            if (!any)
+            if (!hasAccess)
             {
                 Response.StatusCode = StatusCodes.Status500InternalServerError;
                 return Json(new ApiResult<bool, string>(false, localizer["Folder_AccessDenied_Error"]?.ToString()));
@@ -154,12 +154,12 @@ public partial class AnaliticsProController : Controller
                 return Json(new ApiResult<bool, string>(false, localizer["Folder_ItemNotExist_Error"]?.ToString()));
             }
 
-            var anyTarget = _context.QuestionnaireAuthors.Any(e =>
+            var hasTargetAccess = _context.QuestionnaireAuthors.Any(e =>
             e.QuestionnaireId == folder.QuestionnaireId
                         && e.UserId == userId.ToString()
                         && (e.AccessLevel == QuestionnaireAccessLevel.Author || e.AccessLevel == QuestionnaireAccessLevel.Full || e.AccessLevel == QuestionnaireAccessLevel.Analytic)
                         );
-            if (!anyTarget)
+            if (!hasTargetAccess)
             {
                 Response.StatusCode = StatusCodes.Status500InternalServerError;
                 return Json(new ApiResult<bool, string>(false, localizer["Folder_AccessDenied_Error"]?.ToString()));
@@ -183,7 +183,7 @@ public partial class AnaliticsProController : Controller
 
             _context.SaveChanges();
 
-            Serilog.Log.Information(string.Format(localizer["Log_ReplaceReport_Info"], report.Name, folder2.Name, folder.Name, UserName, GetQuestionnaireFullName(folder2.QuestionnaireId)),
+            Serilog.Log.Information(string.Format(localizer["Log_ReplaceReport_Info"], report.Name, sourceFolder.Name, folder.Name, UserName, GetQuestionnaireFullName(sourceFolder.QuestionnaireId)),
                                     true,
                                     this.HttpContext);
 

@@ -62,9 +62,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     reports.AddRange(folderReports);
                 }
 
-                var d = reports.Select(x => new { x.Id, x.Name, x.Description, x.CreationDate, x.UpdateDate, x.UserId, x.FolderId, x.HierarchicalType, x.LastModifiedByUserName, x.LastModifiedByUserId, x.UserName, x.CanRead, x.CanUpdate, x.CanDelete, x.ViewsCount }).ToList();
-                d.AddRange(folders);
-                JsonResult result = new JsonResult(d);
+                var items = reports.Select(x => new { x.Id, x.Name, x.Description, x.CreationDate, x.UpdateDate, x.UserId, x.FolderId, x.HierarchicalType, x.LastModifiedByUserName, x.LastModifiedByUserId, x.UserName, x.CanRead, x.CanUpdate, x.CanDelete, x.ViewsCount }).ToList();
+                items.AddRange(folders);
+                JsonResult result = new JsonResult(items);
                 return result;
             }
             catch (Exception ex)
@@ -150,9 +150,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 AccessRightsController.DeleteAccessRights(_context.AccessRights, id);
                 _context.SaveChanges();
 
-                var gg = _context.QuestionnaireAuthors.FirstOrDefault(x => x.QuestionnaireId == folder.QuestionnaireId && x.AccessLevel == 0);
-                if (gg != null && gg?.UserId != null)
-                    reportFileManager.DeleteReportFile(id, Guid.Parse(gg.UserId));
+                var questionnaireAuthor = _context.QuestionnaireAuthors.FirstOrDefault(x => x.QuestionnaireId == folder.QuestionnaireId && x.AccessLevel == 0);
+                if (questionnaireAuthor != null && questionnaireAuthor?.UserId != null)
+                    reportFileManager.DeleteReportFile(id, Guid.Parse(questionnaireAuthor.UserId));
                 Log.Information($"Report function: DeleteReport -> with name: {entity.Name}, Deleted by {UserName}, questionnaire name: {GetQuestionnaireFullName(folder.QuestionnaireId)}");
                 return Json(new { success = true, message = "Success", address = "Questionnaire.aspx" });
             }

@@ -25,20 +25,20 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 await _context.Database.ExecuteSqlRawAsync(script);
 
                 //create tables for new questition
-                string morescript = $"{new TableViewsCreator().GetCreateSQL($"{id}")}\n;\n{new TableViewsRefresher().GetRefreshScript($"{id}")}";
+                string questionnaireViewsScript = $"{new TableViewsCreator().GetCreateSQL($"{id}")}\n;\n{new TableViewsRefresher().GetRefreshScript($"{id}")}";
 
                 // The id is a Guid, so its text form holds only hex digits and hyphens when
                 // spliced into raw SQL. The create step is joined before the refresh step because
                 // refreshing needs the views to exist.
-                await _context.Database.ExecuteSqlRawAsync(morescript);
+                await _context.Database.ExecuteSqlRawAsync(questionnaireViewsScript);
 
 
                 //restart 
-                var curent = _context.CronJobs.FirstOrDefault(x => x.QuestionnaireId == id);
+                var cronJob = _context.CronJobs.FirstOrDefault(x => x.QuestionnaireId == id);
                 // FirstOrDefault gives null when this questionnaire has no cron job, which throws
                 // here and ends in a 500 after both scripts have already run.
-                curent.LastStart = DateTime.Now;
-                _context.CronJobs.Update(curent);
+                cronJob.LastStart = DateTime.Now;
+                _context.CronJobs.Update(cronJob);
                 await _context.SaveChangesAsync();
 
                 return Ok();

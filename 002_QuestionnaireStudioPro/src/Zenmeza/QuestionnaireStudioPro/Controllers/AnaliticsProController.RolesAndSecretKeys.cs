@@ -21,13 +21,13 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
       {
          try
          {
-            var AccessRightRoles = HttpContext.Request.Query["roles[]"].ToString().ToUpper();
+            var roleFilter = HttpContext.Request.Query["roles[]"].ToString().ToUpper();
             var rolesGuids = _context.AccessRights
-               .Where(AccessRight => AccessRight.ObjectId == objectId && AccessRight.RoleId != Guid.Empty)
-               .Select(AccessRight => AccessRight.RoleId.ToString()).ToList();
+               .Where(right => right.ObjectId == objectId && right.RoleId != Guid.Empty)
+               .Select(right => right.RoleId.ToString()).ToList();
 
             var roles = _context.Roles
-               .Where(r => !rolesGuids.Contains(r.Id) && r.NormalizedName.Contains(AccessRightRoles))
+               .Where(r => !rolesGuids.Contains(r.Id) && r.NormalizedName.Contains(roleFilter))
                .ToList();
             return roles;
          }

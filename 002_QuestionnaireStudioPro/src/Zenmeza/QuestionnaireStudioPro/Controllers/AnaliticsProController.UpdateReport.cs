@@ -22,15 +22,15 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         {
             try
             {
-                bool noId = report.Id == Guid.Empty; // means true is new
-                var preReport = noId ? null : ReportController.GetReport(_context.Reports, report.Id);
+                bool isNewReport = report.Id == Guid.Empty;
+                var preReport = isNewReport ? null : ReportController.GetReport(_context.Reports, report.Id);
                 if (preReport != null)
                     report.FolderId = preReport.FolderId;
                 var folder = _context.Folders.FirstOrDefault(a => a.Id == report.FolderId);
                 Guid userId = UserId;
                 if (!_context.QuestionnaireAuthors.Any(a => a.QuestionnaireId == folder.QuestionnaireId && a.UserId == userId.ToString() && ((int)a.AccessLevel == 0 || (int)a.AccessLevel == 1 || (int)a.AccessLevel == 4)))
                 {
-                    if (noId)
+                    if (isNewReport)
                     {
                         Response.StatusCode = 500;
                         return Json(new { result = false, message = localizer["You need to choose a report"]?.ToString() });
@@ -46,7 +46,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     }
                 }
                 report.Name = report.Name.Trim();
-                if (_context.Reports.Any(a => a.FolderId == report.FolderId && (noId ? true : a.Id != report.Id) && a.Name.ToLower() == report.Name.ToLower()))
+                if (_context.Reports.Any(a => a.FolderId == report.FolderId && (isNewReport ? true : a.Id != report.Id) && a.Name.ToLower() == report.Name.ToLower()))
                 {
                     Response.StatusCode = 500;
                     return Json(new { result = false, message = localizer["There is already an item with the same name in the main folder"]?.ToString() });
@@ -60,7 +60,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     }
                 }
                 report.LastModifiedByUserId = userId;
-                if (noId)
+                if (isNewReport)
                 {
                     report.CreationDate = report.UpdateDate = DateTime.Now;
                     report.SeoTitle = _context.ApplicationSettings.AsNoTracking().FirstOrDefault(a => a.SettingName == "SeoTitleStructure")?.SettingValue;
@@ -107,7 +107,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     Response.StatusCode = 500;
                     return Json(new { result = false, message = localizer["Some error occured while trying to save your data on our side. The error was automatically registered and reported to customer support team."]?.ToString() });
                 }
-                if (noId)
+                if (isNewReport)
                 {
                     await reportFileManager.CreateQuestionnaireReport(folder.QuestionnaireId, report);
                     Log.Information(string.Format(localizer["The item {0} was created to the folder {1} by the user {2} in the questionnaire {3} via smart report"], report.Name, folder.Name, UserName, GetQuestionnaireFullName(folder.QuestionnaireId)));
