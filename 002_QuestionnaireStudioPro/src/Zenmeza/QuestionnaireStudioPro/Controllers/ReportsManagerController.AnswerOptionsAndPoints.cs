@@ -226,9 +226,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         // first so the split yields no empty last entry.
                         string[] values = tmpAnswerId.TrimEnd(';').Split(';');
                         Dictionary<string, string> dictResponses = new Dictionary<string, string>();
-                        foreach (var value1 in values)
+                        foreach (var pair in values)
                         {
-                            string[] keyValue = value1.Split('=');
+                            string[] keyValue = pair.Split('=');
                             // A pair without '=' throws on keyValue[1], and a repeated key throws
                             // from Add; neither is caught here.
                             dictResponses.Add(keyValue[0], keyValue[1]);

@@ -71,11 +71,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     RespondentAnswers respondentAnswer = _context.RespondentAnswers.FirstOrDefault(x => x.RespondentId == respondentId && x.QuestionId == question.Id);
                     var user = await GetCurrentUserAsync();
 
-                    var ans = _context.RespondentAnswerExpertReviews.ToList();
+                    var expertReviews = _context.RespondentAnswerExpertReviews.ToList();
 
-                    RespondentAnswerExpertReview RAER = new RespondentAnswerExpertReview();
+                    RespondentAnswerExpertReview expertReview = new RespondentAnswerExpertReview();
 
-                    if (respondentAnswer != null) RAER = ans.LastOrDefault(rer => rer.RespondentAnswerId == respondentAnswer.Id);
+                    if (respondentAnswer != null) expertReview = expertReviews.LastOrDefault(rer => rer.RespondentAnswerId == respondentAnswer.Id);
 
                     if (question.Type.Contains("-multi-section"))
                     {
@@ -220,11 +220,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                             inner.RespondentPoints = respondentAnswer.Points;
                         }
 
-                        if (RAER != null)
+                        if (expertReview != null)
                         {
-                            inner.ExpertComment = RAER.Comment;
-                            inner.ExpertPoints = Math.Round(RAER.Points,2);
-                            inner.ExpertStatus = RAER.Status;
+                            inner.ExpertComment = expertReview.Comment;
+                            inner.ExpertPoints = Math.Round(expertReview.Points,2);
+                            inner.ExpertStatus = expertReview.Status;
                         }
 
                         data.Add(inner);
@@ -253,7 +253,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                         for(var i = 0; i < results.Count; i++)
                         {
-                            var check = ans.LastOrDefault(rer => rer.RespondentAnswerId == results[i].RespondentAnswerId);
+                            var check = expertReviews.LastOrDefault(rer => rer.RespondentAnswerId == results[i].RespondentAnswerId);
                             if (check != null)
                             {
                                 results[i].NeedExpertReview = true;
@@ -263,12 +263,12 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                             }
                             
 
-                            var rans = _context.RespondentAnswers.FirstOrDefault(x => x.RespondentId == respondentId && x.QuestionId == question.Id);
+                            var questionAnswer = _context.RespondentAnswers.FirstOrDefault(x => x.RespondentId == respondentId && x.QuestionId == question.Id);
 
-                            double points = GetPoints(question, rans);
+                            double points = GetPoints(question, questionAnswer);
 
 
-                            results[i].RespondentPoints = rans.Points;
+                            results[i].RespondentPoints = questionAnswer.Points;
                             results[i].QuestionText = MessagePatternHelper.GetReplacedString(results[i].QuestionText, respondentUser);
 
                             results[i].NeedExpertReview = question.ManualExpertise;
@@ -303,11 +303,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                 case "sa-single-answer-select":
                                     if (r.AnswerId != null)
                                     {
-                                        string ansm = inner.AnswerOptions.FirstOrDefault(x => x.Id.ToString() == r.AnswerId)?.Message ?? "";
+                                        string optionMessage = inner.AnswerOptions.FirstOrDefault(x => x.Id.ToString() == r.AnswerId)?.Message ?? "";
 
-                                        if (ansm != "")
+                                        if (optionMessage != "")
                                         {
-                                            r.AnswerValue = inner.AnswerOptions.FirstOrDefault(x => x.Id.ToString() == r.AnswerId)?.Text ?? ansm + "(not translate)";
+                                            r.AnswerValue = inner.AnswerOptions.FirstOrDefault(x => x.Id.ToString() == r.AnswerId)?.Text ?? optionMessage + "(not translate)";
                                             break;
                                         }
 
@@ -333,8 +333,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                     {
                                         foreach (var ansId in r.AnswerId.TrimEnd(',').Split(','))
                                         {
-                                            var ansm = inner.AnswerOptions.FirstOrDefault(x => x.Id.ToString() == ansId)?.Text ?? "";
-                                            strs.Add(ansm);
+                                            var optionText = inner.AnswerOptions.FirstOrDefault(x => x.Id.ToString() == ansId)?.Text ?? "";
+                                            strs.Add(optionText);
                                         }
                                     }
 
@@ -346,21 +346,21 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                     break;
                                 case "sa-multi-answer-grid":
                                 case "sa-matching":
-                                    List<string> asd = new List<string>();
-                                    string[] d = string.IsNullOrEmpty(r.AnswerId) ? new string[0] : r.AnswerId.TrimEnd(';').Split(';');
+                                    List<string> pairTexts = new List<string>();
+                                    string[] pairs = string.IsNullOrEmpty(r.AnswerId) ? new string[0] : r.AnswerId.TrimEnd(';').Split(';');
 
-                                    foreach (string s in d)
+                                    foreach (string pair in pairs)
                                     {
-                                        string[] temp = s.Split('=');
+                                        string[] optionIds = pair.Split('=');
 
 
-                                        string ansmA = inner.AnswerOptions.FirstOrDefault(x => x.Id.ToString() == temp[0])?.TextA ?? "";
-                                        string ansmB = inner.AnswerOptions.FirstOrDefault(x => x.Id.ToString() == temp[1])?.TextB ?? "";
+                                        string textA = inner.AnswerOptions.FirstOrDefault(x => x.Id.ToString() == optionIds[0])?.TextA ?? "";
+                                        string textB = inner.AnswerOptions.FirstOrDefault(x => x.Id.ToString() == optionIds[1])?.TextB ?? "";
 
-                                        asd.Add(ansmA + " - " + ansmB);
+                                        pairTexts.Add(textA + " - " + textB);
                                     }
 
-                                    r.AnswerValue = string.Join(", ", asd);
+                                    r.AnswerValue = string.Join(", ", pairTexts);
                                     break;
                                 case "sa-likert-answers":
                                     if (string.IsNullOrEmpty(r.AnswerValue))
@@ -393,7 +393,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         }
                     }
                     respondentAnswer = null;
-                    RAER = null;
+                    expertReview = null;
                 }
 
 

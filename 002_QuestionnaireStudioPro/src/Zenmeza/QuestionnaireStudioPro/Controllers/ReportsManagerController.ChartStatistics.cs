@@ -60,10 +60,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                 if (starts != null && ends != null && starts != "undefined" && ends != "undefined")
                 {
-                    string[] s = starts.Split('.');
-                    string[] e = ends.Split('.');
-                    DateTime start = new DateTime(Convert.ToInt32(s[2]), Convert.ToInt32(s[1]), Convert.ToInt32(s[0]));
-                    DateTime end = new DateTime(Convert.ToInt32(e[2]), Convert.ToInt32(e[1]), Convert.ToInt32(e[0])).AddDays(1).AddTicks(-1);
+                    string[] startParts = starts.Split('.');
+                    string[] endParts = ends.Split('.');
+                    DateTime start = new DateTime(Convert.ToInt32(startParts[2]), Convert.ToInt32(startParts[1]), Convert.ToInt32(startParts[0]));
+                    DateTime end = new DateTime(Convert.ToInt32(endParts[2]), Convert.ToInt32(endParts[1]), Convert.ToInt32(endParts[0])).AddDays(1).AddTicks(-1);
 
                     var filtered_collection = filterCollection.Where(a => Convert.ToDateTime(a.StartDate) >= start).Where(a => Convert.ToDateTime(a.StartDate) <= end).ToList();
 
@@ -88,7 +88,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 }
                 else
                 {
-                    List<Respondent> returnC = filterCollection.ToList();
+                    List<Respondent> respondents = filterCollection.ToList();
 
                     if (this.Request.Query != null)
                     {
@@ -100,12 +100,12 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                             var prop = new RespondentGridViewModel().GetType().GetProperty(orderBy);
                             if (prop != null)
                             {
-                                returnC = order == "asc" ? returnC.OrderBy(x => x.GetType().GetProperty(orderBy).GetValue(x, null)).ToList() : returnC.OrderByDescending(x => x.GetType().GetProperty(orderBy).GetValue(x, null)).ToList();
+                                respondents = order == "asc" ? respondents.OrderBy(x => x.GetType().GetProperty(orderBy).GetValue(x, null)).ToList() : respondents.OrderByDescending(x => x.GetType().GetProperty(orderBy).GetValue(x, null)).ToList();
                             }
                         }
                     }
 
-                    var returnData = new { rows = returnC.Count, data = returnC.Skip(skip).Take(take) };
+                    var returnData = new { rows = respondents.Count, data = respondents.Skip(skip).Take(take) };
 
                     var options = new JsonSerializerSettings { MaxDepth = 2 };
                     return new JsonResult(returnData, options);
@@ -135,10 +135,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 {
                     if (string.IsNullOrEmpty(starts) || string.IsNullOrEmpty(ends)) return null;
 
-                    var s = starts.Split('.');
-                    var e = ends.Split('.');
-                    var start = new DateTime(Convert.ToInt32(s[2]), Convert.ToInt32(s[1]), Convert.ToInt32(s[0]));
-                    var end = new DateTime(Convert.ToInt32(e[2]), Convert.ToInt32(e[1]), Convert.ToInt32(e[0]));
+                    var startParts = starts.Split('.');
+                    var endParts = ends.Split('.');
+                    var start = new DateTime(Convert.ToInt32(startParts[2]), Convert.ToInt32(startParts[1]), Convert.ToInt32(startParts[0]));
+                    var end = new DateTime(Convert.ToInt32(endParts[2]), Convert.ToInt32(endParts[1]), Convert.ToInt32(endParts[0]));
                     var isSelect = question.Type == "CheckBoxes" ? true : false;
                     List<RespondentAnswers> returnData = sqlScriptsHelper.GetChartStatictic(question.Id, questions, answers, start, end, isSelect).ToList();
 
@@ -160,10 +160,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             {
                 if (string.IsNullOrEmpty(starts) || string.IsNullOrEmpty(ends)) return null;
 
-                var s = starts.Split('.');
-                var e = ends.Split('.');
-                var start = new DateTime(Convert.ToInt32(s[2]), Convert.ToInt32(s[1]), Convert.ToInt32(s[0]));
-                var end = new DateTime(Convert.ToInt32(e[2]), Convert.ToInt32(e[1]), Convert.ToInt32(e[0]));
+                var startParts = starts.Split('.');
+                var endParts = ends.Split('.');
+                var start = new DateTime(Convert.ToInt32(startParts[2]), Convert.ToInt32(startParts[1]), Convert.ToInt32(startParts[0]));
+                var end = new DateTime(Convert.ToInt32(endParts[2]), Convert.ToInt32(endParts[1]), Convert.ToInt32(endParts[0]));
                 List<RespondentAnswers> returnData = sqlScriptsHelper.GetExtendedQuestionsStatistic(questionId, questions, answers, start, end).ToList();
 
                 return returnData;
@@ -183,10 +183,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             {
                 if (string.IsNullOrEmpty(starts) || string.IsNullOrEmpty(ends)) return null;
 
-                var s = starts.Split('.');
-                var e = ends.Split('.');
-                var start = new DateTime(Convert.ToInt32(s[2]), Convert.ToInt32(s[1]), Convert.ToInt32(s[0]));
-                var end = new DateTime(Convert.ToInt32(e[2]), Convert.ToInt32(e[1]), Convert.ToInt32(e[0]));
+                var startParts = starts.Split('.');
+                var endParts = ends.Split('.');
+                var start = new DateTime(Convert.ToInt32(startParts[2]), Convert.ToInt32(startParts[1]), Convert.ToInt32(startParts[0]));
+                var end = new DateTime(Convert.ToInt32(endParts[2]), Convert.ToInt32(endParts[1]), Convert.ToInt32(endParts[0]));
                 List<RespondentAnswers> returnData = sqlScriptsHelper.GetTableChartStatistic(questionId, questions, answers, start, end).ToList();
                 return returnData;
             }
@@ -205,10 +205,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             {
                 if (string.IsNullOrEmpty(starts) || string.IsNullOrEmpty(ends)) return null;
 
-                var s = starts.Split('.');
-                var e = ends.Split('.');
-                var start = new DateTime(Convert.ToInt32(s[2]), Convert.ToInt32(s[1]), Convert.ToInt32(s[0]));
-                var end = new DateTime(Convert.ToInt32(e[2]), Convert.ToInt32(e[1]), Convert.ToInt32(e[0]));
+                var startParts = starts.Split('.');
+                var endParts = ends.Split('.');
+                var start = new DateTime(Convert.ToInt32(startParts[2]), Convert.ToInt32(startParts[1]), Convert.ToInt32(startParts[0]));
+                var end = new DateTime(Convert.ToInt32(endParts[2]), Convert.ToInt32(endParts[1]), Convert.ToInt32(endParts[0]));
                 List<RespondentAnswers> returnData = sqlScriptsHelper.GetMatrixChartStatistic(questionId, questions, answers, start, end).ToList();
                 for (int i = 0; i < returnData.Count; i++)
                 {
@@ -232,8 +232,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         {
             try
             {
-                DateTime s = new DateTime();
-                DateTime e = new DateTime();
+                DateTime startDate = new DateTime();
+                DateTime endDate = new DateTime();
                 if (questions[0] != null)
 
                 {
@@ -272,20 +272,20 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                 if (!string.IsNullOrEmpty(start) && !string.IsNullOrEmpty(end))
                 {
-                    string[] st = start.Split('.');
-                    string[] en = end.Split('.');
-                    s = new DateTime(Convert.ToInt32(st[2]), Convert.ToInt32(st[1]), Convert.ToInt32(st[0]));
-                    e = new DateTime(Convert.ToInt32(en[2]), Convert.ToInt32(en[1]), Convert.ToInt32(en[0])).AddDays(1).AddTicks(-1);
+                    string[] startParts = start.Split('.');
+                    string[] endParts = end.Split('.');
+                    startDate = new DateTime(Convert.ToInt32(startParts[2]), Convert.ToInt32(startParts[1]), Convert.ToInt32(startParts[0]));
+                    endDate = new DateTime(Convert.ToInt32(endParts[2]), Convert.ToInt32(endParts[1]), Convert.ToInt32(endParts[0])).AddDays(1).AddTicks(-1);
                 }
 
                 List<RespondentAnswers> filtered_collection = new List<RespondentAnswers>();
-                if (s == DateTime.MinValue && e == DateTime.MinValue)
+                if (startDate == DateTime.MinValue && endDate == DateTime.MinValue)
                 {
                     filtered_collection = Filtering.GetFilteredItems(collection, this.Request.Query).ToList();
                 }
                 else
                 {
-                   filtered_collection = Filtering.GetFilteredItems(collection.Where(a => Convert.ToDateTime(a.Date) >= s).Where(a => Convert.ToDateTime(a.Date) <= e), this.Request.Query).ToList();
+                   filtered_collection = Filtering.GetFilteredItems(collection.Where(a => Convert.ToDateTime(a.Date) >= startDate).Where(a => Convert.ToDateTime(a.Date) <= endDate), this.Request.Query).ToList();
                 }
                  
                 if (this.Request.Query != null)
@@ -337,10 +337,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                                                                 WHERE Question.QuestionnaireId = '" + qId.ToString() + "' GROUP BY RespondentAnswer.QuestionId) AND Question.QuestionnaireId = '" + qId.ToString() + "'" ;
                 List<Question> collection = EFHelper.CollectionFromSql<Zenmeza.QuestionnaireStudioPro.Models.Question>(_context, Query).ToList();
 
-                string[] st = start.Split('.');
-                string[] en = end.Split('.');
-                DateTime s = new DateTime(Convert.ToInt32(st[2]), Convert.ToInt32(st[1]), Convert.ToInt32(st[0]));
-                DateTime e = new DateTime(Convert.ToInt32(en[2]), Convert.ToInt32(en[1]), Convert.ToInt32(en[0]));
+                string[] startParts = start.Split('.');
+                string[] endParts = end.Split('.');
+                DateTime startDate = new DateTime(Convert.ToInt32(startParts[2]), Convert.ToInt32(startParts[1]), Convert.ToInt32(startParts[0]));
+                DateTime endDate = new DateTime(Convert.ToInt32(endParts[2]), Convert.ToInt32(endParts[1]), Convert.ToInt32(endParts[0]));
 
                 List<Question> filtered_collection = collection.OrderBy(x => x.OrderId).ToList();
 

@@ -28,7 +28,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         private readonly UserManager<ApplicationUser> _userManager;
         private readonly AppSettingsService _settingsService;
         private readonly AppSettingsService brf;
-        private readonly JobsManager bri;
+        private readonly JobsManager jobsManager;
         private readonly SqlScriptsHelper sqlScriptsHelper;
 
         public ReportsManagerController(ApplicationDbContext context, UserManager<ApplicationUser> userManager, IMemoryCache cache, JobsManager jobsManager, SqlScriptsHelper sqlScriptsHelper)
@@ -37,7 +37,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             _userManager = userManager;
             _settingsService = new AppSettingsService(context, cache);
             brf = _settingsService;
-            bri = jobsManager;
+            this.jobsManager = jobsManager;
             this.sqlScriptsHelper = sqlScriptsHelper;
         }
 

@@ -40,8 +40,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 var questionnaire = _context.Questionnaires.FirstOrDefault(p => p.Id.ToString() == bsn);
                 // A bsn that is not a valid Guid makes this constructor throw. The outer catch
                 // then logs it and redirects to /Error.
-                var QuestionnaireData = await GetFiltredRespondentAnswers(new Guid(bsn), respondentId, "", "", null, null, 20, 20);
-                ViewBag.questionnaireData = QuestionnaireData;
+                var questionnaireData = await GetFiltredRespondentAnswers(new Guid(bsn), respondentId, "", "", null, null, 20, 20);
+                ViewBag.questionnaireData = questionnaireData;
                 ViewBag.QuestionnaireType = questionnaire.Type;
                 // The flag is true only for status 1. Any other status, including 0, gives false.
                 ViewBag.QuestionnaireStatus = questionnaire.Status == 1;
@@ -77,10 +77,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     }
                 }
                 var currentUserId = user?.Id.ToString();
-                var relatedquestion = _context.QuestionnaireAuthors.Where(p => currentUserId != null && p.QuestionnaireId == questionnaire.Id && p.UserId == currentUserId).Select(p => p.AccessLevel).ToArray();
+                var accessLevels = _context.QuestionnaireAuthors.Where(p => currentUserId != null && p.QuestionnaireId == questionnaire.Id && p.UserId == currentUserId).Select(p => p.AccessLevel).ToArray();
                 string accessLevelList = "";
                 // Access levels are joined with no separator, so levels 1 and 3 give "13".
-                foreach (var item in relatedquestion)
+                foreach (var item in accessLevels)
                 {
                     accessLevelList += $"{item}";
                 }

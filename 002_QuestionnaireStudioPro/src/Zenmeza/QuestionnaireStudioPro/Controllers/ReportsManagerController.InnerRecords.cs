@@ -84,10 +84,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                             // The rating value is matched to an option by its display Text, not by
                             // id. Text that differs in case or spacing finds nothing.
-                            var ans = question.AnswerOptions
+                            var matchingOption = question.AnswerOptions
                                 .FirstOrDefault(x => x.Text == answerValue);
                             // With no match, or no answer, the weight is 0.
-                            weight = ans == null ? 0 : ans.Weight;
+                            weight = matchingOption == null ? 0 : matchingOption.Weight;
                             break;
                         default:
                             // Any other type with options can score every option at once. For

@@ -38,7 +38,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         {
             try
             {
-                var job = bri.GetQuestionnaireJob(questionnaireId);
+                var job = jobsManager.GetQuestionnaireJob(questionnaireId);
                 return job.LastStart;
             }
             catch (Exception ex)

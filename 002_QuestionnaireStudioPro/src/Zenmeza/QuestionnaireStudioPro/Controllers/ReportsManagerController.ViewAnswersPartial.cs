@@ -27,10 +27,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             {
                 ViewBag.RespondentAnswerResult = await GetFiltredRespondentAnswers(new Guid(id), respondentId);
 
-                var filter = _context.Respondents.FirstOrDefault(s => s.Id == respondentId);
+                var respondent = _context.Respondents.FirstOrDefault(s => s.Id == respondentId);
 
                 var modelUserId = HttpContext.User.Identity.IsAuthenticated ? _userManager.GetUserId(HttpContext.User) : "";
-                ViewBag.isPrivate = filter?.UserId == modelUserId;
+                ViewBag.isPrivate = respondent?.UserId == modelUserId;
                 _settingsService.SetApplicationSettings(this);
 
                 return PartialView();

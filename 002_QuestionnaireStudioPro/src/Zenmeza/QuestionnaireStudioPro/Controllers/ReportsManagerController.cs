@@ -39,7 +39,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 
                 // This query is not materialized. It runs again on each use inside the loop below,
                 // once per respondent.
-                var publishedans = _context.RespondentAnswerExpertReviews.Where(p => respAnswers.Select(r => r.Id).Contains(p.RespondentAnswerId));
+                var expertReviews = _context.RespondentAnswerExpertReviews.Where(p => respAnswers.Select(r => r.Id).Contains(p.RespondentAnswerId));
 
                 if (Request.Query != null)
                 {
@@ -68,25 +68,25 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     var respAswerList = respAnswers.Where(p => p.RespondentId == respondent.Id);
                     // A respondent counts as published as soon as any one of their answers has an
                     // expert review with Status 1.
-                    if (publishedans.Where(p => respAswerList.Select(s => s.Id).Contains(p.RespondentAnswerId)).Any(a => a.Status == 1))
+                    if (expertReviews.Where(p => respAswerList.Select(s => s.Id).Contains(p.RespondentAnswerId)).Any(a => a.Status == 1))
                     {
                         respondent.IsPublished = true;
                     }
                 }
 
 
-                foreach (var res in items)
+                foreach (var respondent in items)
                 {
-                    int MaxPoints = 0;
+                    int maxPoints = 0;
                     foreach (var q in questions)
                     {
                         // The maximum score depends only on the survey's questions, so every
                         // respondent gets the same total. For example, questions with maximum
-                        // weights 2, 3 and 5 give MaxPoints 10.
-                        MaxPoints += RespondentAnswerTable.GetMaxWieght(q.Id, _context);
+                        // weights 2, 3 and 5 give maxPoints 10.
+                        maxPoints += RespondentAnswerTable.GetMaxWieght(q.Id, _context);
                     }
 
-                    res.MaxPoints = MaxPoints;
+                    respondent.MaxPoints = maxPoints;
                 }
 
                 return items;
@@ -110,11 +110,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 var query = _context.Respondents;
 				// The rows come from expert reviewer results joined to the respondents of survey
 				// qId. Only Id and CreateDate are selected, and each respondent appears once.
-				List<Respondent> Items =
+				List<Respondent> reviewedRespondents =
                     EFHelper.CollectionFromSql(query, "select distinct[r].Id as Id, r.CreateDate as CreateDate from(select[i].QuestionnaireId, [i].ProjectId, [i].Position, [i].ParentId, [i].HtmlText, [i].Id as Id1, [r].RespondentId, [r].QuestionId, [r].Id as Id2 from[ExpertReviewerResults] as[i] left join[RespondentAnswers] as[r] on[i].RespondentAnswerId = [r].Id)as[rea] inner join(select[Respondents].Projectid, [Respondents].ManualMode, [Respondents].LastName, [Respondents].FirstName, [Respondents].Id from Respondents where QuestionnaireId = '" + qId.ToString() + "') as[r] on rea.RespondentId = r.Id").ToList<Respondent>();
 
                 // Query-string filters are applied before the date range and before sorting.
-                List<Respondent> items = Infrastructure.Filtering.GetFilteredItems(Items, Request.Query).ToList();
+                List<Respondent> items = Infrastructure.Filtering.GetFilteredItems(reviewedRespondents, Request.Query).ToList();
 
                 // The client may send the literal text "undefined" for a missing date. Only when
                 // both bounds are present is the range applied.
@@ -135,16 +135,16 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                     if (Request.Query != null)
                     {
-                        var query1 = Request.Query;
-                        var sortDirection1 = query1["sort[0][dir]"];
-                        var sortName1 = query1["sort[0][field]"];
+                        var requestQuery = Request.Query;
+                        var sortDirection = requestQuery["sort[0][dir]"];
+                        var sortName = requestQuery["sort[0][field]"];
 
-                        if (!string.IsNullOrEmpty(sortName1))
+                        if (!string.IsNullOrEmpty(sortName))
                         {
-                            PropertyInfo prop = typeof(Respondent).GetProperty(sortName1);
+                            PropertyInfo prop = typeof(Respondent).GetProperty(sortName);
                             if (prop != null)
                             {
-                                respInTime = sortDirection1 == "asc" ? respInTime.OrderBy(p => prop.GetGetMethod().Invoke(p, null)).ToList() : respInTime.OrderByDescending(p => prop.GetGetMethod().Invoke(p, null)).ToList();
+                                respInTime = sortDirection == "asc" ? respInTime.OrderBy(p => prop.GetGetMethod().Invoke(p, null)).ToList() : respInTime.OrderByDescending(p => prop.GetGetMethod().Invoke(p, null)).ToList();
                             }
                         }
                     }
@@ -164,16 +164,16 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                 if (Request.Query != null)
                 {
-                    var query1 = Request.Query;
-                    var sortDirection1 = query1["sort[0][dir]"];
-                    var sortName1 = query1["sort[0][field]"];
+                    var requestQuery = Request.Query;
+                    var sortDirection = requestQuery["sort[0][dir]"];
+                    var sortName = requestQuery["sort[0][field]"];
 
-                    if (!string.IsNullOrEmpty(sortName1))
+                    if (!string.IsNullOrEmpty(sortName))
                     {
-                        PropertyInfo prop = typeof(Respondent).GetProperty(sortName1);
+                        PropertyInfo prop = typeof(Respondent).GetProperty(sortName);
                         if (prop != null)
                         {
-                            respondents = sortDirection1 == "asc" ? respondents.OrderBy(p => prop.GetGetMethod().Invoke(p, null)).ToList() : respondents.OrderByDescending(p => prop.GetGetMethod().Invoke(p, null)).ToList();
+                            respondents = sortDirection == "asc" ? respondents.OrderBy(p => prop.GetGetMethod().Invoke(p, null)).ToList() : respondents.OrderByDescending(p => prop.GetGetMethod().Invoke(p, null)).ToList();
                         }
                     }
                 }
