@@ -269,19 +269,19 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                         user = new ApplicationUser();
                                         // заполняем данные о пользователе
                                         string userName = model.UserName.Split('\\')[1];
-                                        var knm = ADHost.SettingValue;
-                                        var kln = ADPassword.SettingValue;
-                                        var lgn = $"{ADLogin.SettingValue}@{knm}";
-                                        string fltr = $"(SAMAccountName={EscapeLdapFilterValue(userName)})";
-                                        string usr = $"dc={ADHost.SettingValue.Split('.')[0]},dc=local";
+                                        var domainHost = ADHost.SettingValue;
+                                        var bindPassword = ADPassword.SettingValue;
+                                        var bindLogin = $"{ADLogin.SettingValue}@{domainHost}";
+                                        string searchFilter = $"(SAMAccountName={EscapeLdapFilterValue(userName)})";
+                                        string searchBase = $"dc={ADHost.SettingValue.Split('.')[0]},dc=local";
                                         string[] attrs = { "sAMAccountName", "cn", "ou", "sn", "givenName", "dc", "mail", "street", "msExchTenantID",
                             "manager", "telephoneNumber", "department", "title", "langLCID", "mobile", "homeMobile", "homeMDB", "domainPublicFolder", "l", "st", "friendlyCountryName", "thumbnailPhoto"};
 
                                         using (LdapConnection conn = new LdapConnection { SecureSocketLayer = false })
                                         {
-                                            conn.Connect(knm, 389);
-                                            conn.Bind(lgn, kln);
-                                            LdapSearchResults searchResults = conn.Search(usr, LdapConnection.SCOPE_SUB, fltr, attrs, false);
+                                            conn.Connect(domainHost, 389);
+                                            conn.Bind(bindLogin, bindPassword);
+                                            LdapSearchResults searchResults = conn.Search(searchBase, LdapConnection.SCOPE_SUB, searchFilter, attrs, false);
 
                                             while (searchResults.HasMore())
                                             {
@@ -334,26 +334,26 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                                 }
                                                 if (city != null)
                                                 {
-                                                    var c = _context.Cities.Where(x => x.Name.ToLower() == city.ToLower()).FirstOrDefault();
-                                                    if (c != null)
+                                                    var matchedCity = _context.Cities.Where(x => x.Name.ToLower() == city.ToLower()).FirstOrDefault();
+                                                    if (matchedCity != null)
                                                     {
-                                                        user.CityId = c.Id;
+                                                        user.CityId = matchedCity.Id;
                                                     }
                                                 }
                                                 if (state != null)
                                                 {
-                                                    var s = _context.Regions.Where(x => x.Name.ToLower() == state.ToLower()).FirstOrDefault();
-                                                    if (s != null)
+                                                    var matchedRegion = _context.Regions.Where(x => x.Name.ToLower() == state.ToLower()).FirstOrDefault();
+                                                    if (matchedRegion != null)
                                                     {
-                                                        user.RegionId = s.Id;
+                                                        user.RegionId = matchedRegion.Id;
                                                     }
                                                 }
                                                 if (country != null)
                                                 {
-                                                    var co = _context.Countries.Where(x => x.Name.ToLower() == country.ToLower()).FirstOrDefault();
-                                                    if (co != null)
+                                                    var matchedCountry = _context.Countries.Where(x => x.Name.ToLower() == country.ToLower()).FirstOrDefault();
+                                                    if (matchedCountry != null)
                                                     {
-                                                        user.CountryId = co.Id;
+                                                        user.CountryId = matchedCountry.Id;
                                                     }
                                                 }
                                                 if (ThumbnailPhoto != null)

@@ -163,7 +163,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     throw new Exception("Пользователя мс id = " + id + " не найдено!");
                 }
 
-                var Model = new IndexViewModel
+                var model = new IndexViewModel
                                {
                                    Id = user.Id,
                                    Login = user.UserName,
@@ -175,7 +175,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 }
 
                 appSettingsService.SetApplicationSettings(this);
-                return View(Model);
+                return View(model);
             }
             catch(Exception e)
             {
