@@ -649,7 +649,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 if (custRegForm != null)
                 {
                     var roleNameArray = _dbContext.CustomRegistrationRoles.Include(p => p.ApplicationRole).Where(p => p.CustomRegistrationFormId == custRegForm.Id).Select(p => p.ApplicationRole.Name).ToArray();
-                    var result2 = await _userManager.AddToRolesAsync(user, roleNameArray);
+                    await _userManager.AddToRolesAsync(user, roleNameArray);
                 }
                 CreateDirectories(user.Folder);
 

@@ -64,8 +64,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                 var items = reports.Select(x => new { x.Id, x.Name, x.Description, x.CreationDate, x.UpdateDate, x.UserId, x.FolderId, x.HierarchicalType, x.LastModifiedByUserName, x.LastModifiedByUserId, x.UserName, x.CanRead, x.CanUpdate, x.CanDelete, x.ViewsCount }).ToList();
                 items.AddRange(folders);
-                JsonResult result = new JsonResult(items);
-                return result;
+                return new JsonResult(items);
             }
             catch (Exception ex)
             {

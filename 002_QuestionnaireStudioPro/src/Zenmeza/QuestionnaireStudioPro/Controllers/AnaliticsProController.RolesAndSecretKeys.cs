@@ -26,10 +26,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                .Where(right => right.ObjectId == objectId && right.RoleId != Guid.Empty)
                .Select(right => right.RoleId.ToString()).ToList();
 
-            var roles = _context.Roles
+            return _context.Roles
                .Where(r => !rolesGuids.Contains(r.Id) && r.NormalizedName.Contains(roleFilter))
                .ToList();
-            return roles;
          }
          catch (Exception err)
          {

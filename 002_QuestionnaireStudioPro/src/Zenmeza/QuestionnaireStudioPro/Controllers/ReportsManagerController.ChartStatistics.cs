@@ -139,10 +139,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     var endParts = ends.Split('.');
                     var start = new DateTime(Convert.ToInt32(startParts[2]), Convert.ToInt32(startParts[1]), Convert.ToInt32(startParts[0]));
                     var end = new DateTime(Convert.ToInt32(endParts[2]), Convert.ToInt32(endParts[1]), Convert.ToInt32(endParts[0]));
-                    var isSelect = question.Type == "CheckBoxes" ? true : false;
-                    List<RespondentAnswers> returnData = sqlScriptsHelper.GetChartStatictic(question.Id, questions, answers, start, end, isSelect).ToList();
-
-                    return returnData;
+                    var isSelect = question.Type == "CheckBoxes";
+                    return sqlScriptsHelper.GetChartStatictic(question.Id, questions, answers, start, end, isSelect).ToList();
                 }
             }
             catch (Exception ex)
@@ -164,9 +162,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 var endParts = ends.Split('.');
                 var start = new DateTime(Convert.ToInt32(startParts[2]), Convert.ToInt32(startParts[1]), Convert.ToInt32(startParts[0]));
                 var end = new DateTime(Convert.ToInt32(endParts[2]), Convert.ToInt32(endParts[1]), Convert.ToInt32(endParts[0]));
-                List<RespondentAnswers> returnData = sqlScriptsHelper.GetExtendedQuestionsStatistic(questionId, questions, answers, start, end).ToList();
-
-                return returnData;
+                return sqlScriptsHelper.GetExtendedQuestionsStatistic(questionId, questions, answers, start, end).ToList();
             }
             catch (Exception ex)
             {
@@ -187,8 +183,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 var endParts = ends.Split('.');
                 var start = new DateTime(Convert.ToInt32(startParts[2]), Convert.ToInt32(startParts[1]), Convert.ToInt32(startParts[0]));
                 var end = new DateTime(Convert.ToInt32(endParts[2]), Convert.ToInt32(endParts[1]), Convert.ToInt32(endParts[0]));
-                List<RespondentAnswers> returnData = sqlScriptsHelper.GetTableChartStatistic(questionId, questions, answers, start, end).ToList();
-                return returnData;
+                return sqlScriptsHelper.GetTableChartStatistic(questionId, questions, answers, start, end).ToList();
             }
             catch (Exception ex)
             {
@@ -302,8 +297,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         }
                     }
                 }
-                var returnData = new ResultData<RespondentAnswers> { data = filtered_collection.Skip(skip).Take(take), total = filtered_collection.Count() };
-                return returnData;
+                return new ResultData<RespondentAnswers> { data = filtered_collection.Skip(skip).Take(take), total = filtered_collection.Count() };
                 
             }
 
@@ -342,9 +336,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 DateTime startDate = new DateTime(Convert.ToInt32(startParts[2]), Convert.ToInt32(startParts[1]), Convert.ToInt32(startParts[0]));
                 DateTime endDate = new DateTime(Convert.ToInt32(endParts[2]), Convert.ToInt32(endParts[1]), Convert.ToInt32(endParts[0]));
 
-                List<Question> filtered_collection = collection.OrderBy(x => x.OrderId).ToList();
-
-                return filtered_collection;
+                return collection.OrderBy(x => x.OrderId).ToList();
 
             }
 

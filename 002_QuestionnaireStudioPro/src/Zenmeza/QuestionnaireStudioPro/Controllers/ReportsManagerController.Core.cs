@@ -27,7 +27,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         private readonly ApplicationDbContext _context;
         private readonly UserManager<ApplicationUser> _userManager;
         private readonly AppSettingsService _settingsService;
-        private readonly AppSettingsService brf;
         private readonly JobsManager jobsManager;
         private readonly SqlScriptsHelper sqlScriptsHelper;
 
@@ -36,7 +35,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             _context = context;
             _userManager = userManager;
             _settingsService = new AppSettingsService(context, cache);
-            brf = _settingsService;
             this.jobsManager = jobsManager;
             this.sqlScriptsHelper = sqlScriptsHelper;
         }

@@ -45,7 +45,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 ViewBag.QuestionnaireType = questionnaire.Type;
                 // The flag is true only for status 1. Any other status, including 0, gives false.
                 ViewBag.QuestionnaireStatus = questionnaire.Status == 1;
-                brf.SetApplicationSettings(this);
+                _settingsService.SetApplicationSettings(this);
                 var user = await GetCurrentUserAsync();
                 ViewBag.checkIndividual = false;
                 if (user != null)

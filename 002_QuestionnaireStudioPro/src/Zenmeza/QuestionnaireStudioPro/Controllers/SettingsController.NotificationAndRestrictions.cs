@@ -24,11 +24,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 			try
 			{
 				_context.QuestionnaireNotificationSettings.Update(QuestionnaireNotificationSettings);
-				UnSharedHelper unSharedHelper = this.unSharedHelper;
-				var _db = _context;
 				Questionnaire questionnaire = GetQuestionnaire(QuestionnaireNotificationSettings.Id.ToString());
 				ApplicationUser currentUser = await GetCurrentUserAsync();
-				await unSharedHelper.UpdateDatabase(_db, questionnaire, currentUser);
+				await unSharedHelper.UpdateDatabase(_context, questionnaire, currentUser);
 
 				return new EmptyResult();
 			}
@@ -71,11 +69,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 				_context.QuestionnaireRestrictionsSettings.Update(QuestionnaireRestrictionsSettings);
 				_context.Questionnaires.Update(questionnaire);
 
-				UnSharedHelper unSharedHelper = this.unSharedHelper;
-				var _db = _context;
 				Questionnaire curQuestionnaire = GetQuestionnaire(QuestionnaireRestrictionsSettings.Id.ToString());
 				ApplicationUser currentUser = await GetCurrentUserAsync();
-				await unSharedHelper.UpdateDatabase(_db, curQuestionnaire, currentUser);
+				await unSharedHelper.UpdateDatabase(_context, curQuestionnaire, currentUser);
 
 				return new EmptyResult();
 			}

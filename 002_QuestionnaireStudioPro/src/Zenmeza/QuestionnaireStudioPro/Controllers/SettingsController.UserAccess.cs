@@ -161,7 +161,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             {
                 var qUsers = _context.QuestionnaireAuthors.Where(q => q.QuestionnaireId == qID).ToArray();
                 var aspUsers = _context.Users.ToArray();
-                var join = (from a in qUsers
+                return (from a in qUsers
                             join b in aspUsers
                             on a.UserId.ToString() equals b.Id
                             select new
@@ -174,7 +174,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                 DisplayName = b.DisplayName,
                                 Email = b.Email
                             }).ToList();
-                return join;
             }
             catch (Exception ex)
             {
@@ -192,14 +191,13 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         {
             try
             {
-                var query = (from c in _context.Categories
+                return (from c in _context.Categories
                              join x in _context.QuestionnaireCategories.Where(z => z.QuestionnaireId.ToString() == questionnaireId) on c.Id equals x.CategoryId
                              select new
                              {
                                  CategoryName = c.Name,
                                  CategoryId = c.Id
                              }).ToArray();
-                return query;
             }
             catch (Exception ex)
             {
