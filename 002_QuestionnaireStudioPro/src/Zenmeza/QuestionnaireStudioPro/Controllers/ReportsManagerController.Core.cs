@@ -27,8 +27,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         private readonly ApplicationDbContext _context;
         private readonly UserManager<ApplicationUser> _userManager;
         private readonly AppSettingsService _settingsService;
-        private readonly AppSettingsService brf;
-        private readonly JobsManager bri;
+        private readonly JobsManager jobsManager;
         private readonly SqlScriptsHelper sqlScriptsHelper;
 
         public ReportsManagerController(ApplicationDbContext context, UserManager<ApplicationUser> userManager, IMemoryCache cache, JobsManager jobsManager, SqlScriptsHelper sqlScriptsHelper)
@@ -36,8 +35,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             _context = context;
             _userManager = userManager;
             _settingsService = new AppSettingsService(context, cache);
-            brf = _settingsService;
-            bri = jobsManager;
+            this.jobsManager = jobsManager;
             this.sqlScriptsHelper = sqlScriptsHelper;
         }
 

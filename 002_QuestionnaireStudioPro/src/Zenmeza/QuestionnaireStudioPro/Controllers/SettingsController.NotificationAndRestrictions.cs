@@ -24,11 +24,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 			try
 			{
 				_context.QuestionnaireNotificationSettings.Update(QuestionnaireNotificationSettings);
-				UnSharedHelper unSharedHelper = this.unSharedHelper;
-				var _db = _context;
 				Questionnaire questionnaire = GetQuestionnaire(QuestionnaireNotificationSettings.Id.ToString());
-				ApplicationUser anyUser = await GetCurrentUserAsync();
-				await unSharedHelper.UpdateDatabase(_db, questionnaire, anyUser);
+				ApplicationUser currentUser = await GetCurrentUserAsync();
+				await unSharedHelper.UpdateDatabase(_context, questionnaire, currentUser);
 
 				return new EmptyResult();
 			}
@@ -53,10 +51,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
 				if (timespans != null)
 				{
-					List<QuestionnaireTimespanViewModel> QuestionnaireTimespansNew = JsonConvert.DeserializeObject<List<QuestionnaireTimespanViewModel>>(timespans);
-					HandleNewTimespans(QuestionnaireTimespansNew, QuestionnaireRestrictionsSettings.Id);
-					await HandleUpdatedTimespans(QuestionnaireTimespansNew);
-					HandleDeletedTimespans(QuestionnaireTimespansNew, timespansList);
+					List<QuestionnaireTimespanViewModel> receivedTimespans = JsonConvert.DeserializeObject<List<QuestionnaireTimespanViewModel>>(timespans);
+					HandleNewTimespans(receivedTimespans, QuestionnaireRestrictionsSettings.Id);
+					await HandleUpdatedTimespans(receivedTimespans);
+					HandleDeletedTimespans(receivedTimespans, timespansList);
 				}
 				else
 				{
@@ -71,11 +69,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 				_context.QuestionnaireRestrictionsSettings.Update(QuestionnaireRestrictionsSettings);
 				_context.Questionnaires.Update(questionnaire);
 
-				UnSharedHelper unSharedHelper = this.unSharedHelper;
-				var _db = _context;
 				Questionnaire curQuestionnaire = GetQuestionnaire(QuestionnaireRestrictionsSettings.Id.ToString());
-				ApplicationUser anyUser = await GetCurrentUserAsync();
-				await unSharedHelper.UpdateDatabase(_db, curQuestionnaire, anyUser);
+				ApplicationUser currentUser = await GetCurrentUserAsync();
+				await unSharedHelper.UpdateDatabase(_context, curQuestionnaire, currentUser);
 
 				return new EmptyResult();
 			}
