@@ -359,7 +359,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             }
         }
 
-    // From PassingController.2.cs:
+    // From PassingController.ShortLinkAndAnswerLogic.cs:
         /// <summary>
         /// Проверка пароля
         /// </summary>
@@ -1124,7 +1124,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             return await Task.Run(() => Content(JsonConvert.SerializeObject(gadm.gapmList[pageId])));
         }
 
-    // From PassingController.3.cs:
+    // From PassingController.TableLogicAndSignResults.cs:
     [HttpPost]
     [AllowAnonymous]
     [Tags("AllowAnonymous")]
@@ -1551,7 +1551,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         }
     }
 
-    // From PassingController.4.cs:
+    // From PassingController.ParticipationAndGivenAnswers.cs:
         [HttpPost]
         [Route("/api/signresults/confirmcode")]
         [SuppresXFrameOptionFilter]
@@ -1957,7 +1957,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             return View();
         }
 
-    // From PassingController.4.cs:
+    // From PassingController.ParticipationAndGivenAnswers.cs:
         [HttpGet]
         [AllowAnonymous]
         [Tags("AllowAnonymous")]
@@ -1973,7 +1973,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             return View();
         }
 
-    // From PassingController.5.cs:
+    // From PassingController.PointsAndPositions.cs:
         [AllowAnonymous]
         [Tags("AllowAnonymous")]
         [HttpGet]
