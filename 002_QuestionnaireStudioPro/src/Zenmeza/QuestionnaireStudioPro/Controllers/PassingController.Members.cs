@@ -11,20 +11,20 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
     public partial class PassingController : Controller
     {
         /// <summary>
-        /// The questions of each questionnaire, as bdw last read them.
+        /// The questions of each questionnaire, as ReadRequiredQuestionsAndLogic last read them.
         /// </summary>
-        private static readonly ConcurrentDictionary<Guid, List<Question>> Dictionary = new ConcurrentDictionary<Guid, List<Question>>();
+        private static readonly ConcurrentDictionary<Guid, List<Question>> QuestionsByQuestionnaire = new ConcurrentDictionary<Guid, List<Question>>();
 
         /// <summary>
-        /// Reads the questionnaire's questions (kept in Dictionary) and returns the required ones
+        /// Reads the questionnaire's questions (cached per questionnaire) and returns the required ones
         /// that the session's respondent has not answered, with the questionnaire's logic rows
         /// ordered so that the rows of one question sit together. An empty session names no
         /// respondent, so no question is returned.
         /// </summary>
-        private async Task<(List<Question> questions, List<QuestionnaireLogic> conditions)> bdw(Guid questionnaireId, List<RespondentQuestion> respondentQuestions)
+        private async Task<(List<Question> questions, List<QuestionnaireLogic> conditions)> ReadRequiredQuestionsAndLogic(Guid questionnaireId, List<RespondentQuestion> respondentQuestions)
         {
             var allQuestions = await _context.Questions.AsNoTracking().Where(q => q.QuestionnaireId == questionnaireId).ToListAsync();
-            Dictionary[questionnaireId] = allQuestions;
+            QuestionsByQuestionnaire[questionnaireId] = allQuestions;
 
             var respondentIds = respondentQuestions.Select(r => r.RespondentId).Distinct().ToList();
             var answeredIds = await _context.RespondentAnswers.AsNoTracking()
@@ -50,7 +50,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         /// A question under logic applies in this session only when the session showed it; then its
         /// id is returned, otherwise null.
         /// </summary>
-        private List<Guid> bdx(QuestionnaireLogic[] conditionsOneQuestion, List<RespondentQuestion> session)
+        private List<Guid> GetQuestionIdIfShown(QuestionnaireLogic[] conditionsOneQuestion, List<RespondentQuestion> session)
         {
             if (conditionsOneQuestion.Length == 0)
                 return null;

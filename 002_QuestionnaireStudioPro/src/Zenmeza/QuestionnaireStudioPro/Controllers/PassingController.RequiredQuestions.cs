@@ -53,7 +53,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         private async Task<List<Question>> ValidateRequiredQuestions(Guid questionnaireId, int respondentId)
         {
             List<Guid> QuestionsIds = await GetQuestionsIdsWithoutValidation(questionnaireId, respondentId);
-            return Dictionary[questionnaireId].Where(x => ((x.ResponseType == ResponseType.MatrixResponseType && !_context.Logic.Any(l => l.QuestionId == x.Id)) || QuestionsIds.Contains(x.Id)) && QuestionsIds.Contains(x.Id)).ToList();
+            return QuestionsByQuestionnaire[questionnaireId].Where(x => ((x.ResponseType == ResponseType.MatrixResponseType && !_context.Logic.Any(l => l.QuestionId == x.Id)) || QuestionsIds.Contains(x.Id)) && QuestionsIds.Contains(x.Id)).ToList();
         }
 
         /// <summary>
@@ -62,11 +62,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         /// </summary>
         private async Task<List<Guid>> GetQuestionsIdsWithoutValidation(Guid questionnaireId, int respondentId)
         {
-            // Loaded once and shared by bdw and by every bdx call below, so the answers are read
+            // Loaded once and shared by both helper calls below, so the answers are read
             // only once per call.
             List<RespondentQuestion> respondentQuestions = _context.RespondentQuestions.Where(x => x.RespondentId == respondentId).ToList();
 
-            var qts = await bdw(questionnaireId, respondentQuestions);
+            var qts = await ReadRequiredQuestionsAndLogic(questionnaireId, respondentQuestions);
 
             var Questions = qts.questions;
 
@@ -106,9 +106,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                             // A null result means the rules produced nothing for this session, so
                             // the question is left out.
-                            var QuestionsIdsCondition = bdx(ConditionsOneQuestion, Session);
+                            var QuestionsIdsCondition = GetQuestionIdIfShown(ConditionsOneQuestion, Session);
                             // A matrix question is kept only if a Logic row exists for it. Only
-                            // the first id that bdx returns is added.
+                            // the first id that GetQuestionIdIfShown returns is added.
                             if (QuestionsIdsCondition != null)
                                 if (Questions[i].ResponseType != ResponseType.MatrixResponseType || _context.Logic.Any(x => x.QuestionId == Questions[i].Id))
                                     QuestionsIds.Add(QuestionsIdsCondition[0]);
