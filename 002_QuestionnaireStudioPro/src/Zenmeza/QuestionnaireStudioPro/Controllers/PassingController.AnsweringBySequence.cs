@@ -29,14 +29,14 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             {
                 return new ObjectResult(Locals.Data_error);
             }
-            var model = _context.Respondents.FirstOrDefault(x => x.Id == int.Parse(id));
-            if (model == null)
+            var respondent = _context.Respondents.FirstOrDefault(x => x.Id == int.Parse(id));
+            if (respondent == null)
             {
                 return new ObjectResult(Locals.Data_error);
             }
           
 
-            if (model.TimeoutAt != DateTime.MinValue && DateTime.Now > model.TimeoutAt)
+            if (respondent.TimeoutAt != DateTime.MinValue && DateTime.Now > respondent.TimeoutAt)
             {
                 return new ObjectResult(Locals.Review_is_not_available_expired);
             }
@@ -67,7 +67,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                     if (arr.Length == 4 && arr[3]==PQKeys.QuestionResetAnswer) 
                     {
-                        var answers = _context.RespondentAnswers.FirstOrDefault(x => x.Id.ToString() == arr[2] && x.RespondentId == model.Id);
+                        var answers = _context.RespondentAnswers.FirstOrDefault(x => x.Id.ToString() == arr[2] && x.RespondentId == respondent.Id);
                         if (answers != null)
                         {
                             _context.RespondentAnswers.Remove(answers);
@@ -87,12 +87,12 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     {
                         case PQKeys.OpenAnswer:
                             answerValue = strAnswerValue;
-                            var flg = false;
+                            var isMatched = false;
                             foreach (var op in allAnswerOptions)
                             {
                                 if (op.Text != null && answerValue.Trim().ToLower() == op.Text.Trim().ToLower())
                                 {
-                                    flg = true;
+                                    isMatched = true;
                                     TotalPoint = TotalPoint + op.Weight;
                                     if (isVerification)
                                     {
@@ -100,7 +100,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                     }
                                 }
                             }
-                            if (isVerification &&flg==false) 
+                            if (isVerification &&isMatched==false) 
                             {
                                 message.Add(new { qid = arr[0], answer = "", msg = question.OpenWrongMessage, right = false, type = PQKeys.OpenAnswer });
                             }
@@ -138,15 +138,15 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                         case PQKeys.CalculatedAnswer:
                             answerValue = strAnswerValue;
-                            int CalculatedAnswer_Right = 0;
+                            int calculatedPoints = 0;
 
                             double num = 0;
                             double.TryParse(strAnswerValue, out num);
                             if (num == question.RightAnswer)
                             {
-                                CalculatedAnswer_Right = question.Weight;
+                                calculatedPoints = question.Weight;
                             }
-                            TotalPoint = TotalPoint + CalculatedAnswer_Right;
+                            TotalPoint = TotalPoint + calculatedPoints;
                             break;
                         case PQKeys.TableAnswer:
                             Answer_Id = strAnswerValue;
@@ -157,12 +157,12 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                             }
                            
                                                  
-                            var strs = Answer_Id.TrimEnd(PQKeys.TableOptionSeparatorChar).Split(PQKeys.TableOptionSeparatorChar);
-                            Dictionary<string, string> dic = new Dictionary<string, string>();
-                            foreach (var str in strs)
+                            var tablePairs = Answer_Id.TrimEnd(PQKeys.TableOptionSeparatorChar).Split(PQKeys.TableOptionSeparatorChar);
+                            Dictionary<string, string> tableTexts = new Dictionary<string, string>();
+                            foreach (var pair in tablePairs)
                             {
-                                var strstrs = str.Split(PQKeys.KeyValueSeparatorChar);
-                                dic.Add(strstrs[0], strstrs[1]);
+                                var pairParts = pair.Split(PQKeys.KeyValueSeparatorChar);
+                                tableTexts.Add(pairParts[0], pairParts[1]);
                             }
 
                             foreach (var ma in allAnswerOptions)
@@ -172,32 +172,32 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                     TotalPoint = TotalPoint + ma.Weight;
                                     if (isVerification)
                                     {
-                                        message.Add(new { qid = arr[0], id = ma.Id, text = dic[ma.Id.ToString()], msg = ma.Message, right = true, type = PQKeys.TableAnswer });
+                                        message.Add(new { qid = arr[0], id = ma.Id, text = tableTexts[ma.Id.ToString()], msg = ma.Message, right = true, type = PQKeys.TableAnswer });
                                     }
                                 }
                                 else
                                 {
                                     if (isVerification)
                                     {
-                                        message.Add(new { qid = arr[0], id = ma.Id, text = dic[ma.Id.ToString()], msg = ma.TableWrongMessage, right = false, type = PQKeys.TableAnswer });
+                                        message.Add(new { qid = arr[0], id = ma.Id, text = tableTexts[ma.Id.ToString()], msg = ma.TableWrongMessage, right = false, type = PQKeys.TableAnswer });
                                     }
                                 }
                             }
                             break;
                     }
 
-                    int RespondentID = 0;
+                    int respondentId = 0;
                     Guid QuestionId;
-                    string RespondentId;
+                    string answerRecordId;
                     QuestionId = Guid.Parse(arr[0]);
-                    RespondentId = arr[2];
-                    RespondentID = int.Parse(Request.Form[PQKeys.RespondentId]);
+                    answerRecordId = arr[2];
+                    respondentId = int.Parse(Request.Form[PQKeys.RespondentId]);
 
 
-                    var answer = await _context.RespondentAnswers.FirstOrDefaultAsync(x => x.Id.ToString() == RespondentId && x.RespondentId == RespondentID);
+                    var answer = await _context.RespondentAnswers.FirstOrDefaultAsync(x => x.Id.ToString() == answerRecordId && x.RespondentId == respondentId);
                     if (answer == null)
                     {
-                        answer = await _context.RespondentAnswers.FirstOrDefaultAsync(x => x.QuestionId == QuestionId && x.RespondentId == RespondentID);
+                        answer = await _context.RespondentAnswers.FirstOrDefaultAsync(x => x.QuestionId == QuestionId && x.RespondentId == respondentId);
                     }
 
                     if (answer != null)
@@ -210,21 +210,21 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     }
                     else
                     {
-                        var model5 = new RespondentAnswers
+                        var newAnswer = new RespondentAnswers
                         {
                             Date = DateTime.Now,
                             AnswerId = Answer_Id,
                             AnswerValue = answerValue,
                             QuestionId = QuestionId,
                             Points = TotalPoint,
-                            RespondentId = RespondentID,
+                            RespondentId = respondentId,
                         };
 
-                        await respondentAnswersDataManager.Create(model5);
+                        await respondentAnswersDataManager.Create(newAnswer);
                     }
                     requestTotalPoints = requestTotalPoints + TotalPoint;
-                    model.TotalPoints = requestTotalPoints;
-                    await respondentsDataManager.UpdateAsync(model);
+                    respondent.TotalPoints = requestTotalPoints;
+                    await respondentsDataManager.UpdateAsync(respondent);
                 }
                 catch (Exception e)
                 {
@@ -250,29 +250,29 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     var answerId = keys[2];
                     var respondentId = int.Parse(Request.Form[PQKeys.RespondentId]);
 
-                    var p = await _context.RespondentAnswers.FirstOrDefaultAsync(x => x.Id.ToString() == answerId && x.RespondentId == respondentId);
-                    if (p == null)
+                    var existingAnswer = await _context.RespondentAnswers.FirstOrDefaultAsync(x => x.Id.ToString() == answerId && x.RespondentId == respondentId);
+                    if (existingAnswer == null)
                     {
-                        p = await _context.RespondentAnswers.FirstOrDefaultAsync(x => x.QuestionId == questionId && x.RespondentId == respondentId);
+                        existingAnswer = await _context.RespondentAnswers.FirstOrDefaultAsync(x => x.QuestionId == questionId && x.RespondentId == respondentId);
                     }
 
-                    if (p != null)
+                    if (existingAnswer != null)
                     {
                         try
                         {
-                            DeleteAnswerFile(p.AnswerValue);
+                            DeleteAnswerFile(existingAnswer.AnswerValue);
                         }
                         finally
                         {
-                            p.Date = DateTime.Now;
-                            p.AnswerValue = answerValue;
+                            existingAnswer.Date = DateTime.Now;
+                            existingAnswer.AnswerValue = answerValue;
                             await SaveFileHelper.SaveAsAsync(file, fileLocalPath, hostingEnvironment.WebRootPath);
-                            await respondentAnswersDataManager.Update(p);
+                            await respondentAnswersDataManager.Update(existingAnswer);
                         }
                     }
                     else
                     {
-                        var model5 = new RespondentAnswers()
+                        var newAnswer = new RespondentAnswers()
                         {
                             Date = DateTime.Now,
                             AnswerValue = answerValue,
@@ -280,7 +280,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                             RespondentId = respondentId,
                         };
                         await SaveFileHelper.SaveAsAsync(file, fileLocalPath, hostingEnvironment.WebRootPath);
-                        await respondentAnswersDataManager.Create(model5);
+                        await respondentAnswersDataManager.Create(newAnswer);
                     }
                 }
                 catch (Exception e)

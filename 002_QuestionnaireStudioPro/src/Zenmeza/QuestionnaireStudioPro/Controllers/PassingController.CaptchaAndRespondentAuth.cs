@@ -70,9 +70,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 memoryCache.Remove(captchaKey);
             }
 
-            var capchEnabled = (new { isCorrectCapcha, timeoutEstablished, timeout, attempsint });
+            var captchaState = (new { isCorrectCapcha, timeoutEstablished, timeout, attempsint });
 
-            return new ObjectResult(capchEnabled);
+            return new ObjectResult(captchaState);
         }
 
         [HttpPost]
@@ -124,11 +124,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             try
             {
                 var extendedPages = _context.RespondentExtendedRecords.Where(x => x.RespondentId == rid && x.QuestionId.ToString() == pid).ToList();
-                var appendex = 0;
+                var lastRecordNumber = 0;
 
                 if (extendedPages.Count != 0)
                 {
-                    appendex = extendedPages.Max(x => Convert.ToInt32(x.Name));
+                    lastRecordNumber = extendedPages.Max(x => Convert.ToInt32(x.Name));
                 }
 
                 var record = new RespondentExtendedRecord
@@ -136,7 +136,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     Date = DateTime.Now,
                     RespondentId = rid,
                     QuestionId = Guid.Parse(pid),
-                    Name = (++appendex).ToString()
+                    Name = (++lastRecordNumber).ToString()
                 };
 
                 var conn = _context.Database.GetDbConnection();

@@ -45,7 +45,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 var allAuthors = _context.QuestionnaireAuthors.ToList();
                 var allTags = _context.QuestionnaireTags.ToList();
 
-                int ValidationStep = _context.Questions.Where((Question q) => q.QuestionnaireId == TargetId).Count();
+                int questionsCount = _context.Questions.Where((Question q) => q.QuestionnaireId == TargetId).Count();
                 // Presentation and restrictions settings share the questionnaire's id as their own
                 // key, while authors and tags reference it by QuestionnaireId.
                 var PresentationSettings = allPresentationSettings.FirstOrDefault((QuestionnairePresentationSettings p) => p.Id == TargetId);
@@ -79,7 +79,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                   join c in _context.Categories on qc.CategoryId equals c.Id
                                   select c.Name).ToArray();
                 // Category names are joined with ", "; no categories give an empty string.
-                string ResultText = string.Join(", ", names);
+                string categoryNames = string.Join(", ", names);
                 string[] cachedTagNames = (from qt in allTags
                                            where qt.QuestionnaireId == Questionnaire.Id
                                            select qt.TagName).ToArray();
@@ -91,7 +91,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                                   select qt.TagName).ToArray() : (from qt in _context.QuestionnaireTags
                                                                                   where qt.QuestionnaireId == Questionnaire.Id
                                                                                   select qt.TagName).ToArray());
-                string PreviousResult = string.Join(", ", names);
+                string tagNames = string.Join(", ", names);
                 ApplicationUser CurrentUser = await userProvider.GetCurrentUser(base.HttpContext.User);
                 // The lookup runs only when the browser has no flag for this questionnaire yet, so
                 // an existing flag is never overwritten by a later attempt.
@@ -141,8 +141,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 appSettingsService.SetApplicationSettings(this);
                 return PartialView("Controls/Toolbar/_EmbeddedStartToolbar", new EmbeddedStartViewModel
                 {
-                    Categories = ResultText,
-                    Tags = PreviousResult,
+                    Categories = categoryNames,
+                    Tags = tagNames,
                     FileName = Questionnaire.LogoFileName,
                     Description = Questionnaire.Description,
                     QuestionnaireId = TargetId.ToString(),
@@ -153,7 +153,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     RestrictionsSetting = RestrictionsSettings.ReParticipationProtection,
                     AllowedRetries = GetRetriesCount(RestrictionsSettings),
                     ViewMode = PresentationSettings.ViewMode,
-                    QuestionsCount = ValidationStep,
+                    QuestionsCount = questionsCount,
                     PageCount = Questionnaire.PageCount,
                     RespondentsCount = respondentsCount,
                     IsRespondensOverflow = isRespondensOverflow,

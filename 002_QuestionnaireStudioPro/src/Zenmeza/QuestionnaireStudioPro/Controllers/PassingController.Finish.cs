@@ -50,13 +50,13 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                     this.SetPassingsCountToCookie(id);
 
-                    var questionnaire = this._context.QuestionnairePresentationSettings.FirstOrDefault(q => q.Id.ToString() == id);
+                    var presentationSettings = this._context.QuestionnairePresentationSettings.FirstOrDefault(q => q.Id.ToString() == id);
 
-                    if (!string.IsNullOrEmpty(questionnaire.RedirectToReportOnFinish))
+                    if (!string.IsNullOrEmpty(presentationSettings.RedirectToReportOnFinish))
                     {
-                        return Redirect($"{Request.Scheme}://{Request.Host}{questionnaire.RedirectToReportOnFinish}");
+                        return Redirect($"{Request.Scheme}://{Request.Host}{presentationSettings.RedirectToReportOnFinish}");
                     }
-                    return Redirect(questionnaire.RedirectToLinkOnFinish);
+                    return Redirect(presentationSettings.RedirectToLinkOnFinish);
                 }
                 return RedirectToAction(nameof(Passing), new { id });
             }
@@ -76,18 +76,18 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             {
                 if (Request.Cookies[$"{Constants.Cookies.PassingInc}{id}"] != StringValues.Empty)
                 {                    
-                    QuestionnairePresentationSettings questionnaire = this._context.QuestionnairePresentationSettings.FirstOrDefault(q => q.Id.ToString() == id);
+                    QuestionnairePresentationSettings presentationSettings = this._context.QuestionnairePresentationSettings.FirstOrDefault(q => q.Id.ToString() == id);
 
                     var finishViewModel = new FinishViewModel { QuestionnaireId = id, ResultType = Constants.TestResultTypes.Instant };
                     var passingId = int.Parse(Request.Cookies[$"{Constants.Cookies.PassingInc}{id}"]);
                     var passing = this._context.Respondents.FirstOrDefault(p => p.Id == passingId);
                     var points = passing.TotalPoints;
 
-                    if (questionnaire.ShowTotalResultOnFinish)
+                    if (presentationSettings.ShowTotalResultOnFinish)
                     {
-                        finishViewModel.ResultMessage = questionnaire.TestResultText;
+                        finishViewModel.ResultMessage = presentationSettings.TestResultText;
                     }
-                    if (questionnaire.IsConditionalTestResultTextsEnabled)
+                    if (presentationSettings.IsConditionalTestResultTextsEnabled)
                     {
                         var textConditions = this._context.TestResultTexts.Where(p => p.QuestionnaireId.ToString() == id).ToList();
                         foreach (TestResultText condition in textConditions)
@@ -102,15 +102,15 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         }
                     }
                     finishViewModel.ResultMessage = finishViewModel.ResultMessage.Replace("[[total]]", this.GetPointsString((int)points));
-                    if (questionnaire.ShowAnswersOnFinish)
+                    if (presentationSettings.ShowAnswersOnFinish)
                     {
                         finishViewModel.GivenAnswers = this.GetAnswers(id, passingId);
                     }
-                    if (questionnaire.ShowRelatedQuestionnaires)
+                    if (presentationSettings.ShowRelatedQuestionnaires)
                     {
-                        finishViewModel.MoreQuestionnaires = this.GetMoreAuthorsQuestionnaires(questionnaire.Id);
+                        finishViewModel.MoreQuestionnaires = this.GetMoreAuthorsQuestionnaires(presentationSettings.Id);
                     }
-                    finishViewModel.IsResultsRestricted = questionnaire.AccessToResult == 2;
+                    finishViewModel.IsResultsRestricted = presentationSettings.AccessToResult == 2;
 
                     Response.Cookies.Append($"{Constants.Cookies.PassingInc}{id}", "", new CookieOptions
                     {

@@ -51,7 +51,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 // page; any other request is redirected.
                 if (Request.Cookies[ResourceStrings.GetString(111100) + questionnaireId] != StringValues.Empty)
                 {
-                    var quest = _context.QuestionnairePresentationSettings.FirstOrDefault(p => p.Id.ToString() == questionnaireId);
+                    var presentationSettings = _context.QuestionnairePresentationSettings.FirstOrDefault(p => p.Id.ToString() == questionnaireId);
                     var result = new FinishViewModel
                     {
                         QuestionnaireId = questionnaireId,
@@ -65,24 +65,24 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                     // The score is cast to int before formatting, so a fractional TotalPoints such
                     // as 7.6 is shown as 7.
-                    if (quest.ShowTotalResultOnFinish)
+                    if (presentationSettings.ShowTotalResultOnFinish)
                     {
                         score = respondent.TotalPoints;
-                        result.ResultMessage = quest.TestResultText.Replace(ResourceStrings.GetString(114609), GetPointsString((int)score));
+                        result.ResultMessage = presentationSettings.TestResultText.Replace(ResourceStrings.GetString(114609), GetPointsString((int)score));
                     }
 
-                    if (quest.ShowAnswersOnFinish)
+                    if (presentationSettings.ShowAnswersOnFinish)
                     {
                         result.GivenAnswers = GetAnswers(questionnaireId, respondentId);
                     }
 
-                    if (quest.ShowRelatedQuestionnaires)
+                    if (presentationSettings.ShowRelatedQuestionnaires)
                     {
-                        result.MoreQuestionnaires = GetMoreAuthorsQuestionnaires(quest.Id);
+                        result.MoreQuestionnaires = GetMoreAuthorsQuestionnaires(presentationSettings.Id);
                     }
 
                     // Results are restricted only when AccessToResult is exactly 2.
-                    result.IsResultsRestricted = quest.AccessToResult == 2;
+                    result.IsResultsRestricted = presentationSettings.AccessToResult == 2;
 
                     // Expiring the cookie a day in the past makes the browser delete it, so a
                     // refresh of this page no longer finds the respondent and is sent back through

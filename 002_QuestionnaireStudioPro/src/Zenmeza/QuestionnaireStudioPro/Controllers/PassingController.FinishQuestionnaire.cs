@@ -89,9 +89,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 if (_context.Questions.Count(p => p.QuestionnaireId == questionnaire.Id && !p.ManualExpertise) != 0)
                 {
                     var answers = _context.RespondentAnswers.Where(p => p.RespondentId == respondentId).ToList();
-                    foreach (var name in answers)
+                    foreach (var answer in answers)
                     {
-                        summAnswers += name.Points;
+                        summAnswers += answer.Points;
                     }
                 }
                 respondent.TotalPoints = summAnswers;
@@ -121,15 +121,15 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         var insertQuestionnaireRoleAssigments = questionnaireRoleAssigments.Where(x => (x.Action == 0)).ToList();
                         var deleteQuestionnaireRoleAssigments = questionnaireRoleAssigments.Where(x => (x.Action == 1)).ToList();
 
-                        foreach (var qraln in insertQuestionnaireRoleAssigments)
+                        foreach (var roleToAdd in insertQuestionnaireRoleAssigments)
                         {
-                            if (!User.IsInRole(qraln.ApplicationRoleName))
-                                await userManager.AddToRoleAsync(currentUser, qraln.ApplicationRoleName);
+                            if (!User.IsInRole(roleToAdd.ApplicationRoleName))
+                                await userManager.AddToRoleAsync(currentUser, roleToAdd.ApplicationRoleName);
                         }
-                        foreach (var qrald in deleteQuestionnaireRoleAssigments)
+                        foreach (var roleToRemove in deleteQuestionnaireRoleAssigments)
                         {
-                            if (User.IsInRole(qrald.ApplicationRoleName))
-                                await userManager.RemoveFromRoleAsync(currentUser, qrald.ApplicationRoleName);
+                            if (User.IsInRole(roleToRemove.ApplicationRoleName))
+                                await userManager.RemoveFromRoleAsync(currentUser, roleToRemove.ApplicationRoleName);
                         }
                         deleteQuestionnaireRoleAssigments = null;
                     }
@@ -170,7 +170,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 }
 
                 var questionnaireAuthorsNotifications = _context.QuestionnaireAuthors.Where(qa => qa.QuestionnaireId == questionnaire.Id).ToList();
-                var _notificationService = new SystemNotificationsSender(null, userManager);
+                var notificationService = new SystemNotificationsSender(null, userManager);
                 for (var index = 0; index < questionnaireAuthorsNotifications.Count; index++)
                 {
                     var notification = new SystemsNotification()
@@ -184,7 +184,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         ToUserId = questionnaireAuthorsNotifications[index].UserId,
                         CreationDate = DateTime.Now
                     };
-                    await _notificationService.SendNotification(notification, false);
+                    await notificationService.SendNotification(notification, false);
                 }
 
                 if (notificationSettings.SendNotificationsOnPhone)

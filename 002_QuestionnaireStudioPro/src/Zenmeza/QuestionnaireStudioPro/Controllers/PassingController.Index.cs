@@ -78,7 +78,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 {
                     author = _context.QuestionnaireAuthors.FirstOrDefault(a => a.QuestionnaireId == questionnaire.Id);
                 }
-                var user = author == null ? null : _context.Users.Where(u => u.Id == author.UserId).Select(u => u.UserName).FirstOrDefault();
+                var authorLogin = author == null ? null : _context.Users.Where(u => u.Id == author.UserId).Select(u => u.UserName).FirstOrDefault();
                 ApplicationUser authorUser = null;
                 if (author != null)
                 {
@@ -266,7 +266,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     AuthorName = authorUser?.DisplayName,
                     AuthorId = author?.UserId,
                     CreationDate = questionnaire.CreationDate.ToString(ResourceStrings.bcoh(137_412)),
-                    AuthorLogin = user,
+                    AuthorLogin = authorLogin,
                     RestrictionsSetting = currentRestrictionsMatch.ReParticipationProtection,
                     AllowedRetries = GetRetriesCount(currentRestrictionsMatch),
                     Categories = categoriesDictionary,

@@ -29,13 +29,13 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         // <returns>Return passing result</returns>
         async Task<IActionResult> IntroLogicV2()
         {
-            // Two modes share this loop, chosen by the locale field: ActionLogics resolves which
+            // Two modes share this loop, chosen by the mode field: ActionLogics resolves which
             // branching rule applies, IntroQuestions scores answers and can build a report. Any
             // other value skips both branches and only the uploaded-file pass runs.
             try
             {
                 var questionnaireId = (string)Request.Form["a75743c4daf3"];
-                var locale = (string)Request.Form["e6253781af5a"];
+                var mode = (string)Request.Form["e6253781af5a"];
                 var result = "";
                 var openErrors = new List<dynamic>();
                 bool.TryParse((string)Request.Form["save_report_after_exam"], out var createReport);
@@ -53,12 +53,12 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                         var arrKey = item.Key.Split(':');
 
-                        string tableParantId = null,
+                        string answerIds = null,
                             answerValue = null;
 
                         var value = item.Value.ToString();
 
-                        if (locale == Constants.ActionLogics)
+                        if (mode == Constants.ActionLogics)
                         {
                             var logicsList = _context.Logic
                                 .AsNoTracking()
@@ -87,21 +87,21 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                     {
                                         // The value has a fixed 10-character prefix, then option
                                         // ids, then '|' and a free-text part. For
-                                        // "XXXXXXXXXXa,b,|YYYYYYYYYYtext", tableParantId becomes
+                                        // "XXXXXXXXXXa,b,|YYYYYYYYYYtext", answerIds becomes
                                         // "a,b" and extraKey becomes "text". The "+ 11" skips the
                                         // '|' and a second 10-character prefix.
-                                        tableParantId = value.Substring(10, value.IndexOf('|') - 10).Trim(',');
+                                        answerIds = value.Substring(10, value.IndexOf('|') - 10).Trim(',');
                                         answerValue = (string)localizer[Constants.IntroSetingsExtraKeyJs];
                                         extraKey = value.Substring(value.IndexOf('|') + 11);
-                                        result = GetLogicByAnswerOption(tableParantId, logicsList, result, questionnaireId);
+                                        result = GetLogicByAnswerOption(answerIds, logicsList, result, questionnaireId);
                                         break;
                                     }
                                     else if (value.StartsWith(Constants.AnswerOptionsSelectStart))
                                     {
                                         // Without '|', everything after the 10-character prefix is
                                         // the option id list, trimmed of stray commas.
-                                        tableParantId = value.Substring(10).Trim(',');
-                                        result = GetLogicByAnswerOption(tableParantId, logicsList, result, questionnaireId);
+                                        answerIds = value.Substring(10).Trim(',');
+                                        result = GetLogicByAnswerOption(answerIds, logicsList, result, questionnaireId);
                                     }
 
                                     // Not an else branch. A value without '|' may match both
@@ -126,13 +126,13 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                         // The offset here is 9, not 10, so this select-option
                                         // value uses a prefix one character shorter than the
                                         // checkbox values.
-                                        tableParantId = value.Substring(9);
-                                        result = GetLogicByAnswerOption(tableParantId, logicsList, result, questionnaireId);
+                                        answerIds = value.Substring(9);
+                                        result = GetLogicByAnswerOption(answerIds, logicsList, result, questionnaireId);
                                     }
                                     break;
                                 case Constants.MtfGroupById:
-                                    tableParantId = value;
-                                    result = GetLogicByAnswerOptionTable(arrKey[0], tableParantId, logicsList, result, questionnaireId);
+                                    answerIds = value;
+                                    result = GetLogicByAnswerOptionTable(arrKey[0], answerIds, logicsList, result, questionnaireId);
                                     break;
                                 case Constants.OpenAnswerById:
                                     answerValue = value;
@@ -185,7 +185,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                     }
                             }
                         }
-                        else if (locale == Constants.IntroQuestions)
+                        else if (mode == Constants.IntroQuestions)
                         {
 
                             // The summed weight is local to a single field and is never returned.
@@ -372,14 +372,14 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         continue;
                     }
 
-                    var files = _context.Logic.Where(x => x.QuestionId.ToString() == arrKey[0]).OrderByDescending(x => x.Id).ToList();
-                    result = GetLogicByFile(arrKey[0], files, result, questionnaireId);
+                    var fileLogics = _context.Logic.Where(x => x.QuestionId.ToString() == arrKey[0]).OrderByDescending(x => x.Id).ToList();
+                    result = GetLogicByFile(arrKey[0], fileLogics, result, questionnaireId);
                 }
 
                 // The report object is returned only for scoring with save_report_after_exam set
                 // to true. Otherwise the logic result string is returned, and it is empty in
                 // scoring mode unless a file set it.
-                if (locale == Constants.IntroQuestions && createReport)
+                if (mode == Constants.IntroQuestions && createReport)
                 {
                     var logicResult = new { success = true, openErrors };
                     return new ObjectResult(logicResult);

@@ -38,7 +38,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             }
             // First tries the creator's active questionnaires, excluding the current one and
             // capping at three suggestions.
-            var aqOfUser = QuestionnaireController.GetCreatorActiveQuestionnaires(_context.Questionnaires, Guid.Parse(author.UserId)).Where(q => q.Id != questionnaireId).Take(3).Select(q => new AnotherQuestionnaireLinkViewModel
+            var creatorQuestionnaires = QuestionnaireController.GetCreatorActiveQuestionnaires(_context.Questionnaires, Guid.Parse(author.UserId)).Where(q => q.Id != questionnaireId).Take(3).Select(q => new AnotherQuestionnaireLinkViewModel
             {
                 Id = q.Id,
                 Title = q.Title,
@@ -47,8 +47,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 Status = q.Status
             }).ToList();
             // The join-based query below runs only when the first query finds nothing.
-            if (aqOfUser.Count > 0)
-                return aqOfUser;
+            if (creatorQuestionnaires.Count > 0)
+                return creatorQuestionnaires;
 
             // Second lookup matches by AccessLevel instead of IsCreator. If no row matches,
             // FirstOrDefault returns null and reading UserId throws NullReferenceException.

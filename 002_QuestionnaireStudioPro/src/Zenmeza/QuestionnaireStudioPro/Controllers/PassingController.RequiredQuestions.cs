@@ -66,11 +66,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             // only once per call.
             List<RespondentQuestion> respondentQuestions = _context.RespondentQuestions.Where(x => x.RespondentId == respondentId).ToList();
 
-            var qts = await ReadRequiredQuestionsAndLogic(questionnaireId, respondentQuestions);
+            var requiredQuestionsAndLogic = await ReadRequiredQuestionsAndLogic(questionnaireId, respondentQuestions);
 
-            var Questions = qts.questions;
+            var Questions = requiredQuestionsAndLogic.questions;
 
-            var Conditions = qts.conditions;
+            var Conditions = requiredQuestionsAndLogic.conditions;
 
             var QuestionsIds = new List<Guid>();
 

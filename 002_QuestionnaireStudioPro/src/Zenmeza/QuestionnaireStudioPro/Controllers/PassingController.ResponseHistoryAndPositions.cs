@@ -19,11 +19,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         {
             try
             {
-                var RespondentExtendedRecord = _context.RespondentExtendedRecords.Include(r => r.RespondentExtendedAnswers).FirstOrDefault(m => m.Id == SurveyId);
+                var extendedRecord = _context.RespondentExtendedRecords.Include(r => r.RespondentExtendedAnswers).FirstOrDefault(m => m.Id == SurveyId);
                 return new ObjectResult(new
                 {
-                    RespondentExtendedName = RespondentExtendedRecord.Name,
-                    Answers = RespondentExtendedRecord.RespondentExtendedAnswers.Select(a => new
+                    RespondentExtendedName = extendedRecord.Name,
+                    Answers = extendedRecord.RespondentExtendedAnswers.Select(a => new
                     {
                         Id = a.Id,
                         ExtendedQuestionId = a.ExtendedQuestionId,

@@ -39,16 +39,16 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                 if (respondent.ReviewStatus != 3 && respondent.EndDate != DateTime.MinValue)
                 {
-                    string questionnStationary = "collegeFullTimeStage2";
-                    if (Request.Cookies[questionnStationary + respondent.QuestionnaireId] != StringValues.Empty)
+                    string stageCookiePrefix = "collegeFullTimeStage2";
+                    if (Request.Cookies[stageCookiePrefix + respondent.QuestionnaireId] != StringValues.Empty)
                     {
-                        Response.Cookies.Append(questionnStationary + respondent.QuestionnaireId, string.Empty, new CookieOptions() { Expires = DateTime.Now.AddDays(-1) });
-                        Response.Cookies.Append(questionnStationary + respondent.QuestionnaireId, "8n2ZRabd89", new CookieOptions() { Expires = DateTime.Now.AddYears(100), Secure = true, HttpOnly = true });
+                        Response.Cookies.Append(stageCookiePrefix + respondent.QuestionnaireId, string.Empty, new CookieOptions() { Expires = DateTime.Now.AddDays(-1) });
+                        Response.Cookies.Append(stageCookiePrefix + respondent.QuestionnaireId, "8n2ZRabd89", new CookieOptions() { Expires = DateTime.Now.AddYears(100), Secure = true, HttpOnly = true });
                     }
                     return new ObjectResult("empty");
                 }
 
-                var questId = _context.Questions
+                var questionIds = _context.Questions
                     .AsNoTracking()
                     .Where(qr => qr.QuestionnaireId == respondent.QuestionnaireId)
                     .Select(s => s.Id.ToString())
@@ -56,14 +56,14 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                 string? status = "questionlogic not found";
                 string? resPage = Request.Form["resultPageId"];
-                var resPageQuest = _context.Questions
+                var resultQuestionIds = _context.Questions
                     .Where(pr => pr.Type == "resultquestion" && pr.QuestionnaireId == respondent.QuestionnaireId)
                     .Select(s => s.Id.ToString())
                     .ToList();
 
                 var extendedRecords = _context.RespondentExtendedRecords
                     .Include(pr => pr.RespondentExtendedAnswers)
-                    .Where(pr => resPageQuest.Contains(pr.QuestionId.ToString()))
+                    .Where(pr => resultQuestionIds.Contains(pr.QuestionId.ToString()))
                     .ToList();
 
                 foreach (var extendedRecord in extendedRecords)
@@ -75,17 +75,17 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 }
 
                 // Loop through and save all form keys and values
-                var numberKeys = GetNotQuestionsKeys();
+                var notQuestionKeys = GetNotQuestionsKeys();
                 foreach (var formField in Request.Form)
                 {
                     try
                     {
-                        if (numberKeys.Contains(formField.Key))
+                        if (notQuestionKeys.Contains(formField.Key))
                         { continue; }
 
                         var key = formField.Key.Split(':');
 
-                        if (Array.IndexOf(questId, key[0]) == -1)
+                        if (Array.IndexOf(questionIds, key[0]) == -1)
                         {
                             status = "logic not found";
                             continue;
@@ -437,16 +437,16 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         string contDisposition = ContentDispositionHeaderValue.Parse(postedFile.ContentDisposition).Name.Trim('"').ToString();
                         var key = contDisposition.Split(':');
                         string fileName = ContentDispositionHeaderValue.Parse(postedFile.ContentDisposition).FileName.Trim('"').ToString();
-                        if (Array.IndexOf(questId, key[0]) == -1)
+                        if (Array.IndexOf(questionIds, key[0]) == -1)
                         {
                             status = "logic not found";
                             continue;
                         }
 
                         var fileTypes = _context.Questions.FirstOrDefault(pr => pr.Id.ToString() == key[0]).FileExtensions.Split(',');
-                        for (int s = 0; s < fileTypes.Length; s++)
+                        for (int i = 0; i < fileTypes.Length; i++)
                         {
-                            fileTypes[s] = fileTypes[s].Trim();
+                            fileTypes[i] = fileTypes[i].Trim();
                         }
 
                         if (!fileTypes.Any(fl => fileName.EndsWith(fl)))

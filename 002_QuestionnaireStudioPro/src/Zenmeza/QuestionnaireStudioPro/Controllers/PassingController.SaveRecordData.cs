@@ -81,9 +81,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
 					var extendedQuestionId = Guid.Parse(values[0]);
 
-					string houseworkFood = values[2];
+					string answerRecordId = values[2];
 
-					var questionAnswers = _context.RespondentExtendedAnswers.FirstOrDefault(_ => _.Id.ToString() == houseworkFood && _.RecordId == respondentExtendedRecord.Id);
+					var questionAnswers = _context.RespondentExtendedAnswers.FirstOrDefault(_ => _.Id.ToString() == answerRecordId && _.RecordId == respondentExtendedRecord.Id);
 
 					if (questionAnswers != null)
 					{
@@ -108,12 +108,12 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 					}
 				}
 
-				foreach (var key in Request.Form.Files)
+				foreach (var postedFile in Request.Form.Files)
 				{
-					var inputName = ContentDispositionHeaderValue.Parse(key.ContentDisposition).Name.Trim('"').ToString();
+					var inputName = ContentDispositionHeaderValue.Parse(postedFile.ContentDisposition).Name.Trim('"').ToString();
 					var values = inputName.Split(':');
 
-					var fileName = Path.GetFileName(ContentDispositionHeaderValue.Parse(key.ContentDisposition).FileName.Trim('"').ToString());
+					var fileName = Path.GetFileName(ContentDispositionHeaderValue.Parse(postedFile.ContentDisposition).FileName.Trim('"').ToString());
 
 					var extendedQuestion = _context.ExtendedQuestions.FirstOrDefault(_ => _.Id.ToString() == values[0]);
 
@@ -132,10 +132,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
 						Guid extendedQuestionFile = Guid.Parse(values[0]);
 
-						string houseworkFood = values[2];
+						string answerRecordId = values[2];
 
 						string fileDirectory =
-						houseworkFood +
+						answerRecordId +
 						":" + respondentExtendedRecord.Id.ToString() + ":" +
 					   values[0] + "_" +
 						fileName;
@@ -151,7 +151,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 							continue;
 						}
 
-						var questionAnswer = _context.RespondentExtendedAnswers.FirstOrDefault(_ => _.Id.ToString() == houseworkFood && _.RecordId == respondentExtendedRecord.Id);
+						var questionAnswer = _context.RespondentExtendedAnswers.FirstOrDefault(_ => _.Id.ToString() == answerRecordId && _.RecordId == respondentExtendedRecord.Id);
 
 						if (questionAnswer != null)
 						{
@@ -168,7 +168,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 							questionAnswer.Date = DateTime.Now;
 							questionAnswer.AnswerValue = fileDirectory;
 
-							await key.SaveAsAsync(filePath, hostingEnvironment.WebRootPath);
+							await postedFile.SaveAsAsync(filePath, hostingEnvironment.WebRootPath);
 							await respondentExtendedAnswersDataManager.Update(questionAnswer);
 
 							// Если не смогли удалить старый файл при загрузке нового, кидаем эксепшн
@@ -182,7 +182,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 							answer.ExtendedQuestionId = extendedQuestionFile;
 							answer.RecordId = respondentExtendedRecord.Id;
 
-							await key.SaveAsAsync(filePath, hostingEnvironment.WebRootPath);
+							await postedFile.SaveAsAsync(filePath, hostingEnvironment.WebRootPath);
 							await respondentExtendedAnswersDataManager.Create(answer);
 						}
 					}

@@ -260,11 +260,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 }
                 else if (actionWhen == ResourceStrings.Get(121487))
                 {
-                    DateTime numDateTime, datUs;
+                    DateTime evaluatedDate, answerDate;
                     try
                     {
-                        numDateTime = DateTime.Parse(item.EvaluatedValue);
-                        datUs = DateTime.Parse(answerValue);
+                        evaluatedDate = DateTime.Parse(item.EvaluatedValue);
+                        answerDate = DateTime.Parse(answerValue);
                     }
                     catch (Exception ex)
                     {
@@ -274,32 +274,32 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     string operation = item.Operation;
                     if (operation == ResourceStrings.Get(121491))
                     {
-                        if (datUs == numDateTime)
+                        if (answerDate == evaluatedDate)
                             return ChooseLogic(item, oldValue, viewMode);
                     }
                     else if (operation == ResourceStrings.Get(115381))
                     {
-                        if (datUs != numDateTime)
+                        if (answerDate != evaluatedDate)
                             return ChooseLogic(item, oldValue, viewMode);
                     }
                     else if (operation == ResourceStrings.Get(115356))
                     {
-                        if (datUs > numDateTime)
+                        if (answerDate > evaluatedDate)
                             return ChooseLogic(item, oldValue, viewMode);
                     }
                     else if (operation == ResourceStrings.Get(117748))
                     {
-                        if (datUs >= numDateTime)
+                        if (answerDate >= evaluatedDate)
                             return ChooseLogic(item, oldValue, viewMode);
                     }
                     else if (operation == ResourceStrings.Get(128478))
                     {
-                        if (datUs < numDateTime)
+                        if (answerDate < evaluatedDate)
                             return ChooseLogic(item, oldValue, viewMode);
                     }
                     else if (operation == ResourceStrings.Get(128465))
                     {
-                        if (datUs <= numDateTime)
+                        if (answerDate <= evaluatedDate)
                             return ChooseLogic(item, oldValue, viewMode);
                     }
                 }

@@ -42,17 +42,17 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 Response.Cookies.Append("QSPassingsCount" + id, string.Empty, new CookieOptions() { Expires = DateTime.Now.AddDays(-1) });
                 Response.Cookies.Append("QSPassingsCount" + id +"", "0", new CookieOptions() { Expires = DateTime.Now.AddYears(100), Secure = true, HttpOnly = true });
                 SetPassingsCountToCookie(id);
-                var model = _context.QuestionnairePresentationSettings.Where(e => e.Id.ToString() == id).FirstOrDefault();
+                var presentationSettings = _context.QuestionnairePresentationSettings.Where(e => e.Id.ToString() == id).FirstOrDefault();
                 bool is_restricted = false;
-                var usr = await this.userProvider.GetCurrentUser(this.HttpContext.User);
-                var questions = _context.Questionnaires.FirstOrDefault(e => e.Id.ToString() == id);
-                var authors = _context.QuestionnaireAuthors.Where(e => e.QuestionnaireId == questions.Id);
+                var user = await this.userProvider.GetCurrentUser(this.HttpContext.User);
+                var questionnaire = _context.Questionnaires.FirstOrDefault(e => e.Id.ToString() == id);
+                var authors = _context.QuestionnaireAuthors.Where(e => e.QuestionnaireId == questionnaire.Id);
 
-                if(model.AccessToResult == 2)
+                if(presentationSettings.AccessToResult == 2)
                 {
-                    if(usr != null)
+                    if(user != null)
                     {
-                        if(!authors.Any(e => e.UserId == usr.Id))
+                        if(!authors.Any(e => e.UserId == user.Id))
                         {
                             is_restricted = true;
                         }
@@ -66,9 +66,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 int passings_count = 0;
                 var respondent = new Respondent();
                 passings_count = Int32.Parse(Request.Cookies["QSPassingsCount" + id]);
-                if(usr != null)
+                if(user != null)
                 {
-                    respondent = _context.Respondents.Where(e => e.UserId == usr.Id && e.QuestionnaireId.ToString() == id).OrderBy(e => e.Id).LastOrDefault();
+                    respondent = _context.Respondents.Where(e => e.UserId == user.Id && e.QuestionnaireId.ToString() == id).OrderBy(e => e.Id).LastOrDefault();
                 }
                 else
                 {
@@ -79,20 +79,20 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 {
                     ResultType = "no_passing",
                     QuestionnaireId = id,
-                    ResultMessage = model.FinalText,
+                    ResultMessage = presentationSettings.FinalText,
                     IsResultsRestricted = is_restricted
                 };
 
                 ViewBag.PassingId = respondent.Id;
 
-                if (model.ShowAnswersOnFinish)
+                if (presentationSettings.ShowAnswersOnFinish)
                 {
                     finish_view_model.GivenAnswers = GetAnswers(id, passings_count);
                 }
 
-                if (model.ShowRelatedQuestionnaires)
+                if (presentationSettings.ShowRelatedQuestionnaires)
                 {
-                    finish_view_model.MoreQuestionnaires = GetMoreAuthorsQuestionnaires(model.Id);
+                    finish_view_model.MoreQuestionnaires = GetMoreAuthorsQuestionnaires(presentationSettings.Id);
                 }
 
                 if (isStart)

@@ -231,9 +231,9 @@ public partial class PassingController : Controller
             ViewData["type"] = type;
             ViewData["__RequestVerificationToken"] = __RequestVerificationToken;
 
-            var record = _context.Questionnaires.Where(q => q.Id.ToString() == questionnaireId).FirstOrDefault();
-            ViewData["phoneSignature"] = record.PhoneSignature;
-            ViewData["emailSignature"] = record.EmailSignature;
+            var questionnaire = _context.Questionnaires.Where(q => q.Id.ToString() == questionnaireId).FirstOrDefault();
+            ViewData["phoneSignature"] = questionnaire.PhoneSignature;
+            ViewData["emailSignature"] = questionnaire.EmailSignature;
             ViewData["embedded"] = embedded;
             ViewData["isMobile"] = isMobile;
 
