@@ -47,8 +47,8 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
 
             object result = null;
 
-            var methodInfo = GetMethodByQuestionType(question.Type);
-            result = methodInfo.Invoke(question, step);
+            var methodHandler = GetMethodByQuestionType(question.Type);
+            result = methodHandler.Invoke(question, step);
 
             if (step != 0)
             {

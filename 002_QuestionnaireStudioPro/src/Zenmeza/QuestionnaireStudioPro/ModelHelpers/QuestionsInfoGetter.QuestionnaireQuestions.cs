@@ -36,14 +36,14 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
             //hide the answer option if Hide_Answer_Option_When_Textbox_Empty = true and the value empty : start
             if (questions.Any(x => x.Hide_Answer_Option_When_Textbox_Empty == true && !string.IsNullOrEmpty(x.Hide_Answer_Option_When_Textbox_Empty_Ids)))
             {
-                var condition_questions = questions.Where(x => x.Hide_Answer_Option_When_Textbox_Empty == true && !string.IsNullOrEmpty(x.Hide_Answer_Option_When_Textbox_Empty_Ids)).ToList();
-                foreach (var c_question in condition_questions)
+                var conditionQuestions = questions.Where(x => x.Hide_Answer_Option_When_Textbox_Empty == true && !string.IsNullOrEmpty(x.Hide_Answer_Option_When_Textbox_Empty_Ids)).ToList();
+                foreach (var conditionQuestion in conditionQuestions)
                 {
-                    if (NonNumericTextBoxesCondition(c_question))
+                    if (NonNumericTextBoxesCondition(conditionQuestion))
                     {
                         // Every question after the hidden one moves up one OrderId. The list order
                         // itself stays as loaded; only the stored OrderId values shift.
-                        for (int i = questions.IndexOf(c_question) + 1; i < questions.Count; i++)
+                        for (int i = questions.IndexOf(conditionQuestion) + 1; i < questions.Count; i++)
                         {
                             questions[i].OrderId = questions[i].OrderId - 1;
                         }
@@ -53,7 +53,7 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
             //hide the answer option if Hide_Answer_Option_When_Textbox_Empty = true and the value empty : end
             if (presentationOrder == 1 && !HasLogic(questions))
             {
-                var temp_list = new List<Question>(questions);
+                var reorderedQuestions = new List<Question>(questions);
                 var randomIntervalQuestions = _context.RandomIntervalQuestions.Where(x => x.PresentationSettingId == questionnaireId).OrderBy(x => x.OrderId).ToList();
                 foreach (var randomIntervalQuestion in randomIntervalQuestions)
                 {
@@ -63,13 +63,13 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
                     // EndInterval 6 skips 2 and takes 4, so questions 3 to 6 are shuffled among
                     // themselves. Questions outside every configured range keep their place in
                     // the new list.
-                    var shuffled = temp_list.Skip(beginInterval).Take(endInterval - beginInterval).OrderBy(_ => random.Next(Convert.ToInt32(randomIntervalQuestion.BeginInterval), Convert.ToInt32(randomIntervalQuestion.EndInterval))).ToList();
+                    var shuffled = reorderedQuestions.Skip(beginInterval).Take(endInterval - beginInterval).OrderBy(_ => random.Next(Convert.ToInt32(randomIntervalQuestion.BeginInterval), Convert.ToInt32(randomIntervalQuestion.EndInterval))).ToList();
                     for (int k = 0; k < shuffled.Count; k++)
                     {
-                        temp_list[Math.Max(beginInterval, 0) + k] = shuffled[k];
+                        reorderedQuestions[Math.Max(beginInterval, 0) + k] = shuffled[k];
                     }
                 }
-                questions = temp_list;
+                questions = reorderedQuestions;
             }
 
             // This shuffles the whole list and ignores any ranges.

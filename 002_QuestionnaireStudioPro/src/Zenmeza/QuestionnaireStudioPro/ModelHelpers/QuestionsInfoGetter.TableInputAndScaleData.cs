@@ -25,7 +25,7 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
             
             if (respondentAnswer != null)
             {
-                var ansopt = question.AnswerOptions.ToList();
+                var answerOptions = question.AnswerOptions.ToList();
                 // The saved answer is a ';'-separated list of "AId=PublicBId" pairs with a
                 // trailing ';'. For example "a1=2;a2=1;" gives the pairs ["a1=2", "a2=1"]. TrimEnd
                 // keeps Split from yielding a last empty entry.
@@ -36,25 +36,25 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
                     // Index 0 is the option Id, matched against Id.ToString(). Index 1 is the
                     // PublicBId. A pair without '=' leaves only index 0, so reading index 1
                     // throws.
-                    string[] currentRowAnsoptIds = arr[i].Split('=');
+                    string[] pairIds = arr[i].Split('=');
 
                     // This list is filled from the TextA side of the option, so the "columnNames"
                     // list holds what the method's names call rows, and the reverse.
-                    if (!ansopt.Any(ao => ao.Id.ToString() == currentRowAnsoptIds[0])) continue;
-                    string rowName = ansopt.Where(ao => ao.Id.ToString() == currentRowAnsoptIds[0]).Select(ao => ao.TextA).FirstOrDefault();
+                    if (!answerOptions.Any(ao => ao.Id.ToString() == pairIds[0])) continue;
+                    string rowName = answerOptions.Where(ao => ao.Id.ToString() == pairIds[0]).Select(ao => ao.TextA).FirstOrDefault();
                     // An Id in the answer that no longer matches any option is skipped above, so
                     // FirstOrDefault() below always finds an option.
                     columnNames.Add(new AnswerOption4<string, string, List<AnswerOptionFile>>(
-                        currentRowAnsoptIds[0],
+                        pairIds[0],
                         rowName,
-                        ansopt.Where(ao => ao.Id.ToString() == currentRowAnsoptIds[0]).FirstOrDefault().AnswerOptionFiles
+                        answerOptions.Where(ao => ao.Id.ToString() == pairIds[0]).FirstOrDefault().AnswerOptionFiles
                     ));
 
                     // Matching by PublicBId takes the first option carrying that value. When
                     // several options share a PublicBId, only the first one's TextB is used.
-                    string colName = ansopt.Where(ao => ao.PublicBId == currentRowAnsoptIds[1]).Select(ao => ao.TextB).FirstOrDefault();
+                    string colName = answerOptions.Where(ao => ao.PublicBId == pairIds[1]).Select(ao => ao.TextB).FirstOrDefault();
                     rowNames.Add(new ShortAnswerOption<string, string>(
-                        currentRowAnsoptIds[1],
+                        pairIds[1],
                         colName
                     ));
                 }
@@ -198,8 +198,8 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
             // Dropdown options are shuffled on every call, including when an answer already
             // exists. The saved selection is therefore carried by AnswerId, not by position.
             var rnd = new Random();
-            var aos = _context.AnswerOptions.Where(ao => ao.QuestionId == question.Id).ToList();
-            aos = aos.OrderBy(ao => rnd.Next()).ToList();
+            var answerOptions = _context.AnswerOptions.Where(ao => ao.QuestionId == question.Id).ToList();
+            answerOptions = answerOptions.OrderBy(ao => rnd.Next()).ToList();
 
             return new OptionQuestion<Guid, int, string, string, List<QuestionFile>, bool, TextValuePair<string, Guid>[], bool, string, string, int>(
                 question.Id,
@@ -208,7 +208,7 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
                 question.Text,
                 question.QuestionFiles,
                 question.IsAnswerRequired,
-                aos.Select(ao => new TextValuePair<string, Guid>(ao.Text, ao.Id)).ToArray(),
+                answerOptions.Select(ao => new TextValuePair<string, Guid>(ao.Text, ao.Id)).ToArray(),
                 question.AllowUserOption,
                 respondentAnswer != null ? respondentAnswer.AnswerId : null,
                 respondentAnswer != null ? string.IsNullOrEmpty(respondentAnswer.UserOwnAnswer) ? respondentAnswer.AnswerValue : respondentAnswer.UserOwnAnswer : null, 

@@ -28,19 +28,19 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
                     // Guid.Parse or the index throws for that pair.
                     string[] answer = answersIds[i].Split('=');
                     // The first column is matched by option Id and shows TextA; a missing Id
-                    // leaves textB null.
-                    string textB = answerOptions.Where(ao => ao.Id == Guid.Parse(answer[0])).Select(ao => ao.TextA).FirstOrDefault();
+                    // leaves textA null.
+                    string textA = answerOptions.Where(ao => ao.Id == Guid.Parse(answer[0])).Select(ao => ao.TextA).FirstOrDefault();
                     answerOptionsList.Add(new
                         {
                         AnswerOptionId = answer[0],
-                        Text = textB,
+                        Text = textA,
                         AnswerOptionFiles = answerOptions.Where(ao => ao.Id == Guid.Parse(answer[0])).FirstOrDefault()?.AnswerOptionFiles
                     });
                     
                     // The second column is matched by PublicBId, not Id, and shows TextB, so a
                     // pair can join texts from two different options.
-                    string textC = answerOptions.Where(ao => ao.PublicBId == answer[1]).Select(ao => ao.TextB).FirstOrDefault();
-                    answerOptionsWithDefaultTextList.Add(new { AnswerOptionId = answer[1], Text = textC });
+                    string textB = answerOptions.Where(ao => ao.PublicBId == answer[1]).Select(ao => ao.TextB).FirstOrDefault();
+                    answerOptionsWithDefaultTextList.Add(new { AnswerOptionId = answer[1], Text = textB });
                 }
 
             }

@@ -76,7 +76,7 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
             return result;
         }
 
-        private Func<Question, int, object> GetMethodByQuestionType(string question_type)
+        private Func<Question, int, object> GetMethodByQuestionType(string questionType)
         {
             // Several types share one builder. For example "radio", "combobox", "tRadio" and
             // "tCombobox" all return the single-choice shape, and "checkbox", "tCheckbox" and
@@ -110,7 +110,7 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
             };
             // Indexing the dictionary throws KeyNotFoundException for any question type not listed
             // above, so a new type needs an entry here before it can be shown.
-            return methods[question_type];
+            return methods[questionType];
         }
 
         /// <summary>

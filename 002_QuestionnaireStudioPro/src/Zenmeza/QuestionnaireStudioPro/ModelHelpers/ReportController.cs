@@ -82,8 +82,8 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
 			var isfolderOwner = folder != null && folder.UserId == userId;
 			if (!isfolderOwner && item.UserId != userId)
 			{
-				var ar = AccessRightsController.GetGrouppedAccessRights(dbContext.AccessRights, item.Id, userId);
-				if (ar == null || !ar.CanDelete) return false;
+				var accessRight = AccessRightsController.GetGrouppedAccessRights(dbContext.AccessRights, item.Id, userId);
+				if (accessRight == null || !accessRight.CanDelete) return false;
 			}
 
 			return true;
