@@ -37,7 +37,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     return new ObjectResult("empty");
                 }
 
-                if (respondent.ReviewStatus != 3 && respondent.EndDate != DateTime.MinValue)
+                if (respondent.ReviewStatus != (int)Respondent.ReviewStatuses.CheckedOut && respondent.EndDate != DateTime.MinValue)
                 {
                     string stageCookiePrefix = "collegeFullTimeStage2";
                     if (Request.Cookies[stageCookiePrefix + respondent.QuestionnaireId] != StringValues.Empty)
