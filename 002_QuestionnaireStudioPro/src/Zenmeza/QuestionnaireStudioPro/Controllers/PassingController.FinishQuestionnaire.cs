@@ -46,7 +46,6 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     //Проверка на необходимости прохождения вопросов с настройкой SetRequiredManual
 
                     var requiredQuestions = await ValidateRequiredQuestions(questionnaire.Id, respondent.Id);
-                    var required = requiredQuestions;
 
                     var question = _context.Questions.Include(q => q.QuestionnaireLogics).FirstOrDefault(q => q.Id == questionId);
                     var questionnaireLogic = question?.QuestionnaireLogics.Where(ql => ql.ActionThen == "RequiredManual").FirstOrDefault();
@@ -61,7 +60,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     else
                         requiredManual = (questionnaireLogic != null ? true : false);
 
-                    if (required.Count != 0 && !requiredManual)
+                    if (requiredQuestions.Count != 0 && !requiredManual)
                     {
                         return new ObjectResult("");
                     }

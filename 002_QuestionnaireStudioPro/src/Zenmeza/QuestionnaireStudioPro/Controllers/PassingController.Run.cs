@@ -157,9 +157,7 @@ public partial class PassingController : Controller
 					TimeoutAt = timeoutAt
 				};
 
-				int responid = await respondentsDataManager.CreateAsync(respondentEntity);
-
-				respondentId = responid;
+				respondentId = await respondentsDataManager.CreateAsync(respondentEntity);
 			}
 
 			Response.Cookies.Append("runAt" + id.ToString(), respondentId.ToString(),

@@ -25,7 +25,7 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
         {
             // This one instance drives both kinds of shuffle.
             var random = new Random();
-            int randomReden = random.Next();
+            _ = random.Next();
             var questions = await _context.Questions
                                             .Include(s => s.AnswerOptions)
                                             .ThenInclude(s => s.AnswerOptionFiles)

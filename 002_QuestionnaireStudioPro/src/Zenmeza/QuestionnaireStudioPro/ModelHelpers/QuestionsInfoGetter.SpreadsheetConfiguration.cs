@@ -63,8 +63,7 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
         {
             try
             {
-                var result = JObject.Parse(json);
-                return result;
+                return JObject.Parse(json);
             }
             catch
             {

@@ -71,9 +71,7 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
                 q.Text = MessagePatternHelper.GetReplacedString(q.Text, currentUser);
             }
 
-            var result = GetQuestionsInfoAllModeData(questionsToDisplay, respondentId);
-
-            return result;
+            return GetQuestionsInfoAllModeData(questionsToDisplay, respondentId);
         }
 
         private Func<Question, int, object> GetMethodByQuestionType(string questionType)
@@ -163,9 +161,7 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
 
             var methodHandler = GetMethodByQuestionType(question.Type);
 
-            var result = methodHandler(question, respondentId);
-
-            return result;
+            return methodHandler(question, respondentId);
         }
 
         /// <summary>
@@ -184,11 +180,7 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
                                         .OrderBy(q => q.OrderId)
                                         .ToListAsync();
 
-            var questionsToDisplay = Questions;
-
-            var result = GetQuestionInfoPageModeData(questionsToDisplay, respondentId);
-
-            return result;
+            return GetQuestionInfoPageModeData(Questions, respondentId);
 
         }
 

@@ -19,33 +19,28 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
 		{
 			// Read-only fetch: the returned entity is not tracked, so edits to it are not saved by
 			// SaveChanges. Returns null when no row matches.
-			var item = dbSet.AsNoTracking().FirstOrDefault(r => r.Id == id);
-			return item;
+			return dbSet.AsNoTracking().FirstOrDefault(r => r.Id == id);
 		}
 
 		public static List<Report> GetReports(this DbSet<Report> dbSet)
 		{
-			var items = dbSet.ToList();
-			return items;
+			return dbSet.ToList();
 		}
 		public static List<Report> GetReports(this DbSet<Report> dbSet, Guid folderId)
 		{
-			var items = dbSet.Where(r => r.FolderId == folderId).ToList();
-			return items;
+			return dbSet.Where(r => r.FolderId == folderId).ToList();
 		}
 
 		public static List<Report> GetReports(this DbSet<Report> dbSet, Guid userId, Guid questionnaireId)
 		{
 			// Only reports whose folder belongs to userId are returned; a report with no matching
 			// folder row is dropped by the inner join.
-			var items = EFHelper.CollectionFromSql(dbSet, $"SELECT * FROM \"{nameof(Report)}s\" INNER JOIN \"{nameof(Folder)}s\" ON (\"{nameof(Folder)}s\"." + nameof(Folder.Id) + " = \"" + nameof(Report) + "s\"." + nameof(Report.FolderId) + $") WHERE \"{nameof(Folder)}s\"" + "." + nameof(Folder.UserId) + $" = '{userId}' AND \"" + nameof(Report) + "s\"." + nameof(Report.QuestionnaireId) + $"='{questionnaireId}'").ToList();
-			return items;
+			return EFHelper.CollectionFromSql(dbSet, $"SELECT * FROM \"{nameof(Report)}s\" INNER JOIN \"{nameof(Folder)}s\" ON (\"{nameof(Folder)}s\"." + nameof(Folder.Id) + " = \"" + nameof(Report) + "s\"." + nameof(Report.FolderId) + $") WHERE \"{nameof(Folder)}s\"" + "." + nameof(Folder.UserId) + $" = '{userId}' AND \"" + nameof(Report) + "s\"." + nameof(Report.QuestionnaireId) + $"='{questionnaireId}'").ToList();
 		}
 
 		public static List<Report> GetReports(this DbSet<Report> dbSet, Guid userId, Guid questionnaireId, Guid folderId)
 		{
-			var items = EFHelper.CollectionFromSql(dbSet, $"SELECT * FROM \"{nameof(Report)}s\" INNER JOIN \"{nameof(Folder)}s\" ON (\"{nameof(Folder)}s\"." + nameof(Folder.Id) + " = \"" + nameof(Report) + "s\"." + nameof(Report.FolderId) + $") WHERE \"{nameof(Folder)}s\"" + "." + nameof(Folder.UserId) + $" = '{userId}' AND \"" + nameof(Report) + "s\"." + nameof(Report.QuestionnaireId) + $"='{questionnaireId}' AND \"" + nameof(Report) + "s\"." + $"{nameof(Report.FolderId)}" + $" ='{folderId}'").ToList();
-			return items;
+			return EFHelper.CollectionFromSql(dbSet, $"SELECT * FROM \"{nameof(Report)}s\" INNER JOIN \"{nameof(Folder)}s\" ON (\"{nameof(Folder)}s\"." + nameof(Folder.Id) + " = \"" + nameof(Report) + "s\"." + nameof(Report.FolderId) + $") WHERE \"{nameof(Folder)}s\"" + "." + nameof(Folder.UserId) + $" = '{userId}' AND \"" + nameof(Report) + "s\"." + nameof(Report.QuestionnaireId) + $"='{questionnaireId}' AND \"" + nameof(Report) + "s\"." + $"{nameof(Report.FolderId)}" + $" ='{folderId}'").ToList();
 		}
 
 		/// <summary>
