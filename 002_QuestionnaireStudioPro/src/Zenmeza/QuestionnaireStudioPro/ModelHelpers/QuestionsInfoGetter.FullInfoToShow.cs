@@ -10,11 +10,11 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
     {
         /// <summary>
         /// Builds the view data for one question, renumbered so numbering pages are not counted. A
-        /// step of zero only builds the data and records nothing for the respondent.
+        /// respondentId of zero only builds the data and records nothing for the respondent.
         /// </summary>
         public async Task<object> GetQuestionsFullInfoToShow(Guid questionId,
             string administeredQuestionnaireId,
-            int step)
+            int respondentId)
         {
             var question = await _context.Questions
                 .Include(q => q.AnswerOptions)
@@ -48,13 +48,13 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
             object result = null;
 
             var methodHandler = GetMethodByQuestionType(question.Type);
-            result = methodHandler.Invoke(question, step);
+            result = methodHandler.Invoke(question, respondentId);
 
-            if (step != 0)
+            if (respondentId != 0)
             {
                 var respondentsQuestions = await questionsDataSource.GetAllByQuestionnaireId(Guid.Parse(administeredQuestionnaireId),
-                 step);
-                // Marks this question as shown for the respondent's step so it is recorded as
+                 respondentId);
+                // Marks this question as shown for this respondent so it is recorded as
                 // seen.
                 var respondentQuestion = respondentsQuestions.FirstOrDefault(rq => rq.QuestionId == questionId);
                 respondentQuestion.QuestionWasShown = true;
