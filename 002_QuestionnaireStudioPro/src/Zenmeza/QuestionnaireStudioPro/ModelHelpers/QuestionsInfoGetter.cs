@@ -71,12 +71,10 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
                 q.Text = MessagePatternHelper.GetReplacedString(q.Text, currentUser);
             }
 
-            var result = GetQuestionsInfoAllModeData(questionsToDisplay, respondentId);
-
-            return result;
+            return GetQuestionsInfoAllModeData(questionsToDisplay, respondentId);
         }
 
-        private Func<Question, int, object> GetMethodByQuestionType(string question_type)
+        private Func<Question, int, object> GetMethodByQuestionType(string questionType)
         {
             // Several types share one builder. For example "radio", "combobox", "tRadio" and
             // "tCombobox" all return the single-choice shape, and "checkbox", "tCheckbox" and
@@ -110,7 +108,7 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
             };
             // Indexing the dictionary throws KeyNotFoundException for any question type not listed
             // above, so a new type needs an entry here before it can be shown.
-            return methods[question_type];
+            return methods[questionType];
         }
 
         /// <summary>
@@ -163,9 +161,7 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
 
             var methodHandler = GetMethodByQuestionType(question.Type);
 
-            var result = methodHandler(question, respondentId);
-
-            return result;
+            return methodHandler(question, respondentId);
         }
 
         /// <summary>
@@ -184,11 +180,7 @@ namespace Zenmeza.QuestionnaireStudioPro.ModelHelpers
                                         .OrderBy(q => q.OrderId)
                                         .ToListAsync();
 
-            var questionsToDisplay = Questions;
-
-            var result = GetQuestionInfoPageModeData(questionsToDisplay, respondentId);
-
-            return result;
+            return GetQuestionInfoPageModeData(Questions, respondentId);
 
         }
 
