@@ -31,7 +31,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Infrastructure
             public const string Error404PageError = "Home";
         }
 
-        // Modes and answer kinds of the form that IntroLogicV2 (PassingController.13.cs) reads.
+        // Modes and answer kinds of the form that IntroLogicV2 (PassingController.IntroLogic.cs) reads.
         public const string ActionLogics = "ActionLogics";
         public const string IntroQuestions = "IntroQuestions";
         public const string ResultObjectTrue = "true";
