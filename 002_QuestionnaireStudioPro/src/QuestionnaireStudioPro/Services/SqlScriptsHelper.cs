@@ -155,7 +155,7 @@ where w.questionnaire_id = '" + qId.ToString() + "'" + filter;
                 }
                 if (start != DateTime.MinValue && end != DateTime.MinValue)
                 {
-                    filter += $" and ({(isForRespondents ? "w.date" : "a.date")} >= '{start.ToString("yyyy-MM-dd")}' and {(isForRespondents ? "w.date" : "a.date")} <= '{end.ToString("yyyy-MM-dd")}')";
+                    filter += $" and ({(isForRespondents ? "w.date" : "a.date")} >= '{start.ToString("yyyy-MM-dd")}' and {(isForRespondents ? "w.date" : "a.date")} < '{end.Date.AddDays(1).ToString("yyyy-MM-dd")}')";
                 }
                 return filter;
             }
