@@ -526,5 +526,19 @@ namespace QuestionnaireStudioPro.Tests
                 await _app.DisposeAsync();
             }
         }
+
+        // ---------------------------------------------------------------- Limits on attempts: passing again and the sign code
+
+        [Fact]
+        public async Task TheRightCodeAfterFiveWrongAttemptsDoesNotSignTheResults()
+        {
+            var id = NewQuestionnaire("poll", status: 1, title: "Locked poll");
+            var respondentId = NewRespondent(id, timeoutAt: DateTime.MinValue);
+            _program.Sql("UPDATE \"Respondents\" SET \"SignCode\" = '4711', \"CountAttempt\" = 5 WHERE \"Id\" = @r", ("r", respondentId));
+
+            await Client(NewUser()).PostAsync("/Passing/SetRespondentAuth", new FormUrlEncodedContent(new Dictionary<string, string> { ["rid"] = respondentId.ToString(), ["signCode"] = "4711" }));
+
+            Assert.False((bool)_program.Sql("SELECT \"IsSigned\" FROM \"Respondents\" WHERE \"Id\" = @r", ("r", respondentId)));
+        }
     }
 }

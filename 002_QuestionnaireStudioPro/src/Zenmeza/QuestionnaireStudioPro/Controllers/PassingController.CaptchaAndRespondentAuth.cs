@@ -79,7 +79,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         public async Task<IActionResult> SetRespondentAuth(int rid, string signCode)
         {
             var respondent = _context.Respondents.FirstOrDefault(x => x.Id == rid);
-            if (signCode == respondent.SignCode)
+            if (respondent.CountAttempt < 5 && signCode == respondent.SignCode)
             {
                 respondent.IsSigned = true;
             }
