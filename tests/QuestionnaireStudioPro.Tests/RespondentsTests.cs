@@ -540,5 +540,21 @@ namespace QuestionnaireStudioPro.Tests
 
             Assert.False((bool)_program.Sql("SELECT \"IsSigned\" FROM \"Respondents\" WHERE \"Id\" = @r", ("r", respondentId)));
         }
+
+        [Fact]
+        public async Task ASignedInUserWhoFinishedTheOneAllowedAttemptIsNotLetInAgain()
+        {
+            var id = NewQuestionnaire("poll", status: 1, title: "Once per user poll");
+            NewOption(NewQuestion(id, "radio", weight: 0), "Paris", weight: 0, isTrue: true);
+            _program.Sql("UPDATE \"QuestionnaireRestrictionsSettings\" SET \"ReParticipationProtection\" = 'AuthenticatedUsers', \"RetriesCount\" = 1 WHERE \"Id\" = @q", ("q", id));
+            var client = Client(NewUser());
+            var first = RespondentOf(await client.GetStringAsync($"/Passing/Run?id={id}"));
+            Assert.Equal(first, RespondentOf(await client.GetStringAsync($"/Passing/Run?id={id}")));
+            await client.PostAsync("/Passing/FinishQuestionnaire", new FormUrlEncodedContent(new Dictionary<string, string> { ["questionnaireId"] = id.ToString(), ["respondentId"] = first.ToString() }));
+
+            var again = await client.GetAsync($"/Passing/Run?id={id}");
+
+            Assert.Equal($"/Passing/Close/{id}", again.Headers.Location?.OriginalString);
+        }
     }
 }

@@ -223,6 +223,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 case "AuthenticatedUsers":
                     if (this.Request.Cookies[$"Passings{questionnaireId}"] != null && Int32.Parse(this.Request.Cookies[$"Passings{questionnaireId}"]) >= retriesCoun)
                         return true;
+                    if (user != null && _context.Respondents.Where(r => r.UserId == user.Id && r.QuestionnaireId == questionnaireId).ToList().Count(r => r.EndDate != DateTime.MinValue) >= retriesCoun)
+                        return true;
                     break;
                 case "ByIP":
                     if (_context.Respondents.Count(r => r.IP == remoteAdress && r.QuestionnaireId == questionnaireId) >= retriesCoun)
