@@ -383,7 +383,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 {
                     var cur = new CaptchaGen.CaptchaGenerator(captchaChars, ApplicationDbContext.cfg);
                     var captchaResult = cur.Validate(captcha, captchaHash);
-                    if (!captchaResult.IsValid)
+                    if (!captchaResult.IsValid || q.UsePassword)
                     {
                         string ret = JsonConvert.SerializeObject(new
                         {
@@ -523,7 +523,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     {
                         var cur = new CaptchaGen.CaptchaGenerator(captchaChars, ApplicationDbContext.cfg);
                         var captchaResult = cur.Validate(captcha, captchaHash);
-                        if (!captchaResult.IsValid)
+                        if (!captchaResult.IsValid || q.UsePassword)
                         {
                             return await Task.Run(() => View(ResourceStrings.Get(122329)));
                         }
