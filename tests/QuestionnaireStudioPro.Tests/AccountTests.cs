@@ -328,6 +328,29 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
+        public async Task ProfilePhotoIsStoredButAPageIsNot()
+        {
+            var name = NewName();
+            await CreateUserAsync(name);
+            var client = await SignedInAsync(name);
+            var folder = Path.Combine(ProgramFixture.ProjectDirectory, "wwwroot", "Files", name);
+            try
+            {
+                var photo = await client.PostAsync("/Manage/ExtendedParametres", Upload(name, "photo.png"));
+                var page = await client.PostAsync("/Manage/ExtendedParametres", Upload(name, "about.html"));
+
+                Assert.Equal(HttpStatusCode.OK, photo.StatusCode);
+                Assert.Equal(HttpStatusCode.BadRequest, page.StatusCode);
+                Assert.False(File.Exists(Path.Combine(folder, "about.html")));
+                Assert.Equal($"/Files/{name}/photo.png", _program.Sql("SELECT \"PhotoPath\" FROM \"AspNetUsers\" WHERE \"UserName\" = @name", ("@name", name)));
+            }
+            finally
+            {
+                if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
         public async Task ChangePasswordNeedsTheCurrentPassword()
         {
             var name = NewName();
@@ -503,6 +526,17 @@ namespace QuestionnaireStudioPro.Tests
         private static FormUrlEncodedContent Form(params (string Name, string Value)[] fields)
         {
             return new FormUrlEncodedContent(fields.Select(f => new KeyValuePair<string, string>(f.Name, f.Value)));
+        }
+
+        /// <summary>
+        /// The profile page's photo form with a small file of the given name.
+        /// </summary>
+        private static MultipartFormDataContent Upload(string userName, string fileName)
+        {
+            var content = new MultipartFormDataContent();
+            content.Add(new StringContent(userName), "UserName");
+            content.Add(new ByteArrayContent(new byte[] { 1, 2, 3 }), "uploadedFile", fileName);
+            return content;
         }
 
         /// <summary>

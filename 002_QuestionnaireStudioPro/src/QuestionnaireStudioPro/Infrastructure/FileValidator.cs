@@ -17,7 +17,7 @@ namespace QuestionnaireStudioPro.Infrastructure
             this.filePath = filePath;
             this.rootPath = rootPath;
             NotAllowedExtensionSet = new HashSet<string>() {"exe", "bat", "sh", "msi", "py", "cmd", "5" ,"com", "cgi", "dll",
-                "aspx", "asp", "hta", "phtml", "php", "cfm", "jsp"};
+                "aspx", "asp", "hta", "phtml", "php", "cfm", "jsp", "htm", "html", "xhtml", "svg", "js"};
         }
 
         public bool IsFileExtensionAllowed()

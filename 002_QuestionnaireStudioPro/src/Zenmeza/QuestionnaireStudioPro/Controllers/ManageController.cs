@@ -209,6 +209,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         [HttpPost]
         public async Task<IActionResult> ExtendedParametres(ApplicationUser newUser, IFormFile uploadedFile)
         {
+            if (uploadedFile != null && !new global::QuestionnaireStudioPro.Infrastructure.FileValidator(uploadedFile.FileName, hostingEnvironment.WebRootPath).IsFileExtensionAllowed())
+                return BadRequest();
             
             var appUser = await userManager.FindByNameAsync(newUser.UserName);
             appUser.SecondName = newUser.SecondName == null ? null : newUser.SecondName;
