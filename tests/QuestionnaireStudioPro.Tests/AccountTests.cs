@@ -427,6 +427,34 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal(0L, _program.Sql("SELECT count(*) FROM \"AspNetUsers\" WHERE \"Id\" = @id", ("@id", user.Id)));
         }
 
+        /// <summary>
+        /// The photo path is joined to the web root as it is, so one without its leading slash
+        /// names a file beside the web root, not in it; removing the account leaves that file.
+        /// </summary>
+        [Fact]
+        public async Task RemovingTheAccountLeavesAFileOutsideTheWebRoot()
+        {
+            var name = NewName();
+            var user = await CreateUserAsync(name, u => u.PhotoPath = "Files/" + name + ".png");
+            var outside = Path.Combine(ProgramFixture.ProjectDirectory, "wwwrootFiles");
+            Directory.CreateDirectory(outside);
+            File.WriteAllText(Path.Combine(outside, name + ".png"), "kept");
+            try
+            {
+                var client = await SignedInAsync(name);
+                var token = await TokenAsync(client, "/Manage/Delete?id=" + user.Id);
+
+                await client.PostAsync("/Manage/ConfirmRemove", Form(("__RequestVerificationToken", token), ("id", user.Id)));
+
+                Assert.Equal(0L, _program.Sql("SELECT count(*) FROM \"AspNetUsers\" WHERE \"Id\" = @id", ("@id", user.Id)));
+                Assert.True(File.Exists(Path.Combine(outside, name + ".png")));
+            }
+            finally
+            {
+                Directory.Delete(outside, true);
+            }
+        }
+
         [Fact]
         public async Task AdministratorLocksAndUnlocksAUser()
         {

@@ -299,7 +299,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             }
             // путь к файлу
             string path = hostingEnvironment.WebRootPath + user.PhotoPath;
-            if (System.IO.File.Exists(path))
+            if (System.IO.File.Exists(path) && new global::QuestionnaireStudioPro.Infrastructure.FileValidator(path, hostingEnvironment.WebRootPath).IsBasePathRoot())
             {
                 System.IO.File.Delete(path);
             }
