@@ -147,6 +147,26 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal(before, _program.Sql("SELECT count(*) FROM \"Questionnaires\""));
         }
 
+        [Fact]
+        public async Task OrganizationListHoldsOnlyTheAuthorsOwnOrganization()
+        {
+            var own = (int)_program.Sql("INSERT INTO \"Organisation\" (\"Name\") VALUES ('Own') RETURNING \"Id\"");
+            var other = (int)_program.Sql("INSERT INTO \"Organisation\" (\"Name\") VALUES ('Other') RETURNING \"Id\"");
+            var author = await SignedInClient(UserRolesKeys.ROLE_AUTHOR);
+            var ownId = await ImportedQuestionnaire(author);
+            var otherId = await ImportedQuestionnaire(author);
+            _program.Sql("UPDATE \"Questionnaires\" SET \"OrganizationId\" = @o WHERE \"Id\" = @id", ("o", own), ("id", ownId));
+            _program.Sql("UPDATE \"Questionnaires\" SET \"OrganizationId\" = @o WHERE \"Id\" = @id", ("o", other), ("id", otherId));
+            var ownCookie = await SignedInClient(UserRolesKeys.ROLE_AUTHOR, own);
+            ownCookie.DefaultRequestHeaders.Add("Cookie", $"OrganizationCookie={own}");
+            var otherCookie = await SignedInClient(UserRolesKeys.ROLE_AUTHOR, own);
+            otherCookie.DefaultRequestHeaders.Add("Cookie", $"OrganizationCookie={other}");
+            const string list = "/api/MyQuestionnaires/GetOrganizationQuestionnaires?statusId=-1&accessLevel=0&skip=0&take=50";
+
+            Assert.Contains(ownId.ToString(), await ownCookie.GetStringAsync(list));
+            Assert.DoesNotContain(otherId.ToString(), await otherCookie.GetStringAsync(list));
+        }
+
         /// <summary>
         /// The constructor, settings, sharing, status and preview actions all sit behind
         /// AccessControlAttribute, which finds the questionnaire through hidden strings (header
@@ -259,12 +279,12 @@ namespace QuestionnaireStudioPro.Tests
         /// A new user in the given role, and a client that sends the application's own sign-in
         /// cookie for that user, as the browser does after signing in.
         /// </summary>
-        private async Task<HttpClient> SignedInClient(string role)
+        private async Task<HttpClient> SignedInClient(string role, int? organisationId = null)
         {
             using var scope = _program.Services.CreateScope();
             var users = scope.ServiceProvider.GetRequiredService<UserManager<ApplicationUser>>();
             var name = "author" + Guid.NewGuid().ToString("N");
-            var user = new ApplicationUser { UserName = name, Email = name + "@example.org", Folder = Guid.NewGuid().ToString(), IsEnabled = true, CreationDate = DateTime.Now };
+            var user = new ApplicationUser { UserName = name, Email = name + "@example.org", Folder = Guid.NewGuid().ToString(), IsEnabled = true, CreationDate = DateTime.Now, OrganisationId = organisationId };
             Assert.True((await users.CreateAsync(user)).Succeeded);
             Assert.True((await users.AddToRoleAsync(user, role)).Succeeded);
 

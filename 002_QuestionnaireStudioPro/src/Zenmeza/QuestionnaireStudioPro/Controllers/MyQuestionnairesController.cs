@@ -548,7 +548,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 string orgIdString;
                 this.Request.Cookies.TryGetValue(cookieName, out orgIdString);
                 int orgId = Convert.ToInt32(orgIdString);
-                var models = _context.Questionnaires.Where(x => x.OrganizationId == orgId).Include(q => q.QuestionnaireCategories).ThenInclude(qc => qc.Category).ToList();
+                int? userOrgId = _userManager.Users.AsNoTracking().Where(x => x.Id == UserId.ToString()).Select(x => x.OrganisationId).FirstOrDefault();
+                var models = _context.Questionnaires.Where(x => x.OrganizationId == orgId && orgId == userOrgId).Include(q => q.QuestionnaireCategories).ThenInclude(qc => qc.Category).ToList();
                 models = Filtering.GetFilteredItems(models, this.Request.Query).ToList();
                 string userId = UserId.ToString();
                 var authors = _context.QuestionnaireAuthors.Where(x => x.UserId == userId).ToList();
