@@ -2228,7 +2228,7 @@ $"Delete question {question.Text}", UserActions.DeleteQuestion, questionnaireId)
         private async Task SetupFileExtendedQuestion(ExtendedQuestion extendedQuestion)
         {
             var formFile = Request.Form.Files.FirstOrDefault(f => f.Name == "inputFile");
-            if (formFile != null)
+            if (formFile != null && new FileValidator(formFile.FileName, Directory.GetCurrentDirectory()).IsFileExtensionAllowed())
             {
                 string _fileUploadPath = Path.Combine(Directory.GetCurrentDirectory(), "wwwroot/uploads/questionfiles");
                 var fileExtension = Path.GetExtension(formFile.FileName);
