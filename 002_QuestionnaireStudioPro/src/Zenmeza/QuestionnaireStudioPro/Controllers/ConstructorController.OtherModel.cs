@@ -3214,7 +3214,8 @@ $"Delete question {question.Text}", UserActions.DeleteQuestion, questionnaireId)
         }
 
 
-        [HttpGet]
+        [HttpPost]
+        [ValidateAntiForgeryToken]
         public async Task<IActionResult> JumpToQuestion(string id, string questionnaireId, int pageNum)
         {
             var questionnaire = GetQuestionnaire(questionnaireId);
