@@ -328,6 +328,29 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
+        public async Task ProfilePhotoIsStoredButAPageIsNot()
+        {
+            var name = NewName();
+            await CreateUserAsync(name);
+            var client = await SignedInAsync(name);
+            var folder = Path.Combine(ProgramFixture.ProjectDirectory, "wwwroot", "Files", name);
+            try
+            {
+                var photo = await client.PostAsync("/Manage/ExtendedParametres", Upload(name, "photo.png"));
+                var page = await client.PostAsync("/Manage/ExtendedParametres", Upload(name, "about.html"));
+
+                Assert.Equal(HttpStatusCode.OK, photo.StatusCode);
+                Assert.Equal(HttpStatusCode.BadRequest, page.StatusCode);
+                Assert.False(File.Exists(Path.Combine(folder, "about.html")));
+                Assert.Equal($"/Files/{name}/photo.png", _program.Sql("SELECT \"PhotoPath\" FROM \"AspNetUsers\" WHERE \"UserName\" = @name", ("@name", name)));
+            }
+            finally
+            {
+                if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
         public async Task ChangePasswordNeedsTheCurrentPassword()
         {
             var name = NewName();
@@ -402,6 +425,34 @@ namespace QuestionnaireStudioPro.Tests
 
             Assert.Equal("/Account/Login", response.Headers.Location?.OriginalString);
             Assert.Equal(0L, _program.Sql("SELECT count(*) FROM \"AspNetUsers\" WHERE \"Id\" = @id", ("@id", user.Id)));
+        }
+
+        /// <summary>
+        /// The photo path is joined to the web root as it is, so one without its leading slash
+        /// names a file beside the web root, not in it; removing the account leaves that file.
+        /// </summary>
+        [Fact]
+        public async Task RemovingTheAccountLeavesAFileOutsideTheWebRoot()
+        {
+            var name = NewName();
+            var user = await CreateUserAsync(name, u => u.PhotoPath = "Files/" + name + ".png");
+            var outside = Path.Combine(ProgramFixture.ProjectDirectory, "wwwrootFiles");
+            Directory.CreateDirectory(outside);
+            File.WriteAllText(Path.Combine(outside, name + ".png"), "kept");
+            try
+            {
+                var client = await SignedInAsync(name);
+                var token = await TokenAsync(client, "/Manage/Delete?id=" + user.Id);
+
+                await client.PostAsync("/Manage/ConfirmRemove", Form(("__RequestVerificationToken", token), ("id", user.Id)));
+
+                Assert.Equal(0L, _program.Sql("SELECT count(*) FROM \"AspNetUsers\" WHERE \"Id\" = @id", ("@id", user.Id)));
+                Assert.True(File.Exists(Path.Combine(outside, name + ".png")));
+            }
+            finally
+            {
+                Directory.Delete(outside, true);
+            }
         }
 
         [Fact]
@@ -503,6 +554,17 @@ namespace QuestionnaireStudioPro.Tests
         private static FormUrlEncodedContent Form(params (string Name, string Value)[] fields)
         {
             return new FormUrlEncodedContent(fields.Select(f => new KeyValuePair<string, string>(f.Name, f.Value)));
+        }
+
+        /// <summary>
+        /// The profile page's photo form with a small file of the given name.
+        /// </summary>
+        private static MultipartFormDataContent Upload(string userName, string fileName)
+        {
+            var content = new MultipartFormDataContent();
+            content.Add(new StringContent(userName), "UserName");
+            content.Add(new ByteArrayContent(new byte[] { 1, 2, 3 }), "uploadedFile", fileName);
+            return content;
         }
 
         /// <summary>

@@ -2228,7 +2228,7 @@ $"Delete question {question.Text}", UserActions.DeleteQuestion, questionnaireId)
         private async Task SetupFileExtendedQuestion(ExtendedQuestion extendedQuestion)
         {
             var formFile = Request.Form.Files.FirstOrDefault(f => f.Name == "inputFile");
-            if (formFile != null)
+            if (formFile != null && new FileValidator(formFile.FileName, Directory.GetCurrentDirectory()).IsFileExtensionAllowed())
             {
                 string _fileUploadPath = Path.Combine(Directory.GetCurrentDirectory(), "wwwroot/uploads/questionfiles");
                 var fileExtension = Path.GetExtension(formFile.FileName);
@@ -3214,7 +3214,8 @@ $"Delete question {question.Text}", UserActions.DeleteQuestion, questionnaireId)
         }
 
 
-        [HttpGet]
+        [HttpPost]
+        [ValidateAntiForgeryToken]
         public async Task<IActionResult> JumpToQuestion(string id, string questionnaireId, int pageNum)
         {
             var questionnaire = GetQuestionnaire(questionnaireId);
