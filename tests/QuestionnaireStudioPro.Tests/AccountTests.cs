@@ -61,6 +61,20 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
+        public async Task RegisterMailNamesTheAccountButNotItsPassword()
+        {
+            await UseSmtpAsync();
+            var name = NewName();
+
+            await Client().PostAsync("/Account/Register", Form(
+                ("UserName", name), ("Email", name + "@example.org"), ("Password", "plain-pass-7"), ("ConfirmPassword", "plain-pass-7")));
+            var body = _smtp.MessagesTo(name + "@example.org").Single().Body;
+
+            Assert.Contains(name, body);
+            Assert.DoesNotContain("plain-pass-7", body);
+        }
+
+        [Fact]
         public async Task RegisterWithoutMailSettingsConfirmsTheAccountAtOnce()
         {
             var name = NewName();

@@ -294,7 +294,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     .Replace("{DisplayName}", user.DisplayName)
                     .Replace("{AppUrl}", HttpContext.Request.Scheme + "://" + HttpContext.Request.Host.ToString())
                     .Replace("{UserName}", user.UserName)
-                    .Replace("{Password}", password)
+                    .Replace("{Password}", "")
                     .Replace("{CallbackUrl}", callbackUrl)
                     .Replace("{AppName}", ViewData["AppName"].ToString())
                     .Replace("{NavigationUrl}", navigationUrl);
