@@ -1,3 +1,6 @@
+using System.Net;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
@@ -67,6 +70,28 @@ namespace QuestionnaireStudioPro.Tests
 
             var drop = Assert.IsType<DropColumnOperation>(Assert.Single(operations));
             Assert.Equal(("communityCategory", "data_survey_categories"), (drop.Name, drop.Table));
+        }
+
+        [Fact]
+        public async Task LogsAndBackupsUnderTheWebRootAreNotServedButItsPageFilesAre()
+        {
+            var webRoot = _program.Services.GetRequiredService<IWebHostEnvironment>().WebRootPath;
+            var client = _program.CreateClient(new WebApplicationFactoryClientOptions { AllowAutoRedirect = false });
+            var log = Path.Combine(webRoot, "AppLogs", "start-test.log");
+            var backup = Path.Combine(webRoot, "AppBackups", "Manual", "start-test.bak");
+            File.WriteAllText(log, "log");
+            File.WriteAllText(backup, "backup");
+            try
+            {
+                Assert.Equal(HttpStatusCode.Forbidden, (await client.GetAsync("/AppLogs/start-test.log")).StatusCode);
+                Assert.Equal(HttpStatusCode.Forbidden, (await client.GetAsync("/AppBackups/Manual/start-test.bak")).StatusCode);
+                Assert.Equal(HttpStatusCode.OK, (await client.GetAsync("/Content/Scripts/Reports/Report_Template.mrt")).StatusCode);
+            }
+            finally
+            {
+                File.Delete(log);
+                File.Delete(backup);
+            }
         }
 
         [Fact]

@@ -1269,7 +1269,9 @@ namespace Zenmeza.QuestionnaireStudioPro
                 HandleStaticFiles
             );
 
-            app.MapWhen(context => context.Request.Path.ToString().Contains("/Template"), appBuilder =>
+            app.MapWhen(context => context.Request.Path.ToString().Contains("/Template")
+                || context.Request.Path.StartsWithSegments(Folders.Separator + Folders.AppLogs)
+                || context.Request.Path.StartsWithSegments(Folders.Separator + Folders.AppBackups), appBuilder =>
             {
                 appBuilder.Run(async context =>
                 {
