@@ -121,6 +121,27 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
+        public async Task ReportAdapterFindsATitleWithQuotesByItsParameter()
+        {
+            var author = await NewUser();
+            var survey = NewSurvey(author);
+            var title = "The \"Colours\" poll " + survey.QuestionnaireId.ToString("N")[..6];
+            Db(db => { db.Questionnaires.Single(q => q.Id == survey.QuestionnaireId).Title = title; return db.SaveChanges(); });
+            var query = new JObject
+            {
+                ["Database"] = "PostgreSql", ["EscapeQueryParameters"] = true,
+                ["QueryString"] = "SELECT \"Id\" FROM \"Questionnaires\" WHERE \"Title\" = @title AND \"Status\" = @status",
+                ["Parameters"] = new JArray(new JObject { ["Name"] = "title", ["Value"] = title, ["TypeGroup"] = "string" },
+                    new JObject { ["Name"] = "status", ["Value"] = QuestionnaireStatus.Active.ToString(), ["TypeGroup"] = "number" })
+            };
+
+            var data = JObject.Parse(await (await (await Browser(author)).PostAsync("/view/adapter", Json(query.ToString()))).Content.ReadAsStringAsync());
+
+            Assert.True((bool)data["Success"], (string)data["Notice"]);
+            Assert.Equal(survey.QuestionnaireId.ToString(), (string)data["Rows"].Single()[0]);
+        }
+
+        [Fact]
         public async Task ScheduleOfAnotherAuthorsQuestionnaireIsNotChanged()
         {
             var survey = NewSurvey(await NewUser());

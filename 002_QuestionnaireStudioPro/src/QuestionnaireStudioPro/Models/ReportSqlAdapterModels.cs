@@ -13,13 +13,13 @@ namespace QuestionnaireStudioPro.Models
         public ParameterJson[] Parameters { get; set; }
 
         /// <summary>
-        /// When true, text parameter values are escaped before they are put into the SQL text.
+        /// Not read: parameter values go to the command as parameters, never into the SQL text.
         /// </summary>
         public bool EscapeQueryParameters { get; set; }
     }
 
     /// <summary>
-    /// One @parameter of an adapter query; TypeGroup "number" puts the value in unquoted.
+    /// One @parameter of an adapter query; its value goes to the command as a parameter.
     /// </summary>
     public class ParameterJson
     {

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Data.Common;
 using System.Globalization;
 using System.Linq;
+using Npgsql;
+using NpgsqlTypes;
 using QuestionnaireStudioPro.Models;
 
 namespace QuestionnaireStudioPro.Services
@@ -20,6 +22,16 @@ namespace QuestionnaireStudioPro.Services
                 connection.Open();
                 using var sqlCommand = connection.CreateCommand();
                 sqlCommand.CommandText = command.QueryString;
+                foreach (var parameter in command.Parameters ?? Array.Empty<ParameterJson>())
+                {
+                    var sqlParameter = sqlCommand.CreateParameter();
+                    sqlParameter.ParameterName = parameter.Name;
+                    sqlParameter.Value = (object)parameter.Value ?? DBNull.Value;
+                    // Sent untyped, as a quoted literal is, so PostgreSQL takes the type the query gives it.
+                    if (sqlParameter is NpgsqlParameter npgsqlParameter)
+                        npgsqlParameter.NpgsqlDbType = NpgsqlDbType.Unknown;
+                    sqlCommand.Parameters.Add(sqlParameter);
+                }
                 using var reader = sqlCommand.ExecuteReader();
 
                 result.Columns = Enumerable.Range(0, reader.FieldCount).Select(reader.GetName).ToArray();

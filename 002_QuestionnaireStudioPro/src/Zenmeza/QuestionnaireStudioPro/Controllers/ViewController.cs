@@ -399,15 +399,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 var param = parameters.ToList().Find(p => p.Name.ToLowerInvariant() == pname.ToLowerInvariant());
                 if (param != null)
                 {
-                    if (param.TypeGroup != "number")
-                    {
-                        if (escapeQueryParameters)
-                            result += "'" + param.Value.Replace(@"\", @"\\").Replace("'", "''").Replace("\"", "\"\"") + "'";
-                        else
-                            result += "'" + param.Value + "'";
-                    }
-                    else
-                        result += param.Value;
+                    // The value goes to the command as a parameter of this name.
+                    result += "@" + param.Name;
                 }
                 else
                 {
