@@ -1,4 +1,5 @@
 using Microsoft.IdentityModel.Tokens;
+using QuestionnaireStudioPro.Services.AppSettings;
 using System.Text;
 
 namespace QuestionnaireStudioPro.Infrastructure
@@ -7,7 +8,7 @@ namespace QuestionnaireStudioPro.Infrastructure
     {
         public const string ISSUER = "MyAuthServer"; // издатель токена
         public const string AUDIENCE = "http://localhost:51884/"; // потребитель токена
-        const string KEY = "REPLACE_WITH_SIGNING_KEY_PLACEHOLDER";   // ключ для шифрации
+        static readonly string KEY = ConfigurationContext.Instance.Configuration["AuthOptions:Key"];   // ключ для шифрации
         public const int LIFETIME = 40; // время жизни токена
         public static SymmetricSecurityKey GetSymmetricSecurityKey()
         {
