@@ -195,6 +195,22 @@ namespace QuestionnaireStudioPro.Tests
             }
         }
 
+        // Another user's delete leaves a folder as it is; its owner deletes it.
+        [Fact]
+        public async Task FolderIsDeletedByItsOwnerOnly()
+        {
+            var author = await NewUser();
+            var browser = await Browser(author);
+            var folder = await browser.PostAsync("/api/new-bi/create-folder", Form(("QuestionnaireId", NewSurvey(author).QuestionnaireId.ToString()), ("UserId", author.Id), ("Name", "Sales")));
+            var folderId = (string)JObject.Parse(await folder.Content.ReadAsStringAsync())["id"];
+
+            await (await Browser(await NewUser())).PostAsync("/api/new-bi/delete-folder", Form(("id", folderId)));
+            Assert.True(Db(db => db.Folders.Any(f => f.Id == Guid.Parse(folderId))));
+
+            Assert.Equal(HttpStatusCode.OK, (await browser.PostAsync("/api/new-bi/delete-folder", Form(("id", folderId)))).StatusCode);
+            Assert.False(Db(db => db.Folders.Any(f => f.Id == Guid.Parse(folderId))));
+        }
+
         // A user the report is shared with for update saves it; the report keeps its owner.
         [Fact]
         public async Task ReportSavedByAUserWhoMayUpdateItKeepsItsOwner()

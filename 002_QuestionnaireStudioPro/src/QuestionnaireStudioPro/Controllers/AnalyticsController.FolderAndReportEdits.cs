@@ -48,6 +48,7 @@ public partial class AnalyticsController : Controller
     {
         Folder folder = _context.Folders.SingleOrDefault(f => f.Id == id);
         if (folder == null) return NotFound("Folder does not exist.");
+        if (folder.UserId != UserId && !User.IsInRole(UserRolesKeys.ROLE_ADMINISTRATOR) && !User.IsInRole(AdminUserRole)) return Forbid();
 
         RemoveChildren(folder);
         _context.Folders.Remove(folder);
