@@ -211,6 +211,38 @@ namespace QuestionnaireStudioPro.Tests
             Assert.False(Db(db => db.Folders.Any(f => f.Id == Guid.Parse(folderId))));
         }
 
+        // Another user's edit leaves a report as it is; the owner and a user it is shared with
+        // for update rename it.
+        [Fact]
+        public async Task ReportIsEditedByWhoMayUpdateItOnly()
+        {
+            var author = await NewUser();
+            var editor = await NewUser();
+            var browser = await Browser(author);
+            try
+            {
+                var reportId = await NewReport(browser, author, NewSurvey(author));
+                Db(db =>
+                {
+                    db.AccessRights.Add(new AccessRight { ObjectId = Guid.Parse(reportId), ObjectType = RightsType.Report, UserId = Guid.Parse(editor.Id), CanRead = true, CanUpdate = true });
+                    return db.SaveChanges();
+                });
+                string Name() => Db(db => db.Reports.Single(r => r.Id == Guid.Parse(reportId)).Name);
+
+                await (await Browser(await NewUser())).PostAsync("/api/new-bi/edit-report", Form(("Id", reportId), ("UserId", author.Id), ("Name", "Renamed")));
+                Assert.Equal("Overview", Name());
+
+                await browser.PostAsync("/api/new-bi/edit-report", Form(("Id", reportId), ("UserId", author.Id), ("Name", "Renamed")));
+                Assert.Equal("Renamed", Name());
+                await (await Browser(editor)).PostAsync("/api/new-bi/edit-report", Form(("Id", reportId), ("UserId", author.Id), ("Name", "Renamed again")));
+                Assert.Equal("Renamed again", Name());
+            }
+            finally
+            {
+                RemoveFiles(author);
+            }
+        }
+
         // A user the report is shared with for update saves it; the report keeps its owner.
         [Fact]
         public async Task ReportSavedByAUserWhoMayUpdateItKeepsItsOwner()

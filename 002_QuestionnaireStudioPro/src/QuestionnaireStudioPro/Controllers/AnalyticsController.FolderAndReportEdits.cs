@@ -95,6 +95,14 @@ public partial class AnalyticsController : Controller
             if (report == null)
                 return NotFound("No such report");
 
+            var userId = UserId;
+            if (report.UserId != userId && !_context.AccessRights.AsNoTracking().Any(a => a.ObjectId == report.Id && a.UserId == userId && a.CanUpdate)
+                && !User.IsInRole(UserRolesKeys.ROLE_ADMINISTRATOR) && !User.IsInRole(AdminUserRole))
+            {
+                Response.StatusCode = 500;
+                return Json(new { Success = false, Message = stringLocalizer["You do not have permissions to edit this report"]?.ToString() });
+            }
+
             if (string.IsNullOrEmpty(entity.Name))
                 return BadRequest("Report must have a name!");
             if (ReportWithNameIsExists(report.FolderId, report.Id, entity.Name, Guid.Parse(entity.UserId)))
