@@ -460,6 +460,19 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal(2, Db(db => db.Questionnaires.Single(q => q.Id == survey.QuestionnaireId).Interval));
         }
 
+        // Another user's call to recreate the analytic views of a questionnaire is refused as
+        // the schedule's is.
+        [Fact]
+        public async Task ViewsOfAnotherAuthorsQuestionnaireAreNotRecreated()
+        {
+            var survey = NewSurvey(await NewUser());
+
+            var response = await (await Browser(await NewUser())).PostAsync("/AnaliticsPro/RecreateView", Form(("id", survey.QuestionnaireId.ToString())));
+
+            Assert.Equal(HttpStatusCode.Redirect, response.StatusCode);
+            Assert.Equal("/Home/Authorize", response.Headers.Location.AbsolutePath);
+        }
+
         /// <summary>
         /// A report of the author in a new folder of the questionnaire, made as the dashboard page
         /// saves it; its file is made from the report template.

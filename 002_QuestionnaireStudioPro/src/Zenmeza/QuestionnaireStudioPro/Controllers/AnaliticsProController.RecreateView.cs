@@ -1,9 +1,11 @@
 using System;
 using System.Threading.Tasks;
+using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
 using QuestionnaireStudioPro.Infrastructure;
 using QuestionnaireStudioPro.Infrastructure.QuestionnaireTableViewsHelper;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using Zenmeza.QuestionnaireStudioPro.Models;
 using Serilog;
 using System.IO;
@@ -13,10 +15,19 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 {
     public partial class AnaliticsProController : Controller
     {
+        [Authorize(Policy = "AnalyticsUser")]
         public async Task<IActionResult> RecreateView(Guid id)
         {
             try
             {
+                var questionnaireAuthors = _context.QuestionnaireAuthors.Where(x => x.QuestionnaireId == id && x.UserId == UserId.ToString()).ToList();
+                if (!questionnaireAuthors.Any(x => x.IsCreator))
+                {
+                    if (!questionnaireAuthors.Any(x => (x.AccessLevel == QuestionnaireAccessLevel.Full || x.AccessLevel == QuestionnaireAccessLevel.Analytic)) && !User.IsInRole(UserRolesKeys.ROLE_ADMINISTRATOR))
+                    {
+                        return Forbid();
+                    }
+                }
 
                 //create common tables
                 string script = System.IO.File.ReadAllText(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "App_Data", "create_views.sql"));
