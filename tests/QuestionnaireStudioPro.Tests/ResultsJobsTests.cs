@@ -125,6 +125,22 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal(2.5, Db(db => db.RespondentAnswerExpertReviews.Single(r => r.RespondentAnswerId == survey.AnswerId).Points));
         }
 
+        // The author gets a respondent of the questionnaire; a user who is no author of it does
+        // not.
+        [Fact]
+        public async Task RespondentIsShownToTheQuestionnairesAuthorsOnly()
+        {
+            var author = await NewUser();
+            var survey = NewSurvey(author);
+
+            var shown = JObject.Parse(await (await Browser(author)).GetStringAsync($"/api/expertreview/getrespondent/{survey.RespondentId}"));
+            var refused = await (await Browser(await NewUser())).GetAsync($"/api/expertreview/getrespondent/{survey.RespondentId}");
+
+            Assert.Equal(survey.RespondentId, (int)shown["Id"]);
+            Assert.Equal(HttpStatusCode.Forbidden, refused.StatusCode);
+            Assert.DoesNotContain(survey.QuestionnaireId.ToString(), await refused.Content.ReadAsStringAsync());
+        }
+
         // The analytics page of a questionnaire with no answers opens over the shared view the
         // schema makes, and makes the questionnaire's result view.
         [Fact]

@@ -90,11 +90,24 @@ namespace QuestionnaireStudioPro.Controllers
         [HttpGet("/api/expertreview/getrespondent/{id}")]
         public async Task<Respondent> GetRespondent(int id)
         {
-            return await _context.Respondents.FirstOrDefaultAsync(x => x.Id == id);
+            var respondent = await _context.Respondents.FirstOrDefaultAsync(x => x.Id == id);
+            var userId = userManager.GetUserId(User);
+            if (respondent != null && !User.IsInRole(UserRolesKeys.ROLE_ADMINISTRATOR) && !_context.QuestionnaireAuthors.Any(x => x.QuestionnaireId == respondent.QuestionnaireId && x.UserId == userId))
+            {
+                Response.StatusCode = 403;
+                return null;
+            }
+            return respondent;
         }
 
         public async Task<ResultData<RespondentAnswerTable>> GetRespondentAnswers(Guid questionnaireId, int respondentId, string start, string end, List<string> questions, List<string> answers, int take, int skip)
         {
+            var userId = userManager.GetUserId(User);
+            if (!User.IsInRole(UserRolesKeys.ROLE_ADMINISTRATOR) && !_context.QuestionnaireAuthors.Any(x => x.QuestionnaireId == questionnaireId && x.UserId == userId))
+            {
+                Response.StatusCode = 403;
+                return null;
+            }
             var questionnaire = await _context.Questionnaires.Where(q => q.Id == questionnaireId).Include(q => q.Questions).FirstOrDefaultAsync();
             questionnaire.Questions = questionnaire.Questions.OrderBy(o => o.OrderId).ToList();
             IEnumerable<Respondent> respondentstTableRecords = sqlScriptsHelper.GetFiltredQuestionnarieRespondents(questionnaireId, questions, answers, DateTime.MinValue, DateTime.MinValue);
