@@ -156,6 +156,13 @@ namespace QuestionnaireStudioPro.Controllers
         {
             try
             {
+                var userId = userManager.GetUserId(User);
+                if (!User.IsInRole(UserRolesKeys.ROLE_ADMINISTRATOR) && !_context.QuestionnaireAuthors.Any(x => x.QuestionnaireId == qId && x.UserId == userId))
+                {
+                    Response.StatusCode = 403;
+                    return new ResultData<Respondent>();
+                }
+
                 if (string.IsNullOrEmpty(starts) || string.IsNullOrEmpty(ends))
                 {
                     return new ResultData<Respondent>();
