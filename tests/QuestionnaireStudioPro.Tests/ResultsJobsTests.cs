@@ -141,6 +141,23 @@ namespace QuestionnaireStudioPro.Tests
             Assert.DoesNotContain(survey.QuestionnaireId.ToString(), await refused.Content.ReadAsStringAsync());
         }
 
+        // The author gets the answers of a respondent for the expert review; a user who is no
+        // author of the questionnaire does not.
+        [Fact]
+        public async Task ExpertReviewAnswersAreShownToTheQuestionnairesAuthorsOnly()
+        {
+            var author = await NewUser();
+            var survey = NewSurvey(author);
+            var address = $"/ExpertReview/GetResponedentAnswers?id={survey.QuestionnaireId}&respondentId={survey.RespondentId}";
+
+            var shown = JObject.Parse(await (await Browser(author)).GetStringAsync(address));
+            var refused = await (await Browser(await NewUser())).GetAsync(address);
+
+            Assert.Equal("Blue", (string)shown["data"][0]["AnswerValue"]);
+            Assert.Equal(HttpStatusCode.Forbidden, refused.StatusCode);
+            Assert.DoesNotContain("Blue", await refused.Content.ReadAsStringAsync());
+        }
+
         // The analytics page of a questionnaire with no answers opens over the shared view the
         // schema makes, and makes the questionnaire's result view.
         [Fact]

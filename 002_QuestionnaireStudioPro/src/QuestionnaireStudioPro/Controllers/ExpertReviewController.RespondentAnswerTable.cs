@@ -22,6 +22,13 @@ namespace QuestionnaireStudioPro.Controllers
 
             try
             {
+                var userId = userManager.GetUserId(User);
+                if (!User.IsInRole(UserRolesKeys.ROLE_ADMINISTRATOR) && !_context.QuestionnaireAuthors.Any(x => x.QuestionnaireId == id && x.UserId == userId))
+                {
+                    Response.StatusCode = 403;
+                    return null;
+                }
+
                 List<Question> questions = _context.Questions.Include(q => q.AnswerOptions).Where(x => x.QuestionnaireId == id).ToList();
                 List<ExtendedQuestion> extendedQuestions = _context.ExtendedQuestions.Include(eq => eq.ExtendedAnswerOptions).Include(eq => eq.ParentQuestion).Where(x => x.ParentQuestion.QuestionnaireId == id).ToList();
 
