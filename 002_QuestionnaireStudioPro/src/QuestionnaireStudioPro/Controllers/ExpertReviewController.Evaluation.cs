@@ -2,6 +2,7 @@
 
 using System.Net.Mail;
 using System.Security.Claims;
+using Zenmeza.QuestionnaireStudioPro.Infrastructure;
 using Zenmeza.QuestionnaireStudioPro.Models;
 
 using Microsoft.AspNetCore.Authorization;
@@ -84,6 +85,11 @@ public partial class ExpertReviewController : Controller
             }
 
             Respondent? respondent = _context.Respondents.FirstOrDefault(r => r.Id == respondentId);
+            if (respondent != null && !User.IsInRole(UserRolesKeys.ROLE_ADMINISTRATOR) && !_context.QuestionnaireAuthors.Any(x => x.QuestionnaireId == respondent.QuestionnaireId && x.UserId == currentUser.Id))
+            {
+                Response.StatusCode = 403;
+                return new EmptyResult();
+            }
             respondent.ExpertComment = expertResolution;
             respondent.ExpertId = currentUser.Id;
             respondent.ReviewStatus = reviewStatus;
