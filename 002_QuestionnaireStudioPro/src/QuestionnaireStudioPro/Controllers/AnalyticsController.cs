@@ -285,6 +285,7 @@ namespace QuestionnaireStudioPro.Controllers
             if (string.IsNullOrEmpty(entity.Name)) return BadRequest("Name can't be empty!");
             if (FolderWithNameIsExists(Guid.Empty, parentId, questionnaireId, UserId, entity.Name))
                 return BadRequest("Folder with such name is already exists!");
+            if (Guid.Parse(entity.UserId) != UserId && !User.IsInRole(UserRolesKeys.ROLE_ADMINISTRATOR) && !User.IsInRole(AdminUserRole)) return Forbid();
 
             var hasParent = parentId != Guid.Empty;
 
@@ -334,6 +335,7 @@ namespace QuestionnaireStudioPro.Controllers
             var folder = _context.Folders.FirstOrDefault(f => f.Id == Guid.Parse(entity.Id));
 
             if (folder == null) return NotFound("Folder not found!");
+            if (folder.UserId != UserId && !User.IsInRole(UserRolesKeys.ROLE_ADMINISTRATOR) && !User.IsInRole(AdminUserRole)) return Forbid();
             if (string.IsNullOrEmpty(entity.Name)) return BadRequest("Name can't be empty!");
 
             if (FolderWithNameIsExists(folder.Id, folder.ParentId, folder.QuestionnaireId, UserId, entity.Name))
