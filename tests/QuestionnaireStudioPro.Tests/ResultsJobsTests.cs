@@ -125,6 +125,39 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal(2.5, Db(db => db.RespondentAnswerExpertReviews.Single(r => r.RespondentAnswerId == survey.AnswerId).Points));
         }
 
+        // The author gets a respondent of the questionnaire; a user who is no author of it does
+        // not.
+        [Fact]
+        public async Task RespondentIsShownToTheQuestionnairesAuthorsOnly()
+        {
+            var author = await NewUser();
+            var survey = NewSurvey(author);
+
+            var shown = JObject.Parse(await (await Browser(author)).GetStringAsync($"/api/expertreview/getrespondent/{survey.RespondentId}"));
+            var refused = await (await Browser(await NewUser())).GetAsync($"/api/expertreview/getrespondent/{survey.RespondentId}");
+
+            Assert.Equal(survey.RespondentId, (int)shown["Id"]);
+            Assert.Equal(HttpStatusCode.Forbidden, refused.StatusCode);
+            Assert.DoesNotContain(survey.QuestionnaireId.ToString(), await refused.Content.ReadAsStringAsync());
+        }
+
+        // The author gets the answers of a respondent for the expert review; a user who is no
+        // author of the questionnaire does not.
+        [Fact]
+        public async Task ExpertReviewAnswersAreShownToTheQuestionnairesAuthorsOnly()
+        {
+            var author = await NewUser();
+            var survey = NewSurvey(author);
+            var address = $"/ExpertReview/GetResponedentAnswers?id={survey.QuestionnaireId}&respondentId={survey.RespondentId}";
+
+            var shown = JObject.Parse(await (await Browser(author)).GetStringAsync(address));
+            var refused = await (await Browser(await NewUser())).GetAsync(address);
+
+            Assert.Equal("Blue", (string)shown["data"][0]["AnswerValue"]);
+            Assert.Equal(HttpStatusCode.Forbidden, refused.StatusCode);
+            Assert.DoesNotContain("Blue", await refused.Content.ReadAsStringAsync());
+        }
+
         // The analytics page of a questionnaire with no answers opens over the shared view the
         // schema makes, and makes the questionnaire's result view.
         [Fact]
@@ -188,6 +221,54 @@ namespace QuestionnaireStudioPro.Tests
                 Assert.Contains("Monthly sales", shared);
                 var limit = Regex.Match(await browser.GetStringAsync("/bi"), "href=\"(/api/new-bi/reports-limit/[^\"]+)\"").Groups[1].Value;
                 Assert.Equal("true", await browser.GetStringAsync(limit));
+            }
+            finally
+            {
+                RemoveFiles(author);
+            }
+        }
+
+        // Another user's delete leaves a folder as it is; its owner deletes it.
+        [Fact]
+        public async Task FolderIsDeletedByItsOwnerOnly()
+        {
+            var author = await NewUser();
+            var browser = await Browser(author);
+            var folder = await browser.PostAsync("/api/new-bi/create-folder", Form(("QuestionnaireId", NewSurvey(author).QuestionnaireId.ToString()), ("UserId", author.Id), ("Name", "Sales")));
+            var folderId = (string)JObject.Parse(await folder.Content.ReadAsStringAsync())["id"];
+
+            await (await Browser(await NewUser())).PostAsync("/api/new-bi/delete-folder", Form(("id", folderId)));
+            Assert.True(Db(db => db.Folders.Any(f => f.Id == Guid.Parse(folderId))));
+
+            Assert.Equal(HttpStatusCode.OK, (await browser.PostAsync("/api/new-bi/delete-folder", Form(("id", folderId)))).StatusCode);
+            Assert.False(Db(db => db.Folders.Any(f => f.Id == Guid.Parse(folderId))));
+        }
+
+        // Another user's edit leaves a report as it is; the owner and a user it is shared with
+        // for update rename it.
+        [Fact]
+        public async Task ReportIsEditedByWhoMayUpdateItOnly()
+        {
+            var author = await NewUser();
+            var editor = await NewUser();
+            var browser = await Browser(author);
+            try
+            {
+                var reportId = await NewReport(browser, author, NewSurvey(author));
+                Db(db =>
+                {
+                    db.AccessRights.Add(new AccessRight { ObjectId = Guid.Parse(reportId), ObjectType = RightsType.Report, UserId = Guid.Parse(editor.Id), CanRead = true, CanUpdate = true });
+                    return db.SaveChanges();
+                });
+                string Name() => Db(db => db.Reports.Single(r => r.Id == Guid.Parse(reportId)).Name);
+
+                await (await Browser(await NewUser())).PostAsync("/api/new-bi/edit-report", Form(("Id", reportId), ("UserId", author.Id), ("Name", "Renamed")));
+                Assert.Equal("Overview", Name());
+
+                await browser.PostAsync("/api/new-bi/edit-report", Form(("Id", reportId), ("UserId", author.Id), ("Name", "Renamed")));
+                Assert.Equal("Renamed", Name());
+                await (await Browser(editor)).PostAsync("/api/new-bi/edit-report", Form(("Id", reportId), ("UserId", author.Id), ("Name", "Renamed again")));
+                Assert.Equal("Renamed again", Name());
             }
             finally
             {
@@ -410,6 +491,19 @@ namespace QuestionnaireStudioPro.Tests
 
             Assert.Equal(HttpStatusCode.OK, scheduled.StatusCode);
             Assert.Equal(2, Db(db => db.Questionnaires.Single(q => q.Id == survey.QuestionnaireId).Interval));
+        }
+
+        // Another user's call to recreate the analytic views of a questionnaire is refused as
+        // the schedule's is.
+        [Fact]
+        public async Task ViewsOfAnotherAuthorsQuestionnaireAreNotRecreated()
+        {
+            var survey = NewSurvey(await NewUser());
+
+            var response = await (await Browser(await NewUser())).PostAsync("/AnaliticsPro/RecreateView", Form(("id", survey.QuestionnaireId.ToString())));
+
+            Assert.Equal(HttpStatusCode.Redirect, response.StatusCode);
+            Assert.Equal("/Home/Authorize", response.Headers.Location.AbsolutePath);
         }
 
         /// <summary>
