@@ -171,9 +171,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         {
             try
             {
+                var userId = (await this.GetCurrentUserAsync())?.Id ?? Guid.Empty.ToString();
                 var respondentRecord = this._context.RespondentExtendedRecords
                     .Include(r => r.RespondentExtendedAnswers)
-                    .FirstOrDefault(r => r.Id == id);
+                    .FirstOrDefault(r => r.Id == id && r.Respondent.UserId == userId);
 
                 if (respondentRecord == null)
                 {
