@@ -314,6 +314,22 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
+        public async Task ResultPageShowsNotTheAnswersOfAnotherUsersPassing()
+        {
+            var id = NewQuestionnaire("education", status: 1, title: "Lakes test");
+            var question = NewQuestion(id, "tRadio", weight: 0);
+            var right = NewOption(question, "Baikal", weight: 2, isTrue: true);
+            _program.Sql("UPDATE \"QuestionnairePresentationSettings\" SET \"ShowTotalResultOnFinish\" = true, \"ShowAnswersOnFinish\" = true, \"TestResultText\" = 'Done' WHERE \"Id\" = @q", ("q", id));
+            var owner = Client(NewUser());
+            var page = await owner.GetStringAsync($"/Passing/Run?id={id}");
+            await Answer(owner, page, question, right.ToString());
+            var other = Client(NewUser());
+            other.DefaultRequestHeaders.Add("Cookie", $"PassingInc{id}={RespondentOf(page)}");
+
+            Assert.DoesNotContain("Baikal", await (await other.GetAsync($"/Passing/Finish?id={id}")).Content.ReadAsStringAsync());
+        }
+
+        [Fact]
         public async Task RunAfterFinishingStartsANewAttempt()
         {
             var id = NewQuestionnaire("poll", status: 1, title: "Repeated poll");

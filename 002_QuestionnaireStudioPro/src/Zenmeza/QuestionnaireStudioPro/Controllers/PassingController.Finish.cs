@@ -80,7 +80,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                     var finishViewModel = new FinishViewModel { QuestionnaireId = id, ResultType = Constants.TestResultTypes.Instant };
                     var passingId = int.Parse(Request.Cookies[$"{Constants.Cookies.PassingInc}{id}"]);
-                    var passing = this._context.Respondents.FirstOrDefault(p => p.Id == passingId);
+                    var userId = (await this.GetCurrentUserAsync())?.Id ?? Guid.Empty.ToString();
+                    var passing = this._context.Respondents.FirstOrDefault(p => p.Id == passingId && p.QuestionnaireId.ToString() == id && p.UserId == userId);
                     var points = passing.TotalPoints;
 
                     if (presentationSettings.ShowTotalResultOnFinish)
