@@ -330,6 +330,27 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
+        public async Task PostedResultShowsNotTheAnswersOfAnotherUsersPassing()
+        {
+            var id = NewQuestionnaire("education", status: 1, title: "Seas test");
+            var question = NewQuestion(id, "tRadio", weight: 0);
+            var right = NewOption(question, "Aral", weight: 2, isTrue: true);
+            _program.Sql("UPDATE \"QuestionnairePresentationSettings\" SET \"ShowAnswersOnFinish\" = true WHERE \"Id\" = @q", ("q", id));
+            var owner = Client(NewUser());
+            var page = await owner.GetStringAsync($"/Passing/Run?id={id}");
+            await Answer(owner, page, question, right.ToString());
+
+            var result = await Client(NewUser()).PostAsync("/Passing/Finish", new FormUrlEncodedContent(new Dictionary<string, string>
+            {
+                ["id"] = id.ToString(),
+                ["resultType"] = "test_passed",
+                ["PassClientsId"] = RespondentOf(page).ToString()
+            }));
+
+            Assert.DoesNotContain("Aral", await result.Content.ReadAsStringAsync());
+        }
+
+        [Fact]
         public async Task RunAfterFinishingStartsANewAttempt()
         {
             var id = NewQuestionnaire("poll", status: 1, title: "Repeated poll");

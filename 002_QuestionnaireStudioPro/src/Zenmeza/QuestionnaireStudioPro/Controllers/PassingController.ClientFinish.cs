@@ -82,7 +82,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 						if (passingId != 0)
 				    {
 
-				    var lastPassing = _context.Respondents.FirstOrDefault(x => x.Id == passingId);
+				    var userId = (await GetCurrentUserAsync())?.Id ?? Guid.Empty.ToString();
+				    var lastPassing = _context.Respondents.FirstOrDefault(x => x.Id == passingId && x.QuestionnaireId.ToString() == id && x.UserId == userId);
                     Response.Cookies.Append("QSpassingId_"+id, string.Empty,
 					         new CookieOptions() { Expires = DateTime.Now.AddDays(-1) }
 					         );
@@ -111,7 +112,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 							finishViewModel.ResultMessage = presentationSettings.TestResultText.Replace("[Points]", GetPointsString((int)score));
 							if (presentationSettings.ShowAnswersOnFinish)
 							{
-								finishViewModel.GivenAnswers = GetAnswers(id, passingId);
+								finishViewModel.GivenAnswers = GetAnswers(id, lastPassing.Id);
 							}
 							if (presentationSettings.ShowRelatedQuestionnaires)
 							{
@@ -126,7 +127,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                             }
                             if (presentationSettings.ShowAnswersOnFinish)
                             {
-                                finishViewModel.GivenAnswers = GetAnswers(id, passingId);
+                                finishViewModel.GivenAnswers = GetAnswers(id, lastPassing.Id);
                             }
                             if (presentationSettings.ShowRelatedQuestionnaires)
                             {
