@@ -58,9 +58,11 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                         ResultType = ResourceStrings.GetString(111253)
                     };
                     // int.Parse throws on a non-numeric cookie value, which ends in the 500
-                    // response of the catch block.
+                    // response of the catch block; so does reading a respondent that is not this
+                    // user's passing of this questionnaire, as none is found.
                     var respondentId = int.Parse(Request.Cookies[ResourceStrings.GetString(111100) + questionnaireId]);
-                    var respondent = _context.Respondents.FirstOrDefault(p => p.Id == respondentId);
+                    var userId = (await GetCurrentUserAsync())?.Id ?? Guid.Empty.ToString();
+                    var respondent = _context.Respondents.FirstOrDefault(p => p.Id == respondentId && p.QuestionnaireId.ToString() == questionnaireId && p.UserId == userId);
                     double score = 0;
 
                     // The score is cast to int before formatting, so a fractional TotalPoints such
@@ -73,7 +75,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                     if (presentationSettings.ShowAnswersOnFinish)
                     {
-                        result.GivenAnswers = GetAnswers(questionnaireId, respondentId);
+                        result.GivenAnswers = GetAnswers(questionnaireId, respondent.Id);
                     }
 
                     if (presentationSettings.ShowRelatedQuestionnaires)
