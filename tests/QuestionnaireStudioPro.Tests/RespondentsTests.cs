@@ -274,6 +274,27 @@ namespace QuestionnaireStudioPro.Tests
                 JOIN ""RespondentExtendedRecords"" r ON r.""Id"" = a.""RecordId"" WHERE r.""RespondentId"" = @r", ("r", respondentId)));
         }
 
+        [Fact]
+        public async Task RecordDataPostedByAnotherUserLeavesTheRecordUnchanged()
+        {
+            var id = NewQuestionnaire("poll", status: 1, title: "Pets poll");
+            var question = NewQuestion(id, "extended", weight: 0);
+            var child = Guid.NewGuid();
+            _program.Sql("INSERT INTO \"ExtendedQuestions\" (\"Id\", \"ParentQuestionId\", \"OrderId\", \"Text\") VALUES (@id, @p, 1, 'Name')", ("id", child), ("p", question));
+            var owner = Client(NewUser());
+            var page = await owner.GetStringAsync($"/Passing/Run?id={id}");
+            var respondentId = RespondentOf(page);
+            await owner.PostAsync("/Passing/SaveRespondentExtendedRecord", new FormUrlEncodedContent(new Dictionary<string, string> { ["rid"] = respondentId.ToString(), ["pid"] = Regex.Match(page, "name=\"pid\" value=\"([^\"]+)\"").Groups[1].Value }));
+            page = await owner.GetStringAsync($"/Passing/Run?id={id}");
+            var save = Regex.Match(page, "action=\"(/Passing/SaveRecordData[^\"]+)\"").Groups[1].Value;
+            var field = Regex.Match(page, $"name=\"({child}:[^\"]+)\"").Groups[1].Value;
+
+            await Client(NewUser()).PostAsync(save, new FormUrlEncodedContent(new Dictionary<string, string> { [field] = "Rex" }));
+
+            Assert.Equal(0L, _program.Sql(@"SELECT count(*) FROM ""RespondentExtendedAnswers"" a
+                JOIN ""RespondentExtendedRecords"" r ON r.""Id"" = a.""RecordId"" WHERE r.""RespondentId"" = @r", ("r", respondentId)));
+        }
+
         // ---------------------------------------------------------------- Finishing and the result page
 
         [Fact]

@@ -24,7 +24,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 		{
 			try
 			{
-				Respondent respondent = _context.Respondents.FirstOrDefault(_ => _.Id == respondentId);
+				var userId = (await GetCurrentUserAsync())?.Id ?? Guid.Empty.ToString();
+				Respondent respondent = _context.Respondents.FirstOrDefault(_ => _.Id == respondentId && _.UserId == userId);
 
 				if (respondent == null)
 				{
