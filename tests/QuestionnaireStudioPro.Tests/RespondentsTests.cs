@@ -181,9 +181,10 @@ namespace QuestionnaireStudioPro.Tests
         {
             var id = NewQuestionnaire("interview", status: 1, title: "Expired interview");
             var question = NewQuestion(id, "InputRQ", weight: 1);
-            var respondentId = NewRespondent(id, timeoutAt: DateTime.Now.AddMinutes(-1));
+            var user = NewUser();
+            var respondentId = NewRespondent(id, timeoutAt: DateTime.Now.AddMinutes(-1), userId: user);
 
-            var answer = await Client(NewUser()).PostAsync("/Passing/AnsweringBySequenceQuestions", new FormUrlEncodedContent(new Dictionary<string, string>
+            var answer = await Client(user).PostAsync("/Passing/AnsweringBySequenceQuestions", new FormUrlEncodedContent(new Dictionary<string, string>
             {
                 ["respondentId"] = respondentId.ToString(),
                 ["isVerification"] = "false",
@@ -372,6 +373,21 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
+        public async Task AnswersPostedByAnotherUserAreNotStoredInThePassing()
+        {
+            var id = NewQuestionnaire("poll", status: 1, title: "Mountains poll");
+            var question = NewQuestion(id, "radio", weight: 0);
+            var right = NewOption(question, "Elbrus", weight: 2, isTrue: true);
+            var page = await Client(NewUser()).GetStringAsync($"/Passing/Run?id={id}");
+
+            var form = new MultipartFormDataContent { { new StringContent(RespondentOf(page).ToString()), "respondentId" }, { new StringContent("false"), "isVerification" } };
+            form.Add(new StringContent(right.ToString()), Regex.Match(page, $"name=\"({question}:[^\"]+)\"").Groups[1].Value);
+            await Client(NewUser()).PostAsync("/Passing/AnsweringBySequenceQuestions", form);
+
+            Assert.Equal(0L, _program.Sql("SELECT count(*) FROM \"RespondentAnswers\" WHERE \"RespondentId\" = @r", ("r", RespondentOf(page))));
+        }
+
+        [Fact]
         public async Task RunAfterFinishingStartsANewAttempt()
         {
             var id = NewQuestionnaire("poll", status: 1, title: "Repeated poll");
@@ -532,11 +548,11 @@ namespace QuestionnaireStudioPro.Tests
             return id;
         }
 
-        private int NewRespondent(Guid questionnaireId, DateTime timeoutAt)
+        private int NewRespondent(Guid questionnaireId, DateTime timeoutAt, string userId = "")
         {
             return (int)_program.Sql(@"INSERT INTO ""Respondents"" (""UserId"", ""QuestionnaireId"", ""StartDate"", ""EndDate"", ""IP"", ""TotalPoints"", ""FinalType"", ""TimeoutAt"", ""IsSigned"",
-                ""SignDate"", ""CountAttempt"", ""ReviewStatus"") VALUES ('', @q, now(), '0001-01-01', '203.0.113.20', 0, 'inProgress', @t, false, '0001-01-01', 0, 0) RETURNING ""Id""",
-                ("q", questionnaireId), ("t", timeoutAt));
+                ""SignDate"", ""CountAttempt"", ""ReviewStatus"") VALUES (@u, @q, now(), '0001-01-01', '203.0.113.20', 0, 'inProgress', @t, false, '0001-01-01', 0, 0) RETURNING ""Id""",
+                ("u", userId), ("q", questionnaireId), ("t", timeoutAt));
         }
 
         private void SetSetting(string name, string value)

@@ -29,7 +29,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             {
                 return new ObjectResult(Locals.Data_error);
             }
-            var respondent = _context.Respondents.FirstOrDefault(x => x.Id == int.Parse(id));
+            var userId = (await GetCurrentUserAsync())?.Id ?? Guid.Empty.ToString();
+            var respondent = _context.Respondents.FirstOrDefault(x => x.Id == int.Parse(id) && x.UserId == userId);
             if (respondent == null)
             {
                 return new ObjectResult(Locals.Data_error);
