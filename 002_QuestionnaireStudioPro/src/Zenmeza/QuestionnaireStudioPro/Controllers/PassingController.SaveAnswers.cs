@@ -30,7 +30,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                     return new ObjectResult("empty");
                 }
 
-                var respondent = _context.Respondents.Where(pr => pr.Id == int.Parse(respondentIdText)).FirstOrDefault();
+                var userId = (await GetCurrentUserAsync())?.Id ?? Guid.Empty.ToString();
+                var respondent = _context.Respondents.Where(pr => pr.Id == int.Parse(respondentIdText) && pr.UserId == userId).FirstOrDefault();
 
                 if (respondent == null)
                 {
