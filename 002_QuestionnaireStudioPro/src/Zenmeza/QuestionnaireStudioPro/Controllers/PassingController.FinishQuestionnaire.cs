@@ -29,7 +29,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 appSettingsService.SetApplicationSettings(this);
 
                 var questionnaire = _context.Questionnaires.FirstOrDefault(p => p.Id.ToString() == questionnaireId);
-                var respondent = _context.Respondents.FirstOrDefault(p => p.Id == respondentId);
+                var userId = (await GetCurrentUserAsync())?.Id ?? Guid.Empty.ToString();
+                var respondent = _context.Respondents.FirstOrDefault(p => p.Id == respondentId && p.QuestionnaireId.ToString() == questionnaireId && p.UserId == userId);
 
                 if (respondent == null || questionnaire == null)
                     return NotFound();
