@@ -94,7 +94,7 @@ public partial class PassingController : Controller
 			var respondentId = 0;
 			int.TryParse(Request.Cookies["runAt" + id.ToString()], out respondentId);
 
-			var respondent = _context.Respondents.Where(u => u.Id == respondentId).FirstOrDefault();
+			var respondent = _context.Respondents.Where(u => u.Id == respondentId && u.QuestionnaireId == id && u.UserId == (user != null ? user.Id : Guid.Empty.ToString())).FirstOrDefault();
 
 			if (respondent != null)
 			{
