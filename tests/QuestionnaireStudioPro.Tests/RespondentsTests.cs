@@ -408,8 +408,9 @@ namespace QuestionnaireStudioPro.Tests
         public async Task ResultsAreSignedWithTheCodeSentByMail()
         {
             var id = NewQuestionnaire("poll", status: 1, title: "Signed poll");
-            var respondentId = NewRespondent(id, timeoutAt: DateTime.MinValue);
-            var client = Client(NewUser());
+            var user = NewUser();
+            var respondentId = NewRespondent(id, timeoutAt: DateTime.MinValue, userId: user);
+            var client = Client(user);
             using var smtp = new SmtpReceiver.SmtpReceiver();
             var mail = new[] { ("SMTPServer", "127.0.0.1"), ("SMTPPort", smtp.Port.ToString()), ("SMTPLogin", "noreply@example.org"), ("SMTPPassword", "mailpass") };
             foreach (var (name, value) in mail) SetSetting(name, value);

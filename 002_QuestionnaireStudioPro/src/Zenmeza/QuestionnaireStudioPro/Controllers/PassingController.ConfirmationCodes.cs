@@ -25,7 +25,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         {
 	        try
 	        {
-		        var respondent = _context.Respondents.FirstOrDefault(e => e.Id == code);
+		        var userId = (await GetCurrentUserAsync())?.Id ?? Guid.Empty.ToString();
+		        var respondent = _context.Respondents.FirstOrDefault(e => e.Id == code && e.UserId == userId);
 		        if (respondent.SignDate == default(DateTime) ||
 		            new TimeSpan(DateTime.Now.Ticks - respondent.SignDate.Ticks).TotalMinutes >= 10)
 		        {
@@ -53,7 +54,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         {
 	        try
 	        {
-		        var respondent = _context.Respondents.FirstOrDefault(e => e.Id == code);
+		        var userId = (await GetCurrentUserAsync())?.Id ?? Guid.Empty.ToString();
+		        var respondent = _context.Respondents.FirstOrDefault(e => e.Id == code && e.UserId == userId);
 		        if (respondent.SignDate == default(DateTime) ||
 		            new TimeSpan(DateTime.Now.Ticks - respondent.SignDate.Ticks).TotalMinutes >= 10)
 		        {
