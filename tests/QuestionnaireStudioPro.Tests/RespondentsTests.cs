@@ -436,10 +436,11 @@ namespace QuestionnaireStudioPro.Tests
         {
             var id = NewQuestionnaire("poll", status: 1, title: "Guarded poll");
             _program.Sql("UPDATE \"QuestionnairePresentationSettings\" SET \"DisqualificationText\" = 'Too many wrong codes' WHERE \"Id\" = @q", ("q", id));
-            var respondentId = NewRespondent(id, timeoutAt: DateTime.MinValue);
+            var user = NewUser();
+            var respondentId = NewRespondent(id, timeoutAt: DateTime.MinValue, userId: user);
             _program.Sql("UPDATE \"Respondents\" SET \"SignCode\" = '4711', \"CountAttempt\" = 5 WHERE \"Id\" = @r", ("r", respondentId));
 
-            var response = await Client(NewUser()).PostAsync("/Passing/SetRespondentAuth", new FormUrlEncodedContent(new Dictionary<string, string> { ["rid"] = respondentId.ToString(), ["signCode"] = "0000" }));
+            var response = await Client(user).PostAsync("/Passing/SetRespondentAuth", new FormUrlEncodedContent(new Dictionary<string, string> { ["rid"] = respondentId.ToString(), ["signCode"] = "0000" }));
 
             Assert.Contains("Too many wrong codes", await response.Content.ReadAsStringAsync());
             Assert.Equal("disauth", (string)_program.Sql("SELECT \"FinalType\" FROM \"Respondents\" WHERE \"Id\" = @r", ("r", respondentId)));

@@ -78,7 +78,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         [HttpPost]
         public async Task<IActionResult> SetRespondentAuth(int rid, string signCode)
         {
-            var respondent = _context.Respondents.FirstOrDefault(x => x.Id == rid);
+            var userId = (await GetCurrentUserAsync())?.Id ?? Guid.Empty.ToString();
+            var respondent = _context.Respondents.FirstOrDefault(x => x.Id == rid && x.UserId == userId);
             if (signCode == respondent.SignCode)
             {
                 respondent.IsSigned = true;
@@ -123,6 +124,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         {
             try
             {
+                var userId = (await GetCurrentUserAsync())?.Id ?? Guid.Empty.ToString();
                 var extendedPages = _context.RespondentExtendedRecords.Where(x => x.RespondentId == rid && x.QuestionId.ToString() == pid).ToList();
                 var lastRecordNumber = 0;
 
@@ -134,7 +136,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 var record = new RespondentExtendedRecord
                 {
                     Date = DateTime.Now,
-                    RespondentId = rid,
+                    RespondentId = _context.Respondents.First(x => x.Id == rid && x.UserId == userId).Id,
                     QuestionId = Guid.Parse(pid),
                     Name = (++lastRecordNumber).ToString()
                 };
