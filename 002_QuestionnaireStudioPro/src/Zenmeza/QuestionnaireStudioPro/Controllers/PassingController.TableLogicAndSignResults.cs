@@ -206,7 +206,8 @@ public partial class PassingController : Controller
     [Tags("AllowAnonymous")]
     public async Task<IActionResult> RemoveRecordData(int respondentId, int recordId)
     {
-        await _context.RespondentExtendedRecords.Where(record => record.Id == recordId && record.RespondentId == respondentId).ExecuteDeleteAsync();
+        var userId = (await GetCurrentUserAsync())?.Id ?? Guid.Empty.ToString();
+        await _context.RespondentExtendedRecords.Where(record => record.Id == recordId && record.RespondentId == respondentId && record.Respondent.UserId == userId).ExecuteDeleteAsync();
         await _context.SaveChangesAsync();
         return new EmptyResult();
     }
