@@ -181,9 +181,10 @@ namespace QuestionnaireStudioPro.Tests
         {
             var id = NewQuestionnaire("interview", status: 1, title: "Expired interview");
             var question = NewQuestion(id, "InputRQ", weight: 1);
-            var respondentId = NewRespondent(id, timeoutAt: DateTime.Now.AddMinutes(-1));
+            var user = NewUser();
+            var respondentId = NewRespondent(id, timeoutAt: DateTime.Now.AddMinutes(-1), userId: user);
 
-            var answer = await Client(NewUser()).PostAsync("/Passing/AnsweringBySequenceQuestions", new FormUrlEncodedContent(new Dictionary<string, string>
+            var answer = await Client(user).PostAsync("/Passing/AnsweringBySequenceQuestions", new FormUrlEncodedContent(new Dictionary<string, string>
             {
                 ["respondentId"] = respondentId.ToString(),
                 ["isVerification"] = "false",
@@ -274,6 +275,27 @@ namespace QuestionnaireStudioPro.Tests
                 JOIN ""RespondentExtendedRecords"" r ON r.""Id"" = a.""RecordId"" WHERE r.""RespondentId"" = @r", ("r", respondentId)));
         }
 
+        [Fact]
+        public async Task RecordDataPostedByAnotherUserLeavesTheRecordUnchanged()
+        {
+            var id = NewQuestionnaire("poll", status: 1, title: "Pets poll");
+            var question = NewQuestion(id, "extended", weight: 0);
+            var child = Guid.NewGuid();
+            _program.Sql("INSERT INTO \"ExtendedQuestions\" (\"Id\", \"ParentQuestionId\", \"OrderId\", \"Text\") VALUES (@id, @p, 1, 'Name')", ("id", child), ("p", question));
+            var owner = Client(NewUser());
+            var page = await owner.GetStringAsync($"/Passing/Run?id={id}");
+            var respondentId = RespondentOf(page);
+            await owner.PostAsync("/Passing/SaveRespondentExtendedRecord", new FormUrlEncodedContent(new Dictionary<string, string> { ["rid"] = respondentId.ToString(), ["pid"] = Regex.Match(page, "name=\"pid\" value=\"([^\"]+)\"").Groups[1].Value }));
+            page = await owner.GetStringAsync($"/Passing/Run?id={id}");
+            var save = Regex.Match(page, "action=\"(/Passing/SaveRecordData[^\"]+)\"").Groups[1].Value;
+            var field = Regex.Match(page, $"name=\"({child}:[^\"]+)\"").Groups[1].Value;
+
+            await Client(NewUser()).PostAsync(save, new FormUrlEncodedContent(new Dictionary<string, string> { [field] = "Rex" }));
+
+            Assert.Equal(0L, _program.Sql(@"SELECT count(*) FROM ""RespondentExtendedAnswers"" a
+                JOIN ""RespondentExtendedRecords"" r ON r.""Id"" = a.""RecordId"" WHERE r.""RespondentId"" = @r", ("r", respondentId)));
+        }
+
         // ---------------------------------------------------------------- Finishing and the result page
 
         [Fact]
@@ -314,6 +336,58 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
+        public async Task ResultPageShowsNotTheAnswersOfAnotherUsersPassing()
+        {
+            var id = NewQuestionnaire("education", status: 1, title: "Lakes test");
+            var question = NewQuestion(id, "tRadio", weight: 0);
+            var right = NewOption(question, "Baikal", weight: 2, isTrue: true);
+            _program.Sql("UPDATE \"QuestionnairePresentationSettings\" SET \"ShowTotalResultOnFinish\" = true, \"ShowAnswersOnFinish\" = true, \"TestResultText\" = 'Done' WHERE \"Id\" = @q", ("q", id));
+            var owner = Client(NewUser());
+            var page = await owner.GetStringAsync($"/Passing/Run?id={id}");
+            await Answer(owner, page, question, right.ToString());
+            var other = Client(NewUser());
+            other.DefaultRequestHeaders.Add("Cookie", $"PassingInc{id}={RespondentOf(page)}");
+
+            Assert.DoesNotContain("Baikal", await (await other.GetAsync($"/Passing/Finish?id={id}")).Content.ReadAsStringAsync());
+        }
+
+        [Fact]
+        public async Task PostedResultShowsNotTheAnswersOfAnotherUsersPassing()
+        {
+            var id = NewQuestionnaire("education", status: 1, title: "Seas test");
+            var question = NewQuestion(id, "tRadio", weight: 0);
+            var right = NewOption(question, "Aral", weight: 2, isTrue: true);
+            _program.Sql("UPDATE \"QuestionnairePresentationSettings\" SET \"ShowAnswersOnFinish\" = true WHERE \"Id\" = @q", ("q", id));
+            var owner = Client(NewUser());
+            var page = await owner.GetStringAsync($"/Passing/Run?id={id}");
+            await Answer(owner, page, question, right.ToString());
+
+            var result = await Client(NewUser()).PostAsync("/Passing/Finish", new FormUrlEncodedContent(new Dictionary<string, string>
+            {
+                ["id"] = id.ToString(),
+                ["resultType"] = "test_passed",
+                ["PassClientsId"] = RespondentOf(page).ToString()
+            }));
+
+            Assert.DoesNotContain("Aral", await result.Content.ReadAsStringAsync());
+        }
+
+        [Fact]
+        public async Task AnswersPostedByAnotherUserAreNotStoredInThePassing()
+        {
+            var id = NewQuestionnaire("poll", status: 1, title: "Mountains poll");
+            var question = NewQuestion(id, "radio", weight: 0);
+            var right = NewOption(question, "Elbrus", weight: 2, isTrue: true);
+            var page = await Client(NewUser()).GetStringAsync($"/Passing/Run?id={id}");
+
+            var form = new MultipartFormDataContent { { new StringContent(RespondentOf(page).ToString()), "respondentId" }, { new StringContent("false"), "isVerification" } };
+            form.Add(new StringContent(right.ToString()), Regex.Match(page, $"name=\"({question}:[^\"]+)\"").Groups[1].Value);
+            await Client(NewUser()).PostAsync("/Passing/AnsweringBySequenceQuestions", form);
+
+            Assert.Equal(0L, _program.Sql("SELECT count(*) FROM \"RespondentAnswers\" WHERE \"RespondentId\" = @r", ("r", RespondentOf(page))));
+        }
+
+        [Fact]
         public async Task RunAfterFinishingStartsANewAttempt()
         {
             var id = NewQuestionnaire("poll", status: 1, title: "Repeated poll");
@@ -334,8 +408,9 @@ namespace QuestionnaireStudioPro.Tests
         public async Task ResultsAreSignedWithTheCodeSentByMail()
         {
             var id = NewQuestionnaire("poll", status: 1, title: "Signed poll");
-            var respondentId = NewRespondent(id, timeoutAt: DateTime.MinValue);
-            var client = Client(NewUser());
+            var user = NewUser();
+            var respondentId = NewRespondent(id, timeoutAt: DateTime.MinValue, userId: user);
+            var client = Client(user);
             using var smtp = new SmtpReceiver.SmtpReceiver();
             var mail = new[] { ("SMTPServer", "127.0.0.1"), ("SMTPPort", smtp.Port.ToString()), ("SMTPLogin", "noreply@example.org"), ("SMTPPassword", "mailpass") };
             foreach (var (name, value) in mail) SetSetting(name, value);
@@ -361,10 +436,11 @@ namespace QuestionnaireStudioPro.Tests
         {
             var id = NewQuestionnaire("poll", status: 1, title: "Guarded poll");
             _program.Sql("UPDATE \"QuestionnairePresentationSettings\" SET \"DisqualificationText\" = 'Too many wrong codes' WHERE \"Id\" = @q", ("q", id));
-            var respondentId = NewRespondent(id, timeoutAt: DateTime.MinValue);
+            var user = NewUser();
+            var respondentId = NewRespondent(id, timeoutAt: DateTime.MinValue, userId: user);
             _program.Sql("UPDATE \"Respondents\" SET \"SignCode\" = '4711', \"CountAttempt\" = 5 WHERE \"Id\" = @r", ("r", respondentId));
 
-            var response = await Client(NewUser()).PostAsync("/Passing/SetRespondentAuth", new FormUrlEncodedContent(new Dictionary<string, string> { ["rid"] = respondentId.ToString(), ["signCode"] = "0000" }));
+            var response = await Client(user).PostAsync("/Passing/SetRespondentAuth", new FormUrlEncodedContent(new Dictionary<string, string> { ["rid"] = respondentId.ToString(), ["signCode"] = "0000" }));
 
             Assert.Contains("Too many wrong codes", await response.Content.ReadAsStringAsync());
             Assert.Equal("disauth", (string)_program.Sql("SELECT \"FinalType\" FROM \"Respondents\" WHERE \"Id\" = @r", ("r", respondentId)));
@@ -474,11 +550,11 @@ namespace QuestionnaireStudioPro.Tests
             return id;
         }
 
-        private int NewRespondent(Guid questionnaireId, DateTime timeoutAt)
+        private int NewRespondent(Guid questionnaireId, DateTime timeoutAt, string userId = "")
         {
             return (int)_program.Sql(@"INSERT INTO ""Respondents"" (""UserId"", ""QuestionnaireId"", ""StartDate"", ""EndDate"", ""IP"", ""TotalPoints"", ""FinalType"", ""TimeoutAt"", ""IsSigned"",
-                ""SignDate"", ""CountAttempt"", ""ReviewStatus"") VALUES ('', @q, now(), '0001-01-01', '203.0.113.20', 0, 'inProgress', @t, false, '0001-01-01', 0, 0) RETURNING ""Id""",
-                ("q", questionnaireId), ("t", timeoutAt));
+                ""SignDate"", ""CountAttempt"", ""ReviewStatus"") VALUES (@u, @q, now(), '0001-01-01', '203.0.113.20', 0, 'inProgress', @t, false, '0001-01-01', 0, 0) RETURNING ""Id""",
+                ("u", userId), ("q", questionnaireId), ("t", timeoutAt));
         }
 
         private void SetSetting(string name, string value)
@@ -533,11 +609,13 @@ namespace QuestionnaireStudioPro.Tests
         public async Task TheRightCodeAfterFiveWrongAttemptsDoesNotSignTheResults()
         {
             var id = NewQuestionnaire("poll", status: 1, title: "Locked poll");
-            var respondentId = NewRespondent(id, timeoutAt: DateTime.MinValue);
+            var user = NewUser();
+            var respondentId = NewRespondent(id, timeoutAt: DateTime.MinValue, userId: user);
             _program.Sql("UPDATE \"Respondents\" SET \"SignCode\" = '4711', \"CountAttempt\" = 5 WHERE \"Id\" = @r", ("r", respondentId));
 
-            await Client(NewUser()).PostAsync("/Passing/SetRespondentAuth", new FormUrlEncodedContent(new Dictionary<string, string> { ["rid"] = respondentId.ToString(), ["signCode"] = "4711" }));
+            var response = await Client(user).PostAsync("/Passing/SetRespondentAuth", new FormUrlEncodedContent(new Dictionary<string, string> { ["rid"] = respondentId.ToString(), ["signCode"] = "4711" }));
 
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
             Assert.False((bool)_program.Sql("SELECT \"IsSigned\" FROM \"Respondents\" WHERE \"Id\" = @r", ("r", respondentId)));
         }
 

@@ -80,7 +80,8 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
                     var finishViewModel = new FinishViewModel { QuestionnaireId = id, ResultType = Constants.TestResultTypes.Instant };
                     var passingId = int.Parse(Request.Cookies[$"{Constants.Cookies.PassingInc}{id}"]);
-                    var passing = this._context.Respondents.FirstOrDefault(p => p.Id == passingId);
+                    var userId = (await this.GetCurrentUserAsync())?.Id ?? Guid.Empty.ToString();
+                    var passing = this._context.Respondents.FirstOrDefault(p => p.Id == passingId && p.QuestionnaireId.ToString() == id && p.UserId == userId);
                     var points = passing.TotalPoints;
 
                     if (presentationSettings.ShowTotalResultOnFinish)
@@ -171,9 +172,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
         {
             try
             {
+                var userId = (await this.GetCurrentUserAsync())?.Id ?? Guid.Empty.ToString();
                 var respondentRecord = this._context.RespondentExtendedRecords
                     .Include(r => r.RespondentExtendedAnswers)
-                    .FirstOrDefault(r => r.Id == id);
+                    .FirstOrDefault(r => r.Id == id && r.Respondent.UserId == userId);
 
                 if (respondentRecord == null)
                 {
