@@ -212,11 +212,7 @@ namespace QuestionnaireStudioPro.Tests
                 Assert.Equal(Guid.Parse(second), report.FolderId);
                 Assert.Equal(created, report.CreationDate);
                 Assert.Equal("Archive/Monthly", report.VirtualPath);
-                Db(db =>
-                {
-                    db.AccessRights.Add(new AccessRight { ObjectId = report.Id, ObjectType = RightsType.Report, UserId = Guid.Parse(reader.Id), CanRead = true });
-                    return db.SaveChanges();
-                });
+                ShareReport(report.Id.ToString(), reader);
                 var shared = await (await Browser(reader)).GetStringAsync($"/Analytics/GetFoldersAndReports?folderId=shared_reports&name={second}");
                 Assert.Contains("Monthly sales", shared);
                 var limit = Regex.Match(await browser.GetStringAsync("/bi"), "href=\"(/api/new-bi/reports-limit/[^\"]+)\"").Groups[1].Value;
@@ -255,11 +251,7 @@ namespace QuestionnaireStudioPro.Tests
             try
             {
                 var reportId = await NewReport(browser, author, NewSurvey(author));
-                Db(db =>
-                {
-                    db.AccessRights.Add(new AccessRight { ObjectId = Guid.Parse(reportId), ObjectType = RightsType.Report, UserId = Guid.Parse(editor.Id), CanRead = true, CanUpdate = true });
-                    return db.SaveChanges();
-                });
+                ShareReport(reportId, editor, canUpdate: true);
                 string Name() => Db(db => db.Reports.Single(r => r.Id == Guid.Parse(reportId)).Name);
 
                 await (await Browser(await NewUser())).PostAsync("/api/new-bi/edit-report", Form(("Id", reportId), ("UserId", author.Id), ("Name", "Renamed")));
@@ -286,11 +278,7 @@ namespace QuestionnaireStudioPro.Tests
             try
             {
                 var reportId = await NewReport(browser, author, NewSurvey(author));
-                Db(db =>
-                {
-                    db.AccessRights.Add(new AccessRight { ObjectId = Guid.Parse(reportId), ObjectType = RightsType.Report, UserId = Guid.Parse(editor.Id), CanRead = true, CanUpdate = true });
-                    return db.SaveChanges();
-                });
+                ShareReport(reportId, editor, canUpdate: true);
 
                 var saved = JObject.Parse(await (await (await Browser(editor)).PostAsync("/AnalyticsBasic/SaveReport", Form(
                     ("Id", reportId), ("UserId", editor.Id), ("Name", "Overview by region")))).Content.ReadAsStringAsync());
@@ -402,11 +390,7 @@ namespace QuestionnaireStudioPro.Tests
             {
                 var reportId = await NewReport(browser, author, NewSurvey(author));
                 await browser.PostAsync($"/Design/SaveReport?id={reportId}", Form(("report", "{\"Dictionary\":{\"Variables\":[{\"Name\":\"UserId\",\"Value\":\"\"}]}}")));
-                Db(db =>
-                {
-                    db.AccessRights.Add(new AccessRight { ObjectId = Guid.Parse(reportId), ObjectType = RightsType.Report, UserId = Guid.Parse(reader.Id), CanRead = true });
-                    return db.SaveChanges();
-                });
+                ShareReport(reportId, reader);
 
                 Assert.Contains("<h1>Overview</h1>", await browser.GetStringAsync($"/View/Reports/{reportId}"));
                 var shown = await browser.GetAsync($"/View/GetReport?id={reportId}");
@@ -510,6 +494,12 @@ namespace QuestionnaireStudioPro.Tests
         /// A report of the author in a new folder of the questionnaire, made as the dashboard page
         /// saves it; its file is made from the report template.
         /// </summary>
+        private void ShareReport(string reportId, ApplicationUser user, bool canUpdate = false) => Db(db =>
+        {
+            db.AccessRights.Add(new AccessRight { ObjectId = Guid.Parse(reportId), ObjectType = RightsType.Report, UserId = Guid.Parse(user.Id), CanRead = true, CanUpdate = canUpdate });
+            return db.SaveChanges();
+        });
+
         private async Task<string> NewReport(HttpClient browser, ApplicationUser author, Survey survey)
         {
             var folder = await browser.PostAsync("/api/new-bi/create-folder", Form(("QuestionnaireId", survey.QuestionnaireId.ToString()), ("UserId", author.Id), ("Name", "Reports")));

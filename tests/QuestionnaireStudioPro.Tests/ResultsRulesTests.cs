@@ -103,11 +103,7 @@ namespace QuestionnaireStudioPro.Tests
             try
             {
                 var reportId = await NewReport(browser, author, NewSurvey(author));
-                Db(db =>
-                {
-                    db.AccessRights.Add(new AccessRight { ObjectId = Guid.Parse(reportId), ObjectType = RightsType.Report, UserId = Guid.Parse(reader.Id), CanRead = true });
-                    return db.SaveChanges();
-                });
+                ShareReport(reportId, reader);
                 var readerBrowser = await Browser(reader);
 
                 Assert.Equal(HttpStatusCode.Forbidden, (await readerBrowser.GetAsync($"/Designer/Report/{reportId}")).StatusCode);
