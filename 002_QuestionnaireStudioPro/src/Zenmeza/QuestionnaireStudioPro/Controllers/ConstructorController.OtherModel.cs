@@ -1304,7 +1304,7 @@ $"Delete question {question.Text}", UserActions.DeleteQuestion, questionnaireId)
             {
                 return StatusCode(500);
             }
-            if (questionnaire.Status != QuestionnaireStatus.Draft && questionnaire.Status != QuestionnaireStatus.Posted)
+            if (questionnaire.Status != QuestionnaireStatus.Draft && questionnaire.Status != QuestionnaireStatus.Changed)
             {
                 return StatusCode(403, "This questionnaire version was locked.");
             }
@@ -1339,7 +1339,7 @@ $"Delete question {question.Text}", UserActions.DeleteQuestion, questionnaireId)
             {
                 return StatusCode(500);
             }
-            if (questionnaire.Status != QuestionnaireStatus.Draft && questionnaire.Status != QuestionnaireStatus.Posted)
+            if (questionnaire.Status != QuestionnaireStatus.Draft && questionnaire.Status != QuestionnaireStatus.Changed)
             {
                 return StatusCode(403, "This questionnaire version was locked.");
             }
