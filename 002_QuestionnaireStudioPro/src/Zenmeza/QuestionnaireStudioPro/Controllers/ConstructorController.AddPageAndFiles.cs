@@ -58,6 +58,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             answerOptionFiles.ForEach(af => af.Id = 0);
             _context.QuestionFiles.AddRange(questionFiles);
             _context.AnswerOptionFiles.AddRange(answerOptionFiles);
+            await _context.SaveChangesAsync();
         }
 
         [HttpPost]
