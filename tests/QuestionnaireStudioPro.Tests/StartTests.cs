@@ -1,4 +1,6 @@
 using System.Net;
+using System.Security.Claims;
+using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.EntityFrameworkCore;
@@ -70,6 +72,17 @@ namespace QuestionnaireStudioPro.Tests
 
             var drop = Assert.IsType<DropColumnOperation>(Assert.Single(operations));
             Assert.Equal(("communityCategory", "data_survey_categories"), (drop.Name, drop.Table));
+        }
+
+        [Fact]
+        public async Task TheDirectorPolicyAdmitsADirectorAndTheEconomistPolicyAnEconomist()
+        {
+            var authorization = _program.Services.GetRequiredService<IAuthorizationService>();
+            ClaimsPrincipal InRole(string role) => new(new ClaimsIdentity(new[] { new Claim(ClaimTypes.Role, role) }, "test"));
+
+            Assert.True((await authorization.AuthorizeAsync(InRole("Director"), "Dir")).Succeeded);
+            Assert.False((await authorization.AuthorizeAsync(InRole("Economist"), "Dir")).Succeeded);
+            Assert.True((await authorization.AuthorizeAsync(InRole("Economist"), "Economists")).Succeeded);
         }
 
         [Fact]

@@ -843,7 +843,7 @@ namespace Zenmeza.QuestionnaireStudioPro
                         context.User.IsInRole(UserRolesKeys.ROLE_DIR));
                 });
 
-                o.AddPolicy(PolicyTitles.Dir, policy =>
+                o.AddPolicy(PolicyTitles.Economists, policy =>
                 {
                     policy.RequireAssertion(context =>
                         context.User.IsInRole(UserRolesKeys.ROLE_ADMINISTRATOR) ||

@@ -13,6 +13,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Infrastructure
         public const string Bukhgalteria = "Bukhgalteria";
         public const string Buhgalters = "Buhgalters";
         public const string Dir = "Dir";
+        public const string Economists = "Economists";
         public const string Admins = "Admins";
         public const string WebAdmins = "WebAdmins";
         public const string FrontOffice = "RequireAllSchemes";
