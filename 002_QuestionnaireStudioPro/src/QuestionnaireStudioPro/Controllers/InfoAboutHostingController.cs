@@ -321,9 +321,9 @@ namespace QuestionnaireStudioPro.Controllers
 
         private bool IsUnix()
         {
-            // Both checks test OSPlatform.Linux, so this returns true only on Linux.
+            // True on Linux and on macOS.
             var isWindows = RuntimeInformation.IsOSPlatform(OSPlatform.Linux);
-            var isMac = RuntimeInformation.IsOSPlatform(OSPlatform.Linux);
+            var isMac = RuntimeInformation.IsOSPlatform(OSPlatform.OSX);
             return (isWindows || isMac);
         }
 
