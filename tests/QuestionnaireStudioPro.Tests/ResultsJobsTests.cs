@@ -74,6 +74,36 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Matches("<td>Blue</td><td>[^<]*</td><td>2</td>", html);
         }
 
+        // A likert answer with no dot in it, to a question and in a record of a multi-section
+        // question, is shown in the answer table.
+        [Fact]
+        public async Task AnswerTableShowsLikertAnswersWithoutADot()
+        {
+            var author = await NewUser();
+            var survey = NewSurvey(author);
+            Db(db =>
+            {
+                db.Questions.Single(q => q.Id == survey.QuestionId).Type = "sa-likert-answers";
+                db.RespondentAnswers.Single(a => a.Id == survey.AnswerId).AnswerValue = "Agree";
+                var section = new Question { Id = Guid.NewGuid(), QuestionnaireId = survey.QuestionnaireId, Type = "sa-multi-section", Text = "Staff", OrderId = 2 };
+                var likert = new ExtendedQuestion { Id = Guid.NewGuid(), ParentQuestionId = section.Id, Type = "sa-extended-likert-answers", Text = "Pay is fair", OrderId = 1 };
+                var record = new RespondentExtendedRecord { RespondentId = survey.RespondentId, QuestionId = section.Id, Name = "First", Date = DateTime.Now };
+                db.Questions.Add(section);
+                db.ExtendedQuestions.Add(likert);
+                db.RespondentExtendedRecords.Add(record);
+                db.SaveChanges();
+                db.RespondentExtendedAnswers.Add(new RespondentExtendedAnswer { RecordId = record.Id, ExtendedQuestionId = likert.Id, AnswerValue = "Disagree", Date = DateTime.Now });
+                return db.SaveChanges();
+            });
+
+            var response = await (await Browser(author)).GetAsync($"/ReportsManager/GetAnswerTable?questionnaireId={survey.QuestionnaireId}&respondentId={survey.RespondentId}");
+
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            var data = JObject.Parse(await response.Content.ReadAsStringAsync())["data"];
+            Assert.Contains(". Agree. ", (string)data[0]["AnswerValue"]);
+            Assert.Contains(". Disagree. ", (string)data[1]["InnerRecords"][0]["InnerAnswers"][0]["AnswerValue"]);
+        }
+
         // The author and the administrator open the expert review page; the expert scores an
         // answer; the points go to the answer and the respondent.
         [Fact]

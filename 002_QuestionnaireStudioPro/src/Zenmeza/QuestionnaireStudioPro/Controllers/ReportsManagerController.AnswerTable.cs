@@ -146,7 +146,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                         {
                                             innerAnswer.AnswerValue = "(no answer)";
                                         }
-                                        else if (likertAnswers.Contains(innerAnswer.AnswerValue.Substring(innerAnswer.AnswerValue.IndexOf('.'))))
+                                        else if (innerAnswer.AnswerValue.Contains('.') && likertAnswers.Contains(innerAnswer.AnswerValue.Substring(innerAnswer.AnswerValue.IndexOf('.'))))
                                         {
                                             string encodedValue = System.Net.WebUtility.HtmlEncode(innerAnswer.AnswerValue);
                                             string encodedType = System.Net.WebUtility.HtmlEncode(innerAnswer.QuestionType);
@@ -367,7 +367,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                     {
                                         r.AnswerValue = "(no answer)";
                                     }
-                                    else if (likertAnswers.Contains(r.AnswerValue.Substring(r.AnswerValue.IndexOf('.'))))
+                                    else if (r.AnswerValue.Contains('.') && likertAnswers.Contains(r.AnswerValue.Substring(r.AnswerValue.IndexOf('.'))))
                                     {
                                         string encodedValue = System.Net.WebUtility.HtmlEncode(r.AnswerValue);
                                         string encodedType = System.Net.WebUtility.HtmlEncode(r.Type);
