@@ -174,6 +174,22 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal(1L, _program.Sql("SELECT count(*) FROM pg_matviews WHERE matviewname = @n", ("n", "result_table_" + survey.QuestionnaireId.ToString()[..6])));
         }
 
+        // The questionnaire's result view is still there after the analytics page is opened again.
+        [Fact]
+        public async Task AnalyticsPageKeepsTheResultViewOnTheNextVisit()
+        {
+            var author = await NewUser();
+            var survey = NewSurvey(author);
+            Db(db => { db.RespondentAnswers.RemoveRange(db.RespondentAnswers.Where(a => a.Id == survey.AnswerId)); return db.SaveChanges(); });
+            var browser = await Browser(author);
+
+            await browser.GetAsync($"/Analytics/Index?Id={survey.QuestionnaireId}");
+            var page = await browser.GetAsync($"/Analytics/Index?Id={survey.QuestionnaireId}");
+
+            Assert.Equal(HttpStatusCode.OK, page.StatusCode);
+            Assert.Equal(1L, _program.Sql("SELECT count(*) FROM pg_matviews WHERE matviewname = @n", ("n", "result_table_" + survey.QuestionnaireId.ToString()[..6])));
+        }
+
         // Folders and a report are made; the report is moved, renamed through its edit form
         // (which keeps what the form does not post), given share links and listed to a user it is
         // shared with; the reports tree's limit link answers.

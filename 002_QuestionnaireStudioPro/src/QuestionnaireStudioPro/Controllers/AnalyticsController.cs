@@ -136,45 +136,43 @@ namespace QuestionnaireStudioPro.Controllers
                 }
             }
 
-            if (!tablesList.Contains(result_table_name))
+            if (tablesList.Contains(result_table_name))
             {
-                var query = $"create materialized view {result_table_name} as ( SELECT dataset.\"ResponseId\"," +
-                            $" dataset.\"QuestionnaireId\"," +
-                            $" dataset.\"Completed\"," +
-                            $" dataset.\"DateOfCompletion\"," +
-                            $" dataset.\"SubmitDate\"" +
-                            $" FROM crosstab('SELECT \"QuestionnaireId\", \"ResponseId\", \"QuestionId\", \"Completed\", \"DateOfCompletion\", \"SubmitDate\"," +
-                            $" CASE" +
-                            $" WHEN \"AnswerValue\" = \"OptionValue\" THEN \"AnswerText\"" +
-                            $" WHEN \"AnswerValue\" != \"OptionValue\" THEN \"AnswerValue\"" +
-                            $" ELSE NULL" +
-                            $" END AS \"AnswerValue\"" +
-                            $" FROM survey_responses_flat WHERE \"QuestionnaireId\" = ''{questionnaire.Id}''::uuid AND\"QuestionId\" = ANY(''{{{string.Join(',', questionIds)}}}'') ORDER BY \"ResponseId\"', " +
-                            $"  $$SELECT unnest(ARRAY[{string.Join(',', questionIds.Select(x => $"'{x}'"))}])$$" +
-                            $" ) AS dataset(" +
-                            $"         \"ResponseId\" uuid," +
-                            $"         \"QuestionnaireId\" uuid," +
-                            $"         \"Completed\" boolean," +
-                            $"         \"DateOfCompletion\" timestamp with time zone," +
-                            $"         \"SubmitDate\" timestamp with time zone," +
-                            $"         {string.Join(',', questionIds.Select(x => $"\"{x}\"text"))}))";
-                var createCmd = new NpgsqlCommand
-                {
-                    Connection = (NpgsqlConnection)con,
-                    CommandText = query
-                };
-                createCmd.ExecuteNonQuery();
-            }
-            else
-            {
-                var query = $"DROP MATERIALIZED VIEW IF EXISTS {result_table_name}";
+                var dropQuery = $"DROP MATERIALIZED VIEW IF EXISTS {result_table_name}";
                 var dropCmd = new NpgsqlCommand
                 {
                     Connection = (NpgsqlConnection)con,
-                    CommandText = query
+                    CommandText = dropQuery
                 };
                 dropCmd.ExecuteNonQuery();
             }
+
+            var query = $"create materialized view {result_table_name} as ( SELECT dataset.\"ResponseId\"," +
+                        $" dataset.\"QuestionnaireId\"," +
+                        $" dataset.\"Completed\"," +
+                        $" dataset.\"DateOfCompletion\"," +
+                        $" dataset.\"SubmitDate\"" +
+                        $" FROM crosstab('SELECT \"QuestionnaireId\", \"ResponseId\", \"QuestionId\", \"Completed\", \"DateOfCompletion\", \"SubmitDate\"," +
+                        $" CASE" +
+                        $" WHEN \"AnswerValue\" = \"OptionValue\" THEN \"AnswerText\"" +
+                        $" WHEN \"AnswerValue\" != \"OptionValue\" THEN \"AnswerValue\"" +
+                        $" ELSE NULL" +
+                        $" END AS \"AnswerValue\"" +
+                        $" FROM survey_responses_flat WHERE \"QuestionnaireId\" = ''{questionnaire.Id}''::uuid AND\"QuestionId\" = ANY(''{{{string.Join(',', questionIds)}}}'') ORDER BY \"ResponseId\"', " +
+                        $"  $$SELECT unnest(ARRAY[{string.Join(',', questionIds.Select(x => $"'{x}'"))}])$$" +
+                        $" ) AS dataset(" +
+                        $"         \"ResponseId\" uuid," +
+                        $"         \"QuestionnaireId\" uuid," +
+                        $"         \"Completed\" boolean," +
+                        $"         \"DateOfCompletion\" timestamp with time zone," +
+                        $"         \"SubmitDate\" timestamp with time zone," +
+                        $"         {string.Join(',', questionIds.Select(x => $"\"{x}\"text"))}))";
+            var createCmd = new NpgsqlCommand
+            {
+                Connection = (NpgsqlConnection)con,
+                CommandText = query
+            };
+            createCmd.ExecuteNonQuery();
         }
 
         [Authorize]
