@@ -1,5 +1,6 @@
 using System.Net;
 using System.Text.RegularExpressions;
+using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json.Linq;
 using Xunit;
 using Zenmeza.QuestionnaireStudioPro.Models;
@@ -477,6 +478,38 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal(Quartz.IntervalUnit.Hour, job.IntervalUnit);
             Assert.Equal(2, Db(db => db.Questionnaires.Single(q => q.Id == survey.QuestionnaireId).Interval));
             Assert.Equal("\"success\"", await (await browser.PostAsync("/AnaliticsPro/RefreshViewData", Form(("id", survey.QuestionnaireId.ToString())))).Content.ReadAsStringAsync());
+        }
+
+        // A run of the refresh job made through the jobs manager finds its questionnaire and
+        // records the start on it.
+        [Fact]
+        public async Task RefreshJobRunRecordsItsStartOnTheQuestionnaire()
+        {
+            var survey = NewSurvey(await NewUser());
+            using (var scope = _program.Services.CreateScope())
+            {
+                var jobs = scope.ServiceProvider.GetRequiredService<QuestionnaireStudioPro.Services.Scheduling.JobsManager>();
+                var job = await jobs.CreateJobAsync(new CronJob
+                {
+                    QuestionnaireId = survey.QuestionnaireId,
+                    FriendlyName = "Refresh",
+                    Description = "Refresh",
+                    Interval = 10,
+                    IntervalUnit = Quartz.IntervalUnit.Minute,
+                    IsEnabled = true,
+                    StartAt = DateTime.Now.AddDays(1),
+                    TypeName = typeof(QuestionnaireStudioPro.Services.Scheduling.Models.QuestionnaireJob).FullName
+                });
+                await jobs.TriggerJobAsync(job);
+            }
+
+            DateTime? started = null;
+            for (var i = 0; i < 60 && started == null; i++)
+            {
+                await Task.Delay(500);
+                started = Db(db => db.Questionnaires.Single(q => q.Id == survey.QuestionnaireId).LastStart);
+            }
+            Assert.NotNull(started);
         }
 
         // The refresh interval is saved for a questionnaire that has no refresh job yet.

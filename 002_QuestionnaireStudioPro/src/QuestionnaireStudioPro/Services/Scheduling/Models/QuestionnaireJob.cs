@@ -57,10 +57,10 @@ namespace QuestionnaireStudioPro.Services.Scheduling.Models
 				
 					var dataMap = context.JobDetail.JobDataMap;
 
-					string keyStr = dataMap.GetString("key");
+					string keyStr = dataMap.GetString("QuestionnaireId");
 					
-					// Guid.Parse throws on a missing or malformed "key"; the catch below logs it
-					// with an empty script.
+					// Guid.Parse throws on a missing or malformed "QuestionnaireId"; the catch below
+					// logs it with an empty script.
 					var questionnaire = await _context.Questionnaires.FirstOrDefaultAsync(x => x.Id == Guid.Parse(keyStr));
 
 					// A vanished questionnaire removes its own job, so the schedule stops firing
