@@ -10,7 +10,7 @@ public class TableViewsCreator
 		text += "IF EXISTS(SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = '@Name'  ) DROP VIEW [@Name];\n";
 		text += new FlatTableQueryGetter().GetFlatSelectQuery(qId);
 		text = text.Replace("@Name", qId);
-		text = text + "; IF EXISTS(SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = '@Name_analitics'  ) DROP VIEW [@Name_analitics];\n    IF EXISTS(SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = '" + qId + "_spreadsheet'  ) DROP VIEW [" + qId + "_spreadsheet];";
+		text = text + "; IF EXISTS(SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = '" + qId + "_analitics'  ) DROP VIEW [" + qId + "_analitics];\n    IF EXISTS(SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = '" + qId + "_spreadsheet'  ) DROP VIEW [" + qId + "_spreadsheet];";
 		return text;
 	}
 }
