@@ -44,7 +44,7 @@ namespace QuestionnaireStudioPro.Data.PostgreSql
 
         private static string Identifier(string name)
         {
-            if (name == null || Regex.IsMatch(name, "^[A-Za-z_][A-Za-z0-9_$]*$"))
+            if (name == null)
                 return name;
             return "\"" + name.Replace("\"", "\"\"") + "\"";
         }
