@@ -240,6 +240,26 @@ namespace QuestionnaireStudioPro.Tests
             Assert.False(Db(db => db.Folders.Any(f => f.Id == Guid.Parse(folderId))));
         }
 
+        // The reports shared with a user show who last changed a folder.
+        [Fact]
+        public async Task SharedFolderShowsWhoLastChangedIt()
+        {
+            var author = await NewUser();
+            var editor = await NewUser();
+            var folder = new Folder { Id = Guid.NewGuid(), Name = "Sales", UserId = Guid.Parse(author.Id), LastModifiedByUserId = Guid.Parse(editor.Id), CreationDate = DateTime.Now, UpdateDate = DateTime.Now };
+            Db(db =>
+            {
+                db.Folders.Add(folder);
+                db.AccessRights.Add(new AccessRight { ObjectId = folder.Id, ObjectType = RightsType.Folder, UserId = Guid.Parse(author.Id), CanRead = true });
+                return db.SaveChanges();
+            });
+
+            var items = await (await Browser(author)).GetStringAsync("/AnalyticsBasic/GetFoldersAndReportsByUser");
+
+            Assert.Contains(folder.Id.ToString(), items);
+            Assert.Contains(editor.DisplayName, items);
+        }
+
         // Another user's edit leaves a report as it is; the owner and a user it is shared with
         // for update rename it.
         [Fact]
