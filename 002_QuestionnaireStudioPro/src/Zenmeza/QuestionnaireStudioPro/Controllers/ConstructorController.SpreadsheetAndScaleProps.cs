@@ -66,7 +66,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             question.SpreadsheetColumnsCount = colsCount;
             await _context.SaveChangesAsync();
 
-            return null;
+            return Ok();
         }
 
         [HttpGet]
