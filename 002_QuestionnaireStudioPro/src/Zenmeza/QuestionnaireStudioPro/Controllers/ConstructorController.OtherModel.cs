@@ -232,7 +232,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             // highest nonzero target. Backward jumps compare rules that start at or before this
             // page and below the highest start page.
             var compareLogics = pageToJump > pageId ?
-                logics.Where(q => q.PageToJump <= pageId && logics.Where(t => t.PageToJump != 0).Max(t => t.PageToJump) > q.PageToJump) :
+                logics.Where(q => q.PageToJump <= pageId && logics.Where(t => t.PageToJump != 0).Max(t => (int?)t.PageToJump) > q.PageToJump) :
                 logics.Where(q => q.PageId <= pageId && logics.Max(t => t.PageId) > q.PageId); ;
 
             // Questions on pages strictly between the two ends of the jump. For a jump from page 2
