@@ -1420,13 +1420,13 @@ $"Delete question {question.Text}", UserActions.DeleteQuestion, questionnaireId)
 
             for (int i = questionsToUpdate.Last().SortId; i >= toQuestion.SortId; i--)
             {
-                var question = questions[i - 1];
-                if (question.Id == movedQuestionId)
+                var question = questions.FirstOrDefault(q => q.SortId == i);
+                if (question?.Id == movedQuestionId)
                 {
                     return false;
                 }
 
-                if (!question.IsAnswerRequired)
+                if (question == null || !question.IsAnswerRequired)
                 {
                     continue;
                 }
