@@ -2343,7 +2343,7 @@ $"Delete question {question.Text}", UserActions.DeleteQuestion, questionnaireId)
         public async Task<IActionResult> SaveExtendedQuestionsSort(string questionnaireId, string sort)
         {
             var extendedQuestions = ParseAndUpdateExtendedQuestions(sort);
-            var questionnaire = await _context.Questionnaires.FindAsync(Guid.Parse(questionnaireId));
+            var questionnaire = await _context.Questionnaires.Include(q => q.ApplicationUser).FirstOrDefaultAsync(q => q.Id == Guid.Parse(questionnaireId));
             var user = await _context.Users.FindAsync(questionnaire.ApplicationUser.Id);
 
             await UpdateExtendedQuestionsInDatabase(extendedQuestions, questionnaire, user);
@@ -2357,7 +2357,7 @@ $"Delete question {question.Text}", UserActions.DeleteQuestion, questionnaireId)
         public async Task<IActionResult> SaveExtendedAnswerOptionsSort(string questionnaireId, string sort)
         {
             var extendedOptions = ParseAndUpdateExtendedAnswerOptions(sort);
-            var questionnaire = await _context.Questionnaires.FindAsync(Guid.Parse(questionnaireId));
+            var questionnaire = await _context.Questionnaires.Include(q => q.ApplicationUser).FirstOrDefaultAsync(q => q.Id == Guid.Parse(questionnaireId));
             var user = await _context.Users.FindAsync(questionnaire.ApplicationUser.Id);
 
             await UpdateExtendedAnswerOptionsInDatabase(extendedOptions, questionnaire, user);
