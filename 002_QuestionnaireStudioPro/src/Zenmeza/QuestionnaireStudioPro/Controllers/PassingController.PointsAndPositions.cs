@@ -178,8 +178,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             // separator, 36 characters each, so the first 36 characters are the cache key.
             var tokenKey = Guid.NewGuid().ToString();
             var tokenValue = Guid.NewGuid().ToString();
-            // No expiration is set, so the entry stays until the cache evicts it.
-            cache.Set(tokenKey, tokenValue);
+            // The entry lapses after twenty minutes, like the other verification entries kept in
+            // the cache, so tokens asked for and never used do not pile up.
+            cache.Set(tokenKey, tokenValue, TimeSpan.FromMinutes(20));
             return new ObjectResult(tokenKey.ToString() + tokenValue.ToString());
         }
 
