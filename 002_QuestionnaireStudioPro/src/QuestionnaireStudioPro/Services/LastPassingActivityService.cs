@@ -68,6 +68,9 @@ public class LastPassingActivityService
 
         string key = "Count_ActiveRespondents";
 
+        // The mark tells a later removal that this respondent is counted.
+        await _cache.SetAsync($"Respondent_{respondentId}_Counted", true);
+
         return await TryIncrementValueAsync(key);
     }
 
@@ -76,6 +79,17 @@ public class LastPassingActivityService
         string key = "Count_ActiveRespondents";
 
         string activityKey = $"Respondent_{respondentId}_LastActivity";
+
+        // A respondent not counted, or already removed on an earlier timeout check, leaves the
+        // count as it is, so a repeated check does not take another respondent off it.
+        if (!_cache.TryGet<bool>($"Respondent_{respondentId}_Counted", out _))
+        {
+            _cache.Remove(activityKey);
+
+            return;
+        }
+
+        _cache.Remove($"Respondent_{respondentId}_Counted");
 
         // The activity key is removed on both branches so a later join counts the respondent
         // afresh.
