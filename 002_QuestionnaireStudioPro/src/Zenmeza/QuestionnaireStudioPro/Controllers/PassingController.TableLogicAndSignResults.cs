@@ -79,7 +79,7 @@ public partial class PassingController : Controller
                 return "GoTo " + i.PageToJump.ToString();
 
             if (i.QuestionId.ToString() == questionId && i.ActionWhen == "Наличие файла" && i.ActionThen == "Перейти на вопрос" && viewMode == "preview")
-                return "preivew" + i.QuestionToJump.ToString();
+                return "preview" + i.QuestionToJump.ToString();
         }
         return oldValue;
     }
