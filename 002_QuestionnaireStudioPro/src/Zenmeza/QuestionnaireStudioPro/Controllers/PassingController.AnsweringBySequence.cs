@@ -49,6 +49,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
 
             var isVerification = bool.Parse(Request.Form[PQKeys.IsVerification]);
             var notQuestionsKeys = this.GetNotQuestionsKeys();
+            var isSaveFailed = false;
 
             foreach (var item in Request.Form)
             {
@@ -230,6 +231,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 catch (Exception e)
                 {
                     Log.Error(e, e.Message);
+                    // Only a question field ("questionId:answer kind:answer id") holds an answer;
+                    // the respondent id and the verification flag fail here too and are no loss.
+                    isSaveFailed |= item.Key.Contains(PQKeys.KeyValueSeparatorChar);
                 }
             }
 
@@ -287,10 +291,15 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 catch (Exception e)
                 {
                     Log.Error(e, e.Message);
+                    isSaveFailed = true;
                 }
             }
             await new ApplicationDbContextExtensions().HandleSaveChangesAsync(_context);
             GC.Collect();
+            if (isSaveFailed)
+            {
+                return new ObjectResult(Locals.Data_error);
+            }
             if (isVerification)
             {
                 return new ObjectResult(new { success = true, data = message });
