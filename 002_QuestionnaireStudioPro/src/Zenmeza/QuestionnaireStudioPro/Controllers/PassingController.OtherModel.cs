@@ -914,7 +914,10 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
             selectedAnswerList.Clear();
 
             if (respondent == null)
+            {
                 UserActions.getRespondent(HttpContext.Request.Cookies[ResourceStrings.Get(127731)], _context, qid);
+                respondent = UserActions.respondent;
+            }
 
             var q = _context.Questionnaires.FirstOrDefault(q => q.Id == qid);
             if (respondent != null)
