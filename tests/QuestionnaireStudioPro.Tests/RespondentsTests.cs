@@ -196,6 +196,23 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
+        public async Task AnAnswerToAQuestionRemovedMeanwhileIsNotReportedAsSaved()
+        {
+            var id = NewQuestionnaire("poll", status: 1, title: "Shrinking poll");
+            var question = NewQuestion(id, "radio", weight: 0);
+            var right = NewOption(question, "Paris", weight: 3, isTrue: true);
+            var client = Client(NewUser());
+            var page = await client.GetStringAsync($"/Passing/Run?id={id}");
+            _program.Sql("DELETE FROM \"Questions\" WHERE \"Id\" = @q", ("q", question));
+
+            var form = new MultipartFormDataContent { { new StringContent(RespondentOf(page).ToString()), "respondentId" }, { new StringContent("false"), "isVerification" } };
+            form.Add(new StringContent(right.ToString()), Regex.Match(page, $"name=\"({question}:[^\"]+)\"").Groups[1].Value);
+
+            Assert.Equal("Data error", await (await client.PostAsync("/Passing/AnsweringBySequenceQuestions", form)).Content.ReadAsStringAsync());
+            Assert.Equal(0L, _program.Sql("SELECT count(*) FROM \"RespondentAnswers\" WHERE \"RespondentId\" = @r", ("r", RespondentOf(page))));
+        }
+
+        [Fact]
         public async Task RunOfAnInactiveQuestionnaireIsRedirected()
         {
             var id = NewQuestionnaire("poll", status: 0, title: "Closed poll");
@@ -243,6 +260,34 @@ namespace QuestionnaireStudioPro.Tests
             await connection.InvokeAsync("CheckActivity", "9002");
             await Task.Delay(500);
             Assert.Equal(1, timedOut);
+            await connection.DisposeAsync();
+        }
+
+        [Fact]
+        public async Task ARepeatedActivityCheckTakesATimedOutRespondentOffTheCountOnce()
+        {
+            var cache = _host.Services.GetRequiredService<QuestionnaireStudioPro.Services.Cache.ICacheService>();
+            long Count() => cache.TryGet<long>("Count_ActiveRespondents", out var count) ? count : 0;
+            using (var scope = _host.Services.CreateScope())
+            {
+                var activity = scope.ServiceProvider.GetRequiredService<QuestionnaireStudioPro.Services.LastPassingActivityService>();
+                await activity.TryAddActiveRespondentAsync(9101);
+                await activity.TryAddActiveRespondentAsync(9102);
+            }
+            var counted = Count();
+            var connection = new HubConnectionBuilder()
+                .WithUrl(new Uri(_host.Server.BaseAddress, "/passingActivityHub"), options =>
+                {
+                    options.HttpMessageHandlerFactory = _ => _host.Server.CreateHandler();
+                    options.Transports = Microsoft.AspNetCore.Http.Connections.HttpTransportType.LongPolling;
+                })
+                .Build();
+            await connection.StartAsync();
+
+            await connection.InvokeAsync("CheckActivity", "9101");
+            await connection.InvokeAsync("CheckActivity", "9101");
+
+            Assert.Equal(counted - 1, Count());
             await connection.DisposeAsync();
         }
 
