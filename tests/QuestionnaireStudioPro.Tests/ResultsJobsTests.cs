@@ -589,6 +589,33 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal("/Home/Authorize", response.Headers.Location.AbsolutePath);
         }
 
+        // The administrator's list of organisation questionnaires, filtered with "!=" and "=="
+        // on the logo, keeps those with a logo and those without one.
+        [Fact]
+        public async Task QuestionnaireListFilterOnEqualityKeepsRowsWithOrWithoutAValue()
+        {
+            var organization = Random.Shared.Next(1000, int.MaxValue);
+            var withLogo = NewSurvey(await NewUser());
+            var withoutLogo = NewSurvey(await NewUser());
+            Db(db =>
+            {
+                foreach (var q in db.Questionnaires.Where(q => q.Id == withLogo.QuestionnaireId || q.Id == withoutLogo.QuestionnaireId))
+                {
+                    q.OrganizationId = organization;
+                    q.LogoFileName = q.Id == withLogo.QuestionnaireId ? "logo.png" : null;
+                }
+                return db.SaveChanges();
+            });
+            var browser = await Browser(await NewUser("Administrator"));
+
+            foreach (var (operation, expected) in new[] { ("!=", withLogo), ("==", withoutLogo) })
+            {
+                var filter = Uri.EscapeDataString($"OrganizationId:==:{organization};LogoFileName:{operation}:");
+                var list = JObject.Parse(await browser.GetStringAsync($"/api/AdminQuestionnaires/GetOrganizationQuestionnaires?statusId=1&accessLevel=0&skip=0&take=10&filter={filter}"));
+                Assert.Equal(expected.QuestionnaireId.ToString(), (string)list["data"].Single()["Id"]);
+            }
+        }
+
         /// <summary>
         /// A report of the author in a new folder of the questionnaire, made as the dashboard page
         /// saves it; its file is made from the report template.

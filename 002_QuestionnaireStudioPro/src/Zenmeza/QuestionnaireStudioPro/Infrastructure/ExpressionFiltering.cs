@@ -199,13 +199,12 @@ namespace Zenmeza.QuestionnaireStudioPro.Infrastructure
             object nullObj = null;
             switch (operation)
             {
-                // The mapping is inverted: "!=" produces "equals null" and "==" produces "not
-                // null".
+                // "!=" keeps the rows that hold a value, "==" those that hold null.
                 case "!=":
-                    expr = Expression.Equal(propertyExpression, Expression.Constant(nullObj, propertyExpression.Type));
+                    expr = Expression.NotEqual(propertyExpression, Expression.Constant(nullObj, propertyExpression.Type));
                     break;
                 case "==":
-                    expr = Expression.NotEqual(propertyExpression, Expression.Constant(nullObj, propertyExpression.Type));
+                    expr = Expression.Equal(propertyExpression, Expression.Constant(nullObj, propertyExpression.Type));
                     break;
             }
             return expr;
