@@ -616,6 +616,23 @@ namespace QuestionnaireStudioPro.Tests
             }
         }
 
+        // Renaming a folder whose name is also part of its parent's name changes only the
+        // folder's own part of the path.
+        [Fact]
+        public async Task RenamedFolderKeepsItsParentsPath()
+        {
+            var author = await NewUser();
+            var survey = NewSurvey(author);
+            var browser = await Browser(author);
+            var parent = JObject.Parse(await (await browser.PostAsync("/api/new-bi/create-folder", Form(("QuestionnaireId", survey.QuestionnaireId.ToString()), ("UserId", author.Id), ("Name", "Sales 2024")))).Content.ReadAsStringAsync());
+            var child = JObject.Parse(await (await browser.PostAsync("/api/new-bi/create-folder", Form(("QuestionnaireId", survey.QuestionnaireId.ToString()), ("ParentId", (string)parent["id"]), ("UserId", author.Id), ("Name", "2024")))).Content.ReadAsStringAsync());
+
+            var renamed = await browser.PostAsync("/api/new-bi/edit-folder", Form(("Id", (string)child["id"]), ("QuestionnaireId", survey.QuestionnaireId.ToString()), ("Name", "2025")));
+
+            Assert.Equal(HttpStatusCode.OK, renamed.StatusCode);
+            Assert.Equal("Sales 2024/2025", Db(db => db.Folders.Single(f => f.Id == Guid.Parse((string)child["id"])).VirtualPath));
+        }
+
         /// <summary>
         /// A report of the author in a new folder of the questionnaire, made as the dashboard page
         /// saves it; its file is made from the report template.

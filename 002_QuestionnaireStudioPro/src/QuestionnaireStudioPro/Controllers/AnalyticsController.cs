@@ -347,7 +347,7 @@ namespace QuestionnaireStudioPro.Controllers
             folder.QuestionnaireId = string.IsNullOrEmpty(entity.QuestionnaireId) ? Guid.Empty : Guid.Parse(entity.QuestionnaireId);
             
 
-            folder.VirtualPath = isRenamed ? folder.VirtualPath.Replace(folder.Name, entity.Name) : folder.VirtualPath;
+            folder.VirtualPath = isRenamed ? folder.VirtualPath.Remove(folder.VirtualPath.LastIndexOf(folder.Name)) + entity.Name : folder.VirtualPath;
             folder.Name = entity.Name;
             folder = _context.Folders.Update(folder).Entity;
             _context.SaveChanges();
