@@ -589,6 +589,50 @@ namespace QuestionnaireStudioPro.Tests
             Assert.Equal("/Home/Authorize", response.Headers.Location.AbsolutePath);
         }
 
+        // The administrator's list of organisation questionnaires, filtered with "!=" and "=="
+        // on the logo, keeps those with a logo and those without one.
+        [Fact]
+        public async Task QuestionnaireListFilterOnEqualityKeepsRowsWithOrWithoutAValue()
+        {
+            var organization = Random.Shared.Next(1000, int.MaxValue);
+            var withLogo = NewSurvey(await NewUser());
+            var withoutLogo = NewSurvey(await NewUser());
+            Db(db =>
+            {
+                foreach (var q in db.Questionnaires.Where(q => q.Id == withLogo.QuestionnaireId || q.Id == withoutLogo.QuestionnaireId))
+                {
+                    q.OrganizationId = organization;
+                    q.LogoFileName = q.Id == withLogo.QuestionnaireId ? "logo.png" : null;
+                }
+                return db.SaveChanges();
+            });
+            var browser = await Browser(await NewUser("Administrator"));
+
+            foreach (var (operation, expected) in new[] { ("!=", withLogo), ("==", withoutLogo) })
+            {
+                var filter = Uri.EscapeDataString($"OrganizationId:==:{organization};LogoFileName:{operation}:");
+                var list = JObject.Parse(await browser.GetStringAsync($"/api/AdminQuestionnaires/GetOrganizationQuestionnaires?statusId=1&accessLevel=0&skip=0&take=10&filter={filter}"));
+                Assert.Equal(expected.QuestionnaireId.ToString(), (string)list["data"].Single()["Id"]);
+            }
+        }
+
+        // Renaming a folder whose name is also part of its parent's name changes only the
+        // folder's own part of the path.
+        [Fact]
+        public async Task RenamedFolderKeepsItsParentsPath()
+        {
+            var author = await NewUser();
+            var survey = NewSurvey(author);
+            var browser = await Browser(author);
+            var parent = JObject.Parse(await (await browser.PostAsync("/api/new-bi/create-folder", Form(("QuestionnaireId", survey.QuestionnaireId.ToString()), ("UserId", author.Id), ("Name", "Sales 2024")))).Content.ReadAsStringAsync());
+            var child = JObject.Parse(await (await browser.PostAsync("/api/new-bi/create-folder", Form(("QuestionnaireId", survey.QuestionnaireId.ToString()), ("ParentId", (string)parent["id"]), ("UserId", author.Id), ("Name", "2024")))).Content.ReadAsStringAsync());
+
+            var renamed = await browser.PostAsync("/api/new-bi/edit-folder", Form(("Id", (string)child["id"]), ("QuestionnaireId", survey.QuestionnaireId.ToString()), ("Name", "2025")));
+
+            Assert.Equal(HttpStatusCode.OK, renamed.StatusCode);
+            Assert.Equal("Sales 2024/2025", Db(db => db.Folders.Single(f => f.Id == Guid.Parse((string)child["id"])).VirtualPath));
+        }
+
         /// <summary>
         /// A report of the author in a new folder of the questionnaire, made as the dashboard page
         /// saves it; its file is made from the report template.
