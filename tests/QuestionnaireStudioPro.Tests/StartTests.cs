@@ -116,5 +116,15 @@ namespace QuestionnaireStudioPro.Tests
 
             Assert.Equal(context.Database.GenerateCreateScript().Replace("\r\n", "\n"), schema.Replace("\r\n", "\n"));
         }
+
+        [Fact]
+        public async Task SavingAnswersPassesOnAnUpdateErrorThatNamesNoAnswerKey()
+        {
+            using var scope = _program.Services.CreateScope();
+            var context = scope.ServiceProvider.GetRequiredService<ApplicationDbContext>();
+            context.RespondentAnswers.Add(new Zenmeza.QuestionnaireStudioPro.Models.RespondentAnswers { RespondentId = -1, QuestionId = Guid.NewGuid(), Date = DateTime.Now });
+
+            await Assert.ThrowsAsync<DbUpdateException>(() => new QuestionnaireStudioPro.Infrastructure.ApplicationDbContextExtensions().HandleSaveChangesAsync(context));
+        }
     }
 }

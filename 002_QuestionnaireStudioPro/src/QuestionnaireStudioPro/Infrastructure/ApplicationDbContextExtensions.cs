@@ -33,6 +33,10 @@ namespace QuestionnaireStudioPro.Infrastructure
             } 
             catch (DbUpdateException ex)
             {
+                if ((ex.InnerException as PostgresException)?.Detail?.Contains(")=(") != true)
+                {
+                    throw;
+                }
                 string detail = ((PostgresException)ex.InnerException).Detail.ToString();
                 int openIndex = detail.LastIndexOf('(');
                 int closeIndex = detail.LastIndexOf(')');
@@ -88,6 +92,10 @@ namespace QuestionnaireStudioPro.Infrastructure
                 }
                 catch (DbUpdateException ex)
                 {
+                    if ((ex.InnerException as PostgresException)?.Detail?.Contains(")=(") != true)
+                    {
+                        throw;
+                    }
                     string detail = ((PostgresException)ex.InnerException).Detail.ToString();
                     int openIndex = detail.LastIndexOf('(');
                     int closeIndex = detail.LastIndexOf(')');
