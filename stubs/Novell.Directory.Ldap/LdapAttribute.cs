@@ -28,5 +28,21 @@ namespace Novell.Directory.Ldap
                 return _attribute[0] is byte[] bytes ? Encoding.UTF8.GetString(bytes) : (string)_attribute[0];
             }
         }
+
+        /// <summary>
+        /// The first value as the bytes the server sent (a binary value such as a photo); null when the attribute came without values.
+        /// </summary>
+        public byte[] ByteValue
+        {
+            get
+            {
+                if (_attribute.Count == 0)
+                {
+                    return null;
+                }
+
+                return (byte[])_attribute.GetValues(typeof(byte[]))[0];
+            }
+        }
     }
 }

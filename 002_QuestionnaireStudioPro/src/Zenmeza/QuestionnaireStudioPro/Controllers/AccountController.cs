@@ -358,7 +358,9 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                                                 }
                                                 if (ThumbnailPhoto != null)
                                                 {
-                                                    user.PhotoPath = ThumbnailPhoto.StringValue;
+                                                    Directory.CreateDirectory(Path.Combine(_appEnvironment.WebRootPath, "Files", userName));
+                                                    System.IO.File.WriteAllBytes(Path.Combine(_appEnvironment.WebRootPath, "Files", userName, "thumbnailPhoto.jpg"), ThumbnailPhoto.ByteValue);
+                                                    user.PhotoPath = "/Files/" + userName + "/thumbnailPhoto.jpg";
                                                 }
                                             }
                                             conn.Disconnect();
