@@ -442,8 +442,8 @@ namespace QuestionnaireStudioPro.Controllers
             {
                 // The line starts with its "Mem:" label, which is skipped.
                 var buf = m[1].Split(" ").Where(x => !string.IsNullOrEmpty(x)).Skip(1).ToArray();
-                TotalMemory = Math.Round(Double.Parse(buf[0]) / 1024, 0);
-                FreeMemory = Math.Round(Double.Parse(buf[1]) / 1024, 0);
+                TotalMemory = Math.Round(Double.Parse(buf[0]), 0);
+                FreeMemory = Math.Round(Double.Parse(buf[1]), 0);
                 var UsedMemory = TotalMemory - FreeMemory;
                 // This branch returns the difference in the second position and the parsed second
                 // column in the third. The fallback below returns free second and used third.
