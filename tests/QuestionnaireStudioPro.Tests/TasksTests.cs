@@ -438,6 +438,34 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
+        public async Task DisabledRefreshJobStartedByHandRuns()
+        {
+            _program.CreateClient();
+            var questionnaire = Guid.NewGuid();
+            _program.Sql(@"INSERT INTO ""Questionnaires"" (""Id"", ""Title"", ""Type"", ""Description"", ""PageCount"", ""LastUserEditTime"", ""PublishedDate"", ""Status"", ""RoleAssigmentMoment"",
+                ""CreationDate"", ""PhoneSignature"", ""EmailSignature"", ""OrganizationId"", ""IsOriginal"") VALUES (@id, 'Paused poll', 'poll', '', 1, now(), now(), 2, 0, now(), false, false, 0, true)", ("id", questionnaire));
+
+            using (var scope = _program.Services.CreateScope())
+            {
+                var jobs = scope.ServiceProvider.GetRequiredService<JobsManager>();
+                var job = await jobs.CreateJobAsync(new QuestionnaireStudioPro.Models.CronJob
+                {
+                    QuestionnaireId = questionnaire, FriendlyName = "Paused poll", Description = "Paused poll", Interval = 10, IntervalUnit = Quartz.IntervalUnit.Minute,
+                    IsEnabled = false, StartAt = DateTime.Now, TypeName = typeof(QuestionnaireStudioPro.Services.Scheduling.Models.QuestionnaireJob).FullName
+                });
+                await jobs.TriggerJobAsync(job);
+            }
+
+            object started = DBNull.Value;
+            for (var i = 0; i < 60 && started == DBNull.Value; i++)
+            {
+                await Task.Delay(500);
+                started = _program.Sql("SELECT \"LastStart\" FROM \"Questionnaires\" WHERE \"Id\" = @id", ("id", questionnaire));
+            }
+            Assert.NotEqual(DBNull.Value, started);
+        }
+
+        [Fact]
         public async Task VisitorReadsPublishedNews()
         {
             var id = AddNews("Park opening", true);

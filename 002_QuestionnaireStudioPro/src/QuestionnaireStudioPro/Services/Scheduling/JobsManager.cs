@@ -61,11 +61,12 @@ public class JobsManager
             }
             else
             {
-                // A job that isn't scheduled gets scheduled only for this one run and is
-                // unscheduled again straight after, so a disabled job stays off.
+                // A job that isn't scheduled gets scheduled only for this one run and its schedule
+                // is removed again straight after, so a disabled job stays off; the run already
+                // queued is kept.
                 await _quartzService.ScheduleAsync(job);
                 await _quartzService.RunAsync(job);
-                await _quartzService.UnscheduleAsync(job);
+                await _quartzService.UnscheduleKeepingRunAsync(job);
             }
 
             // LastStart uses local time and is set only after the scheduler calls succeed; a

@@ -88,6 +88,21 @@ namespace QuestionnaireStudioPro.Services.Scheduling
         }
 
         /// <summary>
+        /// Removes the job's schedule (its calendar-interval triggers) but keeps a run already
+        /// asked for by hand: Quartz deletes the job itself once its last trigger is gone, after
+        /// that run.
+        /// </summary>
+        /// <param name="job">Cron-джоб</param>
+        public async Task UnscheduleKeepingRunAsync(CronJob job)
+        {
+            var scheduler = await GetSchedulerAsync();
+            var triggers = await scheduler.GetTriggersOfJob(new JobKey(job.Id.ToString()));
+
+            foreach (var trigger in triggers.OfType<ICalendarIntervalTrigger>())
+                await scheduler.UnscheduleJob(trigger.Key);
+        }
+
+        /// <summary>
         /// Поставить на расписание Cron-джоб
         /// </summary>
         /// <param name="job">Cron-джоб</param>
