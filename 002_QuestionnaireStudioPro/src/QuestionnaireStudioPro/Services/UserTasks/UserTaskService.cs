@@ -136,13 +136,14 @@ namespace QuestionnaireStudioPro.Services.UserTasks
         }
 
         /// <summary>
-        /// The role links must be deleted before the task row is removed. The new role children
-        /// then hang off newTask's Id.
+        /// The role links and the children are deleted and the task row is kept and updated. The
+        /// new role children then hang off newTask's Id.
         /// </summary>
         private async Task ChangeTaskRoles(int oldTaskId, UserTask newTask, string[] newRoleIds)
         {
             await DeleteUserTaskRole(oldTaskId);
-            await userTaskDataManager.Delete(oldTaskId);
+            await DeleteUserTasks(oldTaskId, false);
+            await userTaskDataManager.Update(newTask);
             await AddRoles(newTask, newRoleIds);
         }
 
@@ -153,38 +154,39 @@ namespace QuestionnaireStudioPro.Services.UserTasks
                 .Select(x => x.Name)
                 .ToList();
 
-            await userTaskDataManager.Delete(oldTaskId);
+            await DeleteUserTasks(oldTaskId);
+            await userTaskDataManager.Update(newTask);
             await CreateUserTasksForRoles(newTask, roleNames);
         }
 
         /// <summary>
-        /// The previous assignee is matched by first name only, and the first user with that name
-        /// is taken.
+        /// The previous assignee is matched by the task's user id.
         /// </summary>
         private async Task ChangeUsers(int oldTaskId, UserTask newTask, string[] newChildrenTasksUsersIds)
         {
-            var oldUserName = (await userTaskDataManager.GetUserTask(oldTaskId)).User.FirstName;
-            var oldUser = (await userManager.Users.Where(x => x.FirstName == oldUserName).ToListAsync()).FirstOrDefault();
+            var oldUserId = (await userTaskDataManager.GetUserTask(oldTaskId)).UserId;
 
 
             // If the previous assignee is still in the new list, the task is updated in place.
-            // Otherwise the old task is removed. In both cases a child is created for every listed
-            // user.
-            if (newChildrenTasksUsersIds.Contains(oldUser.Id))
+            // Otherwise the old task's children and role links are removed and the task is
+            // updated. In both cases a child is created for every listed user.
+            if (newChildrenTasksUsersIds.Contains(oldUserId))
             {
                 await userTaskDataManager.Update(newTask);
                 await CreateUserTasksForUsers(newTask, newChildrenTasksUsersIds);
             }
             else
             {
-                await userTaskDataManager.Delete(oldTaskId);
+                await DeleteUserTasks(oldTaskId);
+                await userTaskDataManager.Update(newTask);
                 await CreateUserTasksForUsers(newTask, newChildrenTasksUsersIds);
             }
         }
 
         private async Task ChangeRolesToUsers(int oldTaskId, UserTask newTask, string[] newUserIds)
         {
-            await userTaskDataManager.Delete(oldTaskId);
+            await DeleteUserTasks(oldTaskId);
+            await userTaskDataManager.Update(newTask);
             await CreateUserTasksForUsers(newTask, newUserIds);
         }
 
