@@ -189,6 +189,28 @@ namespace QuestionnaireStudioPro.Tests
             Assert.DoesNotContain("Blue", await refused.Content.ReadAsStringAsync());
         }
 
+        // The expert review gives the answers of a respondent whose answer to a masked question
+        // has no answer id stored; that answer scores no points.
+        [Fact]
+        public async Task ExpertReviewAnswersShowAMaskedAnswerWithoutAnAnswerId()
+        {
+            var author = await NewUser();
+            var survey = NewSurvey(author);
+            Db(db =>
+            {
+                db.Questions.Single(q => q.Id == survey.QuestionId).Type = "~mask~phone";
+                db.RespondentAnswers.Single(a => a.Id == survey.AnswerId).AnswerId = null;
+                return db.SaveChanges();
+            });
+
+            var response = await (await Browser(author)).GetAsync($"/ExpertReview/GetResponedentAnswers?id={survey.QuestionnaireId}&respondentId={survey.RespondentId}");
+
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            var answer = JObject.Parse(await response.Content.ReadAsStringAsync())["data"][0];
+            Assert.Equal("Blue", (string)answer["AnswerValue"]);
+            Assert.Equal(0, (double)answer["RespondentPoints"]);
+        }
+
         // The analytics page of a questionnaire with no answers opens over the shared view the
         // schema makes, and makes the questionnaire's result view.
         [Fact]

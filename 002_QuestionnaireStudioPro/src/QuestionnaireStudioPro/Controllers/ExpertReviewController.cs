@@ -309,7 +309,7 @@ namespace QuestionnaireStudioPro.Controllers
                     }
                     break;
                 default:
-                    if (question.Type != null && question.Type.StartsWith("~mask~")) 
+                    if (question.Type != null && question.Type.StartsWith("~mask~") && !string.IsNullOrEmpty(answerId)) 
                     {
                         var aIds = answerId.TrimEnd(';').Split(';');
                         var aIdsDictionary = new Dictionary<string, string>();
