@@ -326,6 +326,23 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
+        public async Task PersonalDataKeepsTheLocalityAndTheLogin()
+        {
+            var name = NewName();
+            var user = await CreateUserAsync(name);
+            var client = await SignedInAsync(name);
+            var token = await TokenAsync(client, "/Manage/Index");
+            var newName = NewName();
+
+            var saved = await client.PostAsync("/Manage/SaveUserData", Form(("__RequestVerificationToken", token), ("Login", newName),
+                ("Email", user.Email), ("FirstName", "Ann"), ("LastName", "Lee"), ("Locality", "Lakeside")));
+
+            Assert.Equal(HttpStatusCode.OK, saved.StatusCode);
+            Assert.Equal("Lakeside", _program.Sql("SELECT \"Locality\" FROM \"AspNetUsers\" WHERE \"Id\" = @id", ("@id", user.Id)));
+            await SignedInAsync(newName);
+        }
+
+        [Fact]
         public async Task ProfileLoginChangeSignsInByTheNewName()
         {
             var name = NewName();

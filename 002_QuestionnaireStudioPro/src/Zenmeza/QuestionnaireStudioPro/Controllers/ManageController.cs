@@ -179,6 +179,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 appUser.Sex = formData.Sex;
                 appUser.Biography = formData.Biography;
                 appUser.SerialNumber = formData.SerialNumber;
+                appUser.Locality = formData.Locality;
                 appUser.Street = formData.Street;
                 appUser.House = formData.House;
                 appUser.Housing = formData.Housing;
@@ -192,6 +193,7 @@ namespace Zenmeza.QuestionnaireStudioPro.Controllers
                 appUser.Linkedin = formData.Linkedin;
                 appUser.Facebook = formData.Facebook;
                 appUser.PhotoPath = formData.PhotoPath;
+                if (formData.Login != null) appUser.UserName = formData.Login;
             }
             else return new ChallengeResult();
 
