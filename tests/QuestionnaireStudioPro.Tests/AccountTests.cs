@@ -303,9 +303,10 @@ namespace QuestionnaireStudioPro.Tests
         }
 
         [Fact]
-        public async Task ProfileKeepsTheCountryRegionAndCity()
+        public async Task ProfileKeepsTheCountryRegionCityLocalityAndLogin()
         {
             var name = NewName();
+            var newName = NewName();
             var user = await CreateUserAsync(name);
             var country = (int)_program.Sql("INSERT INTO \"Countries\" (\"Name\", \"IsFederation\") VALUES (@name, false) RETURNING \"Id\"", ("@name", "Country " + name));
             var region = (int)_program.Sql("INSERT INTO \"Regions\" (\"Name\", \"IsFederalCity\", \"CountryId\") VALUES ('Region', false, @country) RETURNING \"Id\"", ("@country", country));
@@ -313,32 +314,17 @@ namespace QuestionnaireStudioPro.Tests
             var client = await SignedInAsync(name);
             var token = await TokenAsync(client, "/Manage/Index");
 
-            var saved = await client.PostAsync("/Manage/SaveUserData", Form(("__RequestVerificationToken", token), ("Login", name),
-                ("Email", name + "@example.org"), ("FirstName", "Ann"), ("LastName", "Lee"),
+            var saved = await client.PostAsync("/Manage/SaveUserData", Form(("__RequestVerificationToken", token), ("Login", newName),
+                ("Email", name + "@example.org"), ("FirstName", "Ann"), ("LastName", "Lee"), ("Locality", "Lakeside"),
                 ("CountryId", country.ToString()), ("RegionId", region.ToString()), ("CityId", city.ToString())));
             var regions = await client.GetStringAsync("/Manage/GetRegionsIds?countryId=" + country);
             var profile = await client.GetStringAsync("/profile/" + user.Id);
 
             Assert.Equal(HttpStatusCode.OK, saved.StatusCode);
-            Assert.Equal(city, _program.Sql("SELECT \"CityId\" FROM \"AspNetUsers\" WHERE \"UserName\" = @name", ("@name", name)));
+            Assert.Equal(city, _program.Sql("SELECT \"CityId\" FROM \"AspNetUsers\" WHERE \"UserName\" = @name", ("@name", newName)));
+            Assert.Equal("Lakeside", _program.Sql("SELECT \"Locality\" FROM \"AspNetUsers\" WHERE \"Id\" = @id", ("@id", user.Id)));
             Assert.Contains("\"Region\"", regions);
             Assert.Contains("Country " + name, profile);
-        }
-
-        [Fact]
-        public async Task PersonalDataKeepsTheLocalityAndTheLogin()
-        {
-            var name = NewName();
-            var user = await CreateUserAsync(name);
-            var client = await SignedInAsync(name);
-            var token = await TokenAsync(client, "/Manage/Index");
-            var newName = NewName();
-
-            var saved = await client.PostAsync("/Manage/SaveUserData", Form(("__RequestVerificationToken", token), ("Login", newName),
-                ("Email", user.Email), ("FirstName", "Ann"), ("LastName", "Lee"), ("Locality", "Lakeside")));
-
-            Assert.Equal(HttpStatusCode.OK, saved.StatusCode);
-            Assert.Equal("Lakeside", _program.Sql("SELECT \"Locality\" FROM \"AspNetUsers\" WHERE \"Id\" = @id", ("@id", user.Id)));
             await SignedInAsync(newName);
         }
 
