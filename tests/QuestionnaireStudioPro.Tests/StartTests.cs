@@ -1,13 +1,17 @@
 using System.Net;
 using System.Security.Claims;
+using Microsoft.AspNetCore.Authentication;
+using Microsoft.AspNetCore.Authentication.Cookies;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Identity;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Migrations.Operations;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Options;
 using Npgsql;
 using Xunit;
 using Zenmeza.QuestionnaireStudioPro.Data;
@@ -115,6 +119,27 @@ namespace QuestionnaireStudioPro.Tests
             var schema = File.ReadAllText(Path.Combine(ProgramFixture.ProjectDirectory, "Database", "Schema.sql"));
 
             Assert.Equal(context.Database.GenerateCreateScript().Replace("\r\n", "\n"), schema.Replace("\r\n", "\n"));
+        }
+
+        [Fact]
+        public async Task TheHostInfoPageGivesBackItsDatabaseConnectionAfterEachRequest()
+        {
+            var cookie = _program.Services.GetRequiredService<IOptionsMonitor<CookieAuthenticationOptions>>().Get(IdentityConstants.ApplicationScheme);
+            var admin = new ClaimsPrincipal(new ClaimsIdentity(new[] { new Claim(ClaimTypes.NameIdentifier, Guid.NewGuid().ToString()), new Claim(ClaimTypes.Role, "Administrator") }, IdentityConstants.ApplicationScheme));
+            var client = _program.CreateClient(new WebApplicationFactoryClientOptions { AllowAutoRedirect = false });
+            client.DefaultRequestHeaders.Add("Cookie", cookie.Cookie.Name + "=" + cookie.TicketDataFormat.Protect(new AuthenticationTicket(admin, new AuthenticationProperties { IssuedUtc = DateTimeOffset.UtcNow }, IdentityConstants.ApplicationScheme)));
+            Assert.NotEqual(HttpStatusCode.Redirect, (await client.GetAsync("/admin/info-about-host")).StatusCode);
+            var since = _program.Sql("SELECT now()");
+
+            for (var i = 0; i < 5; i++)
+            {
+                await client.GetAsync("/admin/info-about-host");
+            }
+
+            // A connection given back to the pool serves the next request; one kept open makes the
+            // next request open a new one.
+            var opened = (long)_program.Sql("SELECT count(*) FROM pg_stat_activity WHERE datname = current_database() AND backend_start > @since", ("@since", since));
+            Assert.True(opened < 5, $"{opened} new connections for 5 requests");
         }
 
         [Fact]

@@ -93,6 +93,18 @@ namespace QuestionnaireStudioPro.Controllers
         }
 
         /// <summary>
+        /// Releases the context, and with it the connection Index opened, when the request ends.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                context?.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
         /// Отображает информацию о сервере
         /// </summary>
         [Microsoft.AspNetCore.Mvc.Route("/admin/info-about-host")]
