@@ -1,5 +1,11 @@
+using System.Security.Claims;
+using Microsoft.AspNetCore.Authentication;
+using Microsoft.AspNetCore.Authentication.Cookies;
 using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Identity;
 using Microsoft.AspNetCore.Mvc.Testing;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Options;
 using Npgsql;
 using Xunit;
 using Zenmeza.QuestionnaireStudioPro;
@@ -70,6 +76,17 @@ namespace QuestionnaireStudioPro.Tests
                 command.Parameters.AddWithValue(name, value ?? DBNull.Value);
             }
             return command.ExecuteScalar();
+        }
+
+        /// <summary>
+        /// Gives the client the sign-in cookie of the user with the given id in the given role, as
+        /// the program of the given services writes it.
+        /// </summary>
+        public static void SignIn(HttpClient client, IServiceProvider services, string userId, string role)
+        {
+            var cookie = services.GetRequiredService<IOptionsMonitor<CookieAuthenticationOptions>>().Get(IdentityConstants.ApplicationScheme);
+            var user = new ClaimsPrincipal(new ClaimsIdentity(new[] { new Claim(ClaimTypes.NameIdentifier, userId), new Claim(ClaimTypes.Role, role) }, IdentityConstants.ApplicationScheme));
+            client.DefaultRequestHeaders.Add("Cookie", cookie.Cookie.Name + "=" + cookie.TicketDataFormat.Protect(new AuthenticationTicket(user, new AuthenticationProperties { IssuedUtc = DateTimeOffset.UtcNow }, IdentityConstants.ApplicationScheme)));
         }
 
         protected override void Dispose(bool disposing)

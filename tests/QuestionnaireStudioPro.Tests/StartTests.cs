@@ -1,17 +1,13 @@
 using System.Net;
 using System.Security.Claims;
-using Microsoft.AspNetCore.Authentication;
-using Microsoft.AspNetCore.Authentication.Cookies;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Hosting;
-using Microsoft.AspNetCore.Identity;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Migrations.Operations;
 using Microsoft.Extensions.DependencyInjection;
-using Microsoft.Extensions.Options;
 using Npgsql;
 using Xunit;
 using Zenmeza.QuestionnaireStudioPro.Data;
@@ -124,10 +120,8 @@ namespace QuestionnaireStudioPro.Tests
         [Fact]
         public async Task TheHostInfoPageGivesBackItsDatabaseConnectionAfterEachRequest()
         {
-            var cookie = _program.Services.GetRequiredService<IOptionsMonitor<CookieAuthenticationOptions>>().Get(IdentityConstants.ApplicationScheme);
-            var admin = new ClaimsPrincipal(new ClaimsIdentity(new[] { new Claim(ClaimTypes.NameIdentifier, Guid.NewGuid().ToString()), new Claim(ClaimTypes.Role, "Administrator") }, IdentityConstants.ApplicationScheme));
             var client = _program.CreateClient(new WebApplicationFactoryClientOptions { AllowAutoRedirect = false });
-            client.DefaultRequestHeaders.Add("Cookie", cookie.Cookie.Name + "=" + cookie.TicketDataFormat.Protect(new AuthenticationTicket(admin, new AuthenticationProperties { IssuedUtc = DateTimeOffset.UtcNow }, IdentityConstants.ApplicationScheme)));
+            ProgramFixture.SignIn(client, _program.Services, Guid.NewGuid().ToString(), "Administrator");
             Assert.NotEqual(HttpStatusCode.Redirect, (await client.GetAsync("/admin/info-about-host")).StatusCode);
             var since = _program.Sql("SELECT now()");
 
